@@ -1,0 +1,506 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace SolviRenSoftware.Fakes
+{
+    /// <summary>
+    /// Stub of BooleanCellEditor2
+    /// </summary>
+    public partial class StubBooleanCellEditor2 : BooleanCellEditor2, IStub<BooleanCellEditor2>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// Each stub property checks its sources in a fixed order: lazy backing-field attach,
+        /// observer, explicit delegate, base call, then the instance behavior. The first source
+        /// that answers ends the call, so a delegate set by the test always wins over both the real
+        /// control and the behavior.
+        /// </summary>
+        public override AnchorStyles Anchor
+        {
+            get
+            {
+                // This runs before the delegate check so that a behavior able to store values
+                // installs the getter and setter pair on first use. From then on this getter
+                // returns the stored value instead of asking the behavior again.
+                AttachBackingFieldToAnchor();
+                // The observer is notified before the delegate runs, so every access is recorded
+                // even when a delegate or the base control answers it.
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    // Binding with true marks the getter. The declaring type passed is Control,
+                    // which is where the observer will report the call as coming from.
+                    var bound = (FakesDelegates.Func<AnchorStyles>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<AnchorStyles>), this, typeof(Control), "Anchor", true, typeof(AnchorStyles));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<AnchorStyles> getter = AnchorGet;
+                if (getter != null)
+                    return getter();
+                // The base property is used only when no delegate is set. A test that assigns
+                // AnchorGet still bypasses the real control even with call-base on.
+                if (___callBase)
+                    return base.Anchor;
+                // This point is reached only when there is no delegate and call-base is off. The
+                // configured behavior then decides the result, for example returning a default or
+                // throwing.
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, AnchorStyles>(this, "get_Anchor");
+            }
+            set
+            {
+                // The setter attaches the backing field too, so writing the property first still
+                // creates storage. A later get then returns the written value.
+                AttachBackingFieldToAnchor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<AnchorStyles>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<AnchorStyles>), this, typeof(Control), "Anchor", false, typeof(AnchorStyles));
+                    // The new value is boxed and handed to the observer so the recorded call
+                    // carries its argument.
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<AnchorStyles> setter = AnchorSetAnchorStyles;
+                if (setter != null)
+                {
+                    setter(value);
+                    // This returns right after the delegate so the value never reaches the base
+                    // control or the behavior as well.
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Anchor = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Anchor");
+            }
+        }
+
+        /// <summary>
+        /// A backing field is attached only when both the getter and the setter delegate are null,
+        /// call-base is off, and the behavior supplies a value. If a test has already set either
+        /// delegate, nothing is replaced. With call-base on, the real control keeps ownership of
+        /// the value.
+        /// </summary>
+        public void AttachBackingFieldToAllowDrop()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool stored;
+            // TryGetValue is evaluated last, so the behavior is never consulted while a delegate
+            // exists or call-base is on.
+            if (AllowDropGet == null && AllowDropSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out stored))
+            {
+                // The getter and setter both come from one holder, which is what lets a value
+                // written through the setter be read back by the getter.
+                var holder = new StubValueHolder<bool>(stored);
+                AllowDropGet = holder.GetGetter();
+                AllowDropSetBoolean = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// Once this has attached the holder, both Anchor delegates are non-null. Every later call
+        /// then takes the delegate path, and this method never attaches again for the same stub.
+        /// </summary>
+        public void AttachBackingFieldToAnchor()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            AnchorStyles stored;
+            if (AnchorGet == null && AnchorSetAnchorStyles == null && !___callBase && behavior.TryGetValue<AnchorStyles>(this, out stored))
+            {
+                var holder = new StubValueHolder<AnchorStyles>(stored);
+                AnchorGet = holder.GetGetter();
+                AnchorSetAnchorStyles = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToAutoScrollOffset()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Point stored;
+            if (AutoScrollOffsetGet == null && AutoScrollOffsetSetPoint == null && !___callBase && behavior.TryGetValue<Point>(this, out stored))
+            {
+                var holder = new StubValueHolder<Point>(stored);
+                AutoScrollOffsetGet = holder.GetGetter();
+                AutoScrollOffsetSetPoint = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToAutoSize()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool stored;
+            if (AutoSizeGet == null && AutoSizeSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out stored))
+            {
+                var holder = new StubValueHolder<bool>(stored);
+                AutoSizeGet = holder.GetGetter();
+                AutoSizeSetBoolean = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToBackColor()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color stored;
+            if (BackColorGet == null && BackColorSetColor == null && !___callBase && behavior.TryGetValue<Color>(this, out stored))
+            {
+                var holder = new StubValueHolder<Color>(stored);
+                BackColorGet = holder.GetGetter();
+                BackColorSetColor = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// For reference types such as Image, the holder starts with whatever the behavior returns,
+        /// which may be null. The stored reference is handed back as it stands.
+        /// </summary>
+        public void AttachBackingFieldToBackgroundImage()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Image stored;
+            if (BackgroundImageGet == null && BackgroundImageSetImage == null && !___callBase && behavior.TryGetValue<Image>(this, out stored))
+            {
+                var holder = new StubValueHolder<Image>(stored);
+                BackgroundImageGet = holder.GetGetter();
+                BackgroundImageSetImage = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToBackgroundImageLayout()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ImageLayout stored;
+            if (BackgroundImageLayoutGet == null && BackgroundImageLayoutSetImageLayout == null && !___callBase && behavior.TryGetValue<ImageLayout>(this, out stored))
+            {
+                var holder = new StubValueHolder<ImageLayout>(stored);
+                BackgroundImageLayoutGet = holder.GetGetter();
+                BackgroundImageLayoutSetImageLayout = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// This follows the same rule as the other attach methods. A stored BindingContext stays
+        /// local to the stub and does not reach the real control while the delegates are in place.
+        /// </summary>
+        public void AttachBackingFieldToBindingContext()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            BindingContext stored;
+            if (BindingContextGet == null && BindingContextSetBindingContext == null && !___callBase && behavior.TryGetValue<BindingContext>(this, out stored))
+            {
+                var holder = new StubValueHolder<BindingContext>(stored);
+                BindingContextGet = holder.GetGetter();
+                BindingContextSetBindingContext = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToContextMenu()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ContextMenu stored;
+            if (ContextMenuGet == null && ContextMenuSetContextMenu == null && !___callBase && behavior.TryGetValue<ContextMenu>(this, out stored))
+            {
+                var holder = new StubValueHolder<ContextMenu>(stored);
+                ContextMenuGet = holder.GetGetter();
+                ContextMenuSetContextMenu = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToContextMenuStrip()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ContextMenuStrip stored;
+            if (ContextMenuStripGet == null && ContextMenuStripSetContextMenuStrip == null && !___callBase && behavior.TryGetValue<ContextMenuStrip>(this, out stored))
+            {
+                var holder = new StubValueHolder<ContextMenuStrip>(stored);
+                ContextMenuStripGet = holder.GetGetter();
+                ContextMenuStripSetContextMenuStrip = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToCursor()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Cursor stored;
+            if (CursorGet == null && CursorSetCursor == null && !___callBase && behavior.TryGetValue<Cursor>(this, out stored))
+            {
+                var holder = new StubValueHolder<Cursor>(stored);
+                CursorGet = holder.GetGetter();
+                CursorSetCursor = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToDock()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            DockStyle stored;
+            if (DockGet == null && DockSetDockStyle == null && !___callBase && behavior.TryGetValue<DockStyle>(this, out stored))
+            {
+                var holder = new StubValueHolder<DockStyle>(stored);
+                DockGet = holder.GetGetter();
+                DockSetDockStyle = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToDoubleBuffered()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool stored;
+            if (DoubleBufferedGet == null && DoubleBufferedSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out stored))
+            {
+                var holder = new StubValueHolder<bool>(stored);
+                DoubleBufferedGet = holder.GetGetter();
+                DoubleBufferedSetBoolean = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToFont()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Font stored;
+            if (FontGet == null && FontSetFont == null && !___callBase && behavior.TryGetValue<Font>(this, out stored))
+            {
+                var holder = new StubValueHolder<Font>(stored);
+                FontGet = holder.GetGetter();
+                FontSetFont = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToForeColor()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color stored;
+            if (ForeColorGet == null && ForeColorSetColor == null && !___callBase && behavior.TryGetValue<Color>(this, out stored))
+            {
+                var holder = new StubValueHolder<Color>(stored);
+                ForeColorGet = holder.GetGetter();
+                ForeColorSetColor = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// ImeModeBase is attached on the same terms. It has its own pair of delegates, independent
+        /// of any other IME property.
+        /// </summary>
+        public void AttachBackingFieldToImeModeBase()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ImeMode stored;
+            if (ImeModeBaseGet == null && ImeModeBaseSetImeMode == null && !___callBase && behavior.TryGetValue<ImeMode>(this, out stored))
+            {
+                var holder = new StubValueHolder<ImeMode>(stored);
+                ImeModeBaseGet = holder.GetGetter();
+                ImeModeBaseSetImeMode = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToMaximumSize()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Size stored;
+            if (MaximumSizeGet == null && MaximumSizeSetSize == null && !___callBase && behavior.TryGetValue<Size>(this, out stored))
+            {
+                var holder = new StubValueHolder<Size>(stored);
+                MaximumSizeGet = holder.GetGetter();
+                MaximumSizeSetSize = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToMinimumSize()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Size stored;
+            if (MinimumSizeGet == null && MinimumSizeSetSize == null && !___callBase && behavior.TryGetValue<Size>(this, out stored))
+            {
+                var holder = new StubValueHolder<Size>(stored);
+                MinimumSizeGet = holder.GetGetter();
+                MinimumSizeSetSize = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToRightToLeft()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            RightToLeft stored;
+            if (RightToLeftGet == null && RightToLeftSetRightToLeft == null && !___callBase && behavior.TryGetValue<RightToLeft>(this, out stored))
+            {
+                var holder = new StubValueHolder<RightToLeft>(stored);
+                RightToLeftGet = holder.GetGetter();
+                RightToLeftSetRightToLeft = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// A Site stored by the behavior lives only in the holder, so the base component's Site is
+        /// never set on this path.
+        /// </summary>
+        public void AttachBackingFieldToSite()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ISite stored;
+            if (SiteGet == null && SiteSetISite == null && !___callBase && behavior.TryGetValue<ISite>(this, out stored))
+            {
+                var holder = new StubValueHolder<ISite>(stored);
+                SiteGet = holder.GetGetter();
+                SiteSetISite = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// The holder keeps a null string if the behavior supplies null. No empty-string
+        /// substitution is made here.
+        /// </summary>
+        public void AttachBackingFieldToText()
+        {
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            string stored;
+            if (TextGet == null && TextSetString == null && !___callBase && behavior.TryGetValue<string>(this, out stored))
+            {
+                var holder = new StubValueHolder<string>(stored);
+                TextGet = holder.GetGetter();
+                TextSetString = holder.GetSetter();
+            }
+        }
+
+        /// <summary>
+        /// AutoScrollOffset follows the same order as Anchor. Its observer entries are reported
+        /// against Control.
+        /// </summary>
+        public override Point AutoScrollOffset
+        {
+            get
+            {
+                AttachBackingFieldToAutoScrollOffset();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Point>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Point>), this, typeof(Control), "AutoScrollOffset", true, typeof(Point));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Point> getter = AutoScrollOffsetGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.AutoScrollOffset;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Point>(this, "get_AutoScrollOffset");
+            }
+            set
+            {
+                AttachBackingFieldToAutoScrollOffset();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Point>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Point>), this, typeof(Control), "AutoScrollOffset", false, typeof(Point));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Point> setter = AutoScrollOffsetSetPoint;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.AutoScrollOffset = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_AutoScrollOffset");
+            }
+        }
+
+        public override bool AutoSize
+        {
+            get
+            {
+                AttachBackingFieldToAutoSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    // AutoSize is bound and reported against ButtonBase rather than Control,
+                    // because that is the declaring type named here. Observer records therefore
+                    // show ButtonBase for this property.
+                    var bound = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ButtonBase), "AutoSize", true, typeof(bool));
+                    observer.Enter(typeof(ButtonBase), bound);
+                }
+                FakesDelegates.Func<bool> getter = AutoSizeGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.AutoSize;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, bool>(this, "get_AutoSize");
+            }
+            set
+            {
+                AttachBackingFieldToAutoSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ButtonBase), "AutoSize", false, typeof(bool));
+                    observer.Enter(typeof(ButtonBase), bound, (object)value);
+                }
+                FakesDelegates.Action<bool> setter = AutoSizeSetBoolean;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.AutoSize = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_AutoSize");
+            }
+        }
+
+        /// <summary>
+        /// BackColor is also reported against ButtonBase. Its storage is still per stub, through
+        /// the BackColorGet and BackColorSetColor pair.
+        /// </summary>
+        public override Color BackColor
+        {
+            get
+            {
+                AttachBackingFieldToBackColor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ButtonBase), "BackColor", true, typeof(Color));
+                    observer.Enter(typeof(ButtonBase), bound);
+                }
+                FakesDelegates.Func<Color> getter = BackColorGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.BackColor;
+                // Without a delegate, call-base, or a storing behavior, the colour comes entirely
+                // from the behavior. A default behavior would give the default Color value.
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Color>(this, "get_BackColor");
+            }
+            set
+            {
+                AttachBackingFieldToBackColor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ButtonBase), "BackColor", false, typeof(Color));
+                    observer.Enter(typeof(ButtonBase), bound, (object)value);
+                }
+                FakesDelegates.Action<Color> setter = BackColorSetColor;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackColor = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_BackColor");
+            }
+        }
+    }
+}

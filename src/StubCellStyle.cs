@@ -1,0 +1,101 @@
+using SolviRenSoftware;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace SolviRenSoftware.Fakes
+{
+    /// <summary>
+    /// Stub type of SolviRenSoftware.CellStyle
+    /// </summary>
+    [StubClass(typeof(CellStyle))]
+    [DebuggerDisplay("Stub of CellStyle")]
+    [DebuggerNonUserCode]
+    public class StubCellStyle : CellStyle, IStub<CellStyle>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// Call base type implementation when the stub doesn't provide an override.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// Provides access to the behavior of the instance methods instantiated for the stub.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        
+        /// <summary>
+        /// Provides access to observe the internal behavior of instance methods at run time 
+        /// using the Microsoft.QualityTools.Testing.Fakes framework machinery.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StubCellStyle"/> class. 
+        /// This instance will dispatch instance methods to the {Instance}Behavior provided at constructor
+        /// and forward member invocations to IStubObserver observers defined on the
+        /// Microsoft.QualityTools.Testing.Fakes.StubObserver static class.
+        /// </summary>
+        public StubCellStyle()
+        {
+            // Runs after the base constructor. Dispatch settings stay at their defaults until the
+            // caller changes them.
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating if the base type member implementation can be invoked 
+        /// when there is no stub dispatch behavior available.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                // Defaults to false, so base code is not chosen unless a test sets it.
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>
+        /// Initializes the stub instance.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // Falls back to the shared current behaviour on each read while the field is null.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                // Setting null reinstates that fallback.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field yields the shared current observer, which itself may be null.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections;
+
+namespace SolviRenSoftware.Fakes
+{
+    /// <summary>
+    /// Stub type of SolviRenSoftware.ClustersFromGroupsStrategy
+    /// </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof (ClustersFromGroupsStrategy))]
+    [System.Diagnostics.DebuggerDisplay("Stub of ClustersFromGroupsStrategy")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    public class StubClustersFromGroupsStrategy : SolviRenSoftware.ClustersFromGroupsStrategy, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SolviRenSoftware.ClustersFromGroupsStrategy>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.ApplyDisplayFormat(ICluster cluster, String s)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string> ApplyDisplayFormatIClusterString;
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.CreateCluster(Object clusterKey)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> CreateClusterObject;
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.CreateFilter(IList valuesChosenForFiltering)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> CreateFilterIList;
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.GetClusterDisplayLabel(ICluster cluster)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> GetClusterDisplayLabelICluster;
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.GetClusterKey(Object model)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> GetClusterKeyObject;
+        /// <summary>
+        /// Defaults to false until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Null until a behavior is assigned; the InstanceBehavior getter then uses the shared
+        /// current one.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Null until an observer is assigned; the InstanceObserver getter then uses the shared
+        /// current one.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>
+        /// Initializes a new instance
+        /// </summary>
+        public StubClustersFromGroupsStrategy()
+        {
+            // Runs only after the base ClustersFromGroupsStrategy constructor has finished.
+            this.InitializeStub();
+        }
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        /// <summary>
+        /// Initializes the stub
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // Falls back to the shared current behavior when this instance has none, so
+                // assigning here affects only this stub.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // Falls back to the shared current observer when this instance has none.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+    } // StubClustersFromGroupsStrategy
+} //SolviRenSoftware.Fakes
