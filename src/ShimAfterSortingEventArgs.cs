@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel.Design;
 
 namespace SolviRenSoftware.Fakes {

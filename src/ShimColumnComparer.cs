@@ -1,6 +1,7 @@
 namespace SolviRenSoftware.Fakes
 {
     using SolviRenSoftware;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Runtime.CompilerServices;

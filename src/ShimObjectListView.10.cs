@@ -9,10 +9,7 @@ namespace SolviRenSoftware.Fakes
     /// <summary>
     /// Fake of ObjectListView
     /// </summary>
-    [ShimClass(typeof(ObjectListView))]
-    [System.Diagnostics.DebuggerDisplay("Shim of ObjectListView")]
-    [System.Diagnostics.DebuggerNonUserCode]
-    public class ShimObjectListView : ShimBase<ObjectListView>
+    public partial class ShimObjectListView : ShimBase<ObjectListView>
     {
         /// <summary>
         /// The 20 in ShimMethod is BindingFlags Instance (4) plus Public (16), the lookup for

@@ -1,6 +1,7 @@
 namespace SolviRenSoftware.Fakes
 {
     using SolviRenSoftware;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;
@@ -16,10 +17,7 @@ namespace SolviRenSoftware.Fakes
     /// <devdoc>
     /// This class was generated using a tool.
     /// </devdoc>
-    [ShimClass(typeof(global::SolviRenSoftware.ObjectListView))]
-    [DebuggerDisplay("Shim of ObjectListView")]
-    [DebuggerNonUserCode]
-    public class ShimObjectListView : ShimBase<global::SolviRenSoftware.ObjectListView>
+    public partial class ShimObjectListView : ShimBase<global::SolviRenSoftware.ObjectListView>
     {
         /// <summary>
         /// Gets or sets the method/property/indexer call SolviRenSoftware.ObjectListView.ClearObjects below.

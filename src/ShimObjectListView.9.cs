@@ -9,10 +9,7 @@ namespace SolviRenSoftware.Fakes {
     /// <summary>
     /// Shim type for SolviRenSoftware.ObjectListView
     /// </summary>
-    [ShimClassAttribute(typeof(ObjectListView))]
-    [DebuggerNonUserCodeAttribute()]
-    [DebuggerDisplayAttribute("Shim of ObjectListView")]
-    public class ShimObjectListView : ShimBase<ObjectListView> {
+    public partial class ShimObjectListView : ShimBase<ObjectListView> {
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ItemsChangedEventArgs> OnItemsChangedItemsChangedEventArgs {
             // The 36 is the BindingFlags value Instance (4) plus NonPublic (32). It must agree

@@ -1,7 +1,7 @@
 namespace SolviRenSoftware.Fakes {
     using SolviRenSoftware;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.Drawing;
     using System.Reflection;

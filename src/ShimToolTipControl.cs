@@ -1,4 +1,5 @@
 using SolviRenSoftware;
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 
 namespace SolviRenSoftware.Fakes

@@ -2,6 +2,7 @@
 
 namespace SolviRenSoftware.Fakes {
     using System;
+    using Microsoft.QualityTools.Testing.Fakes;
     
     
     /// <summary>

@@ -1,13 +1,9 @@
 namespace SolviRenSoftware.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>Shim type for SolviRenSoftware.TreeListView</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SolviRenSoftware.TreeListView))]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of TreeListView")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class ShimTreeListView : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SolviRenSoftware.TreeListView> {
         
         /// <summary>Shim type for SolviRenSoftware.TreeListView.Branch</summary>
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SolviRenSoftware.TreeListView.Branch))]
-        [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of Branch")]
         public partial class ShimBranch : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SolviRenSoftware.TreeListView.Branch> {
             
             

@@ -28,8 +28,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the default behavior when calling methods on this stub.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ___callBase;
         
         /// <summary>Gets or sets a value that specifies that calls to type members are delegated to base type methods.</summary>
@@ -50,8 +48,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the instance behavior.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
         
         /// <summary>Gets or sets a value that specifies the instance behavior of type ToolTipShowingEventArgs.</summary>
@@ -72,8 +68,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the instance observer.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
         /// <summary>Gets or sets a value that specifies the instance observer of type ToolTipShowingEventArgs.</summary>

@@ -9,59 +9,45 @@ namespace SolviRenSoftware.Fakes {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public class StubToolTipControl : global::SolviRenSoftware.ToolTipControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SolviRenSoftware.ToolTipControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         /// <summary>Stub delegate for CreateHandle</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CreateParams> CreateHandleCreateParams;
         
         /// <summary>Stub delegate for DestroyHandle</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DestroyHandle01;
         
         /// <summary>Stub delegate for HandleGetDispInfo</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandleGetDispInfoMessageRef;
         
         /// <summary>Stub delegate for HandleLinkClick</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandleLinkClickMessageRef;
         
         /// <summary>Stub delegate for HandleNotify</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandleNotifyMessageRef;
         
         /// <summary>Stub delegate for HandlePop</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandlePopMessageRef;
         
         /// <summary>Stub delegate for HandleReflectNotify</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandleReflectNotifyMessageRef;
         
         /// <summary>Stub delegate for HandleShow</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> HandleShowMessageRef;
         
         /// <summary>Stub delegate for OnHandleChange</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnHandleChange01;
         
         /// <summary>Stub delegate for OnPop</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnPopEventArgs;
         
         /// <summary>Stub delegate for OnShowing</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ToolTipShowingEventArgs> OnShowingToolTipShowingEventArgs;
         
         /// <summary>Stub delegate for OnThreadException</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Exception> OnThreadExceptionException;
         
         /// <summary>Stub delegate for ReleaseHandle</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ReleaseHandle01;
         
         /// <summary>Stub delegate for WndProc</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> WndProcMessageRef;
         
         /// <summary>Initializes a new instance of type StubToolTipControl with a delegating stub behavior.</summary>
@@ -85,8 +71,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the default behavior when calling methods on this stub.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ___callBase;
         
         /// <summary>Gets or sets a value that specifies that calls to type members are delegated to base type methods.</summary>
@@ -109,8 +93,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the instance behavior.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
         
         /// <summary>Gets or sets a value that specifies the instance behavior of type ToolTipControl.</summary>
@@ -131,8 +113,6 @@ namespace SolviRenSoftware.Fakes {
         
         /// <summary>Sets the instance observer.</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
         /// <summary>Gets or sets a value that specifies the instance observer of type ToolTipControl.</summary>

@@ -12,7 +12,7 @@ namespace SolviRenSoftware.Fakes {
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [StubClass(typeof(BarRenderer))]
     
-    public class StubBarRenderer : SolviRenSoftware.BarRenderer, IStub<SolviRenSoftware.BarRenderer>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+    public class StubBarRenderer : SolviRenSoftware.BarRenderer, IStub<SolviRenSoftware.BarRenderer>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         /// <summary>
         /// Test double for BarRenderer. Each constructor forwards its arguments to the matching
         /// BarRenderer constructor, then runs InitializeStub. CallBase starts false, so after

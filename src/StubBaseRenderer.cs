@@ -15,7 +15,7 @@ namespace SolviRenSoftware.Fakes
     [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof (global::SolviRenSoftware.BaseRenderer))]
     [DebuggerDisplay("Stub of BaseRenderer")]
     [DebuggerNonUserCode()]
-    public class StubBaseRenderer : global::SolviRenSoftware.BaseRenderer, IStub<global::SolviRenSoftware.BaseRenderer>, IStubObservable, IPartialStub
+    public class StubBaseRenderer : global::SolviRenSoftware.BaseRenderer, IStub<global::SolviRenSoftware.BaseRenderer>, IStub, IStubObservable, IPartialStub
     {
         /// <summary>
         /// Every override below settles a call in one fixed order. It reports the call to the

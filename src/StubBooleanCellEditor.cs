@@ -7,6 +7,82 @@ namespace SolviRenSoftware.Fakes
     /// <summary>Stub type of SolviRenSoftware.BooleanCellEditor</summary>
     public partial class StubBooleanCellEditor : global::SolviRenSoftware.BooleanCellEditor, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SolviRenSoftware.BooleanCellEditor>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
+        /// <summary>Sets the stub of OnPaintBackground(PaintEventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PaintEventArgs> OnPaintBackgroundPaintEventArgs;
+        /// <summary>Sets the stub of OnParentBackColorChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentBackColorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentBackgroundImageChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentBackgroundImageChangedEventArgs;
+        /// <summary>Sets the stub of OnParentBindingContextChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentBindingContextChangedEventArgs;
+        /// <summary>Sets the stub of OnParentChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentChangedEventArgs;
+        /// <summary>Sets the stub of OnParentCursorChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentCursorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentEnabledChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentEnabledChangedEventArgs;
+        /// <summary>Sets the stub of OnParentFontChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentFontChangedEventArgs;
+        /// <summary>Sets the stub of OnParentForeColorChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentForeColorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentRightToLeftChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentRightToLeftChangedEventArgs;
+        /// <summary>Sets the stub of OnParentVisibleChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnParentVisibleChangedEventArgs;
+        /// <summary>Sets the stub of OnPreviewKeyDown(PreviewKeyDownEventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PreviewKeyDownEventArgs> OnPreviewKeyDownPreviewKeyDownEventArgs;
+        /// <summary>Sets the stub of OnPrint(PaintEventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PaintEventArgs> OnPrintPaintEventArgs;
+        /// <summary>Sets the stub of OnQueryContinueDrag(QueryContinueDragEventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<QueryContinueDragEventArgs> OnQueryContinueDragQueryContinueDragEventArgs;
+        /// <summary>Sets the stub of OnRegionChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnRegionChangedEventArgs;
+        /// <summary>Sets the stub of OnResize(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnResizeEventArgs;
+        /// <summary>Sets the stub of OnRightToLeftChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnRightToLeftChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedIndexChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSelectedIndexChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedItemChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSelectedItemChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedValueChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSelectedValueChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectionChangeCommitted(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSelectionChangeCommittedEventArgs;
+        /// <summary>Sets the stub of OnSizeChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSizeChangedEventArgs;
+        /// <summary>Sets the stub of OnStyleChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnStyleChangedEventArgs;
+        /// <summary>Sets the stub of OnSystemColorsChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnSystemColorsChangedEventArgs;
+        /// <summary>Sets the stub of OnTabIndexChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnTabIndexChangedEventArgs;
+        /// <summary>Sets the stub of OnTabStopChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnTabStopChangedEventArgs;
+        /// <summary>Sets the stub of OnTextChanged(EventArgs)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnTextChangedEventArgs;
+        private bool ___callBase;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets a value that specifies that calls to type members are delegated to base type methods.</summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
         /// <summary>
         /// Priority order in every override below: the observer sees the call first, then a
         /// delegate set by the test wins, then the real base behaviour if ___callBase is set, and

@@ -552,7 +552,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for ApplyCellPadding</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle itemBounds)
+        public override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle itemBounds)
         {
             // ApplyCellPadding with a delegate returns the delegate's rectangle. The base padding
             // logic is then skipped.
@@ -824,7 +824,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for DrawText</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
         {
             if ((this.DrawTextGraphicsRectangleString != null))
             {
@@ -895,7 +895,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for GetBackgroundColor</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override global::System.Drawing.Color GetBackgroundColor()
+        public override global::System.Drawing.Color GetBackgroundColor()
         {
             if ((this.GetBackgroundColor01 != null))
             {
@@ -980,7 +980,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for GetForegroundColor</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override global::System.Drawing.Color GetForegroundColor()
+        public override global::System.Drawing.Color GetForegroundColor()
         {
             if ((this.GetForegroundColor01 != null))
             {
@@ -1180,7 +1180,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for OptionalRender</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        public override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
             // OptionalRender's bool comes entirely from whichever path runs, and the observer
             // never sees this call.
@@ -1203,7 +1203,7 @@ namespace SolviRenSoftware.Fakes {
 
         /// <summary>Stub method for Render</summary>
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        protected override void Render(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        public override void Render(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
             // A Render delegate stands in for the whole base rendering.
             if ((this.RenderGraphicsRectangle != null))

@@ -342,7 +342,7 @@ namespace SolviRenSoftware.Fakes
             {
                 // The holder stores the formatter delegate itself, and null is accepted. A get
                 // returns that delegate; no formatting runs on a set.
-                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.ObjectListView.RowFormatterDelegate>(backingField);
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.RowFormatterDelegate>(backingField);
                 RowFormatterGet = holder.GetGetter();
                 RowFormatterSetRowFormatterDelegate = holder.GetSetter();
             }

@@ -20,9 +20,6 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 namespace SolviRenSoftware.Fakes
 {
     /// <summary>Stub type of SolviRenSoftware.DataListView</summary>
-    [StubClass(typeof(SolviRenSoftware.DataListView))]
-    [DebuggerDisplay("Stub of DataListView")]
-    [DebuggerNonUserCode]
     public partial class StubDataListView : SolviRenSoftware.DataListView, IStub<SolviRenSoftware.DataListView>, IStub, IStubObservable, IPartialStub
     {
         #region Attaching back the properties of the base class for easier access

@@ -11,6 +11,79 @@ namespace SolviRenSoftware.Fakes {
     
     /// <summary>Stub type of SolviRenSoftware.EnumCellEditor</summary>
     public partial class StubEnumCellEditor : EnumCellEditor, IStub<EnumCellEditor>, IStub, IStubObservable, IPartialStub {
+        /// <summary>Sets the stub of OnPaintBackground(PaintEventArgs)</summary>
+        public FakesDelegates.Action<PaintEventArgs> OnPaintBackgroundPaintEventArgs;
+        /// <summary>Sets the stub of OnParentBackColorChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentBackColorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentBackgroundImageChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentBackgroundImageChangedEventArgs;
+        /// <summary>Sets the stub of OnParentBindingContextChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentBindingContextChangedEventArgs;
+        /// <summary>Sets the stub of OnParentChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentChangedEventArgs;
+        /// <summary>Sets the stub of OnParentCursorChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentCursorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentEnabledChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentEnabledChangedEventArgs;
+        /// <summary>Sets the stub of OnParentFontChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentFontChangedEventArgs;
+        /// <summary>Sets the stub of OnParentForeColorChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentForeColorChangedEventArgs;
+        /// <summary>Sets the stub of OnParentRightToLeftChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentRightToLeftChangedEventArgs;
+        /// <summary>Sets the stub of OnParentVisibleChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnParentVisibleChangedEventArgs;
+        /// <summary>Sets the stub of OnPreviewKeyDown(PreviewKeyDownEventArgs)</summary>
+        public FakesDelegates.Action<PreviewKeyDownEventArgs> OnPreviewKeyDownPreviewKeyDownEventArgs;
+        /// <summary>Sets the stub of OnPrint(PaintEventArgs)</summary>
+        public FakesDelegates.Action<PaintEventArgs> OnPrintPaintEventArgs;
+        /// <summary>Sets the stub of OnQueryContinueDrag(QueryContinueDragEventArgs)</summary>
+        public FakesDelegates.Action<QueryContinueDragEventArgs> OnQueryContinueDragQueryContinueDragEventArgs;
+        /// <summary>Sets the stub of OnRegionChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnRegionChangedEventArgs;
+        /// <summary>Sets the stub of OnResize(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnResizeEventArgs;
+        /// <summary>Sets the stub of OnRightToLeftChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnRightToLeftChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedIndexChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSelectedIndexChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedItemChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSelectedItemChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectedValueChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSelectedValueChangedEventArgs;
+        /// <summary>Sets the stub of OnSelectionChangeCommitted(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSelectionChangeCommittedEventArgs;
+        /// <summary>Sets the stub of OnSizeChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSizeChangedEventArgs;
+        /// <summary>Sets the stub of OnStyleChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnStyleChangedEventArgs;
+        /// <summary>Sets the stub of OnSystemColorsChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnSystemColorsChangedEventArgs;
+        /// <summary>Sets the stub of OnTabIndexChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnTabIndexChangedEventArgs;
+        /// <summary>Sets the stub of OnTabStopChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnTabStopChangedEventArgs;
+        /// <summary>Sets the stub of OnTextChanged(EventArgs)</summary>
+        public FakesDelegates.Action<EventArgs> OnTextChangedEventArgs;
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets a value that specifies that calls to type members are delegated to base type methods.</summary>
+        public bool CallBase {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get { return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get { return StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
         /// <summary>
         /// Every override follows the same order: report the call to the observer, then run the
         /// test's delegate if one is set, then call the real control if CallBase is on, and

@@ -13,9 +13,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace SolviRenSoftware.Fakes {
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(FastDataListView))]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of FastDataListView")]
     public partial class StubFastDataListView : FastDataListView, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<FastDataListView>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         
         

@@ -21,9 +21,6 @@ namespace SolviRenSoftware.Fakes
     /// <remarks>
     /// The stub type observes and directs member invocations to an attached <see cref="IStubBehavior"/>.
     /// </remarks>
-    [StubClass(typeof(FastDataListView))]
-    [DebuggerDisplay("Stub of FastDataListView")]
-    [DebuggerNonUserCode]
     public partial class StubFastDataListView : FastDataListView, IStub<FastDataListView>, IStub, IStubObservable, IPartialStub
     {
         /// <summary>

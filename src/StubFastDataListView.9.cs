@@ -4,8 +4,8 @@
  * if one is attached. It then runs a per-method delegate if one is set, else calls the base
  * handler when ___callBase is true, else passes the call by method name to the instance's
  * configured behavior. Exactly one of those three outcomes runs per call, and the observer always
- * sees the call before it. The behavior delegates are read through the class name, so they are
- * static and shared by every stub instance rather than set per object.
+ * sees the call before it. The behavior delegates are instance fields read through this, so each
+ * stub instance has its own rather than sharing them.
  */
 namespace SolviRenSoftware.Fakes
 {
@@ -34,10 +34,10 @@ namespace SolviRenSoftware.Fakes
                 // nothing here checks it for null.
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), d != null ? d : OnBackgroundImageChanged, e);
             }
-            // The delegate is read through the class name, so it is a static member shared by
-            // every StubFastDataListView. Copying it once into a local means the null test and the
+            // The delegate is an instance field, so each StubFastDataListView has its own.
+            // Copying it once into a local means the null test and the
             // call below use the same delegate even if the field is reassigned in between.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnBackgroundImageChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnBackgroundImageChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 // A configured delegate replaces the handler completely: after it returns, neither
@@ -72,10 +72,10 @@ namespace SolviRenSoftware.Fakes
                 // not from ListView.
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnBackgroundImageLayoutChanged, e);
             }
-            // The precedence is the same as elsewhere: this static delegate wins over ___callBase.
+            // The precedence is the same as elsewhere: this delegate wins over ___callBase.
             // For example, with the delegate set and ___callBase true, only the delegate runs and
             // the base layout handling is skipped.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnBackgroundImageLayoutChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnBackgroundImageLayoutChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -107,7 +107,7 @@ namespace SolviRenSoftware.Fakes
             // LabelEditEventArgs is a reference type. A delegate that sets e.CancelEdit therefore
             // changes the very object the caller of this handler holds, so a test can veto an edit
             // without running the base handler.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnBeforeLabelEditLabelEditEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> behaviorDelegate = this.OnBeforeLabelEditLabelEditEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -137,8 +137,8 @@ namespace SolviRenSoftware.Fakes
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnBindingContextChanged, e);
             }
             // The field name is the method name followed by its parameter type name, EventArgs,
-            // which is how handlers with different parameter lists get distinct static fields.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnBindingContextChangedEventArgs;
+            // which is how handlers with different parameter lists get distinct fields.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnBindingContextChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -170,7 +170,7 @@ namespace SolviRenSoftware.Fakes
             // A delegate here sees the same CacheVirtualItemsEventArgs the caller passed. A test
             // can read e.StartIndex and e.EndIndex, for example 0 and 19 for the first twenty
             // rows, to check which range was requested.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnCacheVirtualItemsCacheVirtualItemsEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> behaviorDelegate = this.OnCacheVirtualItemsCacheVirtualItemsEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -199,9 +199,9 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> d = OnCausesValidationChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnCausesValidationChanged, e);
             }
-            // When this static delegate is set, it applies to every stub instance at once, since
-            // it is not read through this.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnCausesValidationChangedEventArgs;
+            // When this delegate is set, it applies to this stub instance only, since it is read
+            // through this.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnCausesValidationChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -230,9 +230,9 @@ namespace SolviRenSoftware.Fakes
                 // unchanged.
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnChangeUICues, e);
             }
-            // The delegate is copied to a local once, so a concurrent reset of the static field
+            // The delegate is copied to a local once, so a concurrent reset of the field
             // cannot turn the call below into a call on null after the check.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnChangeUICuesUICuesEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs> behaviorDelegate = this.OnChangeUICuesUICuesEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -262,7 +262,7 @@ namespace SolviRenSoftware.Fakes
             }
             // Example trace: with OnClickEventArgs set and ___callBase true, a click runs only
             // this delegate and returns, so base.OnClick below never executes.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnClickEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnClickEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -292,7 +292,7 @@ namespace SolviRenSoftware.Fakes
             }
             // When the delegate is null and ___callBase is false, control drops through both
             // checks to the named fallback behavior at the end.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnClientSizeChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnClientSizeChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -322,7 +322,7 @@ namespace SolviRenSoftware.Fakes
             // ColumnClickEventArgs carries the clicked column's index in e.Column. A delegate can
             // assert it, for example 2 for the third column, without the base sorting or click
             // logic running.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnColumnClickColumnClickEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> behaviorDelegate = this.OnColumnClickColumnClickEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -355,7 +355,7 @@ namespace SolviRenSoftware.Fakes
             }
             // ColumnReorderedEventArgs is a reference type with a settable Cancel, so a delegate
             // that sets e.Cancel changes what the code raising this handler sees afterwards.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnColumnReorderedColumnReorderedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> behaviorDelegate = this.OnColumnReorderedColumnReorderedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -385,7 +385,7 @@ namespace SolviRenSoftware.Fakes
             }
             // A delegate receives the ColumnWidthChangedEventArgs whose ColumnIndex identifies the
             // resized column, for example 0 for the first.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnColumnWidthChangedColumnWidthChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> behaviorDelegate = this.OnColumnWidthChangedColumnWidthChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -417,7 +417,7 @@ namespace SolviRenSoftware.Fakes
             // ColumnWidthChangingEventArgs exposes settable Cancel and NewWidth. A delegate can
             // set e.NewWidth, say to 100, or set e.Cancel, and the caller reads the changed
             // object, because the same instance is passed through.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnColumnWidthChangingColumnWidthChangingEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> behaviorDelegate = this.OnColumnWidthChangingColumnWidthChangingEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -445,8 +445,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> d = OnContextMenuChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnContextMenuChanged, e);
             }
-            // The static field is named after the method and its EventArgs parameter.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnContextMenuChangedEventArgs;
+            // The field is named after the method and its EventArgs parameter.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnContextMenuChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -474,9 +474,9 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> d = OnContextMenuStripChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnContextMenuStripChanged, e);
             }
-            // If this delegate is set on any test's stub, every instance uses it, because it is
-            // static.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnContextMenuStripChangedEventArgs;
+            // If this delegate is set on a stub, only that instance uses it, because it is an
+            // instance field.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnContextMenuStripChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -506,7 +506,7 @@ namespace SolviRenSoftware.Fakes
             }
             // ControlEventArgs gives the added child in e.Control, which a delegate can inspect
             // without the base handler running.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnControlAddedControlEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> behaviorDelegate = this.OnControlAddedControlEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -536,7 +536,7 @@ namespace SolviRenSoftware.Fakes
             }
             // This field is separate from the one used for additions, so tests can stub removal
             // without affecting OnControlAdded.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnControlRemovedControlEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> behaviorDelegate = this.OnControlRemovedControlEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -567,9 +567,9 @@ namespace SolviRenSoftware.Fakes
                 // no argument to record.
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnCreateControl);
             }
-            // The static field for this parameterless override is named OnCreateControl01 rather
+            // The field for this parameterless override is named OnCreateControl01 rather
             // than following the parameter-type suffix used by the other handlers.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnCreateControl01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaviorDelegate = this.OnCreateControl01;
             if (behaviorDelegate != null)
             {
                 // The delegate is invoked with no arguments and fully replaces the create-control
@@ -599,8 +599,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> d = OnCursorChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnCursorChanged, e);
             }
-            // The local copy of the static delegate keeps the check and the call consistent.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnCursorChangedEventArgs;
+            // The local copy of the delegate keeps the check and the call consistent.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnCursorChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -629,7 +629,7 @@ namespace SolviRenSoftware.Fakes
                 observer.Enter(typeof(global::System.Windows.Forms.Control), d != null ? d : OnDockChanged, e);
             }
             // A set delegate takes priority over ___callBase, whatever value ___callBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDockChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnDockChangedEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -658,7 +658,7 @@ namespace SolviRenSoftware.Fakes
             }
             // This delegate is independent of OnClickEventArgs, so a test can stub double clicks
             // while single clicks still take another path.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDoubleClickEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnDoubleClickEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -691,7 +691,7 @@ namespace SolviRenSoftware.Fakes
             }
             // DragEventArgs has a settable Effect, so a delegate that assigns args.Effect changes
             // the same object the drag-and-drop caller reads.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDragDropDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = this.OnDragDropDragEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(args);
@@ -722,7 +722,7 @@ namespace SolviRenSoftware.Fakes
             }
             // A delegate can set args.Effect here to decide what drop effect the caller sees for
             // the entering drag, without the base logic choosing it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDragEnterDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = this.OnDragEnterDragEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(args);
@@ -753,7 +753,7 @@ namespace SolviRenSoftware.Fakes
             }
             // This field uses the EventArgs suffix because the parameter type here is EventArgs,
             // not DragEventArgs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDragLeaveEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> behaviorDelegate = this.OnDragLeaveEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);
@@ -784,7 +784,7 @@ namespace SolviRenSoftware.Fakes
             }
             // Because every move goes through this delegate when it is set, a test can return a
             // fixed args.Effect for all positions with one assignment.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDragOverDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> behaviorDelegate = this.OnDragOverDragEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(args);
@@ -815,7 +815,7 @@ namespace SolviRenSoftware.Fakes
             // DrawListViewColumnHeaderEventArgs has a settable DrawDefault. A delegate that sets
             // e.DrawDefault changes the object the drawing code reads afterwards, and no base
             // drawing runs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs> behaviorDelegate = global::SolviRenSoftware.Fakes.StubFastDataListView.OnDrawColumnHeaderDrawListViewColumnHeaderEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs> behaviorDelegate = this.OnDrawColumnHeaderDrawListViewColumnHeaderEventArgs;
             if (behaviorDelegate != null)
             {
                 behaviorDelegate(e);

@@ -16,7 +16,7 @@ namespace SolviRenSoftware.Fakes {
     [DebuggerDisplay("Stub of FastDataListView")]
     [DebuggerNonUserCode()]
     [StubClass(typeof(global::SolviRenSoftware.FastDataListView))]
-    public class StubFastDataListView : global::SolviRenSoftware.FastDataListView, IStub<global::SolviRenSoftware.FastDataListView>, IStub, IStubObservable, IPartialStub {
+    public partial class StubFastDataListView : global::SolviRenSoftware.FastDataListView, IStub<global::SolviRenSoftware.FastDataListView>, IStub, IStubObservable, IPartialStub {
         /// <summary>Sets the stub of FastDataListView.AddDecoration(IDecoration decoration)</summary>
         public FakesDelegates.Action<global::SolviRenSoftware.IDecoration> AddDecorationIDecoration;
         /// <summary>Sets the stub of ObjectListView.AddObject(Object modelObject)</summary>

@@ -25,7 +25,7 @@ namespace SolviRenSoftware.Fakes {
         /// callback through the setter does not make HeaderToolTipGetterGet return it, because the
         /// two accessors are wired separately.
         /// </summary>
-        public override global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate HeaderToolTipGetter
+        public override global::SolviRenSoftware.HeaderToolTipGetterDelegate HeaderToolTipGetter
         {
             get
             {
@@ -45,14 +45,14 @@ namespace SolviRenSoftware.Fakes {
                     // ObjectListView, the property name, true to select the getter, and the
                     // property type. The result is a delegate bound to this getter, which is what
                     // the observer records as the called member.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate> fakesDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>)((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", true, typeof(global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate)))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.HeaderToolTipGetterDelegate> fakesDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.HeaderToolTipGetterDelegate>)((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", true, typeof(global::SolviRenSoftware.HeaderToolTipGetterDelegate)))));
                     // The observer is told before any dispatch, so the call is recorded even if
                     // the replacement delegate or the base getter throws right after.
                     stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate);
                 }
                 // The field is read once into a local, so the null test and the invocation see the
                 // same delegate even if a test reassigns the field in between.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate> fd = this.HeaderToolTipGetterGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.HeaderToolTipGetterDelegate> fd = this.HeaderToolTipGetterGet;
                 // A replacement delegate outranks everything else. With HeaderToolTipGetterGet
                 // set, neither ___callBase nor InstanceBehavior is consulted, and the base control
                 // is never read.
@@ -74,7 +74,7 @@ namespace SolviRenSoftware.Fakes {
                         // accessor name get_HeaderToolTipGetter, which matches the getter's method
                         // name, so one behavior object can tell the accessors apart and choose
                         // what to return.
-                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>(this, "get_HeaderToolTipGetter");
+                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::SolviRenSoftware.HeaderToolTipGetterDelegate>(this, "get_HeaderToolTipGetter");
                     }
                 }
             }
@@ -87,13 +87,13 @@ namespace SolviRenSoftware.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((object)stubObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate> fakesDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>)((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", false, typeof(global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate)))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HeaderToolTipGetterDelegate> fakesDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HeaderToolTipGetterDelegate>)((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", false, typeof(global::SolviRenSoftware.HeaderToolTipGetterDelegate)))));
                     stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, value);
                 }
                 // The setter's replacement is a different field from HeaderToolTipGetterGet. A
                 // test that fakes only the getter still has assignments routed to the base control
                 // or to InstanceBehavior.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate> fd = this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HeaderToolTipGetterDelegate> fd = this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate;
                 if ((object)fd != null)
                 {
                     // When a replacement setter exists, the value goes only to it. Neither the

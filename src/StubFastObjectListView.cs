@@ -2,7 +2,7 @@ namespace SolviRenSoftware.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Delegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Collections;
@@ -1986,38 +1986,6 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 ___callBase = value;
-            }
-        }
-
-        /// <summary>Gets or sets the instance behavior.</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
-        {
-            // A null result means no per-instance behavior has been assigned here.
-            get
-            {
-                return ___instanceBehavior;
-            }
-            // The value is stored as given, with no null check. Assigning null restores the unset
-            // state.
-            set
-            {
-                ___instanceBehavior = value;
-            }
-        }
-
-        /// <summary>Gets or sets the instance observer.</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
-        {
-            // A null result means no observer is attached to this instance.
-            get
-            {
-                return ___instanceObserver;
-            }
-            // Replacing the observer detaches the previous one from this stub. Calls made before
-            // the swap stay with the old observer.
-            set
-            {
-                ___instanceObserver = value;
             }
         }
     }

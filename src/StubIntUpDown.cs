@@ -10,6 +10,117 @@ namespace SolviRenSoftware.Fakes {
     
     /// <summary>Stub type of SolviRenSoftware.IntUpDown</summary>
     public partial class StubIntUpDown : IntUpDown, IStub<IntUpDown>, IStub, IStubObservable, IPartialStub {
+        /// <summary>Sets the stub of the AllowDrop getter</summary>
+        public FakesDelegates.Func<System.Boolean> AllowDropGet;
+        /// <summary>Sets the stub of the AllowDrop setter</summary>
+        public FakesDelegates.Action<System.Boolean> AllowDropSetBoolean;
+        /// <summary>Sets the stub of the Anchor getter</summary>
+        public FakesDelegates.Func<AnchorStyles> AnchorGet;
+        /// <summary>Sets the stub of the Anchor setter</summary>
+        public FakesDelegates.Action<AnchorStyles> AnchorSetAnchorStyles;
+        /// <summary>Sets the stub of the AutoScroll getter</summary>
+        public FakesDelegates.Func<System.Boolean> AutoScrollGet;
+        /// <summary>Sets the stub of the AutoScroll setter</summary>
+        public FakesDelegates.Action<System.Boolean> AutoScrollSetBoolean;
+        /// <summary>Sets the stub of the AutoScrollOffset getter</summary>
+        public FakesDelegates.Func<System.Drawing.Point> AutoScrollOffsetGet;
+        /// <summary>Sets the stub of the AutoScrollOffset setter</summary>
+        public FakesDelegates.Action<System.Drawing.Point> AutoScrollOffsetSetPoint;
+        /// <summary>Sets the stub of the AutoSize getter</summary>
+        public FakesDelegates.Func<bool> AutoSizeGet;
+        /// <summary>Sets the stub of the AutoSize setter</summary>
+        public FakesDelegates.Action<bool> AutoSizeSetBoolean;
+        /// <summary>Sets the stub of the AutoValidate getter</summary>
+        public FakesDelegates.Func<AutoValidate> AutoValidateGet;
+        /// <summary>Sets the stub of the AutoValidate setter</summary>
+        public FakesDelegates.Action<AutoValidate> AutoValidateSetAutoValidate;
+        /// <summary>Sets the stub of the BackColor getter</summary>
+        public FakesDelegates.Func<System.Drawing.Color> BackColorGet;
+        /// <summary>Sets the stub of the BackColor setter</summary>
+        public FakesDelegates.Action<System.Drawing.Color> BackColorSetColor;
+        /// <summary>Sets the stub of the BackgroundImage getter</summary>
+        public FakesDelegates.Func<System.Drawing.Image> BackgroundImageGet;
+        /// <summary>Sets the stub of the BackgroundImage setter</summary>
+        public FakesDelegates.Action<System.Drawing.Image> BackgroundImageSetImage;
+        /// <summary>Sets the stub of the BackgroundImageLayout getter</summary>
+        public FakesDelegates.Func<ImageLayout> BackgroundImageLayoutGet;
+        /// <summary>Sets the stub of the BackgroundImageLayout setter</summary>
+        public FakesDelegates.Action<ImageLayout> BackgroundImageLayoutSetImageLayout;
+        /// <summary>Sets the stub of the BindingContext getter</summary>
+        public FakesDelegates.Func<BindingContext> BindingContextGet;
+        /// <summary>Sets the stub of the BindingContext setter</summary>
+        public FakesDelegates.Action<BindingContext> BindingContextSetBindingContext;
+        /// <summary>Sets the stub of the ContextMenu getter</summary>
+        public FakesDelegates.Func<ContextMenu> ContextMenuGet;
+        /// <summary>Sets the stub of the ContextMenu setter</summary>
+        public FakesDelegates.Action<ContextMenu> ContextMenuSetContextMenu;
+        /// <summary>Sets the stub of the ContextMenuStrip getter</summary>
+        public FakesDelegates.Func<ContextMenuStrip> ContextMenuStripGet;
+        /// <summary>Sets the stub of the ContextMenuStrip setter</summary>
+        public FakesDelegates.Action<ContextMenuStrip> ContextMenuStripSetContextMenuStrip;
+        /// <summary>Sets the stub of the Cursor getter</summary>
+        public FakesDelegates.Func<Cursor> CursorGet;
+        /// <summary>Sets the stub of the Cursor setter</summary>
+        public FakesDelegates.Action<Cursor> CursorSetCursor;
+        /// <summary>Sets the stub of the Dock getter</summary>
+        public FakesDelegates.Func<DockStyle> DockGet;
+        /// <summary>Sets the stub of the Dock setter</summary>
+        public FakesDelegates.Action<DockStyle> DockSetDockStyle;
+        /// <summary>Sets the stub of the DoubleBuffered getter</summary>
+        public FakesDelegates.Func<bool> DoubleBufferedGet;
+        /// <summary>Sets the stub of the DoubleBuffered setter</summary>
+        public FakesDelegates.Action<bool> DoubleBufferedSetBoolean;
+        /// <summary>Sets the stub of the Font getter</summary>
+        public FakesDelegates.Func<System.Drawing.Font> FontGet;
+        /// <summary>Sets the stub of the Font setter</summary>
+        public FakesDelegates.Action<System.Drawing.Font> FontSetFont;
+        /// <summary>Sets the stub of the ForeColor getter</summary>
+        public FakesDelegates.Func<System.Drawing.Color> ForeColorGet;
+        /// <summary>Sets the stub of the ForeColor setter</summary>
+        public FakesDelegates.Action<System.Drawing.Color> ForeColorSetColor;
+        /// <summary>Sets the stub of the ImeModeBase getter</summary>
+        public FakesDelegates.Func<ImeMode> ImeModeBaseGet;
+        /// <summary>Sets the stub of the ImeModeBase setter</summary>
+        public FakesDelegates.Action<ImeMode> ImeModeBaseSetImeMode;
+        /// <summary>Sets the stub of the MaximumSize getter</summary>
+        public FakesDelegates.Func<System.Drawing.Size> MaximumSizeGet;
+        /// <summary>Sets the stub of the MaximumSize setter</summary>
+        public FakesDelegates.Action<System.Drawing.Size> MaximumSizeSetSize;
+        /// <summary>Sets the stub of the MinimumSize getter</summary>
+        public FakesDelegates.Func<System.Drawing.Size> MinimumSizeGet;
+        /// <summary>Sets the stub of the MinimumSize setter</summary>
+        public FakesDelegates.Action<System.Drawing.Size> MinimumSizeSetSize;
+        /// <summary>Sets the stub of the RightToLeft getter</summary>
+        public FakesDelegates.Func<RightToLeft> RightToLeftGet;
+        /// <summary>Sets the stub of the RightToLeft setter</summary>
+        public FakesDelegates.Action<RightToLeft> RightToLeftSetRightToLeft;
+        /// <summary>Sets the stub of the Site getter</summary>
+        public FakesDelegates.Func<ISite> SiteGet;
+        /// <summary>Sets the stub of the Site setter</summary>
+        public FakesDelegates.Action<ISite> SiteSetISite;
+        /// <summary>Sets the stub of the Text getter</summary>
+        public FakesDelegates.Func<string> TextGet;
+        /// <summary>Sets the stub of the Text setter</summary>
+        public FakesDelegates.Action<string> TextSetString;
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets a value that specifies that calls to type members are delegated to base type methods.</summary>
+        public bool CallBase {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get { return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get { return StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
         /// <summary>Sets the stub of Control.AllowDrop</summary>
         public override bool AllowDrop {
             // The backing field is attached first, so the callback check below can already see a

@@ -13,7 +13,7 @@ namespace SolviRenSoftware.Fakes {
     [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SolviRenSoftware.OLVDataObject))]
     [DebuggerDisplay("Stub of OLVDataObject")]
     [DebuggerNonUserCode()]
-    public class StubOLVDataObject : global::SolviRenSoftware.OLVDataObject, IStub<global::SolviRenSoftware.OLVDataObject>, IStubObservable, IPartialStub {
+    public class StubOLVDataObject : global::SolviRenSoftware.OLVDataObject, IStub<global::SolviRenSoftware.OLVDataObject>, IStub, IStubObservable, IPartialStub {
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase {
             get {

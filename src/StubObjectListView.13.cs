@@ -42,7 +42,7 @@ namespace SolviRenSoftware.Fakes
             // A set replacement delegate takes priority over the call-base flag; for example, a
             // delegate recording its argument gets 120 for a call with 120, and the method then
             // returns without touching the base columns.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> sh = StubObjectListView.ResizeFreeSpaceFillingColumnsInt32;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> sh = this.ResizeFreeSpaceFillingColumnsInt32;
             if ((sh != null)) {
                 sh(freeSpace);
                 return;
@@ -67,7 +67,7 @@ namespace SolviRenSoftware.Fakes
             }
             // The delegate's bool is returned as-is, so a test can make restoring report true or
             // false without supplying any real saved state.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], bool> sh = StubObjectListView.RestoreStateByteArray;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], bool> sh = this.RestoreStateByteArray;
             if ((sh != null)) {
                 return sh(state);
             }
@@ -99,7 +99,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A getter delegate, when set, hides the base value whatever the call-base flag
                 // says.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> sh = StubObjectListView.RightToLeftGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> sh = this.RightToLeftGet;
                 if ((sh != null)) {
                     return sh();
                 }
@@ -124,7 +124,7 @@ namespace SolviRenSoftware.Fakes
                 // A setter delegate takes over the assignment: the base property is not written,
                 // so a later read through call-base still returns the old value unless the
                 // delegate changes it itself.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> sh = StubObjectListView.RightToLeftSetRightToLeft;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> sh = this.RightToLeftSetRightToLeft;
                 if ((sh != null)) {
                     sh(value);
                     return;
@@ -154,7 +154,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // Read and write are replaced independently: a getter delegate alone leaves writes
                 // to the call-base flag or the behaviour, and the reverse.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = StubObjectListView.RightToLeftLayoutGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = this.RightToLeftLayoutGet;
                 if ((sh != null)) {
                     return sh();
                 }
@@ -174,7 +174,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Windows.Forms.ListView), "RightToLeftLayout", false, typeof(bool));
                     observer.Enter(typeof(global::System.Windows.Forms.ListView), action, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> sh = StubObjectListView.RightToLeftLayoutSetBoolean;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> sh = this.RightToLeftLayoutSetBoolean;
                 // The layout flag the caller assigns goes only to the delegate; the base setter is
                 // skipped.
                 if ((sh != null)) {
@@ -201,7 +201,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowFormatter", true, typeof(global::SolviRenSoftware.RowFormatterDelegate));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> sh = StubObjectListView.RowFormatterGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> sh = this.RowFormatterGet;
                 // The delegate returns a formatter, so a test can hand the control its own
                 // formatter; a null it returns is passed on unchanged.
                 if ((sh != null)) {
@@ -221,7 +221,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowFormatter", false, typeof(global::SolviRenSoftware.RowFormatterDelegate));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> sh = StubObjectListView.RowFormatterSetRowFormatterDelegate;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> sh = this.RowFormatterSetRowFormatterDelegate;
                 // The setter delegate receives the formatter exactly as assigned, null included,
                 // and the base RowFormatter stays as it was.
                 if ((sh != null)) {
@@ -248,7 +248,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = StubObjectListView.RowHeightGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = this.RowHeightGet;
                 // With RowHeightGet returning 24 the getter yields 24 even when call-base is set;
                 // with no delegate and the flag set, the real row height is read instead.
                 if ((sh != null)) {
@@ -270,7 +270,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The requested height is not validated here; assigning -1 passes -1 unchanged to
                 // the delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> sh = StubObjectListView.RowHeightSetInt32;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> sh = this.RowHeightSetInt32;
                 if ((sh != null)) {
                     sh(value);
                     return;
@@ -296,7 +296,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // This getter's dispatch never consults RowHeightGet, so a test that replaces only
                 // RowHeight still gets the effective height from the base or the behaviour.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = StubObjectListView.RowHeightEffectiveGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = this.RowHeightEffectiveGet;
                 if ((sh != null)) {
                     return sh();
                 }
@@ -317,7 +317,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = StubObjectListView.RowsPerPageGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh = this.RowsPerPageGet;
                 // The count a delegate returns is not checked against anything, so a test can
                 // return 0 to drive the empty-page case in code that reads it.
                 if ((sh != null)) {
@@ -342,7 +342,7 @@ namespace SolviRenSoftware.Fakes
             }
             // SaveState01 supplies the byte array directly; together with RestoreStateByteArray a
             // test can round-trip state without running either base implementation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> sh = StubObjectListView.SaveState01;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> sh = this.SaveState01;
             if ((sh != null)) {
                 return sh();
             }
@@ -365,7 +365,7 @@ namespace SolviRenSoftware.Fakes
                     observer.Enter(typeof(global::System.Windows.Forms.Control), action);
                 }
                 // A delegate here decides the answer on its own whenever it is set.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = StubObjectListView.ScaleChildrenGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = this.ScaleChildrenGet;
                 if ((sh != null)) {
                     return sh();
                 }
@@ -389,7 +389,7 @@ namespace SolviRenSoftware.Fakes
             }
             // With a delegate set, the base method is not called, so a factor of 1.5 by 1.5
             // reaches the delegate and none of the base scaling runs.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified> sh = StubObjectListView.ScaleControlSizeFBoundsSpecified;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified> sh = this.ScaleControlSizeFBoundsSpecified;
             if ((sh != null)) {
                 sh(factor, specified);
                 return;
@@ -415,7 +415,7 @@ namespace SolviRenSoftware.Fakes
             }
             // dx and dy are forwarded as given; for example 2.0 and 0.5 arrive unchanged at
             // whichever stage handles the call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> sh = StubObjectListView.ScaleCoreSingleSingle;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> sh = this.ScaleCoreSingleSingle;
             if ((sh != null)) {
                 sh(dx, dy);
                 return;
@@ -439,7 +439,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", true, typeof(global::SolviRenSoftware.OLVColumn));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> sh = StubObjectListView.SecondarySortColumnGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> sh = this.SecondarySortColumnGet;
                 // A getter delegate may report any column, including one the control does not
                 // hold; nothing here checks it.
                 if ((sh != null)) {
@@ -458,7 +458,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", false, typeof(global::SolviRenSoftware.OLVColumn));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> sh = StubObjectListView.SecondarySortColumnSetOLVColumn;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> sh = this.SecondarySortColumnSetOLVColumn;
                 // The assigned column, null included, reaches the delegate unchanged, and the base
                 // setter is skipped.
                 if ((sh != null)) {
@@ -486,7 +486,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", true, typeof(global::System.Windows.Forms.SortOrder));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> sh = StubObjectListView.SecondarySortOrderGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> sh = this.SecondarySortOrderGet;
                 // The delegate decides the order the control reports, independent of the secondary
                 // column stub.
                 if ((sh != null)) {
@@ -507,7 +507,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // Any SortOrder value, even a cast integer outside the named members, is passed to
                 // the delegate unchecked.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> sh = StubObjectListView.SecondarySortOrderSetSortOrder;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> sh = this.SecondarySortOrderSetSortOrder;
                 if ((sh != null)) {
                     sh(value);
                     return;
@@ -534,7 +534,7 @@ namespace SolviRenSoftware.Fakes
             }
             // The delegate gets directed and forward in call order and the base selection is
             // skipped.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> sh = StubObjectListView.SelectBooleanBoolean;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> sh = this.SelectBooleanBoolean;
             if ((sh != null)) {
                 sh(directed, forward);
                 return;
@@ -557,7 +557,7 @@ namespace SolviRenSoftware.Fakes
             }
             // SelectAll01 replaces selecting every row; while it is set the base SelectAll never
             // runs.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh = StubObjectListView.SelectAll01;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh = this.SelectAll01;
             if ((sh != null)) {
                 sh();
                 return;
@@ -580,7 +580,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", true, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = StubObjectListView.SelectAllOnControlAGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh = this.SelectAllOnControlAGet;
                 // Stubbing this getter changes only what readers of the property see; the setter
                 // keeps its own separate dispatch.
                 if ((sh != null)) {
@@ -599,7 +599,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", false, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), action, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> sh = StubObjectListView.SelectAllOnControlASetBoolean;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> sh = this.SelectAllOnControlASetBoolean;
                 // The assigned flag goes only to the delegate, so the base setting is not changed.
                 if ((sh != null)) {
                     sh(value);

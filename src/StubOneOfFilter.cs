@@ -11,7 +11,7 @@ namespace SolviRenSoftware.Fakes
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of OneOfFilter")]
     [StubClass(typeof(SolviRenSoftware.OneOfFilter))]
-    public class StubOneOfFilter : SolviRenSoftware.OneOfFilter, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SolviRenSoftware.OneOfFilter>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubOneOfFilter : SolviRenSoftware.OneOfFilter, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SolviRenSoftware.OneOfFilter>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         #region Instance Constructors
 

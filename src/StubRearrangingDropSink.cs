@@ -11,7 +11,7 @@ namespace SolviRenSoftware.Fakes
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of RearrangingDropSink")]
     [StubClass(typeof(SolviRenSoftware.RearrangingDropSink))]
-    public class StubRearrangingDropSink : SolviRenSoftware.RearrangingDropSink, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SolviRenSoftware.RearrangingDropSink>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubRearrangingDropSink : SolviRenSoftware.RearrangingDropSink, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SolviRenSoftware.RearrangingDropSink>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         #region Instance Constructors
 

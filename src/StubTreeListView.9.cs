@@ -338,20 +338,20 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToHeaderToolTipGetter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((stubObserver != null))
-                    stubObserver.Enter(typeof(SolviRenSoftware.ObjectListView), ((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", true, typeof(SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate)))))));
+                    stubObserver.Enter(typeof(SolviRenSoftware.ObjectListView), ((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", true, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate)))))));
                 var callback = HeaderToolTipGetterGet;
                 if ((callback != null))
                     return callback();
                 if (___callBase)
                     return base.HeaderToolTipGetter;
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTreeListView, SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>(this, "get_HeaderToolTipGetter");
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTreeListView, SolviRenSoftware.HeaderToolTipGetterDelegate>(this, "get_HeaderToolTipGetter");
             }
             set
             {
                 this.AttachBackingFieldToHeaderToolTipGetter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((stubObserver != null))
-                    stubObserver.Enter(typeof(SolviRenSoftware.ObjectListView), ((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", false, typeof(SolviRenSoftware.ObjectListView.HeaderToolTipGetterDelegate)))))), value);
+                    stubObserver.Enter(typeof(SolviRenSoftware.ObjectListView), ((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "HeaderToolTipGetter", false, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate)))))), value);
                 // The name repeats the value's type:
                 // HeaderToolTipGetterSetHeaderToolTipGetterDelegate.
                 var callback = HeaderToolTipGetterSetHeaderToolTipGetterDelegate;

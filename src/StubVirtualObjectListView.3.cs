@@ -17,6 +17,614 @@ namespace SolviRenSoftware.Fakes
 	/// <summary>Stub type of SolviRenSoftware.VirtualObjectListView</summary>
 	public partial class StubVirtualObjectListView : global::SolviRenSoftware.VirtualObjectListView, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SolviRenSoftware.VirtualObjectListView>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
 	{
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CellEditActivation" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCellEditActivation()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.ObjectListView.CellEditActivateMode backingField;
+			if (CellEditActivationGet == null
+				&& CellEditActivationSetObjectListViewCellEditActivateMode == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.ObjectListView.CellEditActivateMode> holder = new StubValueHolder<SolviRenSoftware.ObjectListView.CellEditActivateMode>(backingField);
+				CellEditActivationGet = holder.GetGetter();
+				CellEditActivationSetObjectListViewCellEditActivateMode = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CellEditEnterChangesRows" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCellEditEnterChangesRows()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (CellEditEnterChangesRowsGet == null
+				&& CellEditEnterChangesRowsSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				CellEditEnterChangesRowsGet = holder.GetGetter();
+				CellEditEnterChangesRowsSetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CellEditTabChangesRows" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCellEditTabChangesRows()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (CellEditTabChangesRowsGet == null
+				&& CellEditTabChangesRowsSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				CellEditTabChangesRowsGet = holder.GetGetter();
+				CellEditTabChangesRowsSetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CellToolTipGetter" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCellToolTipGetter()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.CellToolTipGetterDelegate backingField;
+			if (CellToolTipGetterGet == null
+				&& CellToolTipGetterSetCellToolTipGetterDelegate == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.CellToolTipGetterDelegate> holder = new StubValueHolder<SolviRenSoftware.CellToolTipGetterDelegate>(backingField);
+				CellToolTipGetterGet = holder.GetGetter();
+				CellToolTipGetterSetCellToolTipGetterDelegate = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CellVerticalAlignment" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCellVerticalAlignment()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			StringAlignment backingField;
+			if (CellVerticalAlignmentGet == null
+				&& CellVerticalAlignmentSetStringAlignment == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<StringAlignment> holder = new StubValueHolder<StringAlignment>(backingField);
+				CellVerticalAlignmentGet = holder.GetGetter();
+				CellVerticalAlignmentSetStringAlignment = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckStateGetter" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckStateGetter()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.CheckStateGetterDelegate backingField;
+			if (CheckStateGetterGet == null
+				&& CheckStateGetterSetCheckStateGetterDelegate == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.CheckStateGetterDelegate> holder = new StubValueHolder<SolviRenSoftware.CheckStateGetterDelegate>(backingField);
+				CheckStateGetterGet = holder.GetGetter();
+				CheckStateGetterSetCheckStateGetterDelegate = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckStatePutter" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckStatePutter()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.CheckStatePutterDelegate backingField;
+			if (CheckStatePutterGet == null
+				&& CheckStatePutterSetCheckStatePutterDelegate == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.CheckStatePutterDelegate> holder = new StubValueHolder<SolviRenSoftware.CheckStatePutterDelegate>(backingField);
+				CheckStatePutterGet = holder.GetGetter();
+				CheckStatePutterSetCheckStatePutterDelegate = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckedAspectName" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckedAspectName()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			string backingField;
+			if (CheckedAspectNameGet == null
+				&& CheckedAspectNameSetString == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<string> holder = new StubValueHolder<string>(backingField);
+				CheckedAspectNameGet = holder.GetGetter();
+				CheckedAspectNameSetString = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckedObject" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckedObject()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			object backingField;
+			if (CheckedObjectGet == null
+				&& CheckedObjectSetObject == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<object> holder = new StubValueHolder<object>(backingField);
+				CheckedObjectGet = holder.GetGetter();
+				CheckedObjectSetObject = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckedObjects" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckedObjects()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			IList backingField;
+			if (CheckedObjectsGet == null
+				&& CheckedObjectsSetIList == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<IList> holder = new StubValueHolder<IList>(backingField);
+				CheckedObjectsGet = holder.GetGetter();
+				CheckedObjectsSetIList = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CheckedObjectsEnumerable" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCheckedObjectsEnumerable()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			IEnumerable backingField;
+			if (CheckedObjectsEnumerableGet == null
+				&& CheckedObjectsEnumerableSetIEnumerable == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<IEnumerable> holder = new StubValueHolder<IEnumerable>(backingField);
+				CheckedObjectsEnumerableGet = holder.GetGetter();
+				CheckedObjectsEnumerableSetIEnumerable = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.ContextMenu" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToContextMenu()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			ContextMenu backingField;
+			if (ContextMenuGet == null
+				&& ContextMenuSetContextMenu == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<ContextMenu> holder = new StubValueHolder<ContextMenu>(backingField);
+				ContextMenuGet = holder.GetGetter();
+				ContextMenuSetContextMenu = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.ContextMenuStrip" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToContextMenuStrip()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			ContextMenuStrip backingField;
+			if (ContextMenuStripGet == null
+				&& ContextMenuStripSetContextMenuStrip == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<ContextMenuStrip> holder = new StubValueHolder<ContextMenuStrip>(backingField);
+				ContextMenuStripGet = holder.GetGetter();
+				ContextMenuStripSetContextMenuStrip = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CopySelectionOnControlC" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCopySelectionOnControlC()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (CopySelectionOnControlCGet == null
+				&& CopySelectionOnControlCSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				CopySelectionOnControlCGet = holder.GetGetter();
+				CopySelectionOnControlCSetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.Cursor" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCursor()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Cursor backingField;
+			if (CursorGet == null
+				&& CursorSetCursor == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Cursor> holder = new StubValueHolder<Cursor>(backingField);
+				CursorGet = holder.GetGetter();
+				CursorSetCursor = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.CustomSorter" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToCustomSorter()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.SortDelegate backingField;
+			if (CustomSorterGet == null
+				&& CustomSorterSetSortDelegate == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.SortDelegate> holder = new StubValueHolder<SolviRenSoftware.SortDelegate>(backingField);
+				CustomSorterGet = holder.GetGetter();
+				CustomSorterSetSortDelegate = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.Dock" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToDock()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			DockStyle backingField;
+			if (DockGet == null
+				&& DockSetDockStyle == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<DockStyle> holder = new StubValueHolder<DockStyle>(backingField);
+				DockGet = holder.GetGetter();
+				DockSetDockStyle = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.DoubleBuffered" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToDoubleBuffered()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (DoubleBufferedGet == null
+				&& DoubleBufferedSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				DoubleBufferedGet = holder.GetGetter();
+				DoubleBufferedSetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.EmptyListMsg" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToEmptyListMsg()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			string backingField;
+			if (EmptyListMsgGet == null
+				&& EmptyListMsgSetString == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<string> holder = new StubValueHolder<string>(backingField);
+				EmptyListMsgGet = holder.GetGetter();
+				EmptyListMsgSetString = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.EmptyListMsgFont" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToEmptyListMsgFont()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Font backingField;
+			if (EmptyListMsgFontGet == null
+				&& EmptyListMsgFontSetFont == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Font> holder = new StubValueHolder<Font>(backingField);
+				EmptyListMsgFontGet = holder.GetGetter();
+				EmptyListMsgFontSetFont = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.EmptyListMsgOverlay" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToEmptyListMsgOverlay()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.IOverlay backingField;
+			if (EmptyListMsgOverlayGet == null
+				&& EmptyListMsgOverlaySetIOverlay == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.IOverlay> holder = new StubValueHolder<SolviRenSoftware.IOverlay>(backingField);
+				EmptyListMsgOverlayGet = holder.GetGetter();
+				EmptyListMsgOverlaySetIOverlay = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.Font" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToFont()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Font backingField;
+			if (FontGet == null
+				&& FontSetFont == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Font> holder = new StubValueHolder<Font>(backingField);
+				FontGet = holder.GetGetter();
+				FontSetFont = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.ForeColor" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToForeColor()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Color backingField;
+			if (ForeColorGet == null
+				&& ForeColorSetColor == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Color> holder = new StubValueHolder<Color>(backingField);
+				ForeColorGet = holder.GetGetter();
+				ForeColorSetColor = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.Frozen" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToFrozen()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (FrozenGet == null
+				&& FrozenSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				FrozenGet = holder.GetGetter();
+				FrozenSetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.GroupWithItemCountFormat" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToGroupWithItemCountFormat()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			string backingField;
+			if (GroupWithItemCountFormatGet == null
+				&& GroupWithItemCountFormatSetString == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<string> holder = new StubValueHolder<string>(backingField);
+				GroupWithItemCountFormatGet = holder.GetGetter();
+				GroupWithItemCountFormatSetString = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.GroupWithItemCountSingularFormat" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToGroupWithItemCountSingularFormat()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			string backingField;
+			if (GroupWithItemCountSingularFormatGet == null
+				&& GroupWithItemCountSingularFormatSetString == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<string> holder = new StubValueHolder<string>(backingField);
+				GroupWithItemCountSingularFormatGet = holder.GetGetter();
+				GroupWithItemCountSingularFormatSetString = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HeaderToolTipGetter" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHeaderToolTipGetter()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.HeaderToolTipGetterDelegate backingField;
+			if (HeaderToolTipGetterGet == null
+				&& HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.HeaderToolTipGetterDelegate> holder = new StubValueHolder<SolviRenSoftware.HeaderToolTipGetterDelegate>(backingField);
+				HeaderToolTipGetterGet = holder.GetGetter();
+				HeaderToolTipGetterSetHeaderToolTipGetterDelegate = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HighlightBackgroundColor" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHighlightBackgroundColor()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Color backingField;
+			if (HighlightBackgroundColorGet == null
+				&& HighlightBackgroundColorSetColor == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Color> holder = new StubValueHolder<Color>(backingField);
+				HighlightBackgroundColorGet = holder.GetGetter();
+				HighlightBackgroundColorSetColor = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HighlightForegroundColor" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHighlightForegroundColor()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			Color backingField;
+			if (HighlightForegroundColorGet == null
+				&& HighlightForegroundColorSetColor == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<Color> holder = new StubValueHolder<Color>(backingField);
+				HighlightForegroundColorGet = holder.GetGetter();
+				HighlightForegroundColorSetColor = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HotCellHitLocation" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHotCellHitLocation()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.HitTestLocation backingField;
+			if (HotCellHitLocationGet == null
+				&& HotCellHitLocationSetHitTestLocation == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.HitTestLocation> holder = new StubValueHolder<SolviRenSoftware.HitTestLocation>(backingField);
+				HotCellHitLocationGet = holder.GetGetter();
+				HotCellHitLocationSetHitTestLocation = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HotCellHitLocationEx" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHotCellHitLocationEx()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.HitTestLocationEx backingField;
+			if (HotCellHitLocationExGet == null
+				&& HotCellHitLocationExSetHitTestLocationEx == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.HitTestLocationEx> holder = new StubValueHolder<SolviRenSoftware.HitTestLocationEx>(backingField);
+				HotCellHitLocationExGet = holder.GetGetter();
+				HotCellHitLocationExSetHitTestLocationEx = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HotColumnIndex" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHotColumnIndex()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			int backingField;
+			if (HotColumnIndexGet == null
+				&& HotColumnIndexSetInt32 == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<int> holder = new StubValueHolder<int>(backingField);
+				HotColumnIndexGet = holder.GetGetter();
+				HotColumnIndexSetInt32 = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HotItemStyle" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHotItemStyle()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.HotItemStyle backingField;
+			if (HotItemStyleGet == null
+				&& HotItemStyleSetHotItemStyle == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.HotItemStyle> holder = new StubValueHolder<SolviRenSoftware.HotItemStyle>(backingField);
+				HotItemStyleGet = holder.GetGetter();
+				HotItemStyleSetHotItemStyle = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HotRowIndex" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHotRowIndex()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			int backingField;
+			if (HotRowIndexGet == null
+				&& HotRowIndexSetInt32 == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<int> holder = new StubValueHolder<int>(backingField);
+				HotRowIndexGet = holder.GetGetter();
+				HotRowIndexSetInt32 = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.HyperlinkStyle" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToHyperlinkStyle()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			SolviRenSoftware.HyperlinkStyle backingField;
+			if (HyperlinkStyleGet == null
+				&& HyperlinkStyleSetHyperlinkStyle == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<SolviRenSoftware.HyperlinkStyle> holder = new StubValueHolder<SolviRenSoftware.HyperlinkStyle>(backingField);
+				HyperlinkStyleGet = holder.GetGetter();
+				HyperlinkStyleSetHyperlinkStyle = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.ImeModeBase" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToImeModeBase()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			ImeMode backingField;
+			if (ImeModeBaseGet == null
+				&& ImeModeBaseSetImeMode == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<ImeMode> holder = new StubValueHolder<ImeMode>(backingField);
+				ImeModeBaseGet = holder.GetGetter();
+				ImeModeBaseSetImeMode = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.IncludeColumnHeadersInCopy" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToIncludeColumnHeadersInCopy()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (IncludeColumnHeadersInCopyGet == null
+				&& IncludeColumnHeadersInCopySetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				IncludeColumnHeadersInCopyGet = holder.GetGetter();
+				IncludeColumnHeadersInCopySetBoolean = holder.GetSetter();
+			}
+		}
+		
+		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.IncludeHiddenColumnsInDataTransfer" /> as a property with a backing field.</summary>
+		public void AttachBackingFieldToIncludeHiddenColumnsInDataTransfer()
+		{
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+			bool backingField;
+			if (IncludeHiddenColumnsInDataTransferGet == null
+				&& IncludeHiddenColumnsInDataTransferSetBoolean == null
+				&& !___callBase
+				&& behavior.TryGetValue(this, out backingField))
+			{
+				StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+				IncludeHiddenColumnsInDataTransferGet = holder.GetGetter();
+				IncludeHiddenColumnsInDataTransferSetBoolean = holder.GetSetter();
+			}
+		}
+		
 		/// <summary>Attaches delegates to emulate <see cref="P:SolviRenSoftware.VirtualObjectListView.IsSearchOnSortColumn" /> as a property with a backing field.</summary>
 		public void AttachBackingFieldToIsSearchOnSortColumn()
 		{

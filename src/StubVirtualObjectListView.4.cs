@@ -24,9 +24,6 @@ namespace SolviRenSoftware.Fakes
     /// <summary>
     /// Stub type of SolviRenSoftware.VirtualObjectListView
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::SolviRenSoftware.VirtualObjectListView))]
-    [global::System.Diagnostics.DebuggerDisplay("Stub of VirtualObjectListView")]
     public partial class StubVirtualObjectListView : global::SolviRenSoftware.VirtualObjectListView, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SolviRenSoftware.VirtualObjectListView>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
