@@ -118,8 +118,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         static MethodBase Find(Type type, BindingFlags flags, string name, Type[] typeArguments, Type returnType, Type[] parameterTypes)
         {
-            IEnumerable<MethodBase> members = name == ".ctor"
-                ? type.GetConstructors(flags)
+            IEnumerable<MethodBase> members = name == ".ctor" ? type.GetConstructors(flags)
+                : name == ".cctor" ? new MethodBase[] { type.TypeInitializer }.Where(m => m != null)
                 : type.GetMethods(flags)
                     .Where(m => m.Name == name && m.IsGenericMethodDefinition == (typeArguments != null))
                     .Where(m => typeArguments == null || m.GetGenericArguments().Length == typeArguments.Length)

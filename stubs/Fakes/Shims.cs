@@ -12,6 +12,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         protected ShimBase()
             : this((T)FormatterServices.GetUninitializedObject(typeof(T)))
         {
+            // Its constructor never ran, so neither may its finalizer.
+            GC.SuppressFinalize(Instance);
         }
 
         /// <summary>Shims the given object.</summary>

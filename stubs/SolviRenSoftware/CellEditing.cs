@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ namespace SolviRenSoftware
     public class AutoCompleteCellEditor : ComboBox
     {
         public AutoCompleteCellEditor() { }
-        public AutoCompleteCellEditor(ObjectListView objectListView, OLVColumn oLVColumn) { }
+        public AutoCompleteCellEditor(ObjectListView objectListView, OLVColumn olvColumn) { }
     }
 
     public class BooleanCellEditor : ComboBox
@@ -36,8 +36,8 @@ namespace SolviRenSoftware
         private OLVListItem ItemBeingEdited { get; }
         private ObjectListView ListView { get; set; }
         private int SubItemIndexBeingEdited { get; }
-        private OLVListItem GetAdjacentItem(OLVListItem oLVListItem, bool flag) { return default(OLVListItem); }
-        private OLVListItem GetAdjacentItemOrNull(OLVListItem oLVListItem, bool flag) { return default(OLVListItem); }
+        private OLVListItem GetAdjacentItem(OLVListItem olvListItem, bool flag) { return default(OLVListItem); }
+        private OLVListItem GetAdjacentItemOrNull(OLVListItem olvListItem, bool flag) { return default(OLVListItem); }
         protected virtual void HandleCancelEdit() { }
         protected virtual void HandleColumnChange(Keys keyData, CellEditCharacterBehaviour behaviour) { }
         protected virtual bool HandleCustomVerb(Keys keyData, CellEditCharacterBehaviour behaviour) { return default(bool); }
@@ -46,7 +46,7 @@ namespace SolviRenSoftware
         protected virtual void HandleRowChange(Keys keyData, CellEditCharacterBehaviour behaviour) { }
         protected virtual void InitializeCellEditKeyMaps() { }
         public virtual void SetKeyBehaviour(Keys key, CellEditCharacterBehaviour normalBehaviour, CellEditAtEdgeBehaviour atEdgeBehaviour) { }
-        private void StartCellEditIfDifferent(OLVListItem oLVListItem, int value) { }
+        private void StartCellEditIfDifferent(OLVListItem olvListItem, int value) { }
     }
 
     public class ComboBoxItem
@@ -60,7 +60,7 @@ namespace SolviRenSoftware
     {
         public EditorRegistry() { }
         private Control CreateEnumEditor(Type type) { return default(Control); }
-        public Control GetEditor(object model, OLVColumn oLVColumn, object model2) { return default(Control); }
+        public Control GetEditor(object model, OLVColumn olvColumn, object model2) { return default(Control); }
         private void InitializeStandardTypes() { }
         public void Register(Type type, EditorCreatorDelegate editorCreatorDelegate) { }
         public void Register(Type type, Type type2) { }

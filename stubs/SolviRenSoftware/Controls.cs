@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,22 +40,22 @@ namespace SolviRenSoftware
         private TextFormatFlags TextFormatFlags { get; }
         public ToolTipControl ToolTip { get; private set; }
         public bool WordWrap { get; set; }
-        private float CalculateColumnHeight(Graphics graphics, OLVColumn oLVColumn, TextFormatFlags textFormatFlags, bool flag, int value) { return default(float); }
+        private float CalculateColumnHeight(Graphics graphics, OLVColumn olvColumn, TextFormatFlags textFormatFlags, bool flag, int value) { return default(float); }
         private int CalculateFilterIndicatorWidth(Rectangle rectangle) { return default(int); }
-        private Font CalculateFont(OLVColumn oLVColumn, bool flag, bool flag2) { return default(Font); }
+        private Font CalculateFont(OLVColumn olvColumn, bool flag, bool flag2) { return default(Font); }
         private int CalculateHeight(Graphics graphics) { return default(int); }
-        private HeaderStateStyle CalculateStyle(OLVColumn oLVColumn, bool flag, bool flag2) { return default(HeaderStateStyle); }
+        private HeaderStateStyle CalculateStyle(OLVColumn olvColumn, bool flag, bool flag2) { return default(HeaderStateStyle); }
         protected virtual void CreateToolTip() { }
         private void CustomDrawHeaderCell(Graphics graphics, int value, int value2) { }
         private Rectangle DrawFilterIndicator(Graphics graphics, Rectangle rectangle) { return default(Rectangle); }
-        private void DrawHeaderImageAndText(Graphics graphics, Rectangle rectangle, OLVColumn oLVColumn, HeaderStateStyle headerStateStyle) { }
-        private void DrawImageAndText(Graphics graphics, Rectangle rectangle, OLVColumn oLVColumn, TextFormatFlags textFormatFlags, Font font, Color color, int value) { }
-        private void DrawText(Graphics graphics, Rectangle rectangle, OLVColumn oLVColumn, TextFormatFlags textFormatFlags, Font font, Color color) { }
+        private void DrawHeaderImageAndText(Graphics graphics, Rectangle rectangle, OLVColumn olvColumn, HeaderStateStyle headerStateStyle) { }
+        private void DrawImageAndText(Graphics graphics, Rectangle rectangle, OLVColumn olvColumn, TextFormatFlags textFormatFlags, Font font, Color color, int value) { }
+        private void DrawText(Graphics graphics, Rectangle rectangle, OLVColumn olvColumn, TextFormatFlags textFormatFlags, Font font, Color color) { }
         private void DrawThemedBackground(Graphics graphics, Rectangle rectangle, int value, bool flag) { }
         private void DrawThemedSortIndicator(Graphics graphics, Rectangle rectangle) { }
         private void DrawUnthemedBackground(Graphics graphics, Rectangle rectangle, int value, bool flag, HeaderStateStyle headerStateStyle) { }
         private Rectangle DrawUnthemedSortIndicator(Graphics graphics, Rectangle rectangle) { return default(Rectangle); }
-        private static void DrawVerticalText(Graphics graphics, Rectangle rectangle, OLVColumn oLVColumn, Font font, Color color) { }
+        private static void DrawVerticalText(Graphics graphics, Rectangle rectangle, OLVColumn olvColumn, Font font, Color color) { }
         public Rectangle GetItemRect(int value) { return default(Rectangle); }
         private bool HandleDestroy(ref Message message) { return default(bool); }
         private bool HandleHeaderCustomDraw(ref Message message) { return default(bool); }
@@ -63,9 +63,9 @@ namespace SolviRenSoftware
         private bool HandleMouseMove(ref Message message) { return default(bool); }
         private bool HandleNotify(ref Message message) { return default(bool); }
         private bool HandleSetCursor(ref Message message) { return default(bool); }
-        private bool HasFilterIndicator(OLVColumn oLVColumn) { return default(bool); }
-        private bool HasNonThemedSortIndicator(OLVColumn oLVColumn) { return default(bool); }
-        private bool HasSortIndicator(OLVColumn oLVColumn) { return default(bool); }
+        private bool HasFilterIndicator(OLVColumn olvColumn) { return default(bool); }
+        private bool HasNonThemedSortIndicator(OLVColumn olvColumn) { return default(bool); }
+        private bool HasSortIndicator(OLVColumn olvColumn) { return default(bool); }
         public void Invalidate() { }
         private bool NeedsCustomDraw() { return default(bool); }
         private bool NeedsCustomDraw(HeaderFormatStyle headerFormatStyle) { return default(bool); }

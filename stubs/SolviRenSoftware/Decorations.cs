@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;

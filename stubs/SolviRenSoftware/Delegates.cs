@@ -1,5 +1,8 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
+// The fakes only pass these delegates around; where one of their registrations names a lambda that the library
+// builds for a delegate, its signature is given above it. The others follow the same pattern (getters take the
+// model object, putters the model object and the new value).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,7 +24,7 @@ namespace SolviRenSoftware
 
     public delegate bool BooleanCheckStatePutterDelegate(object rowObject, bool newValue);
 
-    // Signature shown by the fakes: handler of the CellEdit* events; CellEditEventArgs is the args type of that name.
+    // An event handler type (the fakes shim add_/remove_ of events of this type); (sender, args) as usual.
     public delegate void CellEditEventHandler(object sender, CellEditEventArgs e);
 
     public delegate string CellToolTipGetterDelegate(OLVColumn column, object modelObject);
@@ -32,7 +35,7 @@ namespace SolviRenSoftware
     // Signature shown by the fakes: TypedObjectListView<T>.<set_CheckStatePutter>b__4 is CheckState(object, CheckState).
     public delegate CheckState CheckStatePutterDelegate(object rowObject, CheckState newValue);
 
-    // Signature shown by the fakes: handler of ColumnRightClick.
+    // An event handler type (the fakes shim add_/remove_ of events of this type); (sender, args) as usual.
     public delegate void ColumnRightClickEventHandler(object sender, ColumnClickEventArgs e);
 
     // Signature shown by the fakes: EditorRegistry.<InitializeStandardTypes>b__0 is Control(object, OLVColumn, object).

@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -48,7 +48,7 @@ namespace SolviRenSoftware
         public void CreateTextFormats() { }
     }
 
-    public class RearrangingDropSink : AbstractDropSink, IDropSink
+    public class RearrangingDropSink : AbstractDropSink
     {
         public RearrangingDropSink() { }
         public RearrangingDropSink(bool acceptDropsFromOtherLists) { }
@@ -71,7 +71,7 @@ namespace SolviRenSoftware
         public virtual object StartDrag(ObjectListView olv, MouseButtons button, OLVListItem item) { return default(object); }
     }
 
-    public class SimpleDropSink : AbstractDropSink, IDropSink
+    public class SimpleDropSink : AbstractDropSink
     {
         public SimpleDropSink() { }
         public event EventHandler<OlvDropEventArgs> CanDrop;

@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -60,9 +60,9 @@ namespace SolviRenSoftware
         protected virtual void SortClusters(IClusteringStrategy strategy, List<ICluster> clusters) { }
     }
 
-    public class FlagBitSetFilter : OneOfFilter, IModelFilter
+    public class FlagBitSetFilter : OneOfFilter
     {
-        public FlagBitSetFilter(AspectGetterDelegate valueGetter, ICollection possibleValues) : base(valueGetter) { }
+        public FlagBitSetFilter(AspectGetterDelegate valueGetter, ICollection possibleValues) : base(valueGetter, possibleValues) { }
         public override IList PossibleValues { get { return base.PossibleValues; } set { base.PossibleValues = value; } }
         private void ConvertPossibleValues() { }
         protected override bool DoesValueMatch(object model) { return base.DoesValueMatch(model); }
@@ -94,14 +94,15 @@ namespace SolviRenSoftware
     {
         public OneOfFilter(AspectGetterDelegate valueGetter)
         {
-            this.ValueGetter = valueGetter;
+            this._valueGetter = valueGetter;
         }
         public OneOfFilter(AspectGetterDelegate valueGetter, ICollection possibleValues)
         {
-            this.ValueGetter = valueGetter;
+            this._valueGetter = valueGetter;
         }
         public virtual IList PossibleValues { get; set; }
-        public virtual AspectGetterDelegate ValueGetter { get; set; }
+        private AspectGetterDelegate _valueGetter;
+        public virtual AspectGetterDelegate ValueGetter { get { return _valueGetter; } set { _valueGetter = value; } }
         protected virtual bool DoesValueMatch(object result) { return default(bool); }
         public virtual bool Filter(object modelObject) { return default(bool); }
     }
@@ -135,7 +136,7 @@ namespace SolviRenSoftware
         public static TextMatchFilter Contains(ObjectListView objectListView, string[] texts) { return default(TextMatchFilter); }
         public bool Filter(object model) { return default(bool); }
         public IEnumerable<CharacterRange> FindAllMatchedRanges(string text) { return default(IEnumerable<CharacterRange>); }
-        public bool IsIncluded(OLVColumn oLVColumn) { return default(bool); }
+        public bool IsIncluded(OLVColumn olvColumn) { return default(bool); }
         protected virtual IEnumerable<OLVColumn> IterateColumns() { return default(IEnumerable<OLVColumn>); }
         public static TextMatchFilter Prefix(ObjectListView objectListView, string[] texts) { return default(TextMatchFilter); }
         public static TextMatchFilter Regex(ObjectListView objectListView, string[] texts) { return default(TextMatchFilter); }

@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,7 +35,7 @@ namespace SolviRenSoftware
     {
         void EndDrag(object model, DragDropEffects dragDropEffects);
         DragDropEffects GetAllowedEffects(object model);
-        object StartDrag(ObjectListView objectListView, MouseButtons mouseButtons, OLVListItem oLVListItem);
+        object StartDrag(ObjectListView objectListView, MouseButtons mouseButtons, OLVListItem olvListItem);
     }
 
     public interface IDropSink
@@ -86,7 +86,7 @@ namespace SolviRenSoftware
 
     public interface IRenderer
     {
-        Rectangle GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size);
+        Rectangle GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size);
         void HitTest(OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2);
         bool RenderItem(DrawListViewItemEventArgs drawListViewItemEventArgs, Graphics graphics, Rectangle rectangle, object model);
         bool RenderSubItem(DrawListViewSubItemEventArgs drawListViewSubItemEventArgs, Graphics graphics, Rectangle rectangle, object model);
@@ -101,9 +101,9 @@ namespace SolviRenSoftware
     {
         void CacheHint(int value, int value2, int value3, int value4);
         int GetGroup(int value);
-        int GetGroupMember(OLVGroup oLVGroup, int value);
+        int GetGroupMember(OLVGroup olvGroup, int value);
         IList<OLVGroup> GetGroups(GroupingParameters groupingParameters);
-        int GetIndexWithinGroup(OLVGroup oLVGroup, int value);
+        int GetIndexWithinGroup(OLVGroup olvGroup, int value);
     }
 
     public interface IVirtualListDataSource
@@ -114,9 +114,9 @@ namespace SolviRenSoftware
         int GetObjectIndex(object model);
         void PrepareCache(int value, int value2);
         void RemoveObjects(ICollection collection);
-        int SearchText(string text, int value, int value2, OLVColumn oLVColumn);
+        int SearchText(string text, int value, int value2, OLVColumn olvColumn);
         void SetObjects(IEnumerable enumerable);
-        void Sort(OLVColumn oLVColumn, SortOrder sortOrder);
+        void Sort(OLVColumn olvColumn, SortOrder sortOrder);
         void UpdateObject(int value, object model);
     }
 }

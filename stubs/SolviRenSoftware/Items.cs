@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ namespace SolviRenSoftware
         {
             this.RowObject = rowObject;
         }
-        public OLVListItem(object rowObject, string text, object image)
+        public OLVListItem(object rowObject, string text, object image) : base(text)
         {
             this.RowObject = rowObject;
         }
@@ -71,7 +71,7 @@ namespace SolviRenSoftware
         public int RowIndex { get; }
         public object RowObject { get; }
         public OLVListSubItem SubItem { get; private set; }
-        private static ListViewHitTestLocations ConvertNativeFlagsToDotNetLocation(OLVListItem oLVListItem, int value) { return default(ListViewHitTestLocations); }
+        private static ListViewHitTestLocations ConvertNativeFlagsToDotNetLocation(OLVListItem olvListItem, int value) { return default(ListViewHitTestLocations); }
         public override string ToString() { return base.ToString(); }
     }
 }

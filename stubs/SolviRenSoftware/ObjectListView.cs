@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -269,11 +269,11 @@ namespace SolviRenSoftware
         }
         protected virtual void ApplyCellStyle(OLVListItem olvi, int columnIndex, IItemStyle style) { }
         protected virtual void ApplyExtendedStyles() { }
-        private void ApplyHyperlinkStyle(int value, OLVListItem oLVListItem) { }
+        private void ApplyHyperlinkStyle(int value, OLVListItem olvListItem) { }
         protected virtual void ApplyRowStyle(OLVListItem olvi, IItemStyle style) { }
         public virtual void AutoResizeColumns() { }
         public virtual void AutoSizeColumns() { }
-        private BeforeSortingEventArgs BuildBeforeSortingEventArgs(OLVColumn oLVColumn, SortOrder sortOrder) { return default(BeforeSortingEventArgs); }
+        private BeforeSortingEventArgs BuildBeforeSortingEventArgs(OLVColumn olvColumn, SortOrder sortOrder) { return default(BeforeSortingEventArgs); }
         private void BuildCellEvent(CellEventArgs cellEventArgs, Point point) { }
         public virtual void BuildGroups() { }
         public virtual void BuildGroups(OLVColumn column, SortOrder order) { }
@@ -281,16 +281,16 @@ namespace SolviRenSoftware
         public virtual void BuildList() { }
         public virtual void BuildList(bool shouldPreserveState) { }
         public virtual Rectangle CalculateCellBounds(OLVListItem item, int subItemIndex) { return default(Rectangle); }
-        private Rectangle CalculateCellBounds(OLVListItem oLVListItem, int value, ItemBoundsPortion itemBoundsPortion) { return default(Rectangle); }
-        public Rectangle CalculateCellEditorBounds(OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
-        private Rectangle CalculateCellEditorBoundsOwnerDrawn(OLVListItem oLVListItem, int value, Rectangle rectangle, Size size) { return default(Rectangle); }
-        private Rectangle CalculateCellEditorBoundsStandard(OLVListItem oLVListItem, int value, Rectangle rectangle, Size size) { return default(Rectangle); }
+        private Rectangle CalculateCellBounds(OLVListItem olvListItem, int value, ItemBoundsPortion itemBoundsPortion) { return default(Rectangle); }
+        public Rectangle CalculateCellEditorBounds(OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
+        private Rectangle CalculateCellEditorBoundsOwnerDrawn(OLVListItem olvListItem, int value, Rectangle rectangle, Size size) { return default(Rectangle); }
+        private Rectangle CalculateCellEditorBoundsStandard(OLVListItem olvListItem, int value, Rectangle rectangle, Size size) { return default(Rectangle); }
         public virtual Rectangle CalculateCellTextBounds(OLVListItem item, int subItemIndex) { return default(Rectangle); }
         private CheckState CalculateCheckState(int value) { return default(CheckState); }
         protected virtual void CalculateOwnerDrawnHitTest(OlvListViewHitTestInfo hti, int x, int y) { }
         public virtual void CalculateReasonableTileSize() { }
         protected virtual void CalculateStandardHitTest(OlvListViewHitTestInfo hti, int x, int y) { }
-        private CheckState CalculateToggledCheckState(OLVColumn oLVColumn, CheckState checkState) { return default(CheckState); }
+        private CheckState CalculateToggledCheckState(OLVColumn olvColumn, CheckState checkState) { return default(CheckState); }
         public void CancelCellEdit() { }
         private void CellEditor_Validating(object model, CancelEventArgs cancelEventArgs) { }
         public void ChangeToFilteredColumns(View view) { }
@@ -298,7 +298,7 @@ namespace SolviRenSoftware
         {
             this.SetObjectCheckedness(model, CheckState.Indeterminate);
         }
-        public void CheckIndeterminateSubItem(object model, OLVColumn oLVColumn) { }
+        public void CheckIndeterminateSubItem(object model, OLVColumn olvColumn) { }
         public void CheckObject(object model)
         {
             this.SetObjectCheckedness(model, CheckState.Checked);
@@ -309,7 +309,7 @@ namespace SolviRenSoftware
                 foreach (object model in enumerable)
                     this.CheckObject(model);
         }
-        public void CheckSubItem(object model, OLVColumn oLVColumn) { }
+        public void CheckSubItem(object model, OLVColumn olvColumn) { }
         private void CleanupCellEdit(bool flag, bool flag2) { }
         public void ClearHotItem() { }
         public virtual void ClearObjects()
@@ -321,11 +321,11 @@ namespace SolviRenSoftware
             this.CheckStateMap.Clear();
         }
         public void ClearUrlVisited() { }
-        private GroupingParameters CollectGroupingParameters(OLVColumn oLVColumn, SortOrder sortOrder, OLVColumn oLVColumn2, SortOrder sortOrder2, OLVColumn oLVColumn3, SortOrder sortOrder3) { return default(GroupingParameters); }
+        private GroupingParameters CollectGroupingParameters(OLVColumn olvColumn, SortOrder sortOrder, OLVColumn olvColumn2, SortOrder sortOrder2, OLVColumn olvColumn3, SortOrder sortOrder3) { return default(GroupingParameters); }
         private void ColumnSelectMenuClosing(object model, ToolStripDropDownClosingEventArgs toolStripDropDownClosingEventArgs) { }
         private void ColumnSelectMenuItemClicked(object model, ToolStripItemClickedEventArgs toolStripItemClickedEventArgs) { }
-        public void ConfigureAutoComplete(TextBox textBox, OLVColumn oLVColumn) { }
-        public void ConfigureAutoComplete(TextBox textBox, OLVColumn oLVColumn, int value) { }
+        public void ConfigureAutoComplete(TextBox textBox, OLVColumn olvColumn) { }
+        public void ConfigureAutoComplete(TextBox textBox, OLVColumn olvColumn, int value) { }
         private void ConfigureControl() { }
         public void CopyObjectsToClipboard(IList list) { }
         public virtual void CopySelectionToClipboard() { }
@@ -338,7 +338,7 @@ namespace SolviRenSoftware
             this.selectedObjects.Clear();
         }
         protected override void Dispose(bool disposing) { base.Dispose(disposing); }
-        private void DoSort(OLVColumn oLVColumn, SortOrder sortOrder) { }
+        private void DoSort(OLVColumn olvColumn, SortOrder sortOrder) { }
         protected virtual void DoUnfreeze() { }
         protected virtual void DrawAllDecorations(Graphics g, List<OLVListItem> itemsThatWereRedrawn) { }
         private void DropSinkCanDrop(object model, OlvDropEventArgs olvDropEventArgs) { }
@@ -402,25 +402,25 @@ namespace SolviRenSoftware
         protected virtual object GetControlValue(Control control) { return default(object); }
         public virtual int GetDisplayOrderOfItemIndex(int itemIndex) { return default(int); }
         public List<OLVColumn> GetFilteredColumns(View view) { return default(List<OLVColumn>); }
-        private object GetFirstNonNullValue(OLVColumn oLVColumn) { return default(object); }
+        private object GetFirstNonNullValue(OLVColumn olvColumn) { return default(object); }
         public string GetHeaderToolTip(int value) { return default(string); }
         public OLVListItem GetItem(int value) { return default(OLVListItem); }
-        public OLVListItem GetItemAt(int value, int value2, out OLVColumn oLVColumn)
+        public OLVListItem GetItemAt(int value, int value2, out OLVColumn olvColumn)
         {
-            oLVColumn = default(OLVColumn);
+            olvColumn = default(OLVColumn);
             return default(OLVListItem);
         }
         public virtual int GetItemCount() => this.objects.Count;
         public virtual OLVListItem GetLastItemInDisplayOrder() { return default(OLVListItem); }
         public virtual object GetModelObject(int value) => value >= 0 && value < this.objects.Count ? this.objects[value] : null;
-        public virtual OLVListItem GetNextItem(OLVListItem oLVListItem) { return default(OLVListItem); }
+        public virtual OLVListItem GetNextItem(OLVListItem olvListItem) { return default(OLVListItem); }
         public virtual OLVListItem GetNthItemInDisplayOrder(int value) { return default(OLVListItem); }
         private CheckState GetPersistentCheckState(object model)
         {
             CheckState state;
             return model != null && this.CheckStateMap.TryGetValue(model, out state) ? state : CheckState.Unchecked;
         }
-        public virtual OLVListItem GetPreviousItem(OLVListItem oLVListItem) { return default(OLVListItem); }
+        public virtual OLVListItem GetPreviousItem(OLVListItem olvListItem) { return default(OLVListItem); }
         public object GetSelectedObject() => this.SelectedObject;
         public ArrayList GetSelectedObjects() => new ArrayList(this.selectedObjects);
         public OLVListSubItem GetSubItem(int value, int value2) { return default(OLVListSubItem); }
@@ -490,7 +490,7 @@ namespace SolviRenSoftware
         private Bitmap MakeResizedImage(int value, int value2, Image image, Color color) { return default(Bitmap); }
         private ImageList MakeResizedImageList(int value, int value2, ImageList imageList) { return default(ImageList); }
         protected virtual void MakeSortIndicatorImages() { }
-        private OLVListSubItem MakeSubItem(object model, OLVColumn oLVColumn) { return default(OLVListSubItem); }
+        private OLVListSubItem MakeSubItem(object model, OLVColumn olvColumn) { return default(OLVListSubItem); }
         private Bitmap MakeTriangleBitmap(Size size, Point[] points) { return default(Bitmap); }
         public virtual void MarkUrlVisited(string url) { }
         public virtual OLVListItem ModelToItem(object modelObject) { return default(OLVListItem); }
@@ -610,7 +610,7 @@ namespace SolviRenSoftware
         {
             this.Overlays.Remove(overlay);
         }
-        private void ReplaceModel(OLVListItem oLVListItem, object model) { }
+        private void ReplaceModel(OLVListItem olvListItem, object model) { }
         public virtual void Reset() { }
         public virtual void ResetColumnFiltering() { }
         protected virtual void ResizeFreeSpaceFillingColumns() { }
@@ -696,9 +696,9 @@ namespace SolviRenSoftware
             this.SetObjectCheckedness(model, this.IsChecked(model) ? CheckState.Unchecked : CheckState.Checked);
         }
         private void ToggleSelectedRowCheckBoxes() { }
-        public void ToggleSubItemCheckBox(object model, OLVColumn oLVColumn) { }
-        private void TriggerFormatRowEvent(int value, int value2, OLVListItem oLVListItem) { }
-        private bool TriggerGroupExpandCollapse(OLVGroup oLVGroup) { return default(bool); }
+        public void ToggleSubItemCheckBox(object model, OLVColumn olvColumn) { }
+        private void TriggerFormatRowEvent(int value, int value2, OLVListItem olvListItem) { }
+        private bool TriggerGroupExpandCollapse(OLVGroup olvGroup) { return default(bool); }
         private void UnapplyHotItem(int value) { }
         public void UncheckObject(object model)
         {
@@ -710,7 +710,7 @@ namespace SolviRenSoftware
                 foreach (object model in enumerable)
                     this.UncheckObject(model);
         }
-        public void UncheckSubItem(object model, OLVColumn oLVColumn) { }
+        public void UncheckSubItem(object model, OLVColumn olvColumn) { }
         public void Unfreeze()
         {
             this.Frozen = false;
@@ -722,8 +722,8 @@ namespace SolviRenSoftware
         private void UpdateFiltering() { }
         private void UpdateHotItem(OlvListViewHitTestInfo olvListViewHitTestInfo) { }
         private void UpdateHotItem(Point point) { }
-        private void UpdateHotRow(OLVListItem oLVListItem) { }
-        private void UpdateHotRow(int value, int value2, HitTestLocation hitTestLocation, OLVListItem oLVListItem) { }
+        private void UpdateHotRow(OLVListItem olvListItem) { }
+        private void UpdateHotRow(int value, int value2, HitTestLocation hitTestLocation, OLVListItem olvListItem) { }
         private void UpdateNotificationSubscriptions(IEnumerable enumerable) { }
         public void UpdateObject(object model) { }
         public void UpdateObjects(ICollection collection) { }

@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,7 +18,7 @@ namespace SolviRenSoftware
         public virtual bool RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject) { return default(bool); }
     }
 
-    public class BarRenderer : BaseRenderer, IRenderer
+    public class BarRenderer : BaseRenderer
     {
         public BarRenderer() { }
         public BarRenderer(Pen pen, Brush brush)
@@ -55,7 +55,7 @@ namespace SolviRenSoftware
         public int Padding { get; set; }
         public Pen Pen { get; set; }
         public bool UseStandardBar { get; set; }
-        protected override Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return base.HandleGetEditRectangle(graphics, rectangle, oLVListItem, value, size); }
+        protected override Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size); }
         public override void Render(Graphics graphics, Rectangle rectangle) { base.Render(graphics, rectangle); }
         public void SetGradient(Color color, Color color2) { }
     }
@@ -136,7 +136,7 @@ namespace SolviRenSoftware
         private void StandardRender(Graphics graphics, Rectangle rectangle) { }
     }
 
-    public class CheckStateRenderer : BaseRenderer, IRenderer
+    public class CheckStateRenderer : BaseRenderer
     {
         public CheckStateRenderer() { }
         protected override Rectangle HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) { return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize); }
@@ -144,7 +144,7 @@ namespace SolviRenSoftware
         public override void Render(Graphics g, Rectangle r) { base.Render(g, r); }
     }
 
-    public class DescribedTaskRenderer : BaseRenderer, IRenderer
+    public class DescribedTaskRenderer : BaseRenderer
     {
         public DescribedTaskRenderer() { }
         public string DescriptionAspectName { get; set; }
@@ -169,7 +169,7 @@ namespace SolviRenSoftware
         public void Add(object model, object model2) { }
         private void HandleHitTest(Graphics graphics, OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2) { }
         public void Render(Graphics graphics, Rectangle rectangle) { }
-        Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
+        Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
         void IRenderer.HitTest(OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2) { }
         bool IRenderer.RenderItem(DrawListViewItemEventArgs drawListViewItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }
         bool IRenderer.RenderSubItem(DrawListViewSubItemEventArgs drawListViewSubItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }
@@ -195,14 +195,14 @@ namespace SolviRenSoftware
         private void DrawTextGdiPlus(Graphics graphics, Rectangle rectangle, string text) { }
         private System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(RectangleF rectangleF, float number) { return default(System.Drawing.Drawing2D.GraphicsPath); }
         private System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(float number, float number2, float number3, float number4, float number5) { return default(System.Drawing.Drawing2D.GraphicsPath); }
-        private Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
-        Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
+        private Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
+        Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
         void IRenderer.HitTest(OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2) { }
         bool IRenderer.RenderItem(DrawListViewItemEventArgs drawListViewItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }
         bool IRenderer.RenderSubItem(DrawListViewSubItemEventArgs drawListViewSubItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }
     }
 
-    public class ImageRenderer : BaseRenderer, IRenderer
+    public class ImageRenderer : BaseRenderer
     {
         public ImageRenderer() { }
         public ImageRenderer(bool startAnimations) { }
@@ -218,12 +218,12 @@ namespace SolviRenSoftware
         public void Unpause() { }
     }
 
-    public class ImagesRenderer : ImageRenderer, IRenderer
+    public class ImagesRenderer : ImageRenderer
     {
         public ImagesRenderer() { }
     }
 
-    public class MappedImageRenderer : BaseRenderer, IRenderer
+    public class MappedImageRenderer : BaseRenderer
     {
         public MappedImageRenderer() { }
         public MappedImageRenderer(object key, object image) { }
@@ -237,7 +237,7 @@ namespace SolviRenSoftware
         public static MappedImageRenderer TriState(object model, object model2, object model3) { return default(MappedImageRenderer); }
     }
 
-    public class MultiImageRenderer : BaseRenderer, IRenderer
+    public class MultiImageRenderer : BaseRenderer
     {
         public MultiImageRenderer() { }
         public MultiImageRenderer(object imageSelector, int maxImages, int minValue, int maxValue)
@@ -250,7 +250,7 @@ namespace SolviRenSoftware
         public int MaximumValue { get; set; }
         public int MaxNumberImages { get; set; }
         public int MinimumValue { get; set; }
-        protected override Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return base.HandleGetEditRectangle(graphics, rectangle, oLVListItem, value, size); }
+        protected override Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size); }
         public override void Render(Graphics graphics, Rectangle rectangle) { base.Render(graphics, rectangle); }
     }
 }

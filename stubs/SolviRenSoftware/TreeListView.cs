@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -163,10 +163,10 @@ namespace SolviRenSoftware
             private void RebuildList() { }
             private void RebuildObjectMap(int value) { }
             public void RemoveObjects(ICollection collection) { }
-            public int SearchText(string text, int value, int value2, OLVColumn oLVColumn) { return default(int); }
+            public int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
             private void SetModelExpanded(object model, bool flag) { }
             public void SetObjects(IEnumerable enumerable) { }
-            public void Sort(OLVColumn oLVColumn, SortOrder sortOrder) { }
+            public void Sort(OLVColumn olvColumn, SortOrder sortOrder) { }
             public void UpdateObject(int value, object model) { }
         }
 
@@ -185,10 +185,10 @@ namespace SolviRenSoftware
             private void DrawExpansionGlyphManual(Graphics graphics, Rectangle rectangle, bool flag) { }
             private void DrawExpansionGlyphStyled(Graphics graphics, Rectangle rectangle, bool flag) { }
             private void DrawLines(Graphics graphics, Rectangle rectangle, Pen pen, TreeListView.Branch branch, int value) { }
-            private Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
+            private Rectangle HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
             private void HandleHitTest(Graphics graphics, OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2) { }
             public void Render(Graphics graphics, Rectangle rectangle) { }
-            Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem oLVListItem, int value, Size size) { return default(Rectangle); }
+            Rectangle IRenderer.GetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size) { return default(Rectangle); }
             void IRenderer.HitTest(OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2) { }
             bool IRenderer.RenderItem(DrawListViewItemEventArgs drawListViewItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }
             bool IRenderer.RenderSubItem(DrawListViewSubItemEventArgs drawListViewSubItemEventArgs, Graphics graphics, Rectangle rectangle, object model) { return default(bool); }

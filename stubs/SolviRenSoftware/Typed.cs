@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,8 +18,8 @@ namespace SolviRenSoftware
         public TypedColumn<T>.TypedImageGetterDelegate ImageGetter { get; set; }
         public void GenerateAspectGetter() { }
         private TypedColumn<T>.TypedAspectGetterDelegate GenerateAspectGetter(Type type, string text) { return default(TypedColumn<T>.TypedAspectGetterDelegate); }
-        private void GenerateIL(Type type, string text, System.Reflection.Emit.ILGenerator iLGenerator) { }
-        private Type GeneratePart(System.Reflection.Emit.ILGenerator iLGenerator, Type type, string text, bool flag) { return default(Type); }
+        private void GenerateIL(Type type, string text, System.Reflection.Emit.ILGenerator ilGenerator) { }
+        private Type GeneratePart(System.Reflection.Emit.ILGenerator ilGenerator, Type type, string text, bool flag) { return default(Type); }
 
         public delegate object TypedAspectGetterDelegate(T rowObject);
 
@@ -34,7 +34,7 @@ namespace SolviRenSoftware
     {
         public TypedObjectListView(ObjectListView olv)
         {
-            this.ListView = olv;
+            this._listView = olv;
         }
         private TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate _booleanCheckStateGetter;
         public virtual TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate BooleanCheckStateGetter { set { _booleanCheckStateGetter = value; } }
@@ -47,7 +47,8 @@ namespace SolviRenSoftware
         public virtual TypedObjectListView<T>.TypedCheckStateGetterDelegate CheckStateGetter { get; set; }
         public virtual TypedObjectListView<T>.TypedCheckStatePutterDelegate CheckStatePutter { get; set; }
         public virtual HeaderToolTipGetterDelegate HeaderToolTipGetter { get; set; }
-        public virtual ObjectListView ListView { get; set; }
+        private ObjectListView _listView;
+        public virtual ObjectListView ListView { get { return _listView; } set { _listView = value; } }
         public virtual IList<T> Objects { get { return ToList(this.ListView.Objects); } set { this.ListView.Objects = value; } }
         public virtual T SelectedObject { get { return (T)this.ListView.SelectedObject; } set { this.ListView.SelectedObject = value; } }
         public virtual IList<T> SelectedObjects { get { return ToList(this.ListView.SelectedObjects); } set { this.ListView.SelectedObjects = value == null ? null : new List<T>(value); } }

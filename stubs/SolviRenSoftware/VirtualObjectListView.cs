@@ -1,5 +1,5 @@
 // Plain stand-in for the list-view library (namespace SolviRenSoftware) that the fakes in src/ are built against.
-// Written from the fakes alone (../../shared maps of src/): every type and member a fake names, with plain bodies.
+// Written from the fakes alone: every type and member a fake names, with plain bodies (see README).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,7 +24,7 @@ namespace SolviRenSoftware
         public AbstractVirtualListDataSource(VirtualObjectListView listView) { }
         public virtual void AddObjects(ICollection modelObjects) { }
         public virtual void ApplyFilters(IModelFilter modelFilter, IListFilter listFilter) { }
-        public static int DefaultSearchText(string text, int value, int value2, OLVColumn oLVColumn, IVirtualListDataSource virtualListDataSource) { return default(int); }
+        public static int DefaultSearchText(string text, int value, int value2, OLVColumn olvColumn, IVirtualListDataSource virtualListDataSource) { return default(int); }
         public virtual object GetNthObject(int n) { return default(object); }
         public virtual int GetObjectCount() { return default(int); }
         public virtual int GetObjectIndex(object model) { return default(int); }
@@ -40,9 +40,9 @@ namespace SolviRenSoftware
     {
         public FastListGroupingStrategy() { }
         public int GetGroup(int value) { return default(int); }
-        public int GetGroupMember(OLVGroup oLVGroup, int value) { return default(int); }
+        public int GetGroupMember(OLVGroup olvGroup, int value) { return default(int); }
         public IList<OLVGroup> GetGroups(GroupingParameters groupingParameters) { return default(IList<OLVGroup>); }
-        public int GetIndexWithinGroup(OLVGroup oLVGroup, int value) { return default(int); }
+        public int GetIndexWithinGroup(OLVGroup olvGroup, int value) { return default(int); }
         void IVirtualGroups.CacheHint(int value, int value2, int value3, int value4) { }
     }
 
@@ -59,9 +59,9 @@ namespace SolviRenSoftware
         public int GetObjectIndex(object model) { return default(int); }
         private void RebuildIndexMap() { }
         public void RemoveObjects(ICollection collection) { }
-        public int SearchText(string text, int value, int value2, OLVColumn oLVColumn) { return default(int); }
+        public int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
         public void SetObjects(IEnumerable enumerable) { }
-        public void Sort(OLVColumn oLVColumn, SortOrder sortOrder) { }
+        public void Sort(OLVColumn olvColumn, SortOrder sortOrder) { }
         public void UpdateObject(int value, object model) { }
         void IVirtualListDataSource.PrepareCache(int value, int value2) { }
     }
@@ -79,7 +79,7 @@ namespace SolviRenSoftware
         public VirtualListVersion1DataSource(VirtualObjectListView listView) { }
         public RowGetterDelegate RowGetter { get; set; }
         public object GetNthObject(int value) { return default(object); }
-        public int SearchText(string text, int value, int value2, OLVColumn oLVColumn) { return default(int); }
+        public int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
         void IFilterableDataSource.ApplyFilters(IModelFilter modelFilter, IListFilter listFilter) { }
         void IVirtualListDataSource.AddObjects(ICollection collection) { }
         int IVirtualListDataSource.GetObjectCount() { return default(int); }
@@ -87,7 +87,7 @@ namespace SolviRenSoftware
         void IVirtualListDataSource.PrepareCache(int value, int value2) { }
         void IVirtualListDataSource.RemoveObjects(ICollection collection) { }
         void IVirtualListDataSource.SetObjects(IEnumerable enumerable) { }
-        void IVirtualListDataSource.Sort(OLVColumn oLVColumn, SortOrder sortOrder) { }
+        void IVirtualListDataSource.Sort(OLVColumn olvColumn, SortOrder sortOrder) { }
         void IVirtualListDataSource.UpdateObject(int value, object model) { }
     }
 
@@ -114,15 +114,15 @@ namespace SolviRenSoftware
         private void DisableVirtualGroups() { }
         private void EnableVirtualGroups() { }
         public virtual void EnsureNthGroupVisible(int groupIndex) { }
-        protected override int FindMatchInRange(string text, int value, int value2, OLVColumn oLVColumn) { return base.FindMatchInRange(text, value, value2, oLVColumn); }
+        protected override int FindMatchInRange(string text, int value, int value2, OLVColumn olvColumn) { return base.FindMatchInRange(text, value, value2, olvColumn); }
         protected override CheckState? GetCheckState(object model) { return base.GetCheckState(model); }
         public override int GetDisplayOrderOfItemIndex(int value) { return base.GetDisplayOrderOfItemIndex(value); }
         public override int GetItemCount() { return base.GetItemCount(); }
         public override OLVListItem GetLastItemInDisplayOrder() { return base.GetLastItemInDisplayOrder(); }
         public override object GetModelObject(int value) { return base.GetModelObject(value); }
-        public override OLVListItem GetNextItem(OLVListItem oLVListItem) { return base.GetNextItem(oLVListItem); }
+        public override OLVListItem GetNextItem(OLVListItem olvListItem) { return base.GetNextItem(olvListItem); }
         public override OLVListItem GetNthItemInDisplayOrder(int value) { return base.GetNthItemInDisplayOrder(value); }
-        public override OLVListItem GetPreviousItem(OLVListItem oLVListItem) { return base.GetPreviousItem(oLVListItem); }
+        public override OLVListItem GetPreviousItem(OLVListItem olvListItem) { return base.GetPreviousItem(olvListItem); }
         protected virtual void HandleCacheVirtualItems(object sender, CacheVirtualItemsEventArgs e) { }
         protected virtual void HandleRetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e) { }
         protected virtual void HandleSearchForVirtualItem(object sender, SearchForVirtualItemEventArgs e) { }
@@ -132,7 +132,7 @@ namespace SolviRenSoftware
         public override OLVListItem ModelToItem(object model) { return base.ModelToItem(model); }
         protected override void PostProcessRows() { base.PostProcessRows(); }
         protected override CheckState PutCheckState(object model, CheckState checkState) { return base.PutCheckState(model, checkState); }
-        public override void RefreshItem(OLVListItem oLVListItem) { base.RefreshItem(oLVListItem); }
+        public override void RefreshItem(OLVListItem olvListItem) { base.RefreshItem(olvListItem); }
         public override void RefreshObjects(IList list) { base.RefreshObjects(list); }
         public override void RefreshSelectedObjects() { base.RefreshSelectedObjects(); }
         public override void RemoveObjects(ICollection collection) { base.RemoveObjects(collection); }
