@@ -367,6 +367,29 @@ namespace SolviRenSoftware.Fakes
         }
         
         /// <summary>
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/SolviRenSoftware.Fakes.StubDataTreeListView.cs
+        ///  Gets or sets whether or not this control should call it's base's definition of this function while the indicated
+        ///             method stub behavior has not been set.
+        ///</summary>
+        public bool CallBase
+        {
+            // This is a plain field read. Each member consults the flag only after the observer
+            // and after its own delegate, so the flag never affects a member that has a delegate
+            // set.
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                // One flag covers the whole instance and takes effect on the next access of every
+                // member; there is no per-member switch.
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>
+#endif
         ///  Can this control provide the IME support
         ///  </summary>
         protected override bool CanEnableIme

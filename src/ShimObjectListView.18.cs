@@ -464,6 +464,23 @@ namespace SolviRenSoftware.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SolviRenSoftware.ObjectListView), null, "set_PersistentCheckBoxes", typeof(void), typeof(bool));
                 }
             }
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/ShimObjectListView.19.cs
+            
+            /// <summary>
+            /// PossibleFinishCellEditing is a parameterless public method that returns bool. The
+            /// delegate is therefore a Func taking only the instance, and its property name has no
+            /// type suffix because there are no parameters to list.
+            /// </summary>
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ObjectListView, bool> PossibleFinishCellEditing {
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PossibleFinishCellEditing", 20)]
+                set {
+                    // Only the return type, bool, follows the member name here, because the method
+                    // has no parameters. An overload of the same name with parameters would need
+                    // its own property and its own type list.
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SolviRenSoftware.ObjectListView), null, "PossibleFinishCellEditing", typeof(bool));
+                }
+            }
+#endif
         }
         #endregion
     }

@@ -2132,10 +2132,57 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.7.cs
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+            {
+                // Returns the stored behaviour as is. It is null until a test assigns one, because
+                // nothing here sets a default.
+                get
+                {
+                    // The value is handed back without being wrapped or copied, so callers receive
+                    // the same object reference that was stored.
+                    return ___instanceBehavior;
+                }
+
+                // Null is accepted as a value, which puts the property back to its initial unset
+                // state.
+                set
+                {
+                    // Only this instance is affected. Other stubs of the same type keep their own
+                    // behaviour.
+                    ___instanceBehavior = value;
+                }
+        }
+
+#endif
         /// <summary>
         /// Backing field for InstanceBehavior. As a reference field it starts null.
         /// </summary>
         Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.7.cs
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+            {
+                // Returns the stored observer. It is null until a test assigns one.
+                get
+                {
+                    // The observer is handed back as the same reference that was stored, so a test
+                    // can read back the recorder it attached.
+                    return ___instanceObserver;
+                }
+
+                // Any observer, including null, is stored as is. Assigning a new one replaces the
+                // previous observer for this instance, and the two are not chained.
+                set
+                {
+                    // Plain field write with no locking, like the other two settings on this stub.
+                    ___instanceObserver = value;
+                }
+        }
+        
+#endif
 
         /// <summary>
         /// Backing field for InstanceObserver. As a reference field it starts null.

@@ -24,6 +24,130 @@ namespace SolviRenSoftware.Fakes
     /// </summary>
     public partial class StubDataListView : DataListView, IStub<DataListView>, IStub, IStubObservable, IPartialStub
     {
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataListView.11.cs, src/StubDataListView.cs
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_GroupWithItemCountSingularFormatOrDefault()
+        /// </summary>
+        public FakesDelegates.Func<string> GroupWithItemCountSingularFormatOrDefaultGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HasEmptyListMsg()
+        /// </summary>
+        public FakesDelegates.Func<bool> HasEmptyListMsgGet;
+        /// <summary>
+        /// Chooses the fallback used when no delegate field is set for an accessor: true sends the
+        /// call to the inherited implementation, false sends it to InstanceBehavior. As a bool
+        /// field it starts false, so until it is set to true every unstubbed accessor ends at
+        /// InstanceBehavior.
+        /// </summary>
+        private bool ___callBase;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HeaderToolTipGetter()
+        /// </summary>
+        public FakesDelegates.Func<HeaderToolTipGetterDelegate> HeaderToolTipGetterGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HeaderToolTipGetter(HeaderToolTipGetterDelegate value)
+        /// </summary>
+        public FakesDelegates.Action<HeaderToolTipGetterDelegate> HeaderToolTipGetterSetHeaderToolTipGetterDelegate;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HighlightBackgroundColor()
+        /// </summary>
+        public FakesDelegates.Func<Color> HighlightBackgroundColorGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HighlightBackgroundColorOrDefault()
+        /// </summary>
+        public FakesDelegates.Func<Color> HighlightBackgroundColorOrDefaultGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HighlightBackgroundColor(Color value)
+        /// </summary>
+        public FakesDelegates.Action<Color> HighlightBackgroundColorSetColor;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HighlightForegroundColor()
+        /// </summary>
+        public FakesDelegates.Func<Color> HighlightForegroundColorGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HighlightForegroundColorOrDefault()
+        /// </summary>
+        public FakesDelegates.Func<Color> HighlightForegroundColorOrDefaultGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HighlightForegroundColor(Color value)
+        /// </summary>
+        public FakesDelegates.Action<Color> HighlightForegroundColorSetColor;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotCellHitLocation()
+        /// </summary>
+        public FakesDelegates.Func<HitTestLocation> HotCellHitLocationGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HotCellHitLocation(HitTestLocation value)
+        /// </summary>
+        public FakesDelegates.Action<HitTestLocation> HotCellHitLocationSetHitTestLocation;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotCellHitLocationEx()
+        /// </summary>
+        public FakesDelegates.Func<HitTestLocationEx> HotCellHitLocationExGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HotCellHitLocationEx(HitTestLocationEx value)
+        /// </summary>
+        public FakesDelegates.Action<HitTestLocationEx> HotCellHitLocationExSetHitTestLocationEx;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotColumnIndex()
+        /// </summary>
+        public FakesDelegates.Func<int> HotColumnIndexGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HotColumnIndex(Int32 value)
+        /// </summary>
+        public FakesDelegates.Action<int> HotColumnIndexSetInt32;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotItemIndex()
+        /// </summary>
+        public FakesDelegates.Func<int> HotItemIndexGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotItemStyle()
+        /// </summary>
+        public FakesDelegates.Func<HotItemStyle> HotItemStyleGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HotItemStyle(HotItemStyle value)
+        /// </summary>
+        public FakesDelegates.Action<HotItemStyle> HotItemStyleSetHotItemStyle;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.get_HotRowIndex()
+        /// </summary>
+        public FakesDelegates.Func<int> HotRowIndexGet;
+
+        /// <summary>
+        /// Sets the stub of ObjectListView.set_HotRowIndex(Int32 value)
+        /// </summary>
+        public FakesDelegates.Action<int> HotRowIndexSetInt32;
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        public IStubBehavior InstanceBehavior { get; set; }
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        public IStubObserver InstanceObserver { get; set; }
+
+#endif
         /// <summary>
         /// Read-only override. A test controls its value by assigning
         /// GroupWithItemCountSingularFormatOrDefaultGet, and whatever that delegate returns is

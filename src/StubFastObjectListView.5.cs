@@ -21,6 +21,31 @@ namespace SolviRenSoftware.Fakes
     /// <summary>Stub type of SolviRenSoftware.FastObjectListView </summary>
     public partial class StubFastObjectListView : global::SolviRenSoftware.FastObjectListView, IStub<global::SolviRenSoftware.FastObjectListView>, IStub, IStubObservable, IPartialStub
     {
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubFastObjectListView.cs
+        
+        /// <summary>
+        /// CallBase only decides the third step of each accessor's chain. It is read after the
+        /// observer has been told and after that accessor's delegate has been found null. With
+        /// CallBase false and no delegate, reads and writes go to the instance behaviour instead of
+        /// the real control. A delegate always wins, whatever CallBase holds.
+        /// </summary>
+        public bool CallBase
+        {
+            // Returns the stored flag directly, with no observer call, so reading CallBase is
+            // never reported the way the stubbed properties are.
+            get
+            {
+                return this.___callBase;
+            }
+            // The new value applies from the next accessor call onward, because each accessor
+            // reads ___callBase again when it reaches its fallback step. Nothing is cached
+            // elsewhere.
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+#endif
         
         /// <summary>Sets the stub of ObjectListView.BooleanCheckStateGetter(BooleanCheckStateGetterDelegate value)</summary>
         public override global::SolviRenSoftware.BooleanCheckStateGetterDelegate BooleanCheckStateGetter

@@ -1988,5 +1988,39 @@ namespace SolviRenSoftware.Fakes
                 ___callBase = value;
             }
         }
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/ObjectListView.Fakes.19.cs
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            // A null result means no per-instance behavior has been assigned here.
+            get
+            {
+                return ___instanceBehavior;
+            }
+            // The value is stored as given, with no null check. Assigning null restores the unset
+            // state.
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            // A null result means no observer is attached to this instance.
+            get
+            {
+                return ___instanceObserver;
+            }
+            // Replacing the observer detaches the previous one from this stub. Calls made before
+            // the swap stay with the old observer.
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+#endif
     }
 }

@@ -13,6 +13,44 @@ namespace SolviRenSoftware.Fakes {
     /// <summary>Stub type of SolviRenSoftware.TreeListView </summary>
     public partial class StubTreeListView : global::SolviRenSoftware.TreeListView, IStub<global::SolviRenSoftware.TreeListView>, IStub, IStubObservable, IPartialStub {
         
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.11.cs, src/StubTreeListView.cs
+        /// <summary>
+        /// Each public delegate field below, when non-null, replaces the matching member outright.
+        /// It takes priority over both the base control and InstanceBehavior, and setting one back
+        /// to null restores the fallback chain.
+        /// </summary>
+        public FakesDelegates.Func<CellToolTipGetterDelegate> CellToolTipGetterGet;
+        public FakesDelegates.Action<CellToolTipGetterDelegate> CellToolTipGetterSetCellToolTipGetterDelegate;
+        public FakesDelegates.Func<StringAlignment> CellVerticalAlignmentGet;
+        public FakesDelegates.Action<StringAlignment> CellVerticalAlignmentSetStringAlignment;
+        public FakesDelegates.Func<CheckStateGetterDelegate> CheckStateGetterGet;
+        public FakesDelegates.Action<CheckStateGetterDelegate> CheckStateGetterSetCheckStateGetterDelegate;
+        public FakesDelegates.Func<CheckStatePutterDelegate> CheckStatePutterGet;
+        public FakesDelegates.Action<CheckStatePutterDelegate> CheckStatePutterSetCheckStatePutterDelegate;
+        public FakesDelegates.Func<string> CheckedAspectNameGet;
+        public FakesDelegates.Action<string> CheckedAspectNameSetString;
+        public FakesDelegates.Func<object> CheckedObjectGet;
+        public FakesDelegates.Action<object> CheckedObjectSetObject;
+        public FakesDelegates.Func<IEnumerable> CheckedObjectsEnumerableGet;
+        public FakesDelegates.Action<IEnumerable> CheckedObjectsEnumerableSetIEnumerable;
+        public FakesDelegates.Func<IList> CheckedObjectsGet;
+        public FakesDelegates.Action<IList> CheckedObjectsSetIList;
+        public FakesDelegates.Func<ChildrenGetterDelegate> ChildrenGetterGet;
+        public FakesDelegates.Action<ChildrenGetterDelegate> ChildrenGetterSetTreeListViewChildrenGetterDelegate;
+        public FakesDelegates.Action CollapseAll01;
+        public FakesDelegates.Action<object> CollapseObject;
+        public FakesDelegates.Func<List<OLVColumn>> ColumnsInDisplayOrderGet;
+        
+        /// <summary>Gets or sets a value indicating whether the base method should be called instead of the fallback behavior</summary>
+        private bool ___callBase;
+
+        /// <summary>Gets or sets the stub behavior</summary>
+        public IStubBehavior InstanceBehavior { get; set; }
+
+        /// <summary>Gets or sets the stub observer</summary>
+        public IStubObserver InstanceObserver { get; set; }
+
+#endif
         /// <summary>
         /// Sets the stub of ObjectListView.CellToolTipGetter.get()
         /// </summary>
