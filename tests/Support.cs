@@ -16,10 +16,15 @@ namespace SolviRenSoftware.Fakes.Tests
         /// </summary>
         public static T Create<T>() where T : new()
         {
+            return Create(() => new T());
+        }
+
+        public static T Create<T>(Func<T> construct)
+        {
             StubBehaviors.Current = new CallBaseBehavior();
             try
             {
-                T stub = new T();
+                T stub = construct();
                 // Its Dispose(bool) answers through the stub's behaviour, which a test may leave throwing.
                 GC.SuppressFinalize(stub);
                 return stub;
