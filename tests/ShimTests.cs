@@ -75,6 +75,8 @@ namespace SolviRenSoftware.Fakes.Tests
 
                 ShimOLVColumn.BehaveAsCurrent();
                 Assert.True(column.Hyperlink);
+                ShimBehaviors.Current = ShimBehaviors.NotImplemented;
+                Assert.Throws<NotImplementedException>(() => column.Hyperlink);
             }
         }
 
