@@ -35,17 +35,17 @@ namespace SolviRenSoftware
         public virtual object GetClusterKey(object model) { return default(object); }
     }
 
-    public class ClustersFromGroupsStrategy : IClusteringStrategy
+    public class ClustersFromGroupsStrategy : ClusteringStrategy, IClusteringStrategy
     {
         public ClustersFromGroupsStrategy() { }
-        public string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
-        public object GetClusterKey(object model) { return default(object); }
+        public override string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
+        public override object GetClusterKey(object model) { return default(object); }
         OLVColumn IClusteringStrategy.Column { get { return default(OLVColumn); } set { } }
         ICluster IClusteringStrategy.CreateCluster(object model) { return default(ICluster); }
         IModelFilter IClusteringStrategy.CreateFilter(IList list) { return default(IModelFilter); }
     }
 
-    public class DateTimeClusteringStrategy : IClusteringStrategy
+    public class DateTimeClusteringStrategy : ClusteringStrategy, IClusteringStrategy
     {
         public DateTimeClusteringStrategy() { }
         public DateTimeClusteringStrategy(DateTimePortion portions, string format)
@@ -56,14 +56,14 @@ namespace SolviRenSoftware
         public string Format { get; set; }
         public DateTimePortion Portions { get; set; }
         protected virtual string DateToString(DateTime dateTime) { return default(string); }
-        public string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
-        public object GetClusterKey(object model) { return default(object); }
+        public override string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
+        public override object GetClusterKey(object model) { return default(object); }
         OLVColumn IClusteringStrategy.Column { get { return default(OLVColumn); } set { } }
         ICluster IClusteringStrategy.CreateCluster(object model) { return default(ICluster); }
         IModelFilter IClusteringStrategy.CreateFilter(IList list) { return default(IModelFilter); }
     }
 
-    public class FlagClusteringStrategy : IClusteringStrategy
+    public class FlagClusteringStrategy : ClusteringStrategy, IClusteringStrategy
     {
         public FlagClusteringStrategy(Type enumType) { }
         public FlagClusteringStrategy(long[] values, string[] labels)
@@ -73,9 +73,9 @@ namespace SolviRenSoftware
         }
         public string[] Labels { get; private set; }
         public long[] Values { get; private set; }
-        public IModelFilter CreateFilter(IList list) { return default(IModelFilter); }
-        public string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
-        public object GetClusterKey(object model) { return default(object); }
+        public override IModelFilter CreateFilter(IList list) { return default(IModelFilter); }
+        public override string GetClusterDisplayLabel(ICluster cluster) { return default(string); }
+        public override object GetClusterKey(object model) { return default(object); }
         private void SetValues(long[] numbers, string[] texts) { }
         OLVColumn IClusteringStrategy.Column { get { return default(OLVColumn); } set { } }
         ICluster IClusteringStrategy.CreateCluster(object model) { return default(ICluster); }

@@ -30,7 +30,7 @@ namespace SolviRenSoftware
     {
         public BillboardOverlay() { }
         public Point Location { get; set; }
-        public void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         int ITransparentOverlay.Transparency { get { return default(int); } set { } }
     }
 
@@ -53,7 +53,7 @@ namespace SolviRenSoftware
         public System.Drawing.Drawing2D.LinearGradientMode FillGradientMode { get; set; }
         public Color? FillGradientTo { get; set; }
         protected virtual Rectangle CalculateBounds() { return default(Rectangle); }
-        public void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         private void DrawFilledBorder(Graphics graphics, Rectangle rectangle) { }
         private System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(RectangleF rectangleF, float number) { return default(System.Drawing.Drawing2D.GraphicsPath); }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
@@ -64,6 +64,7 @@ namespace SolviRenSoftware
     {
         public CellBorderDecoration() { }
         protected virtual Rectangle CalculateBounds() { return default(Rectangle); }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
         OLVListSubItem IDecoration.SubItem { get { return default(OLVListSubItem); } set { } }
         void IOverlay.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
@@ -77,7 +78,8 @@ namespace SolviRenSoftware
             this.UseLightbox = useLightBox;
         }
         public bool UseLightbox { get; set; }
-        public void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
+        protected virtual Rectangle CalculateBounds() { return default(Rectangle); }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
         OLVListSubItem IDecoration.SubItem { get { return default(OLVListSubItem); } set { } }
     }
@@ -100,7 +102,7 @@ namespace SolviRenSoftware
         protected virtual void UnapplyRotation(Graphics g) { }
     }
 
-    public class ImageAdornment
+    public class ImageAdornment : GraphicAdornment
     {
         public ImageAdornment() { }
         public Image Image { get; set; }
@@ -112,7 +114,7 @@ namespace SolviRenSoftware
         protected virtual void DrawTransparentBitmap(Graphics g, Rectangle r, Image image, int transparency) { }
     }
 
-    public class ImageDecoration : IDecoration, IOverlay
+    public class ImageDecoration : ImageAdornment, IDecoration, IOverlay
     {
         public ImageDecoration() { }
         public ImageDecoration(Image image) { }
@@ -124,7 +126,7 @@ namespace SolviRenSoftware
         public virtual void Draw(ObjectListView olv, Graphics g, Rectangle r) { }
     }
 
-    public class ImageOverlay : IOverlay, ITransparentOverlay
+    public class ImageOverlay : ImageAdornment, IOverlay, ITransparentOverlay
     {
         public ImageOverlay() { }
         public int InsetX { get; set; }
@@ -136,7 +138,8 @@ namespace SolviRenSoftware
     public class LightBoxDecoration : IDecoration, IOverlay
     {
         public LightBoxDecoration() { }
-        public void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
+        protected virtual Rectangle CalculateBounds() { return default(Rectangle); }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
         OLVListSubItem IDecoration.SubItem { get { return default(OLVListSubItem); } set { } }
     }
@@ -146,13 +149,14 @@ namespace SolviRenSoftware
         public RowBorderDecoration() { }
         public int LeftColumn { get; set; }
         public int RightColumn { get; set; }
-        private Rectangle CalculateBounds() { return default(Rectangle); }
+        protected virtual Rectangle CalculateBounds() { return default(Rectangle); }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
         OLVListSubItem IDecoration.SubItem { get { return default(OLVListSubItem); } set { } }
         void IOverlay.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
     }
 
-    public class TextAdornment
+    public class TextAdornment : GraphicAdornment
     {
         public TextAdornment() { }
         public Color BackColor { get; set; }
@@ -206,7 +210,7 @@ namespace SolviRenSoftware
         public TintedColumnDecoration(OLVColumn column) { }
         public OLVColumn ColumnToTint { get; set; }
         public Color Tint { get; set; }
-        public void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
+        public virtual void Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle) { }
         OLVListItem IDecoration.ListItem { get { return default(OLVListItem); } set { } }
         OLVListSubItem IDecoration.SubItem { get { return default(OLVListSubItem); } set { } }
     }

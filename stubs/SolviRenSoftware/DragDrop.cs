@@ -48,12 +48,12 @@ namespace SolviRenSoftware
         public void CreateTextFormats() { }
     }
 
-    public class RearrangingDropSink : AbstractDropSink
+    public class RearrangingDropSink : SimpleDropSink
     {
         public RearrangingDropSink() { }
         public RearrangingDropSink(bool acceptDropsFromOtherLists) { }
-        private void OnModelCanDrop(ModelDropEventArgs modelDropEventArgs) { }
-        private void OnModelDropped(ModelDropEventArgs modelDropEventArgs) { }
+        protected override void OnModelCanDrop(ModelDropEventArgs modelDropEventArgs) { }
+        protected override void OnModelDropped(ModelDropEventArgs modelDropEventArgs) { }
         public virtual void RearrangeModels(ModelDropEventArgs args) { }
     }
 

@@ -75,7 +75,7 @@ namespace SolviRenSoftware
             this.Function = function;
         }
         public ListFilter.ListFilterDelegate Function { get; set; }
-        public IEnumerable Filter(IEnumerable enumerable) => this.Function == null ? enumerable : this.Function(enumerable);
+        public virtual IEnumerable Filter(IEnumerable enumerable) => this.Function == null ? enumerable : this.Function(enumerable);
 
         public delegate IEnumerable ListFilterDelegate(IEnumerable modelObjects);
     }
@@ -112,7 +112,7 @@ namespace SolviRenSoftware
         public TailFilter() { }
         public TailFilter(int numberOfObjects) { }
         public int Count { get; set; }
-        public IEnumerable Filter(IEnumerable enumerable)
+        public virtual IEnumerable Filter(IEnumerable enumerable)
         {
             ArrayList list = ObjectListView.EnumerableToArray(enumerable, false);
             return this.Count > 0 && this.Count < list.Count ? list.GetRange(list.Count - this.Count, this.Count) : list;
@@ -134,7 +134,7 @@ namespace SolviRenSoftware
         public IEnumerable<string> RegexStrings { get; set; }
         public StringComparison StringComparison { get; set; }
         public static TextMatchFilter Contains(ObjectListView objectListView, string[] texts) { return default(TextMatchFilter); }
-        public bool Filter(object model) { return default(bool); }
+        public virtual bool Filter(object model) { return default(bool); }
         public IEnumerable<CharacterRange> FindAllMatchedRanges(string text) { return default(IEnumerable<CharacterRange>); }
         public bool IsIncluded(OLVColumn olvColumn) { return default(bool); }
         protected virtual IEnumerable<OLVColumn> IterateColumns() { return default(IEnumerable<OLVColumn>); }

@@ -291,43 +291,43 @@ namespace SolviRenSoftware
         public virtual void CalculateReasonableTileSize() { }
         protected virtual void CalculateStandardHitTest(OlvListViewHitTestInfo hti, int x, int y) { }
         private CheckState CalculateToggledCheckState(OLVColumn olvColumn, CheckState checkState) { return default(CheckState); }
-        public void CancelCellEdit() { }
-        private void CellEditor_Validating(object model, CancelEventArgs cancelEventArgs) { }
-        public void ChangeToFilteredColumns(View view) { }
-        public void CheckIndeterminateObject(object model)
+        public virtual void CancelCellEdit() { }
+        protected virtual void CellEditor_Validating(object model, CancelEventArgs cancelEventArgs) { }
+        public virtual void ChangeToFilteredColumns(View view) { }
+        public virtual void CheckIndeterminateObject(object model)
         {
             this.SetObjectCheckedness(model, CheckState.Indeterminate);
         }
-        public void CheckIndeterminateSubItem(object model, OLVColumn olvColumn) { }
-        public void CheckObject(object model)
+        public virtual void CheckIndeterminateSubItem(object model, OLVColumn olvColumn) { }
+        public virtual void CheckObject(object model)
         {
             this.SetObjectCheckedness(model, CheckState.Checked);
         }
-        public void CheckObjects(IEnumerable enumerable)
+        public virtual void CheckObjects(IEnumerable enumerable)
         {
             if (enumerable != null)
                 foreach (object model in enumerable)
                     this.CheckObject(model);
         }
-        public void CheckSubItem(object model, OLVColumn olvColumn) { }
-        private void CleanupCellEdit(bool flag, bool flag2) { }
-        public void ClearHotItem() { }
+        public virtual void CheckSubItem(object model, OLVColumn olvColumn) { }
+        protected virtual void CleanupCellEdit(bool flag, bool flag2) { }
+        public virtual void ClearHotItem() { }
         public virtual void ClearObjects()
         {
             this.SetObjects(null);
         }
-        private void ClearPersistentCheckState()
+        protected virtual void ClearPersistentCheckState()
         {
             this.CheckStateMap.Clear();
         }
-        public void ClearUrlVisited() { }
-        private GroupingParameters CollectGroupingParameters(OLVColumn olvColumn, SortOrder sortOrder, OLVColumn olvColumn2, SortOrder sortOrder2, OLVColumn olvColumn3, SortOrder sortOrder3) { return default(GroupingParameters); }
+        public virtual void ClearUrlVisited() { }
+        protected virtual GroupingParameters CollectGroupingParameters(OLVColumn olvColumn, SortOrder sortOrder, OLVColumn olvColumn2, SortOrder sortOrder2, OLVColumn olvColumn3, SortOrder sortOrder3) { return default(GroupingParameters); }
         private void ColumnSelectMenuClosing(object model, ToolStripDropDownClosingEventArgs toolStripDropDownClosingEventArgs) { }
         private void ColumnSelectMenuItemClicked(object model, ToolStripItemClickedEventArgs toolStripItemClickedEventArgs) { }
         public void ConfigureAutoComplete(TextBox textBox, OLVColumn olvColumn) { }
         public void ConfigureAutoComplete(TextBox textBox, OLVColumn olvColumn, int value) { }
-        private void ConfigureControl() { }
-        public void CopyObjectsToClipboard(IList list) { }
+        protected virtual void ConfigureControl() { }
+        public virtual void CopyObjectsToClipboard(IList list) { }
         public virtual void CopySelectionToClipboard() { }
         protected virtual void CorrectSubItemColors(ListViewItem olvi) { }
         protected virtual void CreateCellToolTip() { }
@@ -401,11 +401,11 @@ namespace SolviRenSoftware
         public virtual OLVColumn GetColumn(string name) => this.AllColumns.Find(column => column.Name == name || column.Text == name);
         protected virtual object GetControlValue(Control control) { return default(object); }
         public virtual int GetDisplayOrderOfItemIndex(int itemIndex) { return default(int); }
-        public List<OLVColumn> GetFilteredColumns(View view) { return default(List<OLVColumn>); }
+        public virtual List<OLVColumn> GetFilteredColumns(View view) { return default(List<OLVColumn>); }
         private object GetFirstNonNullValue(OLVColumn olvColumn) { return default(object); }
-        public string GetHeaderToolTip(int value) { return default(string); }
-        public OLVListItem GetItem(int value) { return default(OLVListItem); }
-        public OLVListItem GetItemAt(int value, int value2, out OLVColumn olvColumn)
+        public virtual string GetHeaderToolTip(int value) { return default(string); }
+        public virtual OLVListItem GetItem(int value) { return default(OLVListItem); }
+        public virtual OLVListItem GetItemAt(int value, int value2, out OLVColumn olvColumn)
         {
             olvColumn = default(OLVColumn);
             return default(OLVListItem);
@@ -415,53 +415,53 @@ namespace SolviRenSoftware
         public virtual object GetModelObject(int value) => value >= 0 && value < this.objects.Count ? this.objects[value] : null;
         public virtual OLVListItem GetNextItem(OLVListItem olvListItem) { return default(OLVListItem); }
         public virtual OLVListItem GetNthItemInDisplayOrder(int value) { return default(OLVListItem); }
-        private CheckState GetPersistentCheckState(object model)
+        protected virtual CheckState GetPersistentCheckState(object model)
         {
             CheckState state;
             return model != null && this.CheckStateMap.TryGetValue(model, out state) ? state : CheckState.Unchecked;
         }
         public virtual OLVListItem GetPreviousItem(OLVListItem olvListItem) { return default(OLVListItem); }
-        public object GetSelectedObject() => this.SelectedObject;
-        public ArrayList GetSelectedObjects() => new ArrayList(this.selectedObjects);
-        public OLVListSubItem GetSubItem(int value, int value2) { return default(OLVListSubItem); }
-        private void HandleApplicationIdle(object model, EventArgs eventArgs) { }
-        private void HandleApplicationIdleResizeColumns(object model, EventArgs eventArgs) { }
-        private bool HandleBeginScroll(ref Message message) { return default(bool); }
-        private void HandleCellToolTipShowing(object model, ToolTipShowingEventArgs toolTipShowingEventArgs) { }
-        private bool HandleChar(ref Message message) { return default(bool); }
-        private void HandleColumnClick(object model, ColumnClickEventArgs columnClickEventArgs) { }
-        private void HandleColumnWidthChanged(object model, ColumnWidthChangedEventArgs columnWidthChangedEventArgs) { }
-        private void HandleColumnWidthChanging(object model, ColumnWidthChangingEventArgs columnWidthChangingEventArgs) { }
-        private bool HandleContextMenu(ref Message message) { return default(bool); }
-        private bool HandleCustomDraw(ref Message message) { return default(bool); }
-        private bool HandleDestroy(ref Message message) { return default(bool); }
-        private bool HandleEndScroll(ref Message message) { return default(bool); }
-        private bool HandleFindItem(ref Message message) { return default(bool); }
-        private bool HandleGroupInfo(ref Message message) { return default(bool); }
-        private bool HandleHeaderRightClick() { return default(bool); }
-        private bool HandleHeaderRightClick(int value) { return default(bool); }
-        private void HandleHeaderToolTipShowing(object model, ToolTipShowingEventArgs toolTipShowingEventArgs) { }
-        private bool HandleHitTest(ref Message message) { return default(bool); }
-        private bool HandleKeyDown(ref Message message) { return default(bool); }
-        private void HandleLayout(object model, LayoutEventArgs layoutEventArgs) { }
-        private bool HandleLButtonDoubleClick(ref Message message) { return default(bool); }
-        private bool HandleLButtonDown(ref Message message) { return default(bool); }
-        private bool HandleLButtonUp(ref Message message) { return default(bool); }
-        private bool HandleLinkClick(ref Message message) { return default(bool); }
+        public virtual object GetSelectedObject() => this.SelectedObject;
+        public virtual ArrayList GetSelectedObjects() => new ArrayList(this.selectedObjects);
+        public virtual OLVListSubItem GetSubItem(int value, int value2) { return default(OLVListSubItem); }
+        protected virtual void HandleApplicationIdle(object model, EventArgs eventArgs) { }
+        protected virtual void HandleApplicationIdleResizeColumns(object model, EventArgs eventArgs) { }
+        protected virtual bool HandleBeginScroll(ref Message message) { return default(bool); }
+        protected virtual void HandleCellToolTipShowing(object model, ToolTipShowingEventArgs toolTipShowingEventArgs) { }
+        protected virtual bool HandleChar(ref Message message) { return default(bool); }
+        protected virtual void HandleColumnClick(object model, ColumnClickEventArgs columnClickEventArgs) { }
+        protected virtual void HandleColumnWidthChanged(object model, ColumnWidthChangedEventArgs columnWidthChangedEventArgs) { }
+        protected virtual void HandleColumnWidthChanging(object model, ColumnWidthChangingEventArgs columnWidthChangingEventArgs) { }
+        protected virtual bool HandleContextMenu(ref Message message) { return default(bool); }
+        protected virtual bool HandleCustomDraw(ref Message message) { return default(bool); }
+        protected virtual bool HandleDestroy(ref Message message) { return default(bool); }
+        protected virtual bool HandleEndScroll(ref Message message) { return default(bool); }
+        protected virtual bool HandleFindItem(ref Message message) { return default(bool); }
+        protected virtual bool HandleGroupInfo(ref Message message) { return default(bool); }
+        protected virtual bool HandleHeaderRightClick() { return default(bool); }
+        protected virtual bool HandleHeaderRightClick(int value) { return default(bool); }
+        protected virtual void HandleHeaderToolTipShowing(object model, ToolTipShowingEventArgs toolTipShowingEventArgs) { }
+        protected virtual bool HandleHitTest(ref Message message) { return default(bool); }
+        protected virtual bool HandleKeyDown(ref Message message) { return default(bool); }
+        protected virtual void HandleLayout(object model, LayoutEventArgs layoutEventArgs) { }
+        protected virtual bool HandleLButtonDoubleClick(ref Message message) { return default(bool); }
+        protected virtual bool HandleLButtonDown(ref Message message) { return default(bool); }
+        protected virtual bool HandleLButtonUp(ref Message message) { return default(bool); }
+        protected virtual bool HandleLinkClick(ref Message message) { return default(bool); }
         private void HandleModelOnPropertyChanged(object model, PropertyChangedEventArgs propertyChangedEventArgs) { }
-        private bool HandleMouseMove(ref Message message) { return default(bool); }
+        protected virtual bool HandleMouseMove(ref Message message) { return default(bool); }
         private bool HandleNotify(ref Message message) { return default(bool); }
-        private bool HandlePaint(ref Message message) { return default(bool); }
-        private void HandlePostPaint() { }
-        private void HandlePrePaint() { }
-        private bool HandleRButtonDoubleClick(ref Message message) { return default(bool); }
-        private bool HandleRButtonDown(ref Message message) { return default(bool); }
-        private bool HandleReflectNotify(ref Message message) { return default(bool); }
-        private bool HandleWindowPosChanging(ref Message message) { return default(bool); }
-        public bool HasDecoration(IDecoration decoration) => this.Decorations.Contains(decoration);
-        public bool HasOverlay(IOverlay overlay) => this.Overlays.Contains(overlay);
+        protected virtual bool HandlePaint(ref Message message) { return default(bool); }
+        protected virtual void HandlePostPaint() { }
+        protected virtual void HandlePrePaint() { }
+        protected virtual bool HandleRButtonDoubleClick(ref Message message) { return default(bool); }
+        protected virtual bool HandleRButtonDown(ref Message message) { return default(bool); }
+        protected virtual bool HandleReflectNotify(ref Message message) { return default(bool); }
+        protected virtual bool HandleWindowPosChanging(ref Message message) { return default(bool); }
+        public virtual bool HasDecoration(IDecoration decoration) => this.Decorations.Contains(decoration);
+        public virtual bool HasOverlay(IOverlay overlay) => this.Overlays.Contains(overlay);
         private void HeaderToolTipShowingCallback(object model, ToolTipShowingEventArgs toolTipShowingEventArgs) { }
-        public void HideOverlays() { }
+        public virtual void HideOverlays() { }
         public new ListViewHitTestInfo HitTest(int value, int value2) { return base.HitTest(value, value2); }
         public virtual int IndexOf(object modelObject) => this.objects.IndexOf(modelObject);
         protected virtual void InitializeEmptyListMsgOverlay() { }
@@ -548,18 +548,18 @@ namespace SolviRenSoftware
         protected virtual void OnItemsChanged(ItemsChangedEventArgs e) { }
         protected virtual void OnItemsChanging(ItemsChangingEventArgs e) { }
         protected virtual void OnItemsRemoving(ItemsRemovingEventArgs e) { }
-        private void OnModelCanDrop(ModelDropEventArgs modelDropEventArgs) { }
-        private void OnModelDropped(ModelDropEventArgs modelDropEventArgs) { }
+        protected virtual void OnModelCanDrop(ModelDropEventArgs modelDropEventArgs) { }
+        protected virtual void OnModelDropped(ModelDropEventArgs modelDropEventArgs) { }
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); }
         protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); }
         protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); }
         protected override void OnQueryContinueDrag(QueryContinueDragEventArgs args) { base.OnQueryContinueDrag(args); }
-        private void OnRightMouseUp(MouseEventArgs mouseEventArgs) { }
-        private void OnScroll(ScrollEventArgs scrollEventArgs) { }
+        protected virtual void OnRightMouseUp(MouseEventArgs mouseEventArgs) { }
+        protected virtual void OnScroll(ScrollEventArgs scrollEventArgs) { }
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); }
-        private void OnSelectionChanged(EventArgs eventArgs) { }
-        private void OnSubItemChecking(SubItemCheckingEventArgs subItemCheckingEventArgs) { }
+        protected virtual void OnSelectionChanged(EventArgs eventArgs) { }
+        protected virtual void OnSubItemChecking(SubItemCheckingEventArgs subItemCheckingEventArgs) { }
         public virtual void PauseAnimations(bool isPause) { }
         public virtual bool PossibleFinishCellEditing() { return default(bool); }
         public virtual bool PossibleFinishCellEditing(bool expectingCellEdit) { return default(bool); }
@@ -624,7 +624,7 @@ namespace SolviRenSoftware
             this.selectedObjects.Clear();
             this.selectedObjects.AddRange(this.objects);
         }
-        public void SelectObject(object model)
+        public virtual void SelectObject(object model)
         {
             this.SelectObject(model, false);
         }
@@ -640,7 +640,7 @@ namespace SolviRenSoftware
             if (list != null)
                 this.selectedObjects.AddRange(list);
         }
-        private void SetAllSubItemImages() { }
+        protected virtual void SetAllSubItemImages() { }
         protected virtual void SetControlValue(Control control, object value, string stringValue) { }
         private void SetGroupSpacing() { }
         public void SetNativeBackgroundImage(Image image, int value, int value2) { }
@@ -691,42 +691,42 @@ namespace SolviRenSoftware
         void System.ComponentModel.ISupportInitialize.BeginInit() { }
         void System.ComponentModel.ISupportInitialize.EndInit() { }
         protected virtual void TakeOwnershipOfObjects() { }
-        public void ToggleCheckObject(object model)
+        public virtual void ToggleCheckObject(object model)
         {
             this.SetObjectCheckedness(model, this.IsChecked(model) ? CheckState.Unchecked : CheckState.Checked);
         }
         private void ToggleSelectedRowCheckBoxes() { }
-        public void ToggleSubItemCheckBox(object model, OLVColumn olvColumn) { }
-        private void TriggerFormatRowEvent(int value, int value2, OLVListItem olvListItem) { }
-        private bool TriggerGroupExpandCollapse(OLVGroup olvGroup) { return default(bool); }
-        private void UnapplyHotItem(int value) { }
-        public void UncheckObject(object model)
+        public virtual void ToggleSubItemCheckBox(object model, OLVColumn olvColumn) { }
+        protected virtual void TriggerFormatRowEvent(int value, int value2, OLVListItem olvListItem) { }
+        protected virtual bool TriggerGroupExpandCollapse(OLVGroup olvGroup) { return default(bool); }
+        protected virtual void UnapplyHotItem(int value) { }
+        public virtual void UncheckObject(object model)
         {
             this.SetObjectCheckedness(model, CheckState.Unchecked);
         }
-        public void UncheckObjects(IEnumerable enumerable)
+        public virtual void UncheckObjects(IEnumerable enumerable)
         {
             if (enumerable != null)
                 foreach (object model in enumerable)
                     this.UncheckObject(model);
         }
-        public void UncheckSubItem(object model, OLVColumn olvColumn) { }
-        public void Unfreeze()
+        public virtual void UncheckSubItem(object model, OLVColumn olvColumn) { }
+        public virtual void Unfreeze()
         {
             this.Frozen = false;
         }
         public virtual void Unsort() { }
         private void UnsubscribeNotifications(IEnumerable enumerable) { }
-        private void UpdateCellToolTipHandle() { }
-        public void UpdateColumnFiltering() { }
-        private void UpdateFiltering() { }
-        private void UpdateHotItem(OlvListViewHitTestInfo olvListViewHitTestInfo) { }
-        private void UpdateHotItem(Point point) { }
-        private void UpdateHotRow(OLVListItem olvListItem) { }
-        private void UpdateHotRow(int value, int value2, HitTestLocation hitTestLocation, OLVListItem olvListItem) { }
-        private void UpdateNotificationSubscriptions(IEnumerable enumerable) { }
-        public void UpdateObject(object model) { }
-        public void UpdateObjects(ICollection collection) { }
+        protected virtual void UpdateCellToolTipHandle() { }
+        public virtual void UpdateColumnFiltering() { }
+        protected virtual void UpdateFiltering() { }
+        protected virtual void UpdateHotItem(OlvListViewHitTestInfo olvListViewHitTestInfo) { }
+        protected virtual void UpdateHotItem(Point point) { }
+        protected virtual void UpdateHotRow(OLVListItem olvListItem) { }
+        protected virtual void UpdateHotRow(int value, int value2, HitTestLocation hitTestLocation, OLVListItem olvListItem) { }
+        protected virtual void UpdateNotificationSubscriptions(IEnumerable enumerable) { }
+        public virtual void UpdateObject(object model) { }
+        public virtual void UpdateObjects(ICollection collection) { }
         protected override void WndProc(ref Message m) { base.WndProc(ref m); }
 
         public enum CellEditActivateMode

@@ -58,7 +58,7 @@ namespace SolviRenSoftware
         public virtual IEnumerable GetChildren(object model) => this.ChildrenGetter != null ? this.ChildrenGetter(model) : new ArrayList();
         private IEnumerable GetChildrenWithoutExpanding(object model) => this.GetChildren(model);
         public virtual object GetParent(object model) => this.ParentGetter != null ? this.ParentGetter(model) : null;
-        private void HandleApplicationIdle(object model, EventArgs eventArgs) { }
+        protected override void HandleApplicationIdle(object model, EventArgs eventArgs) { }
         public virtual bool IsExpanded(object model) => model != null && this.expanded.Contains(model);
         protected override bool IsInputKey(Keys keyData) { return base.IsInputKey(keyData); }
         public override OLVListItem MakeListViewItem(int value) { return base.MakeListViewItem(value); }

@@ -46,23 +46,23 @@ namespace SolviRenSoftware
         void IVirtualGroups.CacheHint(int value, int value2, int value3, int value4) { }
     }
 
-    public class FastObjectListDataSource : IFilterableDataSource, IVirtualListDataSource
+    public class FastObjectListDataSource : AbstractVirtualListDataSource, IFilterableDataSource, IVirtualListDataSource
     {
-        public FastObjectListDataSource(FastObjectListView listView) { }
+        public FastObjectListDataSource(FastObjectListView listView) : base(listView) { }
         public ArrayList FilteredObjectList { get; }
         public ArrayList ObjectList { get; }
-        public void AddObjects(ICollection collection) { }
-        public void ApplyFilters(IModelFilter modelFilter, IListFilter listFilter) { }
+        public override void AddObjects(ICollection collection) { }
+        public override void ApplyFilters(IModelFilter modelFilter, IListFilter listFilter) { }
         private void FilterObjects() { }
-        public object GetNthObject(int value) { return default(object); }
-        public int GetObjectCount() { return default(int); }
-        public int GetObjectIndex(object model) { return default(int); }
+        public override object GetNthObject(int value) { return default(object); }
+        public override int GetObjectCount() { return default(int); }
+        public override int GetObjectIndex(object model) { return default(int); }
         private void RebuildIndexMap() { }
-        public void RemoveObjects(ICollection collection) { }
-        public int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
-        public void SetObjects(IEnumerable enumerable) { }
-        public void Sort(OLVColumn olvColumn, SortOrder sortOrder) { }
-        public void UpdateObject(int value, object model) { }
+        public override void RemoveObjects(ICollection collection) { }
+        public override int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
+        public override void SetObjects(IEnumerable enumerable) { }
+        public override void Sort(OLVColumn olvColumn, SortOrder sortOrder) { }
+        public override void UpdateObject(int value, object model) { }
         void IVirtualListDataSource.PrepareCache(int value, int value2) { }
     }
 
@@ -74,12 +74,12 @@ namespace SolviRenSoftware
         public override void Unsort() { base.Unsort(); }
     }
 
-    public class VirtualListVersion1DataSource : IFilterableDataSource, IVirtualListDataSource
+    public class VirtualListVersion1DataSource : AbstractVirtualListDataSource, IFilterableDataSource, IVirtualListDataSource
     {
-        public VirtualListVersion1DataSource(VirtualObjectListView listView) { }
+        public VirtualListVersion1DataSource(VirtualObjectListView listView) : base(listView) { }
         public RowGetterDelegate RowGetter { get; set; }
-        public object GetNthObject(int value) { return default(object); }
-        public int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
+        public override object GetNthObject(int value) { return default(object); }
+        public override int SearchText(string text, int value, int value2, OLVColumn olvColumn) { return default(int); }
         void IFilterableDataSource.ApplyFilters(IModelFilter modelFilter, IListFilter listFilter) { }
         void IVirtualListDataSource.AddObjects(ICollection collection) { }
         int IVirtualListDataSource.GetObjectCount() { return default(int); }
@@ -141,7 +141,7 @@ namespace SolviRenSoftware
         public override void SetObjects(IEnumerable enumerable, bool flag) { base.SetObjects(enumerable, flag); }
         protected virtual void SetVirtualListSize(int newSize) { }
         protected override void TakeOwnershipOfObjects() { base.TakeOwnershipOfObjects(); }
-        private void UpdateFiltering() { }
+        protected override void UpdateFiltering() { }
         public virtual void UpdateVirtualListSize() { }
     }
 }
