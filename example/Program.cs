@@ -9,9 +9,9 @@ static class Program
     static void Main()
     {
         // 1. A stub of a list control. Its base constructor (WinForms) already calls members the stub
-        // overrides (CreateParams, LayoutEngine, ...) before CallBase can be set, so a behaviour answers
-        // those with the real members while it is constructed; then the default behaviour is restored.
-        StubBehaviors.Current = new CallBaseBehavior();
+        // overrides (CreateParams, LayoutEngine, ...) before CallBase can be set, so StubBehaviors.CallBaseMinimal
+        // answers those with the real members while it is constructed; then the default behaviour is restored.
+        StubBehaviors.Current = StubBehaviors.CallBaseMinimal;
         var list = new StubObjectListView();
         StubBehaviors.Current = StubBehaviors.NotImplemented;
 

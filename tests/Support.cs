@@ -12,7 +12,7 @@ namespace SolviRenSoftware.Fakes.Tests
     {
         /// <summary>
         /// Makes a stub of a control: its WinForms base constructor calls members the stub overrides
-        /// before the stub exists, so the example's CallBaseBehavior answers them meanwhile.
+        /// before the stub exists, so StubBehaviors.CallBaseMinimal answers them meanwhile.
         /// </summary>
         public static T Create<T>() where T : new()
         {
@@ -21,7 +21,7 @@ namespace SolviRenSoftware.Fakes.Tests
 
         public static T Create<T>(Func<T> construct)
         {
-            StubBehaviors.Current = new CallBaseBehavior();
+            StubBehaviors.Current = StubBehaviors.CallBaseMinimal;
             try
             {
                 T stub = construct();

@@ -3,6 +3,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 {
     using System;
     using System.Reflection;
+    using System.Reflection.Emit;
 
     /// <summary>A stub; its behaviour answers calls that have no delegate.</summary>
     public interface IStub
@@ -50,6 +51,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         /// <summary>Returns default values; holds the default for every property.</summary>
         public static IStubBehavior DefaultValue { get; } = new DefaultValueStubBehavior();
+
+        /// <summary>Runs the base member non-virtually where the stub's member takes no arguments, else returns default values; holds no values.</summary>
+        public static IStubBehavior CallBaseMinimal { get; } = new CallBaseMinimalStubBehavior();
 
         /// <summary>The behaviour of stubs whose own behaviour is null.</summary>
         public static IStubBehavior Current { get; set; } = NotImplemented;
@@ -101,6 +105,53 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
             public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value)
             {
+            }
+        }
+
+        sealed class CallBaseMinimalStubBehavior : IStubBehavior
+        {
+            public TResult Result<TStub, TResult>(TStub target, string name, params object[] args)
+            {
+                object value = CallBase(typeof(TStub), target, name);
+                return value == null ? default(TResult) : (TResult)value;
+            }
+
+            public void VoidResult<TStub>(TStub target, string name, params object[] args)
+            {
+                CallBase(typeof(TStub), target, name);
+            }
+
+            public bool TryGetValue<TValue>(object name, out TValue value)
+            {
+                value = default(TValue);
+                return false;
+            }
+
+            public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value)
+            {
+            }
+
+            // Where the stub declares a member of that name without parameters (a getter "get_X" or a
+            // method), calls the base class's one non-virtually, as the stub's CallBase would; else null.
+            // So the stub's Dispose(bool), which Component.Dispose() calls, does nothing rather than recurse.
+            static object CallBase(Type stubType, object target, string name)
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                if (stubType.GetMethod(name, flags | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) == null)
+                    return null;
+                MethodInfo member = stubType.BaseType.GetMethod(name, flags, null, Type.EmptyTypes, null);
+                if (member == null)
+                    return null;
+                DynamicMethod method = new DynamicMethod(name, typeof(object), new[] { typeof(object) }, stubType, true);
+                ILGenerator il = method.GetILGenerator();
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Call, member);
+                if (member.ReturnType == typeof(void))
+                    il.Emit(OpCodes.Ldnull);
+                else if (member.ReturnType.IsValueType)
+                    il.Emit(OpCodes.Box, member.ReturnType);
+                il.Emit(OpCodes.Ret);
+                return method.Invoke(null, new[] { target });
             }
         }
     }
