@@ -608,5 +608,736 @@ namespace SolviRenSoftware.Fakes
                 ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_BackColor");
             }
         }
+
+        /// <summary>Sets the stub of Control.AllowDrop</summary>
+        public override bool AllowDrop
+        {
+            get
+            {
+                AttachBackingFieldToAllowDrop();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "AllowDrop", true, typeof(bool));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<bool> getter = AllowDropGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.AllowDrop;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, bool>(this, "get_AllowDrop");
+            }
+            set
+            {
+                AttachBackingFieldToAllowDrop();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "AllowDrop", false, typeof(bool));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<bool> setter = AllowDropSetBoolean;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.AllowDrop = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_AllowDrop");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.BackgroundImage</summary>
+        public override Image BackgroundImage
+        {
+            get
+            {
+                AttachBackingFieldToBackgroundImage();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(Control), "BackgroundImage", true, typeof(Image));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Image> getter = BackgroundImageGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.BackgroundImage;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Image>(this, "get_BackgroundImage");
+            }
+            set
+            {
+                AttachBackingFieldToBackgroundImage();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(Control), "BackgroundImage", false, typeof(Image));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Image> setter = BackgroundImageSetImage;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackgroundImage = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_BackgroundImage");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.BackgroundImageLayout</summary>
+        public override ImageLayout BackgroundImageLayout
+        {
+            get
+            {
+                AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", true, typeof(ImageLayout));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<ImageLayout> getter = BackgroundImageLayoutGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.BackgroundImageLayout;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, ImageLayout>(this, "get_BackgroundImageLayout");
+            }
+            set
+            {
+                AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", false, typeof(ImageLayout));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<ImageLayout> setter = BackgroundImageLayoutSetImageLayout;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackgroundImageLayout = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_BackgroundImageLayout");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.BindingContext</summary>
+        public override BindingContext BindingContext
+        {
+            get
+            {
+                AttachBackingFieldToBindingContext();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(Control), "BindingContext", true, typeof(BindingContext));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<BindingContext> getter = BindingContextGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.BindingContext;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, BindingContext>(this, "get_BindingContext");
+            }
+            set
+            {
+                AttachBackingFieldToBindingContext();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(Control), "BindingContext", false, typeof(BindingContext));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<BindingContext> setter = BindingContextSetBindingContext;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BindingContext = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_BindingContext");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.ContextMenu</summary>
+        public override ContextMenu ContextMenu
+        {
+            get
+            {
+                AttachBackingFieldToContextMenu();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(Control), "ContextMenu", true, typeof(ContextMenu));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<ContextMenu> getter = ContextMenuGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.ContextMenu;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, ContextMenu>(this, "get_ContextMenu");
+            }
+            set
+            {
+                AttachBackingFieldToContextMenu();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(Control), "ContextMenu", false, typeof(ContextMenu));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<ContextMenu> setter = ContextMenuSetContextMenu;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ContextMenu = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_ContextMenu");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.ContextMenuStrip</summary>
+        public override ContextMenuStrip ContextMenuStrip
+        {
+            get
+            {
+                AttachBackingFieldToContextMenuStrip();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(Control), "ContextMenuStrip", true, typeof(ContextMenuStrip));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<ContextMenuStrip> getter = ContextMenuStripGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.ContextMenuStrip;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, ContextMenuStrip>(this, "get_ContextMenuStrip");
+            }
+            set
+            {
+                AttachBackingFieldToContextMenuStrip();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(Control), "ContextMenuStrip", false, typeof(ContextMenuStrip));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<ContextMenuStrip> setter = ContextMenuStripSetContextMenuStrip;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ContextMenuStrip = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_ContextMenuStrip");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.Cursor</summary>
+        public override Cursor Cursor
+        {
+            get
+            {
+                AttachBackingFieldToCursor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(Control), "Cursor", true, typeof(Cursor));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Cursor> getter = CursorGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.Cursor;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Cursor>(this, "get_Cursor");
+            }
+            set
+            {
+                AttachBackingFieldToCursor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(Control), "Cursor", false, typeof(Cursor));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Cursor> setter = CursorSetCursor;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Cursor = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Cursor");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.Dock</summary>
+        public override DockStyle Dock
+        {
+            get
+            {
+                AttachBackingFieldToDock();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(Control), "Dock", true, typeof(DockStyle));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<DockStyle> getter = DockGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.Dock;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, DockStyle>(this, "get_Dock");
+            }
+            set
+            {
+                AttachBackingFieldToDock();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(Control), "Dock", false, typeof(DockStyle));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<DockStyle> setter = DockSetDockStyle;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Dock = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Dock");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.DoubleBuffered</summary>
+        protected override bool DoubleBuffered
+        {
+            get
+            {
+                AttachBackingFieldToDoubleBuffered();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<bool> getter = DoubleBufferedGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.DoubleBuffered;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, bool>(this, "get_DoubleBuffered");
+            }
+            set
+            {
+                AttachBackingFieldToDoubleBuffered();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<bool> setter = DoubleBufferedSetBoolean;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.DoubleBuffered = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_DoubleBuffered");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.Font</summary>
+        public override Font Font
+        {
+            get
+            {
+                AttachBackingFieldToFont();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(Control), "Font", true, typeof(Font));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Font> getter = FontGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.Font;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Font>(this, "get_Font");
+            }
+            set
+            {
+                AttachBackingFieldToFont();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(Control), "Font", false, typeof(Font));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Font> setter = FontSetFont;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Font = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Font");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.ForeColor</summary>
+        public override Color ForeColor
+        {
+            get
+            {
+                AttachBackingFieldToForeColor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(Control), "ForeColor", true, typeof(Color));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Color> getter = ForeColorGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.ForeColor;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Color>(this, "get_ForeColor");
+            }
+            set
+            {
+                AttachBackingFieldToForeColor();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(Control), "ForeColor", false, typeof(Color));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Color> setter = ForeColorSetColor;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ForeColor = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_ForeColor");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.ImeModeBase</summary>
+        protected override ImeMode ImeModeBase
+        {
+            get
+            {
+                AttachBackingFieldToImeModeBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<ImeMode> getter = ImeModeBaseGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.ImeModeBase;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, ImeMode>(this, "get_ImeModeBase");
+            }
+            set
+            {
+                AttachBackingFieldToImeModeBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<ImeMode> setter = ImeModeBaseSetImeMode;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ImeModeBase = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_ImeModeBase");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.MaximumSize</summary>
+        public override Size MaximumSize
+        {
+            get
+            {
+                AttachBackingFieldToMaximumSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Size> getter = MaximumSizeGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.MaximumSize;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Size>(this, "get_MaximumSize");
+            }
+            set
+            {
+                AttachBackingFieldToMaximumSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Size> setter = MaximumSizeSetSize;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.MaximumSize = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_MaximumSize");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.MinimumSize</summary>
+        public override Size MinimumSize
+        {
+            get
+            {
+                AttachBackingFieldToMinimumSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<Size> getter = MinimumSizeGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.MinimumSize;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, Size>(this, "get_MinimumSize");
+            }
+            set
+            {
+                AttachBackingFieldToMinimumSize();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<Size> setter = MinimumSizeSetSize;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.MinimumSize = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_MinimumSize");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.RightToLeft</summary>
+        public override RightToLeft RightToLeft
+        {
+            get
+            {
+                AttachBackingFieldToRightToLeft();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<RightToLeft> getter = RightToLeftGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.RightToLeft;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, RightToLeft>(this, "get_RightToLeft");
+            }
+            set
+            {
+                AttachBackingFieldToRightToLeft();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<RightToLeft> setter = RightToLeftSetRightToLeft;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.RightToLeft = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_RightToLeft");
+            }
+        }
+
+        /// <summary>Sets the stub of Control.Site</summary>
+        public override ISite Site
+        {
+            get
+            {
+                AttachBackingFieldToSite();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite));
+                    observer.Enter(typeof(Control), bound);
+                }
+                FakesDelegates.Func<ISite> getter = SiteGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.Site;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, ISite>(this, "get_Site");
+            }
+            set
+            {
+                AttachBackingFieldToSite();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite));
+                    observer.Enter(typeof(Control), bound, (object)value);
+                }
+                FakesDelegates.Action<ISite> setter = SiteSetISite;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Site = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Site");
+            }
+        }
+
+        /// <summary>Sets the stub of ButtonBase.Text</summary>
+        public override string Text
+        {
+            get
+            {
+                AttachBackingFieldToText();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ButtonBase), "Text", true, typeof(string));
+                    observer.Enter(typeof(ButtonBase), bound);
+                }
+                FakesDelegates.Func<string> getter = TextGet;
+                if (getter != null)
+                    return getter();
+                if (___callBase)
+                    return base.Text;
+                return ((IStub)this).InstanceBehavior.Result<StubBooleanCellEditor2, string>(this, "get_Text");
+            }
+            set
+            {
+                AttachBackingFieldToText();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    var bound = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ButtonBase), "Text", false, typeof(string));
+                    observer.Enter(typeof(ButtonBase), bound, (object)value);
+                }
+                FakesDelegates.Action<string> setter = TextSetString;
+                if (setter != null)
+                {
+                    setter(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Text = value;
+                    return;
+                }
+                ((IStub)this).InstanceBehavior.VoidResult<StubBooleanCellEditor2>(this, "set_Text");
+            }
+        }
     }
 }

@@ -449,6 +449,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'AutoSize' property through the stub delegates.</summary>
+        public override bool AutoSize
+        {
+            get
+            {
+                this.AttachBackingFieldToAutoSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<bool> observed = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.UpDownBase), "AutoSize", true, typeof(bool))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<bool> hook = AutoSizeGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.AutoSize;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, bool>(this, "get_AutoSize");
+            }
+            set
+            {
+                this.AttachBackingFieldToAutoSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<bool> observed = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(System.Windows.Forms.UpDownBase), "AutoSize", false, typeof(bool))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<bool> hook = AutoSizeSetBoolean;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.AutoSize = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_AutoSize");
+            }
+        }
+        
         /// <summary>Sets the underlying 'AutoValidate' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToAutoValidate()
         {
@@ -467,6 +514,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'AutoValidate' property through the stub delegates.</summary>
+        public override AutoValidate AutoValidate
+        {
+            get
+            {
+                this.AttachBackingFieldToAutoValidate();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<AutoValidate> observed = ((FakesDelegates.Func<AutoValidate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<AutoValidate>), this, typeof(System.Windows.Forms.ContainerControl), "AutoValidate", true, typeof(AutoValidate))));
+                    observer.Enter(typeof(System.Windows.Forms.ContainerControl), observed);
+                }
+                FakesDelegates.Func<AutoValidate> hook = AutoValidateGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.AutoValidate;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, AutoValidate>(this, "get_AutoValidate");
+            }
+            set
+            {
+                this.AttachBackingFieldToAutoValidate();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<AutoValidate> observed = ((FakesDelegates.Action<AutoValidate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<AutoValidate>), this, typeof(System.Windows.Forms.ContainerControl), "AutoValidate", false, typeof(AutoValidate))));
+                    observer.Enter(typeof(System.Windows.Forms.ContainerControl), observed, value);
+                }
+                FakesDelegates.Action<AutoValidate> hook = AutoValidateSetAutoValidate;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.AutoValidate = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_AutoValidate");
+            }
+        }
+        
         /// <summary>Sets the underlying 'BackColor' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToBackColor()
         {
@@ -481,6 +575,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<Color> backing = new StubValueHolder<Color>(value);
                 this.BackColorGet = backing.GetGetter();
                 this.BackColorSetColor = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'BackColor' property through the stub delegates.</summary>
+        public override Color BackColor
+        {
+            get
+            {
+                this.AttachBackingFieldToBackColor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Color> observed = ((FakesDelegates.Func<Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(System.Windows.Forms.UpDownBase), "BackColor", true, typeof(Color))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<Color> hook = BackColorGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.BackColor;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Color>(this, "get_BackColor");
+            }
+            set
+            {
+                this.AttachBackingFieldToBackColor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Color> observed = ((FakesDelegates.Action<Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(System.Windows.Forms.UpDownBase), "BackColor", false, typeof(Color))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<Color> hook = BackColorSetColor;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackColor = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_BackColor");
             }
         }
         
@@ -502,6 +643,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'BackgroundImage' property through the stub delegates.</summary>
+        public override Image BackgroundImage
+        {
+            get
+            {
+                this.AttachBackingFieldToBackgroundImage();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Image> observed = ((FakesDelegates.Func<Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(System.Windows.Forms.UpDownBase), "BackgroundImage", true, typeof(Image))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<Image> hook = BackgroundImageGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.BackgroundImage;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Image>(this, "get_BackgroundImage");
+            }
+            set
+            {
+                this.AttachBackingFieldToBackgroundImage();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Image> observed = ((FakesDelegates.Action<Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(System.Windows.Forms.UpDownBase), "BackgroundImage", false, typeof(Image))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<Image> hook = BackgroundImageSetImage;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackgroundImage = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_BackgroundImage");
+            }
+        }
+        
         /// <summary>Sets the underlying 'BackgroundImageLayout' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToBackgroundImageLayout()
         {
@@ -519,6 +707,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'BackgroundImageLayout' property through the stub delegates.</summary>
+        public override ImageLayout BackgroundImageLayout
+        {
+            get
+            {
+                this.AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<ImageLayout> observed = ((FakesDelegates.Func<ImageLayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(System.Windows.Forms.UpDownBase), "BackgroundImageLayout", true, typeof(ImageLayout))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<ImageLayout> hook = BackgroundImageLayoutGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.BackgroundImageLayout;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, ImageLayout>(this, "get_BackgroundImageLayout");
+            }
+            set
+            {
+                this.AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<ImageLayout> observed = ((FakesDelegates.Action<ImageLayout>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(System.Windows.Forms.UpDownBase), "BackgroundImageLayout", false, typeof(ImageLayout))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<ImageLayout> hook = BackgroundImageLayoutSetImageLayout;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BackgroundImageLayout = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_BackgroundImageLayout");
+            }
+        }
+        
         /// <summary>Sets the underlying 'BindingContext' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToBindingContext()
         {
@@ -533,6 +768,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<BindingContext> backing = new StubValueHolder<BindingContext>(value);
                 this.BindingContextGet = backing.GetGetter();
                 this.BindingContextSetBindingContext = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'BindingContext' property through the stub delegates.</summary>
+        public override BindingContext BindingContext
+        {
+            get
+            {
+                this.AttachBackingFieldToBindingContext();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<BindingContext> observed = ((FakesDelegates.Func<BindingContext>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(System.Windows.Forms.ContainerControl), "BindingContext", true, typeof(BindingContext))));
+                    observer.Enter(typeof(System.Windows.Forms.ContainerControl), observed);
+                }
+                FakesDelegates.Func<BindingContext> hook = BindingContextGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.BindingContext;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, BindingContext>(this, "get_BindingContext");
+            }
+            set
+            {
+                this.AttachBackingFieldToBindingContext();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<BindingContext> observed = ((FakesDelegates.Action<BindingContext>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(System.Windows.Forms.ContainerControl), "BindingContext", false, typeof(BindingContext))));
+                    observer.Enter(typeof(System.Windows.Forms.ContainerControl), observed, value);
+                }
+                FakesDelegates.Action<BindingContext> hook = BindingContextSetBindingContext;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.BindingContext = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_BindingContext");
             }
         }
         
@@ -554,6 +836,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'ContextMenu' property through the stub delegates.</summary>
+        public override ContextMenu ContextMenu
+        {
+            get
+            {
+                this.AttachBackingFieldToContextMenu();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<ContextMenu> observed = ((FakesDelegates.Func<ContextMenu>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(System.Windows.Forms.UpDownBase), "ContextMenu", true, typeof(ContextMenu))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<ContextMenu> hook = ContextMenuGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.ContextMenu;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, ContextMenu>(this, "get_ContextMenu");
+            }
+            set
+            {
+                this.AttachBackingFieldToContextMenu();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<ContextMenu> observed = ((FakesDelegates.Action<ContextMenu>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(System.Windows.Forms.UpDownBase), "ContextMenu", false, typeof(ContextMenu))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<ContextMenu> hook = ContextMenuSetContextMenu;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ContextMenu = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_ContextMenu");
+            }
+        }
+        
         /// <summary>Sets the underlying 'ContextMenuStrip' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToContextMenuStrip()
         {
@@ -568,6 +897,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<ContextMenuStrip> backing = new StubValueHolder<ContextMenuStrip>(value);
                 this.ContextMenuStripGet = backing.GetGetter();
                 this.ContextMenuStripSetContextMenuStrip = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'ContextMenuStrip' property through the stub delegates.</summary>
+        public override ContextMenuStrip ContextMenuStrip
+        {
+            get
+            {
+                this.AttachBackingFieldToContextMenuStrip();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<ContextMenuStrip> observed = ((FakesDelegates.Func<ContextMenuStrip>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(System.Windows.Forms.UpDownBase), "ContextMenuStrip", true, typeof(ContextMenuStrip))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<ContextMenuStrip> hook = ContextMenuStripGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.ContextMenuStrip;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, ContextMenuStrip>(this, "get_ContextMenuStrip");
+            }
+            set
+            {
+                this.AttachBackingFieldToContextMenuStrip();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<ContextMenuStrip> observed = ((FakesDelegates.Action<ContextMenuStrip>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(System.Windows.Forms.UpDownBase), "ContextMenuStrip", false, typeof(ContextMenuStrip))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<ContextMenuStrip> hook = ContextMenuStripSetContextMenuStrip;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ContextMenuStrip = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_ContextMenuStrip");
             }
         }
         
@@ -588,6 +964,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'Cursor' property through the stub delegates.</summary>
+        public override Cursor Cursor
+        {
+            get
+            {
+                this.AttachBackingFieldToCursor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Cursor> observed = ((FakesDelegates.Func<Cursor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", true, typeof(Cursor))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<Cursor> hook = CursorGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.Cursor;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Cursor>(this, "get_Cursor");
+            }
+            set
+            {
+                this.AttachBackingFieldToCursor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Cursor> observed = ((FakesDelegates.Action<Cursor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", false, typeof(Cursor))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<Cursor> hook = CursorSetCursor;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Cursor = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_Cursor");
+            }
+        }
+        
         /// <summary>Sets the underlying 'Dock' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToDock()
         {
@@ -602,6 +1025,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<DockStyle> backing = new StubValueHolder<DockStyle>(value);
                 this.DockGet = backing.GetGetter();
                 this.DockSetDockStyle = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'Dock' property through the stub delegates.</summary>
+        public override DockStyle Dock
+        {
+            get
+            {
+                this.AttachBackingFieldToDock();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<DockStyle> observed = ((FakesDelegates.Func<DockStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", true, typeof(DockStyle))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<DockStyle> hook = DockGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.Dock;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, DockStyle>(this, "get_Dock");
+            }
+            set
+            {
+                this.AttachBackingFieldToDock();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<DockStyle> observed = ((FakesDelegates.Action<DockStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", false, typeof(DockStyle))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<DockStyle> hook = DockSetDockStyle;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Dock = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_Dock");
             }
         }
         
@@ -623,6 +1093,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'DoubleBuffered' property through the stub delegates.</summary>
+        protected override bool DoubleBuffered
+        {
+            get
+            {
+                this.AttachBackingFieldToDoubleBuffered();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<bool> observed = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", true, typeof(bool))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<bool> hook = DoubleBufferedGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.DoubleBuffered;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, bool>(this, "get_DoubleBuffered");
+            }
+            set
+            {
+                this.AttachBackingFieldToDoubleBuffered();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<bool> observed = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", false, typeof(bool))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<bool> hook = DoubleBufferedSetBoolean;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.DoubleBuffered = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_DoubleBuffered");
+            }
+        }
+        
         /// <summary>Sets the underlying 'Font' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToFont()
         {
@@ -637,6 +1154,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<Font> backing = new StubValueHolder<Font>(value);
                 this.FontGet = backing.GetGetter();
                 this.FontSetFont = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'Font' property through the stub delegates.</summary>
+        public override Font Font
+        {
+            get
+            {
+                this.AttachBackingFieldToFont();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Font> observed = ((FakesDelegates.Func<Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(System.Windows.Forms.Control), "Font", true, typeof(Font))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<Font> hook = FontGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.Font;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Font>(this, "get_Font");
+            }
+            set
+            {
+                this.AttachBackingFieldToFont();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Font> observed = ((FakesDelegates.Action<Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(System.Windows.Forms.Control), "Font", false, typeof(Font))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<Font> hook = FontSetFont;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Font = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_Font");
             }
         }
         
@@ -657,6 +1221,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'ForeColor' property through the stub delegates.</summary>
+        public override Color ForeColor
+        {
+            get
+            {
+                this.AttachBackingFieldToForeColor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Color> observed = ((FakesDelegates.Func<Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(System.Windows.Forms.UpDownBase), "ForeColor", true, typeof(Color))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<Color> hook = ForeColorGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.ForeColor;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Color>(this, "get_ForeColor");
+            }
+            set
+            {
+                this.AttachBackingFieldToForeColor();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Color> observed = ((FakesDelegates.Action<Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(System.Windows.Forms.UpDownBase), "ForeColor", false, typeof(Color))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<Color> hook = ForeColorSetColor;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ForeColor = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_ForeColor");
+            }
+        }
+        
         /// <summary>Sets the underlying 'ImeModeBase' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToImeModeBase()
         {
@@ -671,6 +1282,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<ImeMode> backing = new StubValueHolder<ImeMode>(value);
                 this.ImeModeBaseGet = backing.GetGetter();
                 this.ImeModeBaseSetImeMode = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'ImeModeBase' property through the stub delegates.</summary>
+        protected override ImeMode ImeModeBase
+        {
+            get
+            {
+                this.AttachBackingFieldToImeModeBase();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<ImeMode> observed = ((FakesDelegates.Func<ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", true, typeof(ImeMode))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<ImeMode> hook = ImeModeBaseGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.ImeModeBase;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, ImeMode>(this, "get_ImeModeBase");
+            }
+            set
+            {
+                this.AttachBackingFieldToImeModeBase();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<ImeMode> observed = ((FakesDelegates.Action<ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", false, typeof(ImeMode))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<ImeMode> hook = ImeModeBaseSetImeMode;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.ImeModeBase = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_ImeModeBase");
             }
         }
         
@@ -692,6 +1350,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'MaximumSize' property through the stub delegates.</summary>
+        public override Size MaximumSize
+        {
+            get
+            {
+                this.AttachBackingFieldToMaximumSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Size> observed = ((FakesDelegates.Func<Size>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(System.Windows.Forms.UpDownBase), "MaximumSize", true, typeof(Size))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<Size> hook = MaximumSizeGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.MaximumSize;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Size>(this, "get_MaximumSize");
+            }
+            set
+            {
+                this.AttachBackingFieldToMaximumSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Size> observed = ((FakesDelegates.Action<Size>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(System.Windows.Forms.UpDownBase), "MaximumSize", false, typeof(Size))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<Size> hook = MaximumSizeSetSize;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.MaximumSize = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_MaximumSize");
+            }
+        }
+        
         /// <summary>Sets the underlying 'MinimumSize' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToMinimumSize()
         {
@@ -705,6 +1410,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<Size> backing = new StubValueHolder<Size>(value);
                 this.MinimumSizeGet = backing.GetGetter();
                 this.MinimumSizeSetSize = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'MinimumSize' property through the stub delegates.</summary>
+        public override Size MinimumSize
+        {
+            get
+            {
+                this.AttachBackingFieldToMinimumSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<Size> observed = ((FakesDelegates.Func<Size>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(System.Windows.Forms.UpDownBase), "MinimumSize", true, typeof(Size))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<Size> hook = MinimumSizeGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.MinimumSize;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, Size>(this, "get_MinimumSize");
+            }
+            set
+            {
+                this.AttachBackingFieldToMinimumSize();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<Size> observed = ((FakesDelegates.Action<Size>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(System.Windows.Forms.UpDownBase), "MinimumSize", false, typeof(Size))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<Size> hook = MinimumSizeSetSize;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.MinimumSize = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_MinimumSize");
             }
         }
         
@@ -726,6 +1478,53 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Gets or sets the 'RightToLeft' property through the stub delegates.</summary>
+        public override RightToLeft RightToLeft
+        {
+            get
+            {
+                this.AttachBackingFieldToRightToLeft();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<RightToLeft> observed = ((FakesDelegates.Func<RightToLeft>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", true, typeof(RightToLeft))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<RightToLeft> hook = RightToLeftGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.RightToLeft;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, RightToLeft>(this, "get_RightToLeft");
+            }
+            set
+            {
+                this.AttachBackingFieldToRightToLeft();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<RightToLeft> observed = ((FakesDelegates.Action<RightToLeft>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", false, typeof(RightToLeft))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<RightToLeft> hook = RightToLeftSetRightToLeft;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.RightToLeft = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_RightToLeft");
+            }
+        }
+        
         /// <summary>Sets the underlying 'Site' property as an auto-implemented property.</summary>
         public void AttachBackingFieldToSite()
         {
@@ -740,6 +1539,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<ISite> backing = new StubValueHolder<ISite>(value);
                 this.SiteGet = backing.GetGetter();
                 this.SiteSetISite = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'Site' property through the stub delegates.</summary>
+        public override ISite Site
+        {
+            get
+            {
+                this.AttachBackingFieldToSite();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<ISite> observed = ((FakesDelegates.Func<ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(System.Windows.Forms.Control), "Site", true, typeof(ISite))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed);
+                }
+                FakesDelegates.Func<ISite> hook = SiteGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.Site;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, ISite>(this, "get_Site");
+            }
+            set
+            {
+                this.AttachBackingFieldToSite();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<ISite> observed = ((FakesDelegates.Action<ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(System.Windows.Forms.Control), "Site", false, typeof(ISite))));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observed, value);
+                }
+                FakesDelegates.Action<ISite> hook = SiteSetISite;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Site = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_Site");
             }
         }
         
@@ -758,6 +1604,53 @@ namespace SolviRenSoftware.Fakes
                 StubValueHolder<string> backing = new StubValueHolder<string>(value);
                 this.TextGet = backing.GetGetter();
                 this.TextSetString = backing.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets the 'Text' property through the stub delegates.</summary>
+        public override string Text
+        {
+            get
+            {
+                this.AttachBackingFieldToText();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Func<string> observed = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(System.Windows.Forms.UpDownBase), "Text", true, typeof(string))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed);
+                }
+                FakesDelegates.Func<string> hook = TextGet;
+                if ((hook != null))
+                {
+                    return hook();
+                }
+                if (___callBase)
+                {
+                    return base.Text;
+                }
+                return ((IStub)(this)).InstanceBehavior.Result<StubFloatCellEditor, string>(this, "get_Text");
+            }
+            set
+            {
+                this.AttachBackingFieldToText();
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    FakesDelegates.Action<string> observed = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(System.Windows.Forms.UpDownBase), "Text", false, typeof(string))));
+                    observer.Enter(typeof(System.Windows.Forms.UpDownBase), observed, value);
+                }
+                FakesDelegates.Action<string> hook = TextSetString;
+                if ((hook != null))
+                {
+                    hook(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.Text = value;
+                    return;
+                }
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubFloatCellEditor>(this, "set_Text");
             }
         }
     }

@@ -703,5 +703,822 @@ namespace SolviRenSoftware.Fakes {
                 }
             }
         }
+        
+        /// <summary>Sets the stub of UpDownBase.AutoSize</summary>
+        public override bool AutoSize {
+            get {
+                AttachBackingFieldToAutoSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> callback_AutoSizeGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<bool> evalValue = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UpDownBase), "AutoSize", true, typeof(bool))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_AutoSizeGet = this.AutoSizeGet;
+                if ((callback_AutoSizeGet != null)) {
+                    return callback_AutoSizeGet();
+                }
+                if (this.___callBase) {
+                    return base.AutoSize;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, bool>(this, "get_AutoSize");
+                }
+            }
+            set {
+                AttachBackingFieldToAutoSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<bool> callback_AutoSizeSetBoolean;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<bool> evalValue = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(UpDownBase), "AutoSize", false, typeof(bool))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_AutoSizeSetBoolean = this.AutoSizeSetBoolean;
+                if ((callback_AutoSizeSetBoolean != null)) {
+                    callback_AutoSizeSetBoolean(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.AutoSize = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_AutoSize");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of ContainerControl.AutoValidate</summary>
+        public override AutoValidate AutoValidate {
+            get {
+                AttachBackingFieldToAutoValidate();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<AutoValidate> callback_AutoValidateGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<AutoValidate> evalValue = ((FakesDelegates.Func<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", true, typeof(AutoValidate))));
+                    __observer.Enter(typeof(ContainerControl), evalValue);
+                }
+                callback_AutoValidateGet = this.AutoValidateGet;
+                if ((callback_AutoValidateGet != null)) {
+                    return callback_AutoValidateGet();
+                }
+                if (this.___callBase) {
+                    return base.AutoValidate;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, AutoValidate>(this, "get_AutoValidate");
+                }
+            }
+            set {
+                AttachBackingFieldToAutoValidate();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<AutoValidate> callback_AutoValidateSetAutoValidate;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<AutoValidate> evalValue = ((FakesDelegates.Action<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", false, typeof(AutoValidate))));
+                    __observer.Enter(typeof(ContainerControl), evalValue, value);
+                }
+                callback_AutoValidateSetAutoValidate = this.AutoValidateSetAutoValidate;
+                if ((callback_AutoValidateSetAutoValidate != null)) {
+                    callback_AutoValidateSetAutoValidate(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.AutoValidate = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_AutoValidate");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.BackColor</summary>
+        public override System.Drawing.Color BackColor {
+            get {
+                AttachBackingFieldToBackColor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Color> callback_BackColorGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Color> evalValue = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", true, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_BackColorGet = this.BackColorGet;
+                if ((callback_BackColorGet != null)) {
+                    return callback_BackColorGet();
+                }
+                if (this.___callBase) {
+                    return base.BackColor;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Color>(this, "get_BackColor");
+                }
+            }
+            set {
+                AttachBackingFieldToBackColor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Color> callback_BackColorSetColor;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Color> evalValue = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", false, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_BackColorSetColor = this.BackColorSetColor;
+                if ((callback_BackColorSetColor != null)) {
+                    callback_BackColorSetColor(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.BackColor = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_BackColor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.BackgroundImage</summary>
+        public override System.Drawing.Image BackgroundImage {
+            get {
+                AttachBackingFieldToBackgroundImage();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Image> callback_BackgroundImageGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Image> evalValue = ((FakesDelegates.Func<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", true, typeof(System.Drawing.Image))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_BackgroundImageGet = this.BackgroundImageGet;
+                if ((callback_BackgroundImageGet != null)) {
+                    return callback_BackgroundImageGet();
+                }
+                if (this.___callBase) {
+                    return base.BackgroundImage;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Image>(this, "get_BackgroundImage");
+                }
+            }
+            set {
+                AttachBackingFieldToBackgroundImage();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Image> callback_BackgroundImageSetImage;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Image> evalValue = ((FakesDelegates.Action<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", false, typeof(System.Drawing.Image))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_BackgroundImageSetImage = this.BackgroundImageSetImage;
+                if ((callback_BackgroundImageSetImage != null)) {
+                    callback_BackgroundImageSetImage(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.BackgroundImage = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_BackgroundImage");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.BackgroundImageLayout</summary>
+        public override ImageLayout BackgroundImageLayout {
+            get {
+                AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ImageLayout> callback_BackgroundImageLayoutGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<ImageLayout> evalValue = ((FakesDelegates.Func<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", true, typeof(ImageLayout))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_BackgroundImageLayoutGet = this.BackgroundImageLayoutGet;
+                if ((callback_BackgroundImageLayoutGet != null)) {
+                    return callback_BackgroundImageLayoutGet();
+                }
+                if (this.___callBase) {
+                    return base.BackgroundImageLayout;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, ImageLayout>(this, "get_BackgroundImageLayout");
+                }
+            }
+            set {
+                AttachBackingFieldToBackgroundImageLayout();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<ImageLayout> callback_BackgroundImageLayoutSetImageLayout;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<ImageLayout> evalValue = ((FakesDelegates.Action<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", false, typeof(ImageLayout))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_BackgroundImageLayoutSetImageLayout = this.BackgroundImageLayoutSetImageLayout;
+                if ((callback_BackgroundImageLayoutSetImageLayout != null)) {
+                    callback_BackgroundImageLayoutSetImageLayout(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.BackgroundImageLayout = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_BackgroundImageLayout");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of ContainerControl.BindingContext</summary>
+        public override BindingContext BindingContext {
+            get {
+                AttachBackingFieldToBindingContext();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<BindingContext> callback_BindingContextGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<BindingContext> evalValue = ((FakesDelegates.Func<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(ContainerControl), "BindingContext", true, typeof(BindingContext))));
+                    __observer.Enter(typeof(ContainerControl), evalValue);
+                }
+                callback_BindingContextGet = this.BindingContextGet;
+                if ((callback_BindingContextGet != null)) {
+                    return callback_BindingContextGet();
+                }
+                if (this.___callBase) {
+                    return base.BindingContext;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, BindingContext>(this, "get_BindingContext");
+                }
+            }
+            set {
+                AttachBackingFieldToBindingContext();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<BindingContext> callback_BindingContextSetBindingContext;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<BindingContext> evalValue = ((FakesDelegates.Action<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(ContainerControl), "BindingContext", false, typeof(BindingContext))));
+                    __observer.Enter(typeof(ContainerControl), evalValue, value);
+                }
+                callback_BindingContextSetBindingContext = this.BindingContextSetBindingContext;
+                if ((callback_BindingContextSetBindingContext != null)) {
+                    callback_BindingContextSetBindingContext(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.BindingContext = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_BindingContext");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.ContextMenu</summary>
+        public override ContextMenu ContextMenu {
+            get {
+                AttachBackingFieldToContextMenu();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ContextMenu> callback_ContextMenuGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<ContextMenu> evalValue = ((FakesDelegates.Func<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", true, typeof(ContextMenu))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_ContextMenuGet = this.ContextMenuGet;
+                if ((callback_ContextMenuGet != null)) {
+                    return callback_ContextMenuGet();
+                }
+                if (this.___callBase) {
+                    return base.ContextMenu;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, ContextMenu>(this, "get_ContextMenu");
+                }
+            }
+            set {
+                AttachBackingFieldToContextMenu();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<ContextMenu> callback_ContextMenuSetContextMenu;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<ContextMenu> evalValue = ((FakesDelegates.Action<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", false, typeof(ContextMenu))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_ContextMenuSetContextMenu = this.ContextMenuSetContextMenu;
+                if ((callback_ContextMenuSetContextMenu != null)) {
+                    callback_ContextMenuSetContextMenu(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.ContextMenu = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_ContextMenu");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.ContextMenuStrip</summary>
+        public override ContextMenuStrip ContextMenuStrip {
+            get {
+                AttachBackingFieldToContextMenuStrip();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ContextMenuStrip> callback_ContextMenuStripGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<ContextMenuStrip> evalValue = ((FakesDelegates.Func<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", true, typeof(ContextMenuStrip))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_ContextMenuStripGet = this.ContextMenuStripGet;
+                if ((callback_ContextMenuStripGet != null)) {
+                    return callback_ContextMenuStripGet();
+                }
+                if (this.___callBase) {
+                    return base.ContextMenuStrip;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, ContextMenuStrip>(this, "get_ContextMenuStrip");
+                }
+            }
+            set {
+                AttachBackingFieldToContextMenuStrip();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<ContextMenuStrip> callback_ContextMenuStripSetContextMenuStrip;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<ContextMenuStrip> evalValue = ((FakesDelegates.Action<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", false, typeof(ContextMenuStrip))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_ContextMenuStripSetContextMenuStrip = this.ContextMenuStripSetContextMenuStrip;
+                if ((callback_ContextMenuStripSetContextMenuStrip != null)) {
+                    callback_ContextMenuStripSetContextMenuStrip(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.ContextMenuStrip = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_ContextMenuStrip");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.Cursor</summary>
+        public override Cursor Cursor {
+            get {
+                AttachBackingFieldToCursor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Cursor> callback_CursorGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<Cursor> evalValue = ((FakesDelegates.Func<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(Control), "Cursor", true, typeof(Cursor))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_CursorGet = this.CursorGet;
+                if ((callback_CursorGet != null)) {
+                    return callback_CursorGet();
+                }
+                if (this.___callBase) {
+                    return base.Cursor;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, Cursor>(this, "get_Cursor");
+                }
+            }
+            set {
+                AttachBackingFieldToCursor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Cursor> callback_CursorSetCursor;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<Cursor> evalValue = ((FakesDelegates.Action<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(Control), "Cursor", false, typeof(Cursor))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_CursorSetCursor = this.CursorSetCursor;
+                if ((callback_CursorSetCursor != null)) {
+                    callback_CursorSetCursor(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.Cursor = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_Cursor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.Dock</summary>
+        public override DockStyle Dock {
+            get {
+                AttachBackingFieldToDock();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<DockStyle> callback_DockGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<DockStyle> evalValue = ((FakesDelegates.Func<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(Control), "Dock", true, typeof(DockStyle))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_DockGet = this.DockGet;
+                if ((callback_DockGet != null)) {
+                    return callback_DockGet();
+                }
+                if (this.___callBase) {
+                    return base.Dock;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, DockStyle>(this, "get_Dock");
+                }
+            }
+            set {
+                AttachBackingFieldToDock();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<DockStyle> callback_DockSetDockStyle;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<DockStyle> evalValue = ((FakesDelegates.Action<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(Control), "Dock", false, typeof(DockStyle))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_DockSetDockStyle = this.DockSetDockStyle;
+                if ((callback_DockSetDockStyle != null)) {
+                    callback_DockSetDockStyle(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.Dock = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_Dock");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.DoubleBuffered</summary>
+        protected override bool DoubleBuffered {
+            get {
+                AttachBackingFieldToDoubleBuffered();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> callback_DoubleBufferedGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<bool> evalValue = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_DoubleBufferedGet = this.DoubleBufferedGet;
+                if ((callback_DoubleBufferedGet != null)) {
+                    return callback_DoubleBufferedGet();
+                }
+                if (this.___callBase) {
+                    return base.DoubleBuffered;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, bool>(this, "get_DoubleBuffered");
+                }
+            }
+            set {
+                AttachBackingFieldToDoubleBuffered();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<bool> callback_DoubleBufferedSetBoolean;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<bool> evalValue = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_DoubleBufferedSetBoolean = this.DoubleBufferedSetBoolean;
+                if ((callback_DoubleBufferedSetBoolean != null)) {
+                    callback_DoubleBufferedSetBoolean(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.DoubleBuffered = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_DoubleBuffered");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.Font</summary>
+        public override System.Drawing.Font Font {
+            get {
+                AttachBackingFieldToFont();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Font> callback_FontGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Font> evalValue = ((FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(Control), "Font", true, typeof(System.Drawing.Font))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_FontGet = this.FontGet;
+                if ((callback_FontGet != null)) {
+                    return callback_FontGet();
+                }
+                if (this.___callBase) {
+                    return base.Font;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Font>(this, "get_Font");
+                }
+            }
+            set {
+                AttachBackingFieldToFont();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Font> callback_FontSetFont;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Font> evalValue = ((FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(Control), "Font", false, typeof(System.Drawing.Font))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_FontSetFont = this.FontSetFont;
+                if ((callback_FontSetFont != null)) {
+                    callback_FontSetFont(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.Font = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_Font");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.ForeColor</summary>
+        public override System.Drawing.Color ForeColor {
+            get {
+                AttachBackingFieldToForeColor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Color> callback_ForeColorGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Color> evalValue = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", true, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_ForeColorGet = this.ForeColorGet;
+                if ((callback_ForeColorGet != null)) {
+                    return callback_ForeColorGet();
+                }
+                if (this.___callBase) {
+                    return base.ForeColor;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Color>(this, "get_ForeColor");
+                }
+            }
+            set {
+                AttachBackingFieldToForeColor();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Color> callback_ForeColorSetColor;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Color> evalValue = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", false, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_ForeColorSetColor = this.ForeColorSetColor;
+                if ((callback_ForeColorSetColor != null)) {
+                    callback_ForeColorSetColor(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.ForeColor = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_ForeColor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.ImeModeBase</summary>
+        protected override ImeMode ImeModeBase {
+            get {
+                AttachBackingFieldToImeModeBase();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ImeMode> callback_ImeModeBaseGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<ImeMode> evalValue = ((FakesDelegates.Func<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_ImeModeBaseGet = this.ImeModeBaseGet;
+                if ((callback_ImeModeBaseGet != null)) {
+                    return callback_ImeModeBaseGet();
+                }
+                if (this.___callBase) {
+                    return base.ImeModeBase;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, ImeMode>(this, "get_ImeModeBase");
+                }
+            }
+            set {
+                AttachBackingFieldToImeModeBase();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<ImeMode> callback_ImeModeBaseSetImeMode;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<ImeMode> evalValue = ((FakesDelegates.Action<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_ImeModeBaseSetImeMode = this.ImeModeBaseSetImeMode;
+                if ((callback_ImeModeBaseSetImeMode != null)) {
+                    callback_ImeModeBaseSetImeMode(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.ImeModeBase = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_ImeModeBase");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.MaximumSize</summary>
+        public override System.Drawing.Size MaximumSize {
+            get {
+                AttachBackingFieldToMaximumSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Size> callback_MaximumSizeGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Size> evalValue = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", true, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_MaximumSizeGet = this.MaximumSizeGet;
+                if ((callback_MaximumSizeGet != null)) {
+                    return callback_MaximumSizeGet();
+                }
+                if (this.___callBase) {
+                    return base.MaximumSize;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Size>(this, "get_MaximumSize");
+                }
+            }
+            set {
+                AttachBackingFieldToMaximumSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Size> callback_MaximumSizeSetSize;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Size> evalValue = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", false, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_MaximumSizeSetSize = this.MaximumSizeSetSize;
+                if ((callback_MaximumSizeSetSize != null)) {
+                    callback_MaximumSizeSetSize(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.MaximumSize = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_MaximumSize");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.MinimumSize</summary>
+        public override System.Drawing.Size MinimumSize {
+            get {
+                AttachBackingFieldToMinimumSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Drawing.Size> callback_MinimumSizeGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<System.Drawing.Size> evalValue = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", true, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_MinimumSizeGet = this.MinimumSizeGet;
+                if ((callback_MinimumSizeGet != null)) {
+                    return callback_MinimumSizeGet();
+                }
+                if (this.___callBase) {
+                    return base.MinimumSize;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, System.Drawing.Size>(this, "get_MinimumSize");
+                }
+            }
+            set {
+                AttachBackingFieldToMinimumSize();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<System.Drawing.Size> callback_MinimumSizeSetSize;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<System.Drawing.Size> evalValue = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", false, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_MinimumSizeSetSize = this.MinimumSizeSetSize;
+                if ((callback_MinimumSizeSetSize != null)) {
+                    callback_MinimumSizeSetSize(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.MinimumSize = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_MinimumSize");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.RightToLeft</summary>
+        public override RightToLeft RightToLeft {
+            get {
+                AttachBackingFieldToRightToLeft();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<RightToLeft> callback_RightToLeftGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<RightToLeft> evalValue = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_RightToLeftGet = this.RightToLeftGet;
+                if ((callback_RightToLeftGet != null)) {
+                    return callback_RightToLeftGet();
+                }
+                if (this.___callBase) {
+                    return base.RightToLeft;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, RightToLeft>(this, "get_RightToLeft");
+                }
+            }
+            set {
+                AttachBackingFieldToRightToLeft();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<RightToLeft> callback_RightToLeftSetRightToLeft;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<RightToLeft> evalValue = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_RightToLeftSetRightToLeft = this.RightToLeftSetRightToLeft;
+                if ((callback_RightToLeftSetRightToLeft != null)) {
+                    callback_RightToLeftSetRightToLeft(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.RightToLeft = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_RightToLeft");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of Control.Site</summary>
+        public override ISite Site {
+            get {
+                AttachBackingFieldToSite();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ISite> callback_SiteGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<ISite> evalValue = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite))));
+                    __observer.Enter(typeof(Control), evalValue);
+                }
+                callback_SiteGet = this.SiteGet;
+                if ((callback_SiteGet != null)) {
+                    return callback_SiteGet();
+                }
+                if (this.___callBase) {
+                    return base.Site;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, ISite>(this, "get_Site");
+                }
+            }
+            set {
+                AttachBackingFieldToSite();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<ISite> callback_SiteSetISite;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<ISite> evalValue = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite))));
+                    __observer.Enter(typeof(Control), evalValue, value);
+                }
+                callback_SiteSetISite = this.SiteSetISite;
+                if ((callback_SiteSetISite != null)) {
+                    callback_SiteSetISite(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.Site = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_Site");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of UpDownBase.Text</summary>
+        public override string Text {
+            get {
+                AttachBackingFieldToText();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<string> callback_TextGet;
+                if ((__observer != null)) {
+                    FakesDelegates.Func<string> evalValue = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(UpDownBase), "Text", true, typeof(string))));
+                    __observer.Enter(typeof(UpDownBase), evalValue);
+                }
+                callback_TextGet = this.TextGet;
+                if ((callback_TextGet != null)) {
+                    return callback_TextGet();
+                }
+                if (this.___callBase) {
+                    return base.Text;
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubIntUpDown, string>(this, "get_Text");
+                }
+            }
+            set {
+                AttachBackingFieldToText();
+                IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<string> callback_TextSetString;
+                if ((__observer != null)) {
+                    FakesDelegates.Action<string> evalValue = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(UpDownBase), "Text", false, typeof(string))));
+                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                }
+                callback_TextSetString = this.TextSetString;
+                if ((callback_TextSetString != null)) {
+                    callback_TextSetString(value);
+                    return;
+                }
+                if (this.___callBase) {
+                    base.Text = value;
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubIntUpDown>(this, "set_Text");
+                }
+            }
+        }
     }
 }

@@ -332,6 +332,411 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
+        /// <summary>Sets the stub of ObjectListView.SelectedRowDecoration</summary>
+        public override SolviRenSoftware.IDecoration SelectedRowDecoration
+        {
+            get
+            {
+                AttachBackingFieldToSelectedRowDecoration();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IDecoration> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IDecoration> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IDecoration>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IDecoration>), this, typeof (SolviRenSoftware.ObjectListView), @"SelectedRowDecoration", true, typeof (SolviRenSoftware.IDecoration));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.SelectedRowDecorationGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.SelectedRowDecoration;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, SolviRenSoftware.IDecoration>(this, "get_SelectedRowDecoration");
+            }
+            set
+            {
+                AttachBackingFieldToSelectedRowDecoration();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IDecoration> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IDecoration> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IDecoration>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IDecoration>), this, typeof (SolviRenSoftware.ObjectListView), @"SelectedRowDecoration", false, typeof (SolviRenSoftware.IDecoration));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.SelectedRowDecorationSetIDecoration;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.SelectedRowDecoration = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_SelectedRowDecoration");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.TopItemIndex</summary>
+        public override int TopItemIndex
+        {
+            get
+            {
+                AttachBackingFieldToTopItemIndex();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof (SolviRenSoftware.ObjectListView), @"TopItemIndex", true, typeof (int));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.TopItemIndexGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.TopItemIndex;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, int>(this, "get_TopItemIndex");
+            }
+            set
+            {
+                AttachBackingFieldToTopItemIndex();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof (SolviRenSoftware.ObjectListView), @"TopItemIndex", false, typeof (int));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.TopItemIndexSetInt32;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.TopItemIndex = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_TopItemIndex");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.TriStateCheckBoxes</summary>
+        public override bool TriStateCheckBoxes
+        {
+            get
+            {
+                AttachBackingFieldToTriStateCheckBoxes();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"TriStateCheckBoxes", true, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.TriStateCheckBoxesGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.TriStateCheckBoxes;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_TriStateCheckBoxes");
+            }
+            set
+            {
+                AttachBackingFieldToTriStateCheckBoxes();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"TriStateCheckBoxes", false, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.TriStateCheckBoxesSetBoolean;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.TriStateCheckBoxes = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_TriStateCheckBoxes");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UnfocusedHighlightBackgroundColor</summary>
+        public override System.Drawing.Color UnfocusedHighlightBackgroundColor
+        {
+            get
+            {
+                AttachBackingFieldToUnfocusedHighlightBackgroundColor();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof (SolviRenSoftware.ObjectListView), @"UnfocusedHighlightBackgroundColor", true, typeof (System.Drawing.Color));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UnfocusedHighlightBackgroundColorGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UnfocusedHighlightBackgroundColor;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, System.Drawing.Color>(this, "get_UnfocusedHighlightBackgroundColor");
+            }
+            set
+            {
+                AttachBackingFieldToUnfocusedHighlightBackgroundColor();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof (SolviRenSoftware.ObjectListView), @"UnfocusedHighlightBackgroundColor", false, typeof (System.Drawing.Color));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UnfocusedHighlightBackgroundColorSetColor;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UnfocusedHighlightBackgroundColor = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UnfocusedHighlightBackgroundColor");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UnfocusedHighlightForegroundColor</summary>
+        public override System.Drawing.Color UnfocusedHighlightForegroundColor
+        {
+            get
+            {
+                AttachBackingFieldToUnfocusedHighlightForegroundColor();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof (SolviRenSoftware.ObjectListView), @"UnfocusedHighlightForegroundColor", true, typeof (System.Drawing.Color));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UnfocusedHighlightForegroundColorGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UnfocusedHighlightForegroundColor;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, System.Drawing.Color>(this, "get_UnfocusedHighlightForegroundColor");
+            }
+            set
+            {
+                AttachBackingFieldToUnfocusedHighlightForegroundColor();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof (SolviRenSoftware.ObjectListView), @"UnfocusedHighlightForegroundColor", false, typeof (System.Drawing.Color));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UnfocusedHighlightForegroundColorSetColor;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UnfocusedHighlightForegroundColor = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UnfocusedHighlightForegroundColor");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateSpaceFillingColumnsWhenDraggingColumnDivider</summary>
+        public override bool UpdateSpaceFillingColumnsWhenDraggingColumnDivider
+        {
+            get
+            {
+                AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UpdateSpaceFillingColumnsWhenDraggingColumnDivider", true, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UpdateSpaceFillingColumnsWhenDraggingColumnDivider;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
+            }
+            set
+            {
+                AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UpdateSpaceFillingColumnsWhenDraggingColumnDivider", false, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UpdateSpaceFillingColumnsWhenDraggingColumnDividerSetBoolean;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UpdateSpaceFillingColumnsWhenDraggingColumnDivider = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UseAlternatingBackColors</summary>
+        public override bool UseAlternatingBackColors
+        {
+            get
+            {
+                AttachBackingFieldToUseAlternatingBackColors();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseAlternatingBackColors", true, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UseAlternatingBackColorsGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UseAlternatingBackColors;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_UseAlternatingBackColors");
+            }
+            set
+            {
+                AttachBackingFieldToUseAlternatingBackColors();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseAlternatingBackColors", false, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UseAlternatingBackColorsSetBoolean;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UseAlternatingBackColors = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UseAlternatingBackColors");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UseFilterIndicator</summary>
+        public override bool UseFilterIndicator
+        {
+            get
+            {
+                AttachBackingFieldToUseFilterIndicator();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseFilterIndicator", true, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UseFilterIndicatorGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UseFilterIndicator;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_UseFilterIndicator");
+            }
+            set
+            {
+                AttachBackingFieldToUseFilterIndicator();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseFilterIndicator", false, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UseFilterIndicatorSetBoolean;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UseFilterIndicator = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UseFilterIndicator");
+            }
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UseFiltering</summary>
+        public override bool UseFiltering
+        {
+            get
+            {
+                AttachBackingFieldToUseFiltering();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> slice_Func_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseFiltering", true, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Func_0);
+                }
+                func = this.UseFilteringGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.UseFiltering;
+                return ((IStub) this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_UseFiltering");
+            }
+            set
+            {
+                AttachBackingFieldToUseFiltering();
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> slice_Action_0 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof (SolviRenSoftware.ObjectListView), @"UseFiltering", false, typeof (bool));
+                    observer.Enter(typeof (SolviRenSoftware.ObjectListView), slice_Action_0, value);
+                }
+                action = this.UseFilteringSetBoolean;
+                if (action != null)
+                {
+                    action(value);
+                    return;
+                }
+                if (___callBase)
+                {
+                    base.UseFiltering = value;
+                    return;
+                }
+                ((IStub) this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_UseFiltering");
+            }
+        }
+
         /// <summary>
         /// Picks one answer in fixed priority: the AutoResizeColumns01 delegate, then the base
         /// method when ___callBase is on, then the instance behaviour. Each branch returns, so
