@@ -2188,6 +2188,6424 @@ namespace SolviRenSoftware.Fakes
         /// Backing field for InstanceObserver. As a reference field it starts null.
         /// </summary>
         Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of ObjectListView.AddDecoration(IDecoration decoration)</summary>
+        public override void AddDecoration(global::SolviRenSoftware.IDecoration decoration)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration> stubCaller = this.AddDecoration;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, decoration);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration> handler = this.AddDecorationIDecoration;
+            if ((handler != null))
+            {
+                handler(decoration);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddDecoration(decoration);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AddDecoration");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.AddObject(Object modelObject)</summary>
+        public override void AddObject(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.AddObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.AddObjectObject;
+            if ((handler != null))
+            {
+                handler(modelObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddObject(modelObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AddObject");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.AddObjects(ICollection collection)</summary>
+        public override void AddObjects(global::System.Collections.ICollection collection)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> stubCaller = this.AddObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, collection);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> handler = this.AddObjectsICollection;
+            if ((handler != null))
+            {
+                handler(collection);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddObjects(collection);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AddObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.AddOverlay(IOverlay overlay)</summary>
+        public override void AddOverlay(global::SolviRenSoftware.IOverlay overlay)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> stubCaller = this.AddOverlay;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, overlay);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> handler = this.AddOverlayIOverlay;
+            if ((handler != null))
+            {
+                handler(overlay);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddOverlay(overlay);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AddOverlay");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ApplyCellStyle(OLVListItem olvi, Int32 columnIndex, IItemStyle style)</summary>
+        protected override void ApplyCellStyle(global::SolviRenSoftware.OLVListItem olvi, int columnIndex, global::SolviRenSoftware.IItemStyle style)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int, global::SolviRenSoftware.IItemStyle> stubCaller = this.ApplyCellStyle;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvi, columnIndex, style);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int, global::SolviRenSoftware.IItemStyle> handler = this.ApplyCellStyleOLVListItemInt32IItemStyle;
+            if ((handler != null))
+            {
+                handler(olvi, columnIndex, style);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ApplyCellStyle(olvi, columnIndex, style);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ApplyCellStyle");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ApplyExtendedStyles()</summary>
+        protected override void ApplyExtendedStyles()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ApplyExtendedStyles;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ApplyExtendedStyles01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ApplyExtendedStyles();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ApplyExtendedStyles");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ApplyRowStyle(OLVListItem olvi, IItemStyle style)</summary>
+        protected override void ApplyRowStyle(global::SolviRenSoftware.OLVListItem olvi, global::SolviRenSoftware.IItemStyle style)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.IItemStyle> stubCaller = this.ApplyRowStyle;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvi, style);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.IItemStyle> handler = this.ApplyRowStyleOLVListItemIItemStyle;
+            if ((handler != null))
+            {
+                handler(olvi, style);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ApplyRowStyle(olvi, style);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ApplyRowStyle");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.AutoResizeColumns()</summary>
+        public override void AutoResizeColumns()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.AutoResizeColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.AutoResizeColumns01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AutoResizeColumns();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AutoResizeColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.AutoSizeColumns()</summary>
+        public override void AutoSizeColumns()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.AutoSizeColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.AutoSizeColumns01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AutoSizeColumns();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "AutoSizeColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.BuildGroups()</summary>
+        public override void BuildGroups()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.BuildGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.BuildGroups01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BuildGroups();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "BuildGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.BuildGroups(OLVColumn column, SortOrder order)</summary>
+        public override void BuildGroups(global::SolviRenSoftware.OLVColumn column, global::System.Windows.Forms.SortOrder order)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> stubCaller = this.BuildGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, column, order);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> handler = this.BuildGroupsOLVColumnSortOrder;
+            if ((handler != null))
+            {
+                handler(column, order);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BuildGroups(column, order);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "BuildGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.BuildGroups(OLVColumn groupByColumn, SortOrder groupByOrder, OLVColumn column, SortOrder order, OLVColumn secondaryColumn, SortOrder secondaryOrder)</summary>
+        public override void BuildGroups(global::SolviRenSoftware.OLVColumn groupByColumn, global::System.Windows.Forms.SortOrder groupByOrder, global::SolviRenSoftware.OLVColumn column, global::System.Windows.Forms.SortOrder order, global::SolviRenSoftware.OLVColumn secondaryColumn, global::System.Windows.Forms.SortOrder secondaryOrder)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> stubCaller = this.BuildGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, groupByColumn, groupByOrder, column, order, secondaryColumn, secondaryOrder);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> handler = this.BuildGroupsOLVColumnSortOrderOLVColumnSortOrderOLVColumnSortOrder;
+            if ((handler != null))
+            {
+                handler(groupByColumn, groupByOrder, column, order, secondaryColumn, secondaryOrder);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BuildGroups(groupByColumn, groupByOrder, column, order, secondaryColumn, secondaryOrder);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "BuildGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.BuildList()</summary>
+        public override void BuildList()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.BuildList;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.BuildList01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BuildList();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "BuildList");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.BuildList(Boolean flag)</summary>
+        public override void BuildList(bool flag)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCaller = this.BuildList;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, flag);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.BuildListBoolean;
+            if ((handler != null))
+            {
+                handler(flag);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BuildList(flag);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "BuildList");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CalculateCellBounds(OLVListItem item, Int32 subItemIndex)</summary>
+        public override global::System.Drawing.Rectangle CalculateCellBounds(global::SolviRenSoftware.OLVListItem item, int subItemIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> stubCaller = this.CalculateCellBounds;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, item, subItemIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> handler = this.CalculateCellBoundsOLVListItemInt32;
+            if ((handler != null))
+            {
+                return handler(item, subItemIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.CalculateCellBounds(item, subItemIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Drawing.Rectangle>(this, "CalculateCellBounds");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CalculateCellTextBounds(OLVListItem item, Int32 subItemIndex)</summary>
+        public override global::System.Drawing.Rectangle CalculateCellTextBounds(global::SolviRenSoftware.OLVListItem item, int subItemIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> stubCaller = this.CalculateCellTextBounds;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, item, subItemIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> handler = this.CalculateCellTextBoundsOLVListItemInt32;
+            if ((handler != null))
+            {
+                return handler(item, subItemIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.CalculateCellTextBounds(item, subItemIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Drawing.Rectangle>(this, "CalculateCellTextBounds");
+        }
+
+        /// <summary>Sets the stub of TreeListView.CalculateDistinctAncestors(IList toCheck)</summary>
+        protected override global::System.Collections.IEnumerable CalculateDistinctAncestors(global::System.Collections.IList toCheck)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, global::System.Collections.IEnumerable> stubCaller = this.CalculateDistinctAncestors;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, toCheck);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, global::System.Collections.IEnumerable> handler = this.CalculateDistinctAncestorsIList;
+            if ((handler != null))
+            {
+                return handler(toCheck);
+            }
+            if (this.___callBase)
+            {
+                return base.CalculateDistinctAncestors(toCheck);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.IEnumerable>(this, "CalculateDistinctAncestors");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CalculateOwnerDrawnHitTest(OlvListViewHitTestInfo hti, Int32 x, Int32 y)</summary>
+        protected override void CalculateOwnerDrawnHitTest(global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> stubCaller = this.CalculateOwnerDrawnHitTest;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, hti, x, y);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.CalculateOwnerDrawnHitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null))
+            {
+                handler(hti, x, y);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CalculateOwnerDrawnHitTest(hti, x, y);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CalculateOwnerDrawnHitTest");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CalculateReasonableTileSize()</summary>
+        public override void CalculateReasonableTileSize()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.CalculateReasonableTileSize;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.CalculateReasonableTileSize01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CalculateReasonableTileSize();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CalculateReasonableTileSize");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CalculateStandardHitTest(OlvListViewHitTestInfo hti, Int32 x, Int32 y)</summary>
+        protected override void CalculateStandardHitTest(global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> stubCaller = this.CalculateStandardHitTest;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, hti, x, y);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.CalculateStandardHitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null))
+            {
+                handler(hti, x, y);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CalculateStandardHitTest(hti, x, y);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CalculateStandardHitTest");
+        }
+
+        /// <summary>Sets the stub of TreeListView.CanExpand(Object model)</summary>
+        public override bool CanExpand(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stubCaller = this.CanExpand;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.CanExpandObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.CanExpand(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "CanExpand");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CancelCellEdit()</summary>
+        public override void CancelCellEdit()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.CancelCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.CancelCellEdit01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CancelCellEdit();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CancelCellEdit");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CellEditor_Validating(Object model, CancelEventArgs cancelEventArgs)</summary>
+        protected override void CellEditor_Validating(object model, global::System.ComponentModel.CancelEventArgs cancelEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.CancelEventArgs> stubCaller = this.CellEditor_Validating;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, cancelEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.ComponentModel.CancelEventArgs> handler = this.CellEditor_ValidatingObjectCancelEventArgs;
+            if ((handler != null))
+            {
+                handler(model, cancelEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CellEditor_Validating(model, cancelEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CellEditor_Validating");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ChangeToFilteredColumns(View view)</summary>
+        public override void ChangeToFilteredColumns(global::System.Windows.Forms.View view)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.View> stubCaller = this.ChangeToFilteredColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, view);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.View> handler = this.ChangeToFilteredColumnsView;
+            if ((handler != null))
+            {
+                handler(view);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ChangeToFilteredColumns(view);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ChangeToFilteredColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CheckIndeterminateObject(Object model)</summary>
+        public override void CheckIndeterminateObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.CheckIndeterminateObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.CheckIndeterminateObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CheckIndeterminateObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CheckIndeterminateObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CheckIndeterminateSubItem(Object model, OLVColumn olvColumn)</summary>
+        public override void CheckIndeterminateSubItem(object model, global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> stubCaller = this.CheckIndeterminateSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> handler = this.CheckIndeterminateSubItemObjectOLVColumn;
+            if ((handler != null))
+            {
+                handler(model, olvColumn);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CheckIndeterminateSubItem(model, olvColumn);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CheckIndeterminateSubItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CheckObject(Object model)</summary>
+        public override void CheckObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.CheckObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.CheckObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CheckObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CheckObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CheckObjects(IEnumerable enumerable)</summary>
+        public override void CheckObjects(global::System.Collections.IEnumerable enumerable)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> stubCaller = this.CheckObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, enumerable);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = this.CheckObjectsIEnumerable;
+            if ((handler != null))
+            {
+                handler(enumerable);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CheckObjects(enumerable);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CheckObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CheckSubItem(Object model, OLVColumn olvColumn)</summary>
+        public override void CheckSubItem(object model, global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> stubCaller = this.CheckSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> handler = this.CheckSubItemObjectOLVColumn;
+            if ((handler != null))
+            {
+                handler(model, olvColumn);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CheckSubItem(model, olvColumn);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CheckSubItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CleanupCellEdit(Boolean flag, Boolean flag2)</summary>
+        protected override void CleanupCellEdit(bool flag, bool flag2)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> stubCaller = this.CleanupCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, flag, flag2);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> handler = this.CleanupCellEditBooleanBoolean;
+            if ((handler != null))
+            {
+                handler(flag, flag2);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CleanupCellEdit(flag, flag2);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CleanupCellEdit");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.ClearCachedInfo()</summary>
+        public override void ClearCachedInfo()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ClearCachedInfo;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearCachedInfo01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearCachedInfo();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ClearCachedInfo");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ClearHotItem()</summary>
+        public override void ClearHotItem()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ClearHotItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearHotItem01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearHotItem();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ClearHotItem");
+        }
+
+        /// <summary>Sets the stub of TreeListView.ClearObjects()</summary>
+        public override void ClearObjects()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ClearObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearObjects01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearObjects();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ClearObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ClearPersistentCheckState()</summary>
+        protected override void ClearPersistentCheckState()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ClearPersistentCheckState;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearPersistentCheckState01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearPersistentCheckState();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ClearPersistentCheckState");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ClearUrlVisited()</summary>
+        public override void ClearUrlVisited()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ClearUrlVisited;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ClearUrlVisited01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearUrlVisited();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ClearUrlVisited");
+        }
+
+        /// <summary>Sets the stub of TreeListView.CollapseAll()</summary>
+        public override void CollapseAll()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.CollapseAll;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.CollapseAll01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CollapseAll();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CollapseAll");
+        }
+
+        /// <summary>Sets the stub of TreeListView.Collapse(Object model)</summary>
+        public override void Collapse(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.Collapse;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.CollapseObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Collapse(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Collapse");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CollectGroupingParameters(OLVColumn olvColumn, SortOrder sortOrder, OLVColumn olvColumn2, SortOrder sortOrder2, OLVColumn olvColumn3, SortOrder sortOrder3)</summary>
+        protected override global::SolviRenSoftware.GroupingParameters CollectGroupingParameters(global::SolviRenSoftware.OLVColumn olvColumn, global::System.Windows.Forms.SortOrder sortOrder, global::SolviRenSoftware.OLVColumn olvColumn2, global::System.Windows.Forms.SortOrder sortOrder2, global::SolviRenSoftware.OLVColumn olvColumn3, global::System.Windows.Forms.SortOrder sortOrder3)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.GroupingParameters> stubCaller = this.CollectGroupingParameters;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvColumn, sortOrder, olvColumn2, sortOrder2, olvColumn3, sortOrder3);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder, global::SolviRenSoftware.GroupingParameters> handler = this.CollectGroupingParametersOLVColumnSortOrderOLVColumnSortOrderOLVColumnSortOrder;
+            if ((handler != null))
+            {
+                return handler(olvColumn, sortOrder, olvColumn2, sortOrder2, olvColumn3, sortOrder3);
+            }
+            if (this.___callBase)
+            {
+                return base.CollectGroupingParameters(olvColumn, sortOrder, olvColumn2, sortOrder2, olvColumn3, sortOrder3);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.GroupingParameters>(this, "CollectGroupingParameters");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ConfigureControl()</summary>
+        protected override void ConfigureControl()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ConfigureControl;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ConfigureControl01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ConfigureControl();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ConfigureControl");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CopyObjectsToClipboard(IList list)</summary>
+        public override void CopyObjectsToClipboard(global::System.Collections.IList list)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> stubCaller = this.CopyObjectsToClipboard;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, list);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.CopyObjectsToClipboardIList;
+            if ((handler != null))
+            {
+                handler(list);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CopyObjectsToClipboard(list);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CopyObjectsToClipboard");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CopySelectionToClipboard()</summary>
+        public override void CopySelectionToClipboard()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.CopySelectionToClipboard;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.CopySelectionToClipboard01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CopySelectionToClipboard();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CopySelectionToClipboard");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CorrectSubItemColors(ListViewItem olvi)</summary>
+        protected override void CorrectSubItemColors(global::System.Windows.Forms.ListViewItem olvi)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItem> stubCaller = this.CorrectSubItemColors;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvi);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItem> handler = this.CorrectSubItemColorsListViewItem;
+            if ((handler != null))
+            {
+                handler(olvi);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CorrectSubItemColors(olvi);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CorrectSubItemColors");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CreateCellToolTip()</summary>
+        protected override void CreateCellToolTip()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.CreateCellToolTip;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.CreateCellToolTip01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CreateCellToolTip();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CreateCellToolTip");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.CreateColumnFilter()</summary>
+        public override global::SolviRenSoftware.IModelFilter CreateColumnFilter()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> stubCaller = this.CreateColumnFilter;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> handler = this.CreateColumnFilter01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.CreateColumnFilter();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.IModelFilter>(this, "CreateColumnFilter");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.CreateGroups(IEnumerable`1 enumerable)</summary>
+        protected override void CreateGroups(global::System.Collections.Generic.IEnumerable<global::SolviRenSoftware.OLVGroup> enumerable)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::SolviRenSoftware.OLVGroup>> stubCaller = this.CreateGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, enumerable);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::SolviRenSoftware.OLVGroup>> handler = this.CreateGroupsIEnumerableOfOLVGroup;
+            if ((handler != null))
+            {
+                handler(enumerable);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.CreateGroups(enumerable);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "CreateGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.DeselectAll()</summary>
+        public override void DeselectAll()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.DeselectAll;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.DeselectAll01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DeselectAll();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "DeselectAll");
+        }
+
+        /// <summary>Sets the stub of TreeListView.DiscardAllState()</summary>
+        public override void DiscardAllState()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.DiscardAllState;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.DiscardAllState01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DiscardAllState();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "DiscardAllState");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.DoUnfreeze()</summary>
+        protected override void DoUnfreeze()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.DoUnfreeze;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.DoUnfreeze01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DoUnfreeze();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "DoUnfreeze");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.DrawAllDecorations(Graphics g, List`1 itemsThatWereRedrawn)</summary>
+        protected override void DrawAllDecorations(global::System.Drawing.Graphics g, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVListItem> itemsThatWereRedrawn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVListItem>> stubCaller = this.DrawAllDecorations;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, g, itemsThatWereRedrawn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVListItem>> handler = this.DrawAllDecorationsGraphicsListOfOLVListItem;
+            if ((handler != null))
+            {
+                handler(g, itemsThatWereRedrawn);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DrawAllDecorations(g, itemsThatWereRedrawn);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "DrawAllDecorations");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.EditModel(Object rowModel)</summary>
+        public override void EditModel(object rowModel)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.EditModel;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowModel);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.EditModelObject;
+            if ((handler != null))
+            {
+                handler(rowModel);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EditModel(rowModel);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EditModel");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.EditSubItem(OLVListItem item, Int32 subItemIndex)</summary>
+        public override void EditSubItem(global::SolviRenSoftware.OLVListItem item, int subItemIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int> stubCaller = this.EditSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, item, subItemIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int> handler = this.EditSubItemOLVListItemInt32;
+            if ((handler != null))
+            {
+                handler(item, subItemIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EditSubItem(item, subItemIndex);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EditSubItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.EnableCustomSelectionColors()</summary>
+        public override void EnableCustomSelectionColors()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.EnableCustomSelectionColors;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.EnableCustomSelectionColors01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EnableCustomSelectionColors();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EnableCustomSelectionColors");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.EnsureGroupVisible(ListViewGroup lvg)</summary>
+        public override void EnsureGroupVisible(global::System.Windows.Forms.ListViewGroup lvg)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewGroup> stubCaller = this.EnsureGroupVisible;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, lvg);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewGroup> handler = this.EnsureGroupVisibleListViewGroup;
+            if ((handler != null))
+            {
+                handler(lvg);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EnsureGroupVisible(lvg);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EnsureGroupVisible");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.EnsureModelVisible(Object modelObject)</summary>
+        public override void EnsureModelVisible(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.EnsureModelVisible;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.EnsureModelVisibleObject;
+            if ((handler != null))
+            {
+                handler(modelObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EnsureModelVisible(modelObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EnsureModelVisible");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.EnsureNthGroupVisible(Int32 groupIndex)</summary>
+        public override void EnsureNthGroupVisible(int groupIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubCaller = this.EnsureNthGroupVisible;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, groupIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.EnsureNthGroupVisibleInt32;
+            if ((handler != null))
+            {
+                handler(groupIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EnsureNthGroupVisible(groupIndex);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EnsureNthGroupVisible");
+        }
+
+        /// <summary>Sets the stub of TreeListView.EnsureTreeRendererPresent(TreeRenderer renderer)</summary>
+        protected override void EnsureTreeRendererPresent(global::SolviRenSoftware.TreeListView.TreeRenderer renderer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.TreeRenderer> stubCaller = this.EnsureTreeRendererPresent;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, renderer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.TreeRenderer> handler = this.EnsureTreeRendererPresentTreeListViewTreeRenderer;
+            if ((handler != null))
+            {
+                handler(renderer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EnsureTreeRendererPresent(renderer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "EnsureTreeRendererPresent");
+        }
+
+        /// <summary>Sets the stub of TreeListView.ExpandAll()</summary>
+        public override void ExpandAll()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ExpandAll;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ExpandAll01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ExpandAll();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ExpandAll");
+        }
+
+        /// <summary>Sets the stub of TreeListView.Expand(Object model)</summary>
+        public override void Expand(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.Expand;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.ExpandObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Expand(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Expand");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.FillInValues(OLVListItem lvi, Object rowObject)</summary>
+        protected override void FillInValues(global::SolviRenSoftware.OLVListItem lvi, object rowObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, object> stubCaller = this.FillInValues;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, lvi, rowObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, object> handler = this.FillInValuesOLVListItemObject;
+            if ((handler != null))
+            {
+                handler(lvi, rowObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FillInValues(lvi, rowObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "FillInValues");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.FilterObjects(IEnumerable originalObjects, IModelFilter aModelFilter, IListFilter aListFilter)</summary>
+        protected override global::System.Collections.IEnumerable FilterObjects(global::System.Collections.IEnumerable originalObjects, global::SolviRenSoftware.IModelFilter aModelFilter, global::SolviRenSoftware.IListFilter aListFilter)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::SolviRenSoftware.IModelFilter, global::SolviRenSoftware.IListFilter, global::System.Collections.IEnumerable> stubCaller = this.FilterObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, originalObjects, aModelFilter, aListFilter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::SolviRenSoftware.IModelFilter, global::SolviRenSoftware.IListFilter, global::System.Collections.IEnumerable> handler = this.FilterObjectsIEnumerableIModelFilterIListFilter;
+            if ((handler != null))
+            {
+                return handler(originalObjects, aModelFilter, aListFilter);
+            }
+            if (this.___callBase)
+            {
+                return base.FilterObjects(originalObjects, aModelFilter, aListFilter);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.IEnumerable>(this, "FilterObjects");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.FindMatchInRange(String text, Int32 value, Int32 value2, OLVColumn olvColumn)</summary>
+        protected override int FindMatchInRange(string text, int value, int value2, global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::SolviRenSoftware.OLVColumn, int> stubCaller = this.FindMatchInRange;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, text, value, value2, olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::SolviRenSoftware.OLVColumn, int> handler = this.FindMatchInRangeStringInt32Int32OLVColumn;
+            if ((handler != null))
+            {
+                return handler(text, value, value2, olvColumn);
+            }
+            if (this.___callBase)
+            {
+                return base.FindMatchInRange(text, value, value2, olvColumn);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "FindMatchInRange");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.FindMatchingRow(String text, Int32 start, SearchDirectionHint direction)</summary>
+        public override int FindMatchingRow(string text, int start, global::System.Windows.Forms.SearchDirectionHint direction)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int> stubCaller = this.FindMatchingRow;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, text, start, direction);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int> handler = this.FindMatchingRowStringInt32SearchDirectionHint;
+            if ((handler != null))
+            {
+                return handler(text, start, direction);
+            }
+            if (this.___callBase)
+            {
+                return base.FindMatchingRow(text, start, direction);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "FindMatchingRow");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.FinishCellEdit()</summary>
+        public override void FinishCellEdit()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.FinishCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.FinishCellEdit01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FinishCellEdit();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "FinishCellEdit");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.FinishCellEdit(Boolean expectingCellEdit)</summary>
+        public override void FinishCellEdit(bool expectingCellEdit)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCaller = this.FinishCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, expectingCellEdit);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.FinishCellEditBoolean;
+            if ((handler != null))
+            {
+                handler(expectingCellEdit);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FinishCellEdit(expectingCellEdit);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "FinishCellEdit");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ForceSubItemImagesExStyle()</summary>
+        protected override void ForceSubItemImagesExStyle()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ForceSubItemImagesExStyle;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ForceSubItemImagesExStyle01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ForceSubItemImagesExStyle();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ForceSubItemImagesExStyle");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Freeze()</summary>
+        public override void Freeze()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.Freeze;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Freeze01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Freeze();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Freeze");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetActualImageIndex(Object imageSelector)</summary>
+        protected override int GetActualImageIndex(object imageSelector)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> stubCaller = this.GetActualImageIndex;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, imageSelector);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> handler = this.GetActualImageIndexObject;
+            if ((handler != null))
+            {
+                return handler(imageSelector);
+            }
+            if (this.___callBase)
+            {
+                return base.GetActualImageIndex(imageSelector);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "GetActualImageIndex");
+        }
+
+        /// <summary>Sets the stub of TreeListView.GetAncestors(Object model)</summary>
+        protected override global::System.Collections.IEnumerable GetAncestors(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IEnumerable> stubCaller = this.GetAncestors;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IEnumerable> handler = this.GetAncestorsObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.GetAncestors(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.IEnumerable>(this, "GetAncestors");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetCellEditor(OLVListItem item, Int32 subItemIndex)</summary>
+        protected override global::System.Windows.Forms.Control GetCellEditor(global::SolviRenSoftware.OLVListItem item, int subItemIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control> stubCaller = this.GetCellEditor;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, item, subItemIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control> handler = this.GetCellEditorOLVListItemInt32;
+            if ((handler != null))
+            {
+                return handler(item, subItemIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.GetCellEditor(item, subItemIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.Control>(this, "GetCellEditor");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetCellToolTip(Int32 columnIndex, Int32 rowIndex)</summary>
+        public override string GetCellToolTip(int columnIndex, int rowIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> stubCaller = this.GetCellToolTip;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnIndex, rowIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> handler = this.GetCellToolTipInt32Int32;
+            if ((handler != null))
+            {
+                return handler(columnIndex, rowIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.GetCellToolTip(columnIndex, rowIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, string>(this, "GetCellToolTip");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetCheckState(Object model)</summary>
+        protected override global::System.Nullable<global::System.Windows.Forms.CheckState> GetCheckState(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Nullable<global::System.Windows.Forms.CheckState>> stubCaller = this.GetCheckState;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Nullable<global::System.Windows.Forms.CheckState>> handler = this.GetCheckStateObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.GetCheckState(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Nullable<global::System.Windows.Forms.CheckState>>(this, "GetCheckState");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetCheckedObject()</summary>
+        public override object GetCheckedObject()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubCaller = this.GetCheckedObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.GetCheckedObject01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetCheckedObject();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, object>(this, "GetCheckedObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetCheckedObjects()</summary>
+        public override global::System.Collections.ArrayList GetCheckedObjects()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ArrayList> stubCaller = this.GetCheckedObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ArrayList> handler = this.GetCheckedObjects01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetCheckedObjects();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.ArrayList>(this, "GetCheckedObjects");
+        }
+
+        /// <summary>Sets the stub of TreeListView.GetChildren(Object model)</summary>
+        public override global::System.Collections.IEnumerable GetChildren(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IEnumerable> stubCaller = this.GetChildren;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IEnumerable> handler = this.GetChildrenObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.GetChildren(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.IEnumerable>(this, "GetChildren");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetColumn(Int32 index)</summary>
+        public override global::SolviRenSoftware.OLVColumn GetColumn(int index)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn> stubCaller = this.GetColumn;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, index);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn> handler = this.GetColumnInt32;
+            if ((handler != null))
+            {
+                return handler(index);
+            }
+            if (this.___callBase)
+            {
+                return base.GetColumn(index);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVColumn>(this, "GetColumn");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetColumn(String name)</summary>
+        public override global::SolviRenSoftware.OLVColumn GetColumn(string name)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn> stubCaller = this.GetColumn;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, name);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn> handler = this.GetColumnString;
+            if ((handler != null))
+            {
+                return handler(name);
+            }
+            if (this.___callBase)
+            {
+                return base.GetColumn(name);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVColumn>(this, "GetColumn");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetControlValue(Control control)</summary>
+        protected override object GetControlValue(global::System.Windows.Forms.Control control)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control, object> stubCaller = this.GetControlValue;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, control);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control, object> handler = this.GetControlValueControl;
+            if ((handler != null))
+            {
+                return handler(control);
+            }
+            if (this.___callBase)
+            {
+                return base.GetControlValue(control);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, object>(this, "GetControlValue");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetDisplayOrderOfItemIndex(Int32 value)</summary>
+        public override int GetDisplayOrderOfItemIndex(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> stubCaller = this.GetDisplayOrderOfItemIndex;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> handler = this.GetDisplayOrderOfItemIndexInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.GetDisplayOrderOfItemIndex(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "GetDisplayOrderOfItemIndex");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetFilteredColumns(View view)</summary>
+        public override global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn> GetFilteredColumns(global::System.Windows.Forms.View view)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.View, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> stubCaller = this.GetFilteredColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, view);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.View, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> handler = this.GetFilteredColumnsView;
+            if ((handler != null))
+            {
+                return handler(view);
+            }
+            if (this.___callBase)
+            {
+                return base.GetFilteredColumns(view);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>(this, "GetFilteredColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetHeaderToolTip(Int32 value)</summary>
+        public override string GetHeaderToolTip(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string> stubCaller = this.GetHeaderToolTip;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string> handler = this.GetHeaderToolTipInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.GetHeaderToolTip(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, string>(this, "GetHeaderToolTip");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetItemAt(Int32 value, Int32 value2, out OLVColumn olvColumn)</summary>
+        public override global::SolviRenSoftware.OLVListItem GetItemAt(int value, int value2, out global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, int, global::SolviRenSoftware.OLVColumn, global::SolviRenSoftware.OLVListItem> stubCaller = this.GetItemAt;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value, value2);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, int, global::SolviRenSoftware.OLVColumn, global::SolviRenSoftware.OLVListItem> handler = this.GetItemAtInt32Int32OLVColumnOut;
+            if ((handler != null))
+            {
+                return handler(value, value2, out olvColumn);
+            }
+            if (this.___callBase)
+            {
+                return base.GetItemAt(value, value2, out olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            olvColumn = default(global::SolviRenSoftware.OLVColumn);
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::SolviRenSoftware.OLVColumn>(this, "GetItemAt.olvColumn", ref olvColumn);
+            return behavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetItemAt");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetItemCount()</summary>
+        public override int GetItemCount()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubCaller = this.GetItemCount;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetItemCount01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetItemCount();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "GetItemCount");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetItem(Int32 value)</summary>
+        public override global::SolviRenSoftware.OLVListItem GetItem(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> stubCaller = this.GetItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> handler = this.GetItemInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.GetItem(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetItem");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetLastItemInDisplayOrder()</summary>
+        public override global::SolviRenSoftware.OLVListItem GetLastItemInDisplayOrder()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem> stubCaller = this.GetLastItemInDisplayOrder;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem> handler = this.GetLastItemInDisplayOrder01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetLastItemInDisplayOrder();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetLastItemInDisplayOrder");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetModelObject(Int32 value)</summary>
+        public override object GetModelObject(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> stubCaller = this.GetModelObject;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> handler = this.GetModelObjectInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.GetModelObject(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, object>(this, "GetModelObject");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetNextItem(OLVListItem olvListItem)</summary>
+        public override global::SolviRenSoftware.OLVListItem GetNextItem(global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListItem> stubCaller = this.GetNextItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListItem> handler = this.GetNextItemOLVListItem;
+            if ((handler != null))
+            {
+                return handler(olvListItem);
+            }
+            if (this.___callBase)
+            {
+                return base.GetNextItem(olvListItem);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetNextItem");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetNthItemInDisplayOrder(Int32 value)</summary>
+        public override global::SolviRenSoftware.OLVListItem GetNthItemInDisplayOrder(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> stubCaller = this.GetNthItemInDisplayOrder;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> handler = this.GetNthItemInDisplayOrderInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.GetNthItemInDisplayOrder(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetNthItemInDisplayOrder");
+        }
+
+        /// <summary>Sets the stub of TreeListView.GetParent(Object model)</summary>
+        public override object GetParent(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> stubCaller = this.GetParent;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> handler = this.GetParentObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.GetParent(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, object>(this, "GetParent");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetPersistentCheckState(Object model)</summary>
+        protected override global::System.Windows.Forms.CheckState GetPersistentCheckState(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState> stubCaller = this.GetPersistentCheckState;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState> handler = this.GetPersistentCheckStateObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.GetPersistentCheckState(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.CheckState>(this, "GetPersistentCheckState");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.GetPreviousItem(OLVListItem olvListItem)</summary>
+        public override global::SolviRenSoftware.OLVListItem GetPreviousItem(global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListItem> stubCaller = this.GetPreviousItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListItem> handler = this.GetPreviousItemOLVListItem;
+            if ((handler != null))
+            {
+                return handler(olvListItem);
+            }
+            if (this.___callBase)
+            {
+                return base.GetPreviousItem(olvListItem);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "GetPreviousItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetSelectedObject()</summary>
+        public override object GetSelectedObject()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubCaller = this.GetSelectedObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.GetSelectedObject01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetSelectedObject();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, object>(this, "GetSelectedObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetSelectedObjects()</summary>
+        public override global::System.Collections.ArrayList GetSelectedObjects()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ArrayList> stubCaller = this.GetSelectedObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ArrayList> handler = this.GetSelectedObjects01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.GetSelectedObjects();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.ArrayList>(this, "GetSelectedObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.GetSubItem(Int32 value, Int32 value2)</summary>
+        public override global::SolviRenSoftware.OLVListSubItem GetSubItem(int value, int value2)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::SolviRenSoftware.OLVListSubItem> stubCaller = this.GetSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value, value2);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::SolviRenSoftware.OLVListSubItem> handler = this.GetSubItemInt32Int32;
+            if ((handler != null))
+            {
+                return handler(value, value2);
+            }
+            if (this.___callBase)
+            {
+                return base.GetSubItem(value, value2);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListSubItem>(this, "GetSubItem");
+        }
+
+        /// <summary>Sets the stub of TreeListView.HandleApplicationIdle(Object model, EventArgs eventArgs)</summary>
+        protected override void HandleApplicationIdle(object model, global::System.EventArgs eventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> stubCaller = this.HandleApplicationIdle;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model, eventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> handler = this.HandleApplicationIdleObjectEventArgs;
+            if ((handler != null))
+            {
+                handler(model, eventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleApplicationIdle(model, eventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleApplicationIdle");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleApplicationIdleResizeColumns(Object model, EventArgs eventArgs)</summary>
+        protected override void HandleApplicationIdleResizeColumns(object model, global::System.EventArgs eventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> stubCaller = this.HandleApplicationIdleResizeColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, eventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> handler = this.HandleApplicationIdleResizeColumnsObjectEventArgs;
+            if ((handler != null))
+            {
+                handler(model, eventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleApplicationIdleResizeColumns(model, eventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleApplicationIdleResizeColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleBeginScroll(ref Message message)</summary>
+        protected override bool HandleBeginScroll(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleBeginScroll;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleBeginScrollMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleBeginScroll(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleBeginScroll.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleBeginScroll");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.HandleCacheVirtualItems(Object sender, CacheVirtualItemsEventArgs e)</summary>
+        protected override void HandleCacheVirtualItems(object sender, global::System.Windows.Forms.CacheVirtualItemsEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs> stubCaller = this.HandleCacheVirtualItems;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, sender, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs> handler = this.HandleCacheVirtualItemsObjectCacheVirtualItemsEventArgs;
+            if ((handler != null))
+            {
+                handler(sender, e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleCacheVirtualItems(sender, e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleCacheVirtualItems");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleCellToolTipShowing(Object model, ToolTipShowingEventArgs toolTipShowingEventArgs)</summary>
+        protected override void HandleCellToolTipShowing(object model, global::SolviRenSoftware.ToolTipShowingEventArgs toolTipShowingEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.ToolTipShowingEventArgs> stubCaller = this.HandleCellToolTipShowing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, toolTipShowingEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.ToolTipShowingEventArgs> handler = this.HandleCellToolTipShowingObjectToolTipShowingEventArgs;
+            if ((handler != null))
+            {
+                handler(model, toolTipShowingEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleCellToolTipShowing(model, toolTipShowingEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleCellToolTipShowing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleChar(ref Message message)</summary>
+        protected override bool HandleChar(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleChar;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleCharMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleChar(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleChar.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleChar");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleColumnClick(Object model, ColumnClickEventArgs columnClickEventArgs)</summary>
+        protected override void HandleColumnClick(object model, global::System.Windows.Forms.ColumnClickEventArgs columnClickEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnClickEventArgs> stubCaller = this.HandleColumnClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, columnClickEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnClickEventArgs> handler = this.HandleColumnClickObjectColumnClickEventArgs;
+            if ((handler != null))
+            {
+                handler(model, columnClickEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleColumnClick(model, columnClickEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleColumnClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleColumnWidthChanged(Object model, ColumnWidthChangedEventArgs columnWidthChangedEventArgs)</summary>
+        protected override void HandleColumnWidthChanged(object model, global::System.Windows.Forms.ColumnWidthChangedEventArgs columnWidthChangedEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnWidthChangedEventArgs> stubCaller = this.HandleColumnWidthChanged;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, columnWidthChangedEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnWidthChangedEventArgs> handler = this.HandleColumnWidthChangedObjectColumnWidthChangedEventArgs;
+            if ((handler != null))
+            {
+                handler(model, columnWidthChangedEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleColumnWidthChanged(model, columnWidthChangedEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleColumnWidthChanged");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleColumnWidthChanging(Object model, ColumnWidthChangingEventArgs columnWidthChangingEventArgs)</summary>
+        protected override void HandleColumnWidthChanging(object model, global::System.Windows.Forms.ColumnWidthChangingEventArgs columnWidthChangingEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnWidthChangingEventArgs> stubCaller = this.HandleColumnWidthChanging;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, columnWidthChangingEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ColumnWidthChangingEventArgs> handler = this.HandleColumnWidthChangingObjectColumnWidthChangingEventArgs;
+            if ((handler != null))
+            {
+                handler(model, columnWidthChangingEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleColumnWidthChanging(model, columnWidthChangingEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleColumnWidthChanging");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleContextMenu(ref Message message)</summary>
+        protected override bool HandleContextMenu(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleContextMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleContextMenuMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleContextMenu(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleContextMenu.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleContextMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleCustomDraw(ref Message message)</summary>
+        protected override bool HandleCustomDraw(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleCustomDraw;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleCustomDrawMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleCustomDraw(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleCustomDraw.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleCustomDraw");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleDestroy(ref Message message)</summary>
+        protected override bool HandleDestroy(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleDestroy;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleDestroyMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleDestroy(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleDestroy.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleDestroy");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleEndScroll(ref Message message)</summary>
+        protected override bool HandleEndScroll(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleEndScroll;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleEndScrollMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleEndScroll(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleEndScroll.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleEndScroll");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleFindItem(ref Message message)</summary>
+        protected override bool HandleFindItem(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleFindItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleFindItemMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleFindItem(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleFindItem.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleFindItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleGroupInfo(ref Message message)</summary>
+        protected override bool HandleGroupInfo(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleGroupInfo;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleGroupInfoMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleGroupInfo(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleGroupInfo.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleGroupInfo");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleHeaderRightClick()</summary>
+        protected override bool HandleHeaderRightClick()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubCaller = this.HandleHeaderRightClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.HandleHeaderRightClick01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.HandleHeaderRightClick();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "HandleHeaderRightClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleHeaderRightClick(Int32 value)</summary>
+        protected override bool HandleHeaderRightClick(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> stubCaller = this.HandleHeaderRightClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> handler = this.HandleHeaderRightClickInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleHeaderRightClick(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "HandleHeaderRightClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleHeaderToolTipShowing(Object model, ToolTipShowingEventArgs toolTipShowingEventArgs)</summary>
+        protected override void HandleHeaderToolTipShowing(object model, global::SolviRenSoftware.ToolTipShowingEventArgs toolTipShowingEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.ToolTipShowingEventArgs> stubCaller = this.HandleHeaderToolTipShowing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, toolTipShowingEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.ToolTipShowingEventArgs> handler = this.HandleHeaderToolTipShowingObjectToolTipShowingEventArgs;
+            if ((handler != null))
+            {
+                handler(model, toolTipShowingEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleHeaderToolTipShowing(model, toolTipShowingEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleHeaderToolTipShowing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleHitTest(ref Message message)</summary>
+        protected override bool HandleHitTest(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleHitTest;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleHitTestMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleHitTest(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleHitTest.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleHitTest");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleKeyDown(ref Message message)</summary>
+        protected override bool HandleKeyDown(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleKeyDown;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleKeyDownMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleKeyDown(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleKeyDown.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleKeyDown");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleLButtonDoubleClick(ref Message message)</summary>
+        protected override bool HandleLButtonDoubleClick(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleLButtonDoubleClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleLButtonDoubleClickMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleLButtonDoubleClick(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleLButtonDoubleClick.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleLButtonDoubleClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleLButtonDown(ref Message message)</summary>
+        protected override bool HandleLButtonDown(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleLButtonDown;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleLButtonDownMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleLButtonDown(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleLButtonDown.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleLButtonDown");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleLButtonUp(ref Message message)</summary>
+        protected override bool HandleLButtonUp(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleLButtonUp;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleLButtonUpMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleLButtonUp(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleLButtonUp.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleLButtonUp");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleLayout(Object model, LayoutEventArgs layoutEventArgs)</summary>
+        protected override void HandleLayout(object model, global::System.Windows.Forms.LayoutEventArgs layoutEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.LayoutEventArgs> stubCaller = this.HandleLayout;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, layoutEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.LayoutEventArgs> handler = this.HandleLayoutObjectLayoutEventArgs;
+            if ((handler != null))
+            {
+                handler(model, layoutEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleLayout(model, layoutEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleLayout");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleLinkClick(ref Message message)</summary>
+        protected override bool HandleLinkClick(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleLinkClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleLinkClickMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleLinkClick(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleLinkClick.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleLinkClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleMouseMove(ref Message message)</summary>
+        protected override bool HandleMouseMove(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleMouseMove;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleMouseMoveMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleMouseMove(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleMouseMove.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleMouseMove");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandlePaint(ref Message message)</summary>
+        protected override bool HandlePaint(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandlePaint;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandlePaintMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandlePaint(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandlePaint.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandlePaint");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandlePostPaint()</summary>
+        protected override void HandlePostPaint()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.HandlePostPaint;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.HandlePostPaint01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandlePostPaint();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandlePostPaint");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandlePrePaint()</summary>
+        protected override void HandlePrePaint()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.HandlePrePaint;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.HandlePrePaint01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandlePrePaint();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandlePrePaint");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleRButtonDoubleClick(ref Message message)</summary>
+        protected override bool HandleRButtonDoubleClick(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleRButtonDoubleClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleRButtonDoubleClickMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleRButtonDoubleClick(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleRButtonDoubleClick.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleRButtonDoubleClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleRButtonDown(ref Message message)</summary>
+        protected override bool HandleRButtonDown(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleRButtonDown;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleRButtonDownMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleRButtonDown(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleRButtonDown.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleRButtonDown");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleReflectNotify(ref Message message)</summary>
+        protected override bool HandleReflectNotify(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleReflectNotify;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleReflectNotifyMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleReflectNotify(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleReflectNotify.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleReflectNotify");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.HandleRetrieveVirtualItem(Object sender, RetrieveVirtualItemEventArgs e)</summary>
+        protected override void HandleRetrieveVirtualItem(object sender, global::System.Windows.Forms.RetrieveVirtualItemEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.RetrieveVirtualItemEventArgs> stubCaller = this.HandleRetrieveVirtualItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, sender, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.RetrieveVirtualItemEventArgs> handler = this.HandleRetrieveVirtualItemObjectRetrieveVirtualItemEventArgs;
+            if ((handler != null))
+            {
+                handler(sender, e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleRetrieveVirtualItem(sender, e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleRetrieveVirtualItem");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.HandleSearchForVirtualItem(Object sender, SearchForVirtualItemEventArgs e)</summary>
+        protected override void HandleSearchForVirtualItem(object sender, global::System.Windows.Forms.SearchForVirtualItemEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.SearchForVirtualItemEventArgs> stubCaller = this.HandleSearchForVirtualItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, sender, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.SearchForVirtualItemEventArgs> handler = this.HandleSearchForVirtualItemObjectSearchForVirtualItemEventArgs;
+            if ((handler != null))
+            {
+                handler(sender, e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleSearchForVirtualItem(sender, e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HandleSearchForVirtualItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HandleWindowPosChanging(ref Message message)</summary>
+        protected override bool HandleWindowPosChanging(ref global::System.Windows.Forms.Message message)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> stubCaller = this.HandleWindowPosChanging;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> handler = this.HandleWindowPosChangingMessageRef;
+            if ((handler != null))
+            {
+                return handler(ref message);
+            }
+            if (this.___callBase)
+            {
+                return base.HandleWindowPosChanging(ref message);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubDataTreeListView, global::System.Windows.Forms.Message>(this, "HandleWindowPosChanging.message", ref message);
+            return behavior.Result<StubDataTreeListView, bool>(this, "HandleWindowPosChanging");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HasDecoration(IDecoration decoration)</summary>
+        public override bool HasDecoration(global::SolviRenSoftware.IDecoration decoration)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration, bool> stubCaller = this.HasDecoration;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, decoration);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration, bool> handler = this.HasDecorationIDecoration;
+            if ((handler != null))
+            {
+                return handler(decoration);
+            }
+            if (this.___callBase)
+            {
+                return base.HasDecoration(decoration);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "HasDecoration");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HasOverlay(IOverlay overlay)</summary>
+        public override bool HasOverlay(global::SolviRenSoftware.IOverlay overlay)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay, bool> stubCaller = this.HasOverlay;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, overlay);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay, bool> handler = this.HasOverlayIOverlay;
+            if ((handler != null))
+            {
+                return handler(overlay);
+            }
+            if (this.___callBase)
+            {
+                return base.HasOverlay(overlay);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "HasOverlay");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.HideOverlays()</summary>
+        public override void HideOverlays()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.HideOverlays;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.HideOverlays01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HideOverlays();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "HideOverlays");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.IndexOf(Object model)</summary>
+        public override int IndexOf(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> stubCaller = this.IndexOf;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> handler = this.IndexOfObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.IndexOf(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, int>(this, "IndexOf");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.InitializeEmptyListMsgOverlay()</summary>
+        protected override void InitializeEmptyListMsgOverlay()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.InitializeEmptyListMsgOverlay;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.InitializeEmptyListMsgOverlay01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitializeEmptyListMsgOverlay();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "InitializeEmptyListMsgOverlay");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.InitializeStandardOverlays()</summary>
+        protected override void InitializeStandardOverlays()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.InitializeStandardOverlays;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.InitializeStandardOverlays01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitializeStandardOverlays();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "InitializeStandardOverlays");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.InitializeStateImageList()</summary>
+        protected override void InitializeStateImageList()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.InitializeStateImageList;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.InitializeStateImageList01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitializeStateImageList();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "InitializeStateImageList");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.InitializeSubItemCheckBoxImages()</summary>
+        protected override void InitializeSubItemCheckBoxImages()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.InitializeSubItemCheckBoxImages;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.InitializeSubItemCheckBoxImages01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitializeSubItemCheckBoxImages();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "InitializeSubItemCheckBoxImages");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.InsertObjects(Int32 index, ICollection modelObjects)</summary>
+        public override void InsertObjects(int index, global::System.Collections.ICollection modelObjects)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> stubCaller = this.InsertObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, index, modelObjects);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> handler = this.InsertObjectsInt32ICollection;
+            if ((handler != null))
+            {
+                handler(index, modelObjects);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InsertObjects(index, modelObjects);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "InsertObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.IsCheckedIndeterminate(Object modelObject)</summary>
+        public override bool IsCheckedIndeterminate(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stubCaller = this.IsCheckedIndeterminate;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.IsCheckedIndeterminateObject;
+            if ((handler != null))
+            {
+                return handler(modelObject);
+            }
+            if (this.___callBase)
+            {
+                return base.IsCheckedIndeterminate(modelObject);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "IsCheckedIndeterminate");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.IsChecked(Object modelObject)</summary>
+        public override bool IsChecked(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stubCaller = this.IsChecked;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.IsCheckedObject;
+            if ((handler != null))
+            {
+                return handler(modelObject);
+            }
+            if (this.___callBase)
+            {
+                return base.IsChecked(modelObject);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "IsChecked");
+        }
+
+        /// <summary>Sets the stub of TreeListView.IsExpanded(Object model)</summary>
+        public override bool IsExpanded(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stubCaller = this.IsExpanded;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.IsExpandedObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.IsExpanded(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "IsExpanded");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.IsSubItemChecked(Object rowObject, OLVColumn column)</summary>
+        public override bool IsSubItemChecked(object rowObject, global::SolviRenSoftware.OLVColumn column)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::SolviRenSoftware.OLVColumn, bool> stubCaller = this.IsSubItemChecked;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowObject, column);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::SolviRenSoftware.OLVColumn, bool> handler = this.IsSubItemCheckedObjectOLVColumn;
+            if ((handler != null))
+            {
+                return handler(rowObject, column);
+            }
+            if (this.___callBase)
+            {
+                return base.IsSubItemChecked(rowObject, column);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "IsSubItemChecked");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.IsUrlVisited(String url)</summary>
+        public override bool IsUrlVisited(string url)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> stubCaller = this.IsUrlVisited;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, url);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> handler = this.IsUrlVisitedString;
+            if ((handler != null))
+            {
+                return handler(url);
+            }
+            if (this.___callBase)
+            {
+                return base.IsUrlVisited(url);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "IsUrlVisited");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeColumnCommandMenu(ToolStripDropDown strip, Int32 columnIndex)</summary>
+        public override global::System.Windows.Forms.ToolStripDropDown MakeColumnCommandMenu(global::System.Windows.Forms.ToolStripDropDown strip, int columnIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, int, global::System.Windows.Forms.ToolStripDropDown> stubCaller = this.MakeColumnCommandMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, strip, columnIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, int, global::System.Windows.Forms.ToolStripDropDown> handler = this.MakeColumnCommandMenuToolStripDropDownInt32;
+            if ((handler != null))
+            {
+                return handler(strip, columnIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeColumnCommandMenu(strip, columnIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnCommandMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeColumnSelectMenu(ToolStripDropDown strip)</summary>
+        public override global::System.Windows.Forms.ToolStripDropDown MakeColumnSelectMenu(global::System.Windows.Forms.ToolStripDropDown strip)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, global::System.Windows.Forms.ToolStripDropDown> stubCaller = this.MakeColumnSelectMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, strip);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, global::System.Windows.Forms.ToolStripDropDown> handler = this.MakeColumnSelectMenuToolStripDropDown;
+            if ((handler != null))
+            {
+                return handler(strip);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeColumnSelectMenu(strip);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnSelectMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeDefaultCellEditor(OLVColumn column)</summary>
+        protected override global::System.Windows.Forms.Control MakeDefaultCellEditor(global::SolviRenSoftware.OLVColumn column)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.Control> stubCaller = this.MakeDefaultCellEditor;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, column);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.Control> handler = this.MakeDefaultCellEditorOLVColumn;
+            if ((handler != null))
+            {
+                return handler(column);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeDefaultCellEditor(column);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.Control>(this, "MakeDefaultCellEditor");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeFilteringMenu(ToolStripDropDown strip, Int32 columnIndex)</summary>
+        public override global::System.Windows.Forms.ToolStripDropDown MakeFilteringMenu(global::System.Windows.Forms.ToolStripDropDown strip, int columnIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, int, global::System.Windows.Forms.ToolStripDropDown> stubCaller = this.MakeFilteringMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, strip, columnIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ToolStripDropDown, int, global::System.Windows.Forms.ToolStripDropDown> handler = this.MakeFilteringMenuToolStripDropDownInt32;
+            if ((handler != null))
+            {
+                return handler(strip, columnIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeFilteringMenu(strip, columnIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.ToolStripDropDown>(this, "MakeFilteringMenu");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.MakeGroups(GroupingParameters groupingParameters)</summary>
+        protected override global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup> MakeGroups(global::SolviRenSoftware.GroupingParameters groupingParameters)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.GroupingParameters, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup>> stubCaller = this.MakeGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, groupingParameters);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.GroupingParameters, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup>> handler = this.MakeGroupsGroupingParameters;
+            if ((handler != null))
+            {
+                return handler(groupingParameters);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeGroups(groupingParameters);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup>>(this, "MakeGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeHeaderRightClickMenu(Int32 columnIndex)</summary>
+        protected override global::System.Windows.Forms.ToolStripDropDown MakeHeaderRightClickMenu(int columnIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.ToolStripDropDown> stubCaller = this.MakeHeaderRightClickMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.ToolStripDropDown> handler = this.MakeHeaderRightClickMenuInt32;
+            if ((handler != null))
+            {
+                return handler(columnIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeHeaderRightClickMenu(columnIndex);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.ToolStripDropDown>(this, "MakeHeaderRightClickMenu");
+        }
+
+        /// <summary>Sets the stub of TreeListView.MakeListViewItem(Int32 value)</summary>
+        public override global::SolviRenSoftware.OLVListItem MakeListViewItem(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> stubCaller = this.MakeListViewItem;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::SolviRenSoftware.OLVListItem> handler = this.MakeListViewItemInt32;
+            if ((handler != null))
+            {
+                return handler(value);
+            }
+            if (this.___callBase)
+            {
+                return base.MakeListViewItem(value);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "MakeListViewItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MakeSortIndicatorImages()</summary>
+        protected override void MakeSortIndicatorImages()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.MakeSortIndicatorImages;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.MakeSortIndicatorImages01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MakeSortIndicatorImages();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "MakeSortIndicatorImages");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MarkUrlVisited(String url)</summary>
+        public override void MarkUrlVisited(string url)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> stubCaller = this.MarkUrlVisited;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, url);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.MarkUrlVisitedString;
+            if ((handler != null))
+            {
+                handler(url);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MarkUrlVisited(url);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "MarkUrlVisited");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.ModelToItem(Object model)</summary>
+        public override global::SolviRenSoftware.OLVListItem ModelToItem(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::SolviRenSoftware.OLVListItem> stubCaller = this.ModelToItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::SolviRenSoftware.OLVListItem> handler = this.ModelToItemObject;
+            if ((handler != null))
+            {
+                return handler(model);
+            }
+            if (this.___callBase)
+            {
+                return base.ModelToItem(model);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OLVListItem>(this, "ModelToItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.MoveObjects(Int32 index, ICollection modelObjects)</summary>
+        public override void MoveObjects(int index, global::System.Collections.ICollection modelObjects)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> stubCaller = this.MoveObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, index, modelObjects);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> handler = this.MoveObjectsInt32ICollection;
+            if ((handler != null))
+            {
+                handler(index, modelObjects);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MoveObjects(index, modelObjects);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "MoveObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ObjectsToHtml(IList objectsToConvert)</summary>
+        public override string ObjectsToHtml(global::System.Collections.IList objectsToConvert)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, string> stubCaller = this.ObjectsToHtml;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, objectsToConvert);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, string> handler = this.ObjectsToHtmlIList;
+            if ((handler != null))
+            {
+                return handler(objectsToConvert);
+            }
+            if (this.___callBase)
+            {
+                return base.ObjectsToHtml(objectsToConvert);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, string>(this, "ObjectsToHtml");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OlvHitTest(Int32 x, Int32 y)</summary>
+        public override global::SolviRenSoftware.OlvListViewHitTestInfo OlvHitTest(int x, int y)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::SolviRenSoftware.OlvListViewHitTestInfo> stubCaller = this.OlvHitTest;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, x, y);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::SolviRenSoftware.OlvListViewHitTestInfo> handler = this.OlvHitTestInt32Int32;
+            if ((handler != null))
+            {
+                return handler(x, y);
+            }
+            if (this.___callBase)
+            {
+                return base.OlvHitTest(x, y);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::SolviRenSoftware.OlvListViewHitTestInfo>(this, "OlvHitTest");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnAboutToCreateGroups(CreateGroupsEventArgs e)</summary>
+        protected override void OnAboutToCreateGroups(global::SolviRenSoftware.CreateGroupsEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> stubCaller = this.OnAboutToCreateGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> handler = this.OnAboutToCreateGroupsCreateGroupsEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnAboutToCreateGroups(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnAboutToCreateGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnAfterCreatingGroups(CreateGroupsEventArgs e)</summary>
+        protected override void OnAfterCreatingGroups(global::SolviRenSoftware.CreateGroupsEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> stubCaller = this.OnAfterCreatingGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> handler = this.OnAfterCreatingGroupsCreateGroupsEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnAfterCreatingGroups(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnAfterCreatingGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnAfterSearching(AfterSearchingEventArgs e)</summary>
+        protected override void OnAfterSearching(global::SolviRenSoftware.AfterSearchingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.AfterSearchingEventArgs> stubCaller = this.OnAfterSearching;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.AfterSearchingEventArgs> handler = this.OnAfterSearchingAfterSearchingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnAfterSearching(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnAfterSearching");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnAfterSorting(AfterSortingEventArgs e)</summary>
+        protected override void OnAfterSorting(global::SolviRenSoftware.AfterSortingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.AfterSortingEventArgs> stubCaller = this.OnAfterSorting;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.AfterSortingEventArgs> handler = this.OnAfterSortingAfterSortingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnAfterSorting(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnAfterSorting");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnBeforeCreatingGroups(CreateGroupsEventArgs e)</summary>
+        protected override void OnBeforeCreatingGroups(global::SolviRenSoftware.CreateGroupsEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> stubCaller = this.OnBeforeCreatingGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CreateGroupsEventArgs> handler = this.OnBeforeCreatingGroupsCreateGroupsEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnBeforeCreatingGroups(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnBeforeCreatingGroups");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnBeforeSearching(BeforeSearchingEventArgs e)</summary>
+        protected override void OnBeforeSearching(global::SolviRenSoftware.BeforeSearchingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BeforeSearchingEventArgs> stubCaller = this.OnBeforeSearching;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BeforeSearchingEventArgs> handler = this.OnBeforeSearchingBeforeSearchingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnBeforeSearching(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnBeforeSearching");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnBeforeSorting(BeforeSortingEventArgs e)</summary>
+        protected override void OnBeforeSorting(global::SolviRenSoftware.BeforeSortingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BeforeSortingEventArgs> stubCaller = this.OnBeforeSorting;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BeforeSortingEventArgs> handler = this.OnBeforeSortingBeforeSortingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnBeforeSorting(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnBeforeSorting");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCanDrop(OlvDropEventArgs args)</summary>
+        protected override void OnCanDrop(global::SolviRenSoftware.OlvDropEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> stubCaller = this.OnCanDrop;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> handler = this.OnCanDropOlvDropEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCanDrop(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCanDrop");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellClick(CellClickEventArgs args)</summary>
+        protected override void OnCellClick(global::SolviRenSoftware.CellClickEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellClickEventArgs> stubCaller = this.OnCellClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellClickEventArgs> handler = this.OnCellClickCellClickEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellClick(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellEditFinishing(CellEditEventArgs e)</summary>
+        protected override void OnCellEditFinishing(global::SolviRenSoftware.CellEditEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> stubCaller = this.OnCellEditFinishing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> handler = this.OnCellEditFinishingCellEditEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellEditFinishing(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellEditFinishing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellEditStarting(CellEditEventArgs e)</summary>
+        protected override void OnCellEditStarting(global::SolviRenSoftware.CellEditEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> stubCaller = this.OnCellEditStarting;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> handler = this.OnCellEditStartingCellEditEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellEditStarting(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellEditStarting");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellEditorValidating(CellEditEventArgs e)</summary>
+        protected override void OnCellEditorValidating(global::SolviRenSoftware.CellEditEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> stubCaller = this.OnCellEditorValidating;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellEditEventArgs> handler = this.OnCellEditorValidatingCellEditEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellEditorValidating(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellEditorValidating");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellOver(CellOverEventArgs args)</summary>
+        protected override void OnCellOver(global::SolviRenSoftware.CellOverEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellOverEventArgs> stubCaller = this.OnCellOver;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellOverEventArgs> handler = this.OnCellOverCellOverEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellOver(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellOver");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellRightClick(CellRightClickEventArgs args)</summary>
+        protected override void OnCellRightClick(global::SolviRenSoftware.CellRightClickEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellRightClickEventArgs> stubCaller = this.OnCellRightClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellRightClickEventArgs> handler = this.OnCellRightClickCellRightClickEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellRightClick(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellRightClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnCellToolTip(ToolTipShowingEventArgs args)</summary>
+        protected override void OnCellToolTip(global::SolviRenSoftware.ToolTipShowingEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ToolTipShowingEventArgs> stubCaller = this.OnCellToolTip;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ToolTipShowingEventArgs> handler = this.OnCellToolTipToolTipShowingEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCellToolTip(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCellToolTip");
+        }
+
+        /// <summary>Sets the stub of TreeListView.OnCollapsed(TreeBranchCollapsedEventArgs e)</summary>
+        protected override void OnCollapsed(global::SolviRenSoftware.TreeBranchCollapsedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsedEventArgs> stubCaller = this.OnCollapsed;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsedEventArgs> handler = this.OnCollapsedTreeBranchCollapsedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCollapsed(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCollapsed");
+        }
+
+        /// <summary>Sets the stub of TreeListView.OnCollapsing(TreeBranchCollapsingEventArgs e)</summary>
+        protected override void OnCollapsing(global::SolviRenSoftware.TreeBranchCollapsingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsingEventArgs> stubCaller = this.OnCollapsing;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsingEventArgs> handler = this.OnCollapsingTreeBranchCollapsingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnCollapsing(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnCollapsing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnColumnRightClick(ColumnClickEventArgs e)</summary>
+        protected override void OnColumnRightClick(global::System.Windows.Forms.ColumnClickEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> stubCaller = this.OnColumnRightClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> handler = this.OnColumnRightClickColumnClickEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnColumnRightClick(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnColumnRightClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnControlCreated()</summary>
+        protected override void OnControlCreated()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.OnControlCreated;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.OnControlCreated01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnControlCreated();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnControlCreated");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnDropped(OlvDropEventArgs args)</summary>
+        protected override void OnDropped(global::SolviRenSoftware.OlvDropEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> stubCaller = this.OnDropped;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> handler = this.OnDroppedOlvDropEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnDropped(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnDropped");
+        }
+
+        /// <summary>Sets the stub of TreeListView.OnExpanded(TreeBranchExpandedEventArgs e)</summary>
+        protected override void OnExpanded(global::SolviRenSoftware.TreeBranchExpandedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchExpandedEventArgs> stubCaller = this.OnExpanded;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchExpandedEventArgs> handler = this.OnExpandedTreeBranchExpandedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnExpanded(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnExpanded");
+        }
+
+        /// <summary>Sets the stub of TreeListView.OnExpanding(TreeBranchExpandingEventArgs e)</summary>
+        protected override void OnExpanding(global::SolviRenSoftware.TreeBranchExpandingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchExpandingEventArgs> stubCaller = this.OnExpanding;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchExpandingEventArgs> handler = this.OnExpandingTreeBranchExpandingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnExpanding(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnExpanding");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnFilter(FilterEventArgs e)</summary>
+        protected override void OnFilter(global::SolviRenSoftware.FilterEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FilterEventArgs> stubCaller = this.OnFilter;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FilterEventArgs> handler = this.OnFilterFilterEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnFilter(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnFilter");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnFormatCell(FormatCellEventArgs args)</summary>
+        protected override void OnFormatCell(global::SolviRenSoftware.FormatCellEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FormatCellEventArgs> stubCaller = this.OnFormatCell;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FormatCellEventArgs> handler = this.OnFormatCellFormatCellEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnFormatCell(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnFormatCell");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnFormatRow(FormatRowEventArgs args)</summary>
+        protected override void OnFormatRow(global::SolviRenSoftware.FormatRowEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FormatRowEventArgs> stubCaller = this.OnFormatRow;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FormatRowEventArgs> handler = this.OnFormatRowFormatRowEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnFormatRow(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnFormatRow");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnFreezing(FreezeEventArgs args)</summary>
+        protected override void OnFreezing(global::SolviRenSoftware.FreezeEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FreezeEventArgs> stubCaller = this.OnFreezing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.FreezeEventArgs> handler = this.OnFreezingFreezeEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnFreezing(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnFreezing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnGroupExpandingCollapsing(GroupExpandingCollapsingEventArgs args)</summary>
+        protected override void OnGroupExpandingCollapsing(global::SolviRenSoftware.GroupExpandingCollapsingEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupExpandingCollapsingEventArgs> stubCaller = this.OnGroupExpandingCollapsing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupExpandingCollapsingEventArgs> handler = this.OnGroupExpandingCollapsingGroupExpandingCollapsingEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnGroupExpandingCollapsing(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnGroupExpandingCollapsing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnGroupStateChanged(GroupStateChangedEventArgs args)</summary>
+        protected override void OnGroupStateChanged(global::SolviRenSoftware.GroupStateChangedEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupStateChangedEventArgs> stubCaller = this.OnGroupStateChanged;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupStateChangedEventArgs> handler = this.OnGroupStateChangedGroupStateChangedEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnGroupStateChanged(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnGroupStateChanged");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnGroupTaskClicked(GroupTaskClickedEventArgs e)</summary>
+        protected override void OnGroupTaskClicked(global::SolviRenSoftware.GroupTaskClickedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupTaskClickedEventArgs> stubCaller = this.OnGroupTaskClicked;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.GroupTaskClickedEventArgs> handler = this.OnGroupTaskClickedGroupTaskClickedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnGroupTaskClicked(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnGroupTaskClicked");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnHeaderToolTip(ToolTipShowingEventArgs args)</summary>
+        protected override void OnHeaderToolTip(global::SolviRenSoftware.ToolTipShowingEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ToolTipShowingEventArgs> stubCaller = this.OnHeaderToolTip;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ToolTipShowingEventArgs> handler = this.OnHeaderToolTipToolTipShowingEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnHeaderToolTip(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnHeaderToolTip");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnHotItemChanged(HotItemChangedEventArgs e)</summary>
+        protected override void OnHotItemChanged(global::SolviRenSoftware.HotItemChangedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HotItemChangedEventArgs> stubCaller = this.OnHotItemChanged;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HotItemChangedEventArgs> handler = this.OnHotItemChangedHotItemChangedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnHotItemChanged(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnHotItemChanged");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnHyperlinkClicked(HyperlinkClickedEventArgs e)</summary>
+        protected override void OnHyperlinkClicked(global::SolviRenSoftware.HyperlinkClickedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HyperlinkClickedEventArgs> stubCaller = this.OnHyperlinkClicked;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HyperlinkClickedEventArgs> handler = this.OnHyperlinkClickedHyperlinkClickedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnHyperlinkClicked(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnHyperlinkClicked");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnIsHyperlink(IsHyperlinkEventArgs e)</summary>
+        protected override void OnIsHyperlink(global::SolviRenSoftware.IsHyperlinkEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IsHyperlinkEventArgs> stubCaller = this.OnIsHyperlink;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IsHyperlinkEventArgs> handler = this.OnIsHyperlinkIsHyperlinkEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnIsHyperlink(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnIsHyperlink");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnItemsAdding(ItemsAddingEventArgs e)</summary>
+        protected override void OnItemsAdding(global::SolviRenSoftware.ItemsAddingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsAddingEventArgs> stubCaller = this.OnItemsAdding;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsAddingEventArgs> handler = this.OnItemsAddingItemsAddingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnItemsAdding(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnItemsAdding");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnItemsChanged(ItemsChangedEventArgs e)</summary>
+        protected override void OnItemsChanged(global::SolviRenSoftware.ItemsChangedEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsChangedEventArgs> stubCaller = this.OnItemsChanged;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsChangedEventArgs> handler = this.OnItemsChangedItemsChangedEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnItemsChanged(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnItemsChanged");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnItemsChanging(ItemsChangingEventArgs e)</summary>
+        protected override void OnItemsChanging(global::SolviRenSoftware.ItemsChangingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsChangingEventArgs> stubCaller = this.OnItemsChanging;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsChangingEventArgs> handler = this.OnItemsChangingItemsChangingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnItemsChanging(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnItemsChanging");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnItemsRemoving(ItemsRemovingEventArgs e)</summary>
+        protected override void OnItemsRemoving(global::SolviRenSoftware.ItemsRemovingEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsRemovingEventArgs> stubCaller = this.OnItemsRemoving;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ItemsRemovingEventArgs> handler = this.OnItemsRemovingItemsRemovingEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnItemsRemoving(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnItemsRemoving");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnModelCanDrop(ModelDropEventArgs modelDropEventArgs)</summary>
+        protected override void OnModelCanDrop(global::SolviRenSoftware.ModelDropEventArgs modelDropEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> stubCaller = this.OnModelCanDrop;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelDropEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> handler = this.OnModelCanDropModelDropEventArgs;
+            if ((handler != null))
+            {
+                handler(modelDropEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnModelCanDrop(modelDropEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnModelCanDrop");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnModelDropped(ModelDropEventArgs modelDropEventArgs)</summary>
+        protected override void OnModelDropped(global::SolviRenSoftware.ModelDropEventArgs modelDropEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> stubCaller = this.OnModelDropped;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelDropEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> handler = this.OnModelDroppedModelDropEventArgs;
+            if ((handler != null))
+            {
+                handler(modelDropEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnModelDropped(modelDropEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnModelDropped");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnRightMouseUp(MouseEventArgs mouseEventArgs)</summary>
+        protected override void OnRightMouseUp(global::System.Windows.Forms.MouseEventArgs mouseEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> stubCaller = this.OnRightMouseUp;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, mouseEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> handler = this.OnRightMouseUpMouseEventArgs;
+            if ((handler != null))
+            {
+                handler(mouseEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnRightMouseUp(mouseEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnRightMouseUp");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnScroll(ScrollEventArgs scrollEventArgs)</summary>
+        protected override void OnScroll(global::System.Windows.Forms.ScrollEventArgs scrollEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ScrollEventArgs> stubCaller = this.OnScroll;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, scrollEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ScrollEventArgs> handler = this.OnScrollScrollEventArgs;
+            if ((handler != null))
+            {
+                handler(scrollEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnScroll(scrollEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnScroll");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnSelectionChanged(EventArgs eventArgs)</summary>
+        protected override void OnSelectionChanged(global::System.EventArgs eventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stubCaller = this.OnSelectionChanged;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, eventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnSelectionChangedEventArgs;
+            if ((handler != null))
+            {
+                handler(eventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnSelectionChanged(eventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnSelectionChanged");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.OnSubItemChecking(SubItemCheckingEventArgs subItemCheckingEventArgs)</summary>
+        protected override void OnSubItemChecking(global::SolviRenSoftware.SubItemCheckingEventArgs subItemCheckingEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.SubItemCheckingEventArgs> stubCaller = this.OnSubItemChecking;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, subItemCheckingEventArgs);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.SubItemCheckingEventArgs> handler = this.OnSubItemCheckingSubItemCheckingEventArgs;
+            if ((handler != null))
+            {
+                handler(subItemCheckingEventArgs);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.OnSubItemChecking(subItemCheckingEventArgs);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "OnSubItemChecking");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.PauseAnimations(Boolean isPause)</summary>
+        public override void PauseAnimations(bool isPause)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCaller = this.PauseAnimations;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, isPause);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.PauseAnimationsBoolean;
+            if ((handler != null))
+            {
+                handler(isPause);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PauseAnimations(isPause);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "PauseAnimations");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.PossibleFinishCellEditing()</summary>
+        public override bool PossibleFinishCellEditing()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubCaller = this.PossibleFinishCellEditing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.PossibleFinishCellEditing01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.PossibleFinishCellEditing();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "PossibleFinishCellEditing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.PossibleFinishCellEditing(Boolean expectingCellEdit)</summary>
+        public override bool PossibleFinishCellEditing(bool expectingCellEdit)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> stubCaller = this.PossibleFinishCellEditing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, expectingCellEdit);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> handler = this.PossibleFinishCellEditingBoolean;
+            if ((handler != null))
+            {
+                return handler(expectingCellEdit);
+            }
+            if (this.___callBase)
+            {
+                return base.PossibleFinishCellEditing(expectingCellEdit);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "PossibleFinishCellEditing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.PostProcessOneRow(Int32 rowIndex, Int32 displayIndex, OLVListItem olvi)</summary>
+        protected override void PostProcessOneRow(int rowIndex, int displayIndex, global::SolviRenSoftware.OLVListItem olvi)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListItem> stubCaller = this.PostProcessOneRow;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowIndex, displayIndex, olvi);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListItem> handler = this.PostProcessOneRowInt32Int32OLVListItem;
+            if ((handler != null))
+            {
+                handler(rowIndex, displayIndex, olvi);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PostProcessOneRow(rowIndex, displayIndex, olvi);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "PostProcessOneRow");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.PostProcessRows()</summary>
+        protected override void PostProcessRows()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.PostProcessRows;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.PostProcessRows01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PostProcessRows();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "PostProcessRows");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.PrepareAlternateBackColors()</summary>
+        protected override void PrepareAlternateBackColors()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.PrepareAlternateBackColors;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.PrepareAlternateBackColors01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PrepareAlternateBackColors();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "PrepareAlternateBackColors");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ProcessHyperlinkClicked(CellClickEventArgs e)</summary>
+        protected override void ProcessHyperlinkClicked(global::SolviRenSoftware.CellClickEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellClickEventArgs> stubCaller = this.ProcessHyperlinkClicked;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellClickEventArgs> handler = this.ProcessHyperlinkClickedCellClickEventArgs;
+            if ((handler != null))
+            {
+                handler(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ProcessHyperlinkClicked(e);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ProcessHyperlinkClicked");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ProcessLButtonDoubleClick(OlvListViewHitTestInfo hti)</summary>
+        protected override bool ProcessLButtonDoubleClick(global::SolviRenSoftware.OlvListViewHitTestInfo hti)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> stubCaller = this.ProcessLButtonDoubleClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, hti);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> handler = this.ProcessLButtonDoubleClickOlvListViewHitTestInfo;
+            if ((handler != null))
+            {
+                return handler(hti);
+            }
+            if (this.___callBase)
+            {
+                return base.ProcessLButtonDoubleClick(hti);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ProcessLButtonDoubleClick");
+        }
+
+        /// <summary>Sets the stub of TreeListView.ProcessLButtonDown(OlvListViewHitTestInfo olvListViewHitTestInfo)</summary>
+        protected override bool ProcessLButtonDown(global::SolviRenSoftware.OlvListViewHitTestInfo olvListViewHitTestInfo)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> stubCaller = this.ProcessLButtonDown;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, olvListViewHitTestInfo);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> handler = this.ProcessLButtonDownOlvListViewHitTestInfo;
+            if ((handler != null))
+            {
+                return handler(olvListViewHitTestInfo);
+            }
+            if (this.___callBase)
+            {
+                return base.ProcessLButtonDown(olvListViewHitTestInfo);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ProcessLButtonDown");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ProcessRButtonDoubleClick(OlvListViewHitTestInfo hti)</summary>
+        protected override bool ProcessRButtonDoubleClick(global::SolviRenSoftware.OlvListViewHitTestInfo hti)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> stubCaller = this.ProcessRButtonDoubleClick;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, hti);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> handler = this.ProcessRButtonDoubleClickOlvListViewHitTestInfo;
+            if ((handler != null))
+            {
+                return handler(hti);
+            }
+            if (this.___callBase)
+            {
+                return base.ProcessRButtonDoubleClick(hti);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ProcessRButtonDoubleClick");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ProcessRButtonDown(OlvListViewHitTestInfo hti)</summary>
+        protected override bool ProcessRButtonDown(global::SolviRenSoftware.OlvListViewHitTestInfo hti)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> stubCaller = this.ProcessRButtonDown;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, hti);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OlvListViewHitTestInfo, bool> handler = this.ProcessRButtonDownOlvListViewHitTestInfo;
+            if ((handler != null))
+            {
+                return handler(hti);
+            }
+            if (this.___callBase)
+            {
+                return base.ProcessRButtonDown(hti);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ProcessRButtonDown");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.PutCheckState(Object model, CheckState checkState)</summary>
+        protected override global::System.Windows.Forms.CheckState PutCheckState(object model, global::System.Windows.Forms.CheckState checkState)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, global::System.Windows.Forms.CheckState> stubCaller = this.PutCheckState;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, model, checkState);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, global::System.Windows.Forms.CheckState> handler = this.PutCheckStateObjectCheckState;
+            if ((handler != null))
+            {
+                return handler(model, checkState);
+            }
+            if (this.___callBase)
+            {
+                return base.PutCheckState(model, checkState);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.CheckState>(this, "PutCheckState");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RebuildAll(Boolean preserveState)</summary>
+        public override void RebuildAll(bool preserveState)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCaller = this.RebuildAll;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, preserveState);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.RebuildAllBoolean;
+            if ((handler != null))
+            {
+                handler(preserveState);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RebuildAll(preserveState);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RebuildAll");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RebuildAll(IList selected, IEnumerable expanded, IList checkedObjects)</summary>
+        protected override void RebuildAll(global::System.Collections.IList selected, global::System.Collections.IEnumerable expanded, global::System.Collections.IList checkedObjects)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList, global::System.Collections.IEnumerable, global::System.Collections.IList> stubCaller = this.RebuildAll;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, selected, expanded, checkedObjects);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList, global::System.Collections.IEnumerable, global::System.Collections.IList> handler = this.RebuildAllIListIEnumerableIList;
+            if ((handler != null))
+            {
+                handler(selected, expanded, checkedObjects);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RebuildAll(selected, expanded, checkedObjects);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RebuildAll");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RebuildColumns()</summary>
+        public override void RebuildColumns()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.RebuildColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.RebuildColumns01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RebuildColumns();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RebuildColumns");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RecalculateHierarchicalCheckBoxGraph(IList toCheck)</summary>
+        protected override void RecalculateHierarchicalCheckBoxGraph(global::System.Collections.IList toCheck)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> stubCaller = this.RecalculateHierarchicalCheckBoxGraph;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, toCheck);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.RecalculateHierarchicalCheckBoxGraphIList;
+            if ((handler != null))
+            {
+                handler(toCheck);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RecalculateHierarchicalCheckBoxGraph(toCheck);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RecalculateHierarchicalCheckBoxGraph");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RecalculateSingleHierarchicalCheckBox(Object modelObject)</summary>
+        protected override void RecalculateSingleHierarchicalCheckBox(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.RecalculateSingleHierarchicalCheckBox;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.RecalculateSingleHierarchicalCheckBoxObject;
+            if ((handler != null))
+            {
+                handler(modelObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RecalculateSingleHierarchicalCheckBox(modelObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RecalculateSingleHierarchicalCheckBox");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RefreshHotItem()</summary>
+        public override void RefreshHotItem()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.RefreshHotItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.RefreshHotItem01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshHotItem();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshHotItem");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.RefreshItem(OLVListItem olvListItem)</summary>
+        public override void RefreshItem(global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem> stubCaller = this.RefreshItem;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem> handler = this.RefreshItemOLVListItem;
+            if ((handler != null))
+            {
+                handler(olvListItem);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshItem(olvListItem);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RefreshObject(Object modelObject)</summary>
+        public override void RefreshObject(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.RefreshObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.RefreshObjectObject;
+            if ((handler != null))
+            {
+                handler(modelObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshObject(modelObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshObject");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RefreshObjects(IList list)</summary>
+        public override void RefreshObjects(global::System.Collections.IList list)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> stubCaller = this.RefreshObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, list);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.RefreshObjectsIList;
+            if ((handler != null))
+            {
+                handler(list);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshObjects(list);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RefreshOverlay(IOverlay overlay)</summary>
+        public override void RefreshOverlay(global::SolviRenSoftware.IOverlay overlay)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> stubCaller = this.RefreshOverlay;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, overlay);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> handler = this.RefreshOverlayIOverlay;
+            if ((handler != null))
+            {
+                handler(overlay);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshOverlay(overlay);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshOverlay");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RefreshOverlays()</summary>
+        public override void RefreshOverlays()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.RefreshOverlays;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.RefreshOverlays01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshOverlays();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshOverlays");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.RefreshSelectedObjects()</summary>
+        public override void RefreshSelectedObjects()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.RefreshSelectedObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.RefreshSelectedObjects01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RefreshSelectedObjects();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RefreshSelectedObjects");
+        }
+
+        /// <summary>Sets the stub of TreeListView.RegenerateTree()</summary>
+        protected override void RegenerateTree()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.RegenerateTree;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.RegenerateTree01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RegenerateTree();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RegenerateTree");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RemoveDecoration(IDecoration decoration)</summary>
+        public override void RemoveDecoration(global::SolviRenSoftware.IDecoration decoration)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration> stubCaller = this.RemoveDecoration;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, decoration);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration> handler = this.RemoveDecorationIDecoration;
+            if ((handler != null))
+            {
+                handler(decoration);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RemoveDecoration(decoration);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RemoveDecoration");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RemoveObject(Object modelObject)</summary>
+        public override void RemoveObject(object modelObject)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.RemoveObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, modelObject);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.RemoveObjectObject;
+            if ((handler != null))
+            {
+                handler(modelObject);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RemoveObject(modelObject);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RemoveObject");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.RemoveObjects(ICollection collection)</summary>
+        public override void RemoveObjects(global::System.Collections.ICollection collection)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> stubCaller = this.RemoveObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, collection);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> handler = this.RemoveObjectsICollection;
+            if ((handler != null))
+            {
+                handler(collection);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RemoveObjects(collection);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RemoveObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RemoveOverlay(IOverlay overlay)</summary>
+        public override void RemoveOverlay(global::SolviRenSoftware.IOverlay overlay)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> stubCaller = this.RemoveOverlay;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, overlay);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> handler = this.RemoveOverlayIOverlay;
+            if ((handler != null))
+            {
+                handler(overlay);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RemoveOverlay(overlay);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "RemoveOverlay");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Reset()</summary>
+        public override void Reset()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.Reset;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reset01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ResetColumnFiltering()</summary>
+        public override void ResetColumnFiltering()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ResetColumnFiltering;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ResetColumnFiltering01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ResetColumnFiltering();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ResetColumnFiltering");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ResizeFreeSpaceFillingColumns()</summary>
+        protected override void ResizeFreeSpaceFillingColumns()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ResizeFreeSpaceFillingColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ResizeFreeSpaceFillingColumns01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ResizeFreeSpaceFillingColumns();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ResizeFreeSpaceFillingColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ResizeFreeSpaceFillingColumns(Int32 freeSpace)</summary>
+        protected override void ResizeFreeSpaceFillingColumns(int freeSpace)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubCaller = this.ResizeFreeSpaceFillingColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, freeSpace);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.ResizeFreeSpaceFillingColumnsInt32;
+            if ((handler != null))
+            {
+                handler(freeSpace);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ResizeFreeSpaceFillingColumns(freeSpace);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ResizeFreeSpaceFillingColumns");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.RestoreState(Byte[] state)</summary>
+        public override bool RestoreState(byte[] state)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], bool> stubCaller = this.RestoreState;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], bool> handler = this.RestoreStateByteArray;
+            if ((handler != null))
+            {
+                return handler(state);
+            }
+            if (this.___callBase)
+            {
+                return base.RestoreState(state);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "RestoreState");
+        }
+
+        /// <summary>Sets the stub of TreeListView.Reveal(Object modelToReveal, Boolean selectAfterReveal)</summary>
+        public override void Reveal(object modelToReveal, bool selectAfterReveal)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> stubCaller = this.Reveal;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, modelToReveal, selectAfterReveal);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> handler = this.RevealObjectBoolean;
+            if ((handler != null))
+            {
+                handler(modelToReveal, selectAfterReveal);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reveal(modelToReveal, selectAfterReveal);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Reveal");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SaveState()</summary>
+        public override byte[] SaveState()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> stubCaller = this.SaveState;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> handler = this.SaveState01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.SaveState();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, byte[]>(this, "SaveState");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SelectAll()</summary>
+        public override void SelectAll()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.SelectAll;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.SelectAll01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SelectAll();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SelectAll");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SelectObject(Object model)</summary>
+        public override void SelectObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.SelectObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.SelectObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SelectObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SelectObject");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.SelectObject(Object model, Boolean flag)</summary>
+        public override void SelectObject(object model, bool flag)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> stubCaller = this.SelectObject;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, model, flag);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> handler = this.SelectObjectObjectBoolean;
+            if ((handler != null))
+            {
+                handler(model, flag);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SelectObject(model, flag);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SelectObject");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.SelectObjects(IList list)</summary>
+        public override void SelectObjects(global::System.Collections.IList list)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> stubCaller = this.SelectObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, list);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.SelectObjectsIList;
+            if ((handler != null))
+            {
+                handler(list);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SelectObjects(list);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SelectObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetAllSubItemImages()</summary>
+        protected override void SetAllSubItemImages()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.SetAllSubItemImages;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.SetAllSubItemImages01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetAllSubItemImages();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetAllSubItemImages");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetControlValue(Control control, Object value, String stringValue)</summary>
+        protected override void SetControlValue(global::System.Windows.Forms.Control control, object value, string stringValue)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Control, object, string> stubCaller = this.SetControlValue;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, control, value, stringValue);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Control, object, string> handler = this.SetControlValueControlObjectString;
+            if ((handler != null))
+            {
+                handler(control, value, stringValue);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetControlValue(control, value, stringValue);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetControlValue");
+        }
+
+        /// <summary>Sets the stub of TreeListView.SetObjectCheckedness(Object model, CheckState checkState)</summary>
+        protected override bool SetObjectCheckedness(object model, global::System.Windows.Forms.CheckState checkState)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, bool> stubCaller = this.SetObjectCheckedness;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model, checkState);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, bool> handler = this.SetObjectCheckednessObjectCheckState;
+            if ((handler != null))
+            {
+                return handler(model, checkState);
+            }
+            if (this.___callBase)
+            {
+                return base.SetObjectCheckedness(model, checkState);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "SetObjectCheckedness");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetObjects(IEnumerable collection)</summary>
+        public override void SetObjects(global::System.Collections.IEnumerable collection)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> stubCaller = this.SetObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, collection);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = this.SetObjectsIEnumerable;
+            if ((handler != null))
+            {
+                handler(collection);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetObjects(collection);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetObjects");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.SetObjects(IEnumerable enumerable, Boolean flag)</summary>
+        public override void SetObjects(global::System.Collections.IEnumerable enumerable, bool flag)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, bool> stubCaller = this.SetObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, enumerable, flag);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable, bool> handler = this.SetObjectsIEnumerableBoolean;
+            if ((handler != null))
+            {
+                handler(enumerable, flag);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetObjects(enumerable, flag);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetPersistentCheckState(Object model, CheckState state)</summary>
+        protected override global::System.Windows.Forms.CheckState SetPersistentCheckState(object model, global::System.Windows.Forms.CheckState state)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, global::System.Windows.Forms.CheckState> stubCaller = this.SetPersistentCheckState;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.CheckState, global::System.Windows.Forms.CheckState> handler = this.SetPersistentCheckStateObjectCheckState;
+            if ((handler != null))
+            {
+                return handler(model, state);
+            }
+            if (this.___callBase)
+            {
+                return base.SetPersistentCheckState(model, state);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, global::System.Windows.Forms.CheckState>(this, "SetPersistentCheckState");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetSubItemImage(Int32 rowIndex, Int32 subItemIndex, OLVListSubItem subItem, Boolean shouldClearImages)</summary>
+        public override void SetSubItemImage(int rowIndex, int subItemIndex, global::SolviRenSoftware.OLVListSubItem subItem, bool shouldClearImages)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListSubItem, bool> stubCaller = this.SetSubItemImage;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowIndex, subItemIndex, subItem, shouldClearImages);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListSubItem, bool> handler = this.SetSubItemImageInt32Int32OLVListSubItemBoolean;
+            if ((handler != null))
+            {
+                handler(rowIndex, subItemIndex, subItem, shouldClearImages);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetSubItemImage(rowIndex, subItemIndex, subItem, shouldClearImages);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetSubItemImage");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetSubItemImages(Int32 rowIndex, OLVListItem item)</summary>
+        protected override void SetSubItemImages(int rowIndex, global::SolviRenSoftware.OLVListItem item)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::SolviRenSoftware.OLVListItem> stubCaller = this.SetSubItemImages;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowIndex, item);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::SolviRenSoftware.OLVListItem> handler = this.SetSubItemImagesInt32OLVListItem;
+            if ((handler != null))
+            {
+                handler(rowIndex, item);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetSubItemImages(rowIndex, item);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetSubItemImages");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetSubItemImages(Int32 rowIndex, OLVListItem item, Boolean shouldClearImages)</summary>
+        protected override void SetSubItemImages(int rowIndex, global::SolviRenSoftware.OLVListItem item, bool shouldClearImages)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::SolviRenSoftware.OLVListItem, bool> stubCaller = this.SetSubItemImages;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, rowIndex, item, shouldClearImages);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::SolviRenSoftware.OLVListItem, bool> handler = this.SetSubItemImagesInt32OLVListItemBoolean;
+            if ((handler != null))
+            {
+                handler(rowIndex, item, shouldClearImages);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetSubItemImages(rowIndex, item, shouldClearImages);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetSubItemImages");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.SetVirtualListSize(Int32 newSize)</summary>
+        protected override void SetVirtualListSize(int newSize)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubCaller = this.SetVirtualListSize;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller, newSize);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.SetVirtualListSizeInt32;
+            if ((handler != null))
+            {
+                handler(newSize);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetVirtualListSize(newSize);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetVirtualListSize");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.SetupSubItemCheckBoxes()</summary>
+        public override void SetupSubItemCheckBoxes()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.SetupSubItemCheckBoxes;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.SetupSubItemCheckBoxes01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetupSubItemCheckBoxes();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "SetupSubItemCheckBoxes");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShouldStartCellEdit(MouseEventArgs e)</summary>
+        protected override bool ShouldStartCellEdit(global::System.Windows.Forms.MouseEventArgs e)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.MouseEventArgs, bool> stubCaller = this.ShouldStartCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.MouseEventArgs, bool> handler = this.ShouldStartCellEditMouseEventArgs;
+            if ((handler != null))
+            {
+                return handler(e);
+            }
+            if (this.___callBase)
+            {
+                return base.ShouldStartCellEdit(e);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ShouldStartCellEdit");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowColumnCommandMenu(Int32 columnIndex, Point pt)</summary>
+        protected override void ShowColumnCommandMenu(int columnIndex, global::System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Drawing.Point> stubCaller = this.ShowColumnCommandMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnIndex, pt);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Drawing.Point> handler = this.ShowColumnCommandMenuInt32Point;
+            if ((handler != null))
+            {
+                handler(columnIndex, pt);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ShowColumnCommandMenu(columnIndex, pt);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ShowColumnCommandMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowColumnSelectMenu(Point pt)</summary>
+        protected override void ShowColumnSelectMenu(global::System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point> stubCaller = this.ShowColumnSelectMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, pt);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point> handler = this.ShowColumnSelectMenuPoint;
+            if ((handler != null))
+            {
+                handler(pt);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ShowColumnSelectMenu(pt);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ShowColumnSelectMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowHeaderRightClickMenu(Int32 columnIndex, Point pt)</summary>
+        protected override bool ShowHeaderRightClickMenu(int columnIndex, global::System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Drawing.Point, bool> stubCaller = this.ShowHeaderRightClickMenu;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnIndex, pt);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Drawing.Point, bool> handler = this.ShowHeaderRightClickMenuInt32Point;
+            if ((handler != null))
+            {
+                return handler(columnIndex, pt);
+            }
+            if (this.___callBase)
+            {
+                return base.ShowHeaderRightClickMenu(columnIndex, pt);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "ShowHeaderRightClickMenu");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowOverlays()</summary>
+        public override void ShowOverlays()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ShowOverlays;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ShowOverlays01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ShowOverlays();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ShowOverlays");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowSortIndicator()</summary>
+        public override void ShowSortIndicator()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.ShowSortIndicator;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ShowSortIndicator01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ShowSortIndicator();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ShowSortIndicator");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ShowSortIndicator(OLVColumn columnToSort, SortOrder sortOrder)</summary>
+        protected override void ShowSortIndicator(global::SolviRenSoftware.OLVColumn columnToSort, global::System.Windows.Forms.SortOrder sortOrder)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> stubCaller = this.ShowSortIndicator;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnToSort, sortOrder);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> handler = this.ShowSortIndicatorOLVColumnSortOrder;
+            if ((handler != null))
+            {
+                handler(columnToSort, sortOrder);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ShowSortIndicator(columnToSort, sortOrder);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ShowSortIndicator");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Sort(Int32 columnToSortIndex)</summary>
+        public override void Sort(int columnToSortIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubCaller = this.Sort;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnToSortIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.SortInt32;
+            if ((handler != null))
+            {
+                handler(columnToSortIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sort(columnToSortIndex);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Sort");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Sort(OLVColumn columnToSort)</summary>
+        public override void Sort(global::SolviRenSoftware.OLVColumn columnToSort)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> stubCaller = this.Sort;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnToSort);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> handler = this.SortOLVColumn;
+            if ((handler != null))
+            {
+                handler(columnToSort);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sort(columnToSort);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Sort");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Sort(OLVColumn columnToSort, SortOrder order)</summary>
+        public override void Sort(global::SolviRenSoftware.OLVColumn columnToSort, global::System.Windows.Forms.SortOrder order)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> stubCaller = this.Sort;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnToSort, order);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Windows.Forms.SortOrder> handler = this.SortOLVColumnSortOrder;
+            if ((handler != null))
+            {
+                handler(columnToSort, order);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sort(columnToSort, order);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Sort");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Sort(String columnToSortName)</summary>
+        public override void Sort(string columnToSortName)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> stubCaller = this.Sort;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, columnToSortName);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.SortString;
+            if ((handler != null))
+            {
+                handler(columnToSortName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sort(columnToSortName);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Sort");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.StandardHyperlinkClickedProcessing(HyperlinkClickedEventArgs args)</summary>
+        protected override void StandardHyperlinkClickedProcessing(global::SolviRenSoftware.HyperlinkClickedEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HyperlinkClickedEventArgs> stubCaller = this.StandardHyperlinkClickedProcessing;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.HyperlinkClickedEventArgs> handler = this.StandardHyperlinkClickedProcessingHyperlinkClickedEventArgs;
+            if ((handler != null))
+            {
+                handler(args);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.StandardHyperlinkClickedProcessing(args);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "StandardHyperlinkClickedProcessing");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.StartCellEdit(OLVListItem item, Int32 subItemIndex)</summary>
+        public override void StartCellEdit(global::SolviRenSoftware.OLVListItem item, int subItemIndex)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int> stubCaller = this.StartCellEdit;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, item, subItemIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem, int> handler = this.StartCellEditOLVListItemInt32;
+            if ((handler != null))
+            {
+                handler(item, subItemIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.StartCellEdit(item, subItemIndex);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "StartCellEdit");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.TakeOwnershipOfObjects()</summary>
+        protected override void TakeOwnershipOfObjects()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.TakeOwnershipOfObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.TakeOwnershipOfObjects01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.TakeOwnershipOfObjects();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "TakeOwnershipOfObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ToggleCheckObject(Object model)</summary>
+        public override void ToggleCheckObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.ToggleCheckObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.ToggleCheckObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ToggleCheckObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ToggleCheckObject");
+        }
+
+        /// <summary>Sets the stub of TreeListView.ToggleExpansion(Object model)</summary>
+        public override void ToggleExpansion(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.ToggleExpansion;
+                observer.Enter(typeof(global::SolviRenSoftware.TreeListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.ToggleExpansionObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ToggleExpansion(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ToggleExpansion");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.ToggleSubItemCheckBox(Object model, OLVColumn olvColumn)</summary>
+        public override void ToggleSubItemCheckBox(object model, global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> stubCaller = this.ToggleSubItemCheckBox;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> handler = this.ToggleSubItemCheckBoxObjectOLVColumn;
+            if ((handler != null))
+            {
+                handler(model, olvColumn);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ToggleSubItemCheckBox(model, olvColumn);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "ToggleSubItemCheckBox");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.TriggerFormatRowEvent(Int32 value, Int32 value2, OLVListItem olvListItem)</summary>
+        protected override void TriggerFormatRowEvent(int value, int value2, global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListItem> stubCaller = this.TriggerFormatRowEvent;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value, value2, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.OLVListItem> handler = this.TriggerFormatRowEventInt32Int32OLVListItem;
+            if ((handler != null))
+            {
+                handler(value, value2, olvListItem);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.TriggerFormatRowEvent(value, value2, olvListItem);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "TriggerFormatRowEvent");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.TriggerGroupExpandCollapse(OLVGroup olvGroup)</summary>
+        protected override bool TriggerGroupExpandCollapse(global::SolviRenSoftware.OLVGroup olvGroup)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, bool> stubCaller = this.TriggerGroupExpandCollapse;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvGroup);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, bool> handler = this.TriggerGroupExpandCollapseOLVGroup;
+            if ((handler != null))
+            {
+                return handler(olvGroup);
+            }
+            if (this.___callBase)
+            {
+                return base.TriggerGroupExpandCollapse(olvGroup);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTreeListView, bool>(this, "TriggerGroupExpandCollapse");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UnapplyHotItem(Int32 value)</summary>
+        protected override void UnapplyHotItem(int value)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubCaller = this.UnapplyHotItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.UnapplyHotItemInt32;
+            if ((handler != null))
+            {
+                handler(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UnapplyHotItem(value);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UnapplyHotItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UncheckObject(Object model)</summary>
+        public override void UncheckObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.UncheckObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.UncheckObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UncheckObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UncheckObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UncheckObjects(IEnumerable enumerable)</summary>
+        public override void UncheckObjects(global::System.Collections.IEnumerable enumerable)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> stubCaller = this.UncheckObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, enumerable);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = this.UncheckObjectsIEnumerable;
+            if ((handler != null))
+            {
+                handler(enumerable);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UncheckObjects(enumerable);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UncheckObjects");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UncheckSubItem(Object model, OLVColumn olvColumn)</summary>
+        public override void UncheckSubItem(object model, global::SolviRenSoftware.OLVColumn olvColumn)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> stubCaller = this.UncheckSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model, olvColumn);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::SolviRenSoftware.OLVColumn> handler = this.UncheckSubItemObjectOLVColumn;
+            if ((handler != null))
+            {
+                handler(model, olvColumn);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UncheckSubItem(model, olvColumn);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UncheckSubItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Unfreeze()</summary>
+        public override void Unfreeze()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.Unfreeze;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Unfreeze01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Unfreeze();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Unfreeze");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.Unsort()</summary>
+        public override void Unsort()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.Unsort;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Unsort01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Unsort();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "Unsort");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateCellToolTipHandle()</summary>
+        protected override void UpdateCellToolTipHandle()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.UpdateCellToolTipHandle;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.UpdateCellToolTipHandle01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateCellToolTipHandle();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateCellToolTipHandle");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateColumnFiltering()</summary>
+        public override void UpdateColumnFiltering()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.UpdateColumnFiltering;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.UpdateColumnFiltering01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateColumnFiltering();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateColumnFiltering");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.UpdateFiltering()</summary>
+        protected override void UpdateFiltering()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.UpdateFiltering;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.UpdateFiltering01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateFiltering();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateFiltering");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateHotItem(OlvListViewHitTestInfo olvListViewHitTestInfo)</summary>
+        protected override void UpdateHotItem(global::SolviRenSoftware.OlvListViewHitTestInfo olvListViewHitTestInfo)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo> stubCaller = this.UpdateHotItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvListViewHitTestInfo);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo> handler = this.UpdateHotItemOlvListViewHitTestInfo;
+            if ((handler != null))
+            {
+                handler(olvListViewHitTestInfo);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateHotItem(olvListViewHitTestInfo);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateHotItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateHotItem(Point point)</summary>
+        protected override void UpdateHotItem(global::System.Drawing.Point point)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point> stubCaller = this.UpdateHotItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, point);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point> handler = this.UpdateHotItemPoint;
+            if ((handler != null))
+            {
+                handler(point);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateHotItem(point);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateHotItem");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateHotRow(Int32 value, Int32 value2, HitTestLocation hitTestLocation, OLVListItem olvListItem)</summary>
+        protected override void UpdateHotRow(int value, int value2, global::SolviRenSoftware.HitTestLocation hitTestLocation, global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.HitTestLocation, global::SolviRenSoftware.OLVListItem> stubCaller = this.UpdateHotRow;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, value, value2, hitTestLocation, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::SolviRenSoftware.HitTestLocation, global::SolviRenSoftware.OLVListItem> handler = this.UpdateHotRowInt32Int32HitTestLocationOLVListItem;
+            if ((handler != null))
+            {
+                handler(value, value2, hitTestLocation, olvListItem);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateHotRow(value, value2, hitTestLocation, olvListItem);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateHotRow");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateHotRow(OLVListItem olvListItem)</summary>
+        protected override void UpdateHotRow(global::SolviRenSoftware.OLVListItem olvListItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem> stubCaller = this.UpdateHotRow;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, olvListItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVListItem> handler = this.UpdateHotRowOLVListItem;
+            if ((handler != null))
+            {
+                handler(olvListItem);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateHotRow(olvListItem);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateHotRow");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateNotificationSubscriptions(IEnumerable enumerable)</summary>
+        protected override void UpdateNotificationSubscriptions(global::System.Collections.IEnumerable enumerable)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> stubCaller = this.UpdateNotificationSubscriptions;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, enumerable);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = this.UpdateNotificationSubscriptionsIEnumerable;
+            if ((handler != null))
+            {
+                handler(enumerable);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateNotificationSubscriptions(enumerable);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateNotificationSubscriptions");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateObject(Object model)</summary>
+        public override void UpdateObject(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stubCaller = this.UpdateObject;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.UpdateObjectObject;
+            if ((handler != null))
+            {
+                handler(model);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateObject(model);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateObject");
+        }
+
+        /// <summary>Sets the stub of ObjectListView.UpdateObjects(ICollection collection)</summary>
+        public override void UpdateObjects(global::System.Collections.ICollection collection)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> stubCaller = this.UpdateObjects;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), stubCaller, collection);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> handler = this.UpdateObjectsICollection;
+            if ((handler != null))
+            {
+                handler(collection);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateObjects(collection);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateObjects");
+        }
+
+        /// <summary>Sets the stub of VirtualObjectListView.UpdateVirtualListSize()</summary>
+        public override void UpdateVirtualListSize()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCaller = this.UpdateVirtualListSize;
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), stubCaller);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.UpdateVirtualListSize01;
+            if ((handler != null))
+            {
+                handler();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateVirtualListSize();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTreeListView>(this, "UpdateVirtualListSize");
+        }
         
     }
 }
