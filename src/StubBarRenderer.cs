@@ -47,6 +47,40 @@ namespace SolviRenSoftware.Fakes {
             this.InitializeStub();
         }
         
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override System.Drawing.Rectangle AlignRectangle(System.Drawing.Rectangle outer, System.Drawing.Rectangle inner) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, outer, inner);
+            }
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.AlignRectangleRectangleRectangle;
+            if ((evt0 != null)) {
+                return evt0(outer, inner);
+            }
+            if (this.___callBase) {
+                return base.AlignRectangle(outer, inner);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Rectangle>(this, "AlignRectangle");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override System.Drawing.Rectangle ApplyCellPadding(System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, r);
+            }
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.ApplyCellPaddingRectangle;
+            if ((evt0 != null)) {
+                return evt0(r);
+            }
+            if (this.___callBase) {
+                return base.ApplyCellPadding(r);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Rectangle>(this, "ApplyCellPadding");
+        }
+        
         /// <summary>Sets the stub of BaseRenderer.CellVerticalAlignment</summary>
         public void AttachBackingFieldToCellVerticalAlignment() {
             // Turns on read-back for CellVerticalAlignment. Both accessor delegates get bound to
@@ -85,6 +119,74 @@ namespace SolviRenSoftware.Fakes {
                 this.SiteGet = holder.GetGetter();
                 this.SiteSetISite = holder.GetSetter();
             }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override System.Drawing.Rectangle CalculateAlignedRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((evt0 != null)) {
+                return evt0(g, r);
+            }
+            if (this.___callBase) {
+                return base.CalculateAlignedRectangle(g, r);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Rectangle>(this, "CalculateAlignedRectangle");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(System.Drawing.Graphics g) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, int> evt0 = this.CalculateCheckBoxWidthGraphics;
+            if ((evt0 != null)) {
+                return evt0(g);
+            }
+            if (this.___callBase) {
+                return base.CalculateCheckBoxWidth(g);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "CalculateCheckBoxWidth");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(System.Drawing.Graphics g, object imageSelector) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, imageSelector);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, object, int> evt0 = this.CalculateImageWidthGraphicsObject;
+            if ((evt0 != null)) {
+                return evt0(g, imageSelector);
+            }
+            if (this.___callBase) {
+                return base.CalculateImageWidth(g, imageSelector);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "CalculateImageWidth");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(System.Drawing.Graphics g, string txt) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, string, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, txt);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, string, int> evt0 = this.CalculateTextWidthGraphicsString;
+            if ((evt0 != null)) {
+                return evt0(g, txt);
+            }
+            if (this.___callBase) {
+                return base.CalculateTextWidth(g, txt);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "CalculateTextWidth");
         }
         
         /// <summary>
@@ -197,6 +299,190 @@ namespace SolviRenSoftware.Fakes {
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "Dispose");
         }
         
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, image);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt0 = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((evt0 != null)) {
+                evt0(g, r, image);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawAlignedImage(g, r, image);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawAlignedImage");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((evt0 != null)) {
+                evt0(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawAlignedImageAndText(g, r);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawAlignedImageAndText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawBackgroundGraphicsRectangle;
+            if ((evt0 != null)) {
+                evt0(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawBackground(g, r);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawBackground");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt0 = this.DrawCheckBoxGraphicsRectangle;
+            if ((evt0 != null)) {
+                return evt0(g, r);
+            }
+            if (this.___callBase) {
+                return base.DrawCheckBox(g, r);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "DrawCheckBox");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, object imageSelector) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelector);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt0 = this.DrawImageGraphicsRectangleObject;
+            if ((evt0 != null)) {
+                return evt0(g, r, imageSelector);
+            }
+            if (this.___callBase) {
+                return base.DrawImage(g, r, imageSelector);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "DrawImage");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawImageAndTextGraphicsRectangle;
+            if ((evt0 != null)) {
+                evt0(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawImageAndText(g, r);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawImageAndText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Collections.ICollection imageSelectors) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelectors);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt0 = this.DrawImagesGraphicsRectangleICollection;
+            if ((evt0 != null)) {
+                return evt0(g, r, imageSelectors);
+            }
+            if (this.___callBase) {
+                return base.DrawImages(g, r, imageSelectors);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, int>(this, "DrawImages");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGraphicsRectangleString;
+            if ((evt0 != null)) {
+                evt0(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawText(g, r, txt);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiGraphicsRectangleString;
+            if ((evt0 != null)) {
+                evt0(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawTextGdi(g, r, txt);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawTextGdi");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((evt0 != null)) {
+                evt0(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawTextGdiPlus(g, r, txt);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "DrawTextGdiPlus");
+        }
+        
         protected override System.Nullable<System.Drawing.Rectangle> EffectiveCellPadding {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -233,6 +519,125 @@ namespace SolviRenSoftware.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override System.Drawing.Color GetBackgroundColor() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetBackgroundColor01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetBackgroundColor();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Color>(this, "GetBackgroundColor");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(System.Windows.Forms.CheckState checkState) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, checkState);
+            }
+            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt0 = this.GetCheckBoxStateCheckState;
+            if ((evt0 != null)) {
+                return evt0(checkState);
+            }
+            if (this.___callBase) {
+                return base.GetCheckBoxState(checkState);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Windows.Forms.VisualStyles.CheckBoxState>(this, "GetCheckBoxState");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override System.Drawing.Rectangle GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((evt0 != null)) {
+                return evt0(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            if (this.___callBase) {
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Rectangle>(this, "GetEditRectangle");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override System.Drawing.Color GetForegroundColor() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetForegroundColor01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetForegroundColor();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Color>(this, "GetForegroundColor");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override System.Drawing.Image GetImage() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Image> evt = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<System.Drawing.Image> evt0 = this.GetImage01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetImage();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Image>(this, "GetImage");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override System.Drawing.Image GetImage(object imageSelector) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<object, System.Drawing.Image> evt = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, imageSelector);
+            }
+            FakesDelegates.Func<object, System.Drawing.Image> evt0 = this.GetImageObject;
+            if ((evt0 != null)) {
+                return evt0(imageSelector);
+            }
+            if (this.___callBase) {
+                return base.GetImage(imageSelector);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Image>(this, "GetImage");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<object> evt = new FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<object> evt0 = this.GetImageSelector01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetImageSelector();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, object>(this, "GetImageSelector");
+        }
+        
         /// <summary>
         /// The requested service type goes both to the observer and to GetServiceType, so a test
         /// can check which service was asked for.
@@ -251,6 +656,95 @@ namespace SolviRenSoftware.Fakes {
                 return base.GetService(service);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, object>(this, "GetService");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string> evt = new FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<string> evt0 = this.GetText01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetText();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, string>(this, "GetText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override System.Drawing.Color GetTextBackgroundColor() {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+            }
+            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetTextBackgroundColor01;
+            if ((evt0 != null)) {
+                return evt0();
+            }
+            if (this.___callBase) {
+                return base.GetTextBackgroundColor();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Color>(this, "GetTextBackgroundColor");
+        }
+        
+        /// <summary>Sets the stub of BarRenderer.HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size)</summary>
+        protected override System.Drawing.Rectangle HandleGetEditRectangle(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle, OLVListItem olvListItem, int value, System.Drawing.Size size) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle, olvListItem, value, size);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((evt0 != null)) {
+                return evt0(graphics, rectangle, olvListItem, value, size);
+            }
+            if (this.___callBase) {
+                return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, System.Drawing.Rectangle>(this, "HandleGetEditRectangle");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)</summary>
+        protected override void HandleHitTest(System.Drawing.Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, hti, x, y);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt0 = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((evt0 != null)) {
+                evt0(g, hti, x, y);
+                return;
+            }
+            if (this.___callBase) {
+                base.HandleHitTest(g, hti, x, y);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "HandleHitTest");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, hti, x, y);
+            }
+            FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt0 = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((evt0 != null)) {
+                evt0(hti, x, y);
+                return;
+            }
+            if (this.___callBase) {
+                base.HitTest(hti, x, y);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "HitTest");
         }
         
         private void InitializeStub() {
@@ -294,6 +788,76 @@ namespace SolviRenSoftware.Fakes {
                 }
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, bool>(this, "get_IsCheckBoxDisabled");
             }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt0 = this.OptionalRenderGraphicsRectangle;
+            if ((evt0 != null)) {
+                return evt0(g, r);
+            }
+            if (this.___callBase) {
+                return base.OptionalRender(g, r);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, bool>(this, "OptionalRender");
+        }
+        
+        /// <summary>Sets the stub of BarRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.RenderGraphicsRectangle;
+            if ((evt0 != null)) {
+                evt0(graphics, rectangle);
+                return;
+            }
+            if (this.___callBase) {
+                base.Render(graphics, rectangle);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBarRenderer>(this, "Render");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, itemBounds, rowObject);
+            }
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((evt0 != null)) {
+                return evt0(e, g, itemBounds, rowObject);
+            }
+            if (this.___callBase) {
+                return base.RenderItem(e, g, itemBounds, rowObject);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, bool>(this, "RenderItem");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, cellBounds, rowObject);
+            }
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((evt0 != null)) {
+                return evt0(e, g, cellBounds, rowObject);
+            }
+            if (this.___callBase) {
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBarRenderer, bool>(this, "RenderSubItem");
         }
         
         public override System.ComponentModel.ISite Site {
