@@ -854,6 +854,25 @@ namespace SolviRenSoftware.Fakes
         ///<summary>Sets the stub implementation for 
         ///    SolviRenSoftware.BaseRenderer.GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override global::System.Drawing.Rectangle GetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, global::SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> inDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inDelegate, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            var func = GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((object)func != null)
+                return func(g, cellBounds, item, subItemIndex, preferredSize);
+            
+            if (___callBase)
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+
+            return ((IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubBaseRenderer, global::System.Drawing.Rectangle>(this, "GetEditRectangle");
+        }
         #endregion
     
         #region GetForegroundColor
@@ -1113,6 +1132,24 @@ namespace SolviRenSoftware.Fakes
         ///<summary>Sets the stub implementation for 
         ///    SolviRenSoftware.BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvListViewHitTestInfo, int, int> HitTestOlvListViewHitTestInfoInt32Int32;
+
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(OlvListViewHitTestInfo hti, int x, int y)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvListViewHitTestInfo, int, int> inDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inDelegate, hti, x, y);
+            }
+            var action = HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((object)action != null)
+                action(hti, x, y);
+            else if (___callBase)
+                base.HitTest(hti, x, y);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<global::SolviRenSoftware.Fakes.StubBaseRenderer>(this, "HitTest");
+        }
         #endregion
     
         #region IsCheckBoxDisabled
@@ -1209,12 +1246,50 @@ namespace SolviRenSoftware.Fakes
         ///<summary>Sets the stub implementation for 
         ///    SolviRenSoftware.BaseRenderer.RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(global::System.Windows.Forms.DrawListViewItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle itemBounds, object rowObject)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> inDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inDelegate, e, g, itemBounds, rowObject);
+            }
+            var func = RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((object)func != null)
+                return func(e, g, itemBounds, rowObject);
+            
+            if (___callBase)
+                return base.RenderItem(e, g, itemBounds, rowObject);
+
+            return ((IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubBaseRenderer, bool>(this, "RenderItem");
+        }
         #endregion
     
         #region RenderSubItem
         ///<summary>Sets the stub implementation for 
         ///    SolviRenSoftware.BaseRenderer.RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject).</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, object rowObject)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> inDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inDelegate, e, g, cellBounds, rowObject);
+            }
+            var func = RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((object)func != null)
+                return func(e, g, cellBounds, rowObject);
+            
+            if (___callBase)
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
+
+            return ((IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubBaseRenderer, bool>(this, "RenderSubItem");
+        }
         #endregion
     
         #region Site
