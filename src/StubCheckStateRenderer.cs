@@ -1174,6 +1174,35 @@ namespace SolviRenSoftware.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> HitTestOlvListViewHitTestInfoInt32Int32;
         
         /// <summary>
+        /// Sets the stub of CheckStateRenderer.HandleHitTest(Graphics graphics, OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2)
+        /// </summary>
+        protected override void HandleHitTest(global::System.Drawing.Graphics graphics, global::SolviRenSoftware.OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> HandleHitTestDelegateInstance = null;
+            
+            if ((observer != null))
+            {
+                HandleHitTestDelegateInstance = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(global::SolviRenSoftware.CheckStateRenderer), HandleHitTestDelegateInstance, graphics, olvListViewHitTestInfo, value, value2);
+            }
+            if ((this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32 != null))
+            {
+                this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32(graphics, olvListViewHitTestInfo, value, value2);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.HandleHitTest(graphics, olvListViewHitTestInfo, value, value2);
+            }
+            else
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<SolviRenSoftware.Fakes.StubCheckStateRenderer>(this, "HandleHitTest", graphics, olvListViewHitTestInfo, value, value2);
+                return;
+            }
+        }
+        
+        /// <summary>
         /// Sets the stub of CheckStateRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, Int32 x, Int32 y)
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int> HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
