@@ -178,6 +178,48 @@ namespace SolviRenSoftware.Fakes
             this.InitializeStub();
         }
 
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override System.Drawing.Rectangle AlignRectangle(System.Drawing.Rectangle outer, System.Drawing.Rectangle inner) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(BaseRenderer), current, outer, inner);
+            }
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.AlignRectangleRectangleRectangle;
+            if ((handler != null)) {
+                return handler(outer, inner);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.AlignRectangle(outer, inner);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Rectangle>(this, "AlignRectangle");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override System.Drawing.Rectangle ApplyCellPadding(System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(BaseRenderer), current, r);
+            }
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.ApplyCellPaddingRectangle;
+            if ((handler != null)) {
+                return handler(r);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.ApplyCellPadding(r);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Rectangle>(this, "ApplyCellPadding");
+                }
+            }
+        }
+
         /// <summary>Attaches delegates to emulate BaseRenderer.CellVerticalAlignment as a property with a backing field.</summary>
         public void AttachBackingFieldToCellVerticalAlignment() {
             IStubBehavior behavior = this.InstanceBehavior;
@@ -211,6 +253,90 @@ namespace SolviRenSoftware.Fakes
                                 this.SiteGet = setter.GetGetter();
                                 this.SiteSetISite = setter.GetSetter();
                             }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override System.Drawing.Rectangle CalculateAlignedRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.CalculateAlignedRectangle(g, r);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Rectangle>(this, "CalculateAlignedRectangle");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(System.Drawing.Graphics g) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, int> current = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(BaseRenderer), current, g);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, int> handler = this.CalculateCheckBoxWidthGraphics;
+            if ((handler != null)) {
+                return handler(g);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.CalculateCheckBoxWidth(g);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "CalculateCheckBoxWidth");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(System.Drawing.Graphics g, object imageSelector) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, object, int> current = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(BaseRenderer), current, g, imageSelector);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, object, int> handler = this.CalculateImageWidthGraphicsObject;
+            if ((handler != null)) {
+                return handler(g, imageSelector);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.CalculateImageWidth(g, imageSelector);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "CalculateImageWidth");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(System.Drawing.Graphics g, string txt) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, string, int> current = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(BaseRenderer), current, g, txt);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, string, int> handler = this.CalculateTextWidthGraphicsString;
+            if ((handler != null)) {
+                return handler(g, txt);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.CalculateTextWidth(g, txt);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "CalculateTextWidth");
+                }
             }
         }
 
@@ -345,6 +471,216 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(BaseRenderer), current, g, r, image);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> handler = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((handler != null)) {
+                handler(g, r, image);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawAlignedImage(g, r, image);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawAlignedImage");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawAlignedImageAndText(g, r);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawAlignedImageAndText");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawBackgroundGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawBackground(g, r);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawBackground");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> handler = this.DrawCheckBoxGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.DrawCheckBox(g, r);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "DrawCheckBox");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, object imageSelector) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(BaseRenderer), current, g, r, imageSelector);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> handler = this.DrawImageGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(g, r, imageSelector);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.DrawImage(g, r, imageSelector);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "DrawImage");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawImageAndText(g, r);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawImageAndText");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Collections.ICollection imageSelectors) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(BaseRenderer), current, g, r, imageSelectors);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> handler = this.DrawImagesGraphicsRectangleICollection;
+            if ((handler != null)) {
+                return handler(g, r, imageSelectors);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.DrawImages(g, r, imageSelectors);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, int>(this, "DrawImages");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawText(g, r, txt);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawText");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawTextGdi(g, r, txt);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawTextGdi");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
+            }
+            else {
+                if (this.___callBase) {
+                    base.DrawTextGdiPlus(g, r, txt);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "DrawTextGdiPlus");
+                }
+            }
+        }
+
         protected override System.Nullable<System.Drawing.Rectangle> EffectiveCellPadding {
             get {
                 IStubObserver observer = this.InstanceObserver;
@@ -389,6 +725,153 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override System.Drawing.Color GetBackgroundColor() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetBackgroundColor();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Color>(this, "GetBackgroundColor");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(System.Windows.Forms.CheckState checkState) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> current = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(BaseRenderer), current, checkState);
+            }
+            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> handler = this.GetCheckBoxStateCheckState;
+            if ((handler != null)) {
+                return handler(checkState);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetCheckBoxState(checkState);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Windows.Forms.VisualStyles.CheckBoxState>(this, "GetCheckBoxState");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override System.Drawing.Rectangle GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(BaseRenderer), current, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Rectangle>(this, "GetEditRectangle");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override System.Drawing.Color GetForegroundColor() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetForegroundColor01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetForegroundColor();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Color>(this, "GetForegroundColor");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override System.Drawing.Image GetImage() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Image> current = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<System.Drawing.Image> handler = this.GetImage01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetImage();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Image>(this, "GetImage");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override System.Drawing.Image GetImage(object imageSelector) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<object, System.Drawing.Image> current = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(BaseRenderer), current, imageSelector);
+            }
+            FakesDelegates.Func<object, System.Drawing.Image> handler = this.GetImageObject;
+            if ((handler != null)) {
+                return handler(imageSelector);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetImage(imageSelector);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Image>(this, "GetImage");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<object> current = new FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<object> handler = this.GetImageSelector01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetImageSelector();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, object>(this, "GetImageSelector");
+                }
+            }
+        }
+
         protected override object GetService(Type service) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
@@ -409,6 +892,111 @@ namespace SolviRenSoftware.Fakes
                     // Without a handler or CallBase, the service lookup result comes wholly from
                     // the behavior. Any site-provided services are not consulted.
                     return this.InstanceBehavior.Result<StubImageRenderer, object>(this, "GetService");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string> current = new FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<string> handler = this.GetText01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetText();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, string>(this, "GetText");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override System.Drawing.Color GetTextBackgroundColor() {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(BaseRenderer), current);
+            }
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetTextBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.GetTextBackgroundColor();
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Color>(this, "GetTextBackgroundColor");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        protected override System.Drawing.Rectangle HandleGetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(BaseRenderer), current, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, System.Drawing.Rectangle>(this, "HandleGetEditRectangle");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)</summary>
+        protected override void HandleHitTest(System.Drawing.Graphics g, SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> current = new FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(BaseRenderer), current, g, hti, x, y);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(g, hti, x, y);
+            }
+            else {
+                if (this.___callBase) {
+                    base.HandleHitTest(g, hti, x, y);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "HandleHitTest");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> current = new FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(BaseRenderer), current, hti, x, y);
+            }
+            FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(hti, x, y);
+            }
+            else {
+                if (this.___callBase) {
+                    base.HitTest(hti, x, y);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "HitTest");
                 }
             }
         }
@@ -461,6 +1049,90 @@ namespace SolviRenSoftware.Fakes
                     else {
                         return this.InstanceBehavior.Result<StubImageRenderer, bool>(this, "get_IsCheckBoxDisabled");
                     }
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(BaseRenderer), current, g, r);
+            }
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> handler = this.OptionalRenderGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.OptionalRender(g, r);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, bool>(this, "OptionalRender");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of ImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(ImageRenderer), current, graphics, rectangle);
+            }
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.RenderGraphicsRectangle;
+            if ((handler != null)) {
+                handler(graphics, rectangle);
+            }
+            else {
+                if (this.___callBase) {
+                    base.Render(graphics, rectangle);
+                }
+                else {
+                    this.InstanceBehavior.VoidResult(this, "Render");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> current = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(BaseRenderer), current, e, g, itemBounds, rowObject);
+            }
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, itemBounds, rowObject);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.RenderItem(e, g, itemBounds, rowObject);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, bool>(this, "RenderItem");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject) {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> current = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(BaseRenderer), current, e, g, cellBounds, rowObject);
+            }
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, cellBounds, rowObject);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.RenderSubItem(e, g, cellBounds, rowObject);
+                }
+                else {
+                    return this.InstanceBehavior.Result<StubImageRenderer, bool>(this, "RenderSubItem");
                 }
             }
         }
