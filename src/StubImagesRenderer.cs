@@ -130,6 +130,60 @@ namespace SolviRenSoftware.Fakes
             this.InitializeStub();
         }
         
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override global::System.Drawing.Rectangle AlignRectangle(global::System.Drawing.Rectangle outer, global::System.Drawing.Rectangle inner)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, outer, inner);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.AlignRectangleRectangleRectangle;
+            if ((handler != null))
+            {
+                return handler(outer, inner);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.AlignRectangle(outer, inner);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Rectangle>(this, "AlignRectangle");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.ApplyCellPaddingRectangle;
+            if ((handler != null))
+            {
+                return handler(r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.ApplyCellPadding(r);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Rectangle>(this, "ApplyCellPadding");
+                }
+            }
+        }
+        
         /// <summary>
         /// Gives CellVerticalAlignment a stored value when the behavior can provide one, so that
         /// what a test writes can be read back. It runs on every access, but has an effect only
@@ -174,6 +228,114 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(backingFieldValue);
                 this.SiteGet = holder.GetGetter();
                 this.SiteSetISite = holder.GetSetter();
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override global::System.Drawing.Rectangle CalculateAlignedRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((handler != null))
+            {
+                return handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.CalculateAlignedRectangle(g, r);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Rectangle>(this, "CalculateAlignedRectangle");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(global::System.Drawing.Graphics g)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, int> handler = this.CalculateCheckBoxWidthGraphics;
+            if ((handler != null))
+            {
+                return handler(g);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.CalculateCheckBoxWidth(g);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "CalculateCheckBoxWidth");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(global::System.Drawing.Graphics g, object imageSelector)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, object, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, imageSelector);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, object, int> handler = this.CalculateImageWidthGraphicsObject;
+            if ((handler != null))
+            {
+                return handler(g, imageSelector);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.CalculateImageWidth(g, imageSelector);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "CalculateImageWidth");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(global::System.Drawing.Graphics g, string txt)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, string, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, txt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, string, int> handler = this.CalculateTextWidthGraphicsString;
+            if ((handler != null))
+            {
+                return handler(g, txt);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.CalculateTextWidth(g, txt);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "CalculateTextWidth");
+                }
             }
         }
         
@@ -342,6 +504,276 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, image);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image> handler = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((handler != null))
+            {
+                handler(g, r, image);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawAlignedImage(g, r, image);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawAlignedImage");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> handler = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((handler != null))
+            {
+                handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawAlignedImageAndText(g, r);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawAlignedImageAndText");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> handler = this.DrawBackgroundGraphicsRectangle;
+            if ((handler != null))
+            {
+                handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawBackground(g, r);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawBackground");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int> handler = this.DrawCheckBoxGraphicsRectangle;
+            if ((handler != null))
+            {
+                return handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.DrawCheckBox(g, r);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "DrawCheckBox");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, object imageSelector)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, imageSelector);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int> handler = this.DrawImageGraphicsRectangleObject;
+            if ((handler != null))
+            {
+                return handler(g, r, imageSelector);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.DrawImage(g, r, imageSelector);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "DrawImage");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> handler = this.DrawImageAndTextGraphicsRectangle;
+            if ((handler != null))
+            {
+                handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawImageAndText(g, r);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawImageAndText");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Collections.ICollection imageSelectors)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, imageSelectors);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int> handler = this.DrawImagesGraphicsRectangleICollection;
+            if ((handler != null))
+            {
+                return handler(g, r, imageSelectors);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.DrawImages(g, r, imageSelectors);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, int>(this, "DrawImages");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, txt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> handler = this.DrawTextGraphicsRectangleString;
+            if ((handler != null))
+            {
+                handler(g, r, txt);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawText(g, r, txt);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawText");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, txt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> handler = this.DrawTextGdiGraphicsRectangleString;
+            if ((handler != null))
+            {
+                handler(g, r, txt);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawTextGdi(g, r, txt);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawTextGdi");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r, txt);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string> handler = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((handler != null))
+            {
+                handler(g, r, txt);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.DrawTextGdiPlus(g, r, txt);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "DrawTextGdiPlus");
+                }
+            }
+        }
+        
         /// <summary>
         /// Protected. A test sets EffectiveCellPaddingGet to control the padding seen by the real
         /// drawing code when CallBase is on. A null result passes through unchanged.
@@ -404,6 +836,195 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override global::System.Drawing.Color GetBackgroundColor()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.GetBackgroundColor01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetBackgroundColor();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Color>(this, "GetBackgroundColor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override global::System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(global::System.Windows.Forms.CheckState checkState)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, checkState);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState> handler = this.GetCheckBoxStateCheckState;
+            if ((handler != null))
+            {
+                return handler(checkState);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetCheckBoxState(checkState);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Windows.Forms.VisualStyles.CheckBoxState>(this, "GetCheckBoxState");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override global::System.Drawing.Rectangle GetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> handler = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null))
+            {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Rectangle>(this, "GetEditRectangle");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override global::System.Drawing.Color GetForegroundColor()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.GetForegroundColor01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetForegroundColor();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Color>(this, "GetForegroundColor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override global::System.Drawing.Image GetImage()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.GetImage01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetImage();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Image>(this, "GetImage");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override global::System.Drawing.Image GetImage(object imageSelector)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Image> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, imageSelector);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Image> handler = this.GetImageObject;
+            if ((handler != null))
+            {
+                return handler(imageSelector);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetImage(imageSelector);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Image>(this, "GetImage");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.GetImageSelector01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetImageSelector();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, object>(this, "GetImageSelector");
+                }
+            }
+        }
+        
         /// <summary>
         /// The requested type goes to the observer and the delegate unchanged. With no delegate and
         /// CallBase off, the behavior's result is returned even for types the base would resolve.
@@ -432,6 +1053,141 @@ namespace SolviRenSoftware.Fakes
                 else
                 {
                     return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, object>(this, "GetService");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.GetText01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetText();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, string>(this, "GetText");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override global::System.Drawing.Color GetTextBackgroundColor()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.GetTextBackgroundColor01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetTextBackgroundColor();
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Color>(this, "GetTextBackgroundColor");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        protected override global::System.Drawing.Rectangle HandleGetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle> handler = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null))
+            {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, global::System.Drawing.Rectangle>(this, "HandleGetEditRectangle");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)</summary>
+        protected override void HandleHitTest(global::System.Drawing.Graphics g, SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, hti, x, y);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null))
+            {
+                handler(g, hti, x, y);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.HandleHitTest(g, hti, x, y);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "HandleHitTest");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, hti, x, y);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null))
+            {
+                handler(hti, x, y);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.HitTest(hti, x, y);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "HitTest");
                 }
             }
         }
@@ -497,6 +1253,114 @@ namespace SolviRenSoftware.Fakes
                     {
                         return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, bool>(this, "get_IsCheckBoxDisabled");
                     }
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool> handler = this.OptionalRenderGraphicsRectangle;
+            if ((handler != null))
+            {
+                return handler(g, r);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.OptionalRender(g, r);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, bool>(this, "OptionalRender");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of ImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(SolviRenSoftware.ImageRenderer), categoryHandler, graphics, rectangle);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> handler = this.RenderGraphicsRectangle;
+            if ((handler != null))
+            {
+                handler(graphics, rectangle);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.Render(graphics, rectangle);
+                }
+                else
+                {
+                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImagesRenderer>(this, "Render");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(global::System.Windows.Forms.DrawListViewItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle itemBounds, object rowObject)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, e, g, itemBounds, rowObject);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> handler = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((handler != null))
+            {
+                return handler(e, g, itemBounds, rowObject);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.RenderItem(e, g, itemBounds, rowObject);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, bool>(this, "RenderItem");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, object rowObject)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> categoryHandler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), categoryHandler, e, g, cellBounds, rowObject);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool> handler = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((handler != null))
+            {
+                return handler(e, g, cellBounds, rowObject);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.RenderSubItem(e, g, cellBounds, rowObject);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImagesRenderer, bool>(this, "RenderSubItem");
                 }
             }
         }
