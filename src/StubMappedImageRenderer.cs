@@ -278,6 +278,102 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override Rectangle AlignRectangle(Rectangle outer, Rectangle inner) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Rectangle, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle, Rectangle>(this.AlignRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, outer, inner);
+            }
+            if ((this.AlignRectangleRectangleRectangle != null)) {
+                return this.AlignRectangleRectangleRectangle(outer, inner);
+            }
+            if (this.___callBase) {
+                return base.AlignRectangle(outer, inner);
+            }
+            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "AlignRectangle")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override Rectangle ApplyCellPadding(Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle>(this.ApplyCellPadding);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, r);
+            }
+            if ((this.ApplyCellPaddingRectangle != null)) {
+                return this.ApplyCellPaddingRectangle(r);
+            }
+            if (this.___callBase) {
+                return base.ApplyCellPadding(r);
+            }
+            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "ApplyCellPadding")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override Rectangle CalculateAlignedRectangle(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, Rectangle>(this.CalculateAlignedRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.CalculateAlignedRectangleGraphicsRectangle != null)) {
+                return this.CalculateAlignedRectangleGraphicsRectangle(g, r);
+            }
+            if (this.___callBase) {
+                return base.CalculateAlignedRectangle(g, r);
+            }
+            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "CalculateAlignedRectangle")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(Graphics g) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, int> observedAction = new FakesDelegates.Func<Graphics, int>(this.CalculateCheckBoxWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g);
+            }
+            if ((this.CalculateCheckBoxWidthGraphics != null)) {
+                return this.CalculateCheckBoxWidthGraphics(g);
+            }
+            if (this.___callBase) {
+                return base.CalculateCheckBoxWidth(g);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateCheckBoxWidth")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(Graphics g, object imageSelector) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, object, int> observedAction = new FakesDelegates.Func<Graphics, object, int>(this.CalculateImageWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, imageSelector);
+            }
+            if ((this.CalculateImageWidthGraphicsObject != null)) {
+                return this.CalculateImageWidthGraphicsObject(g, imageSelector);
+            }
+            if (this.___callBase) {
+                return base.CalculateImageWidth(g, imageSelector);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateImageWidth")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(Graphics g, string txt) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, string, int> observedAction = new FakesDelegates.Func<Graphics, string, int>(this.CalculateTextWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, txt);
+            }
+            if ((this.CalculateTextWidthGraphicsString != null)) {
+                return this.CalculateTextWidthGraphicsString(g, txt);
+            }
+            if (this.___callBase) {
+                return base.CalculateTextWidth(g, txt);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateTextWidth")));
+        }
+        
         /// <summary>
         /// Every override here uses the same order: notify the observer, then the delegate, then
         /// the base member if CallBase is on, else the behavior. The observer is told even when a
@@ -369,6 +465,180 @@ namespace SolviRenSoftware.Fakes
             ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "Dispose");
         }
         
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(Graphics g, Rectangle r, Image image) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle, Image> observedAction = new FakesDelegates.Action<Graphics, Rectangle, Image>(this.DrawAlignedImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, image);
+            }
+            if ((this.DrawAlignedImageGraphicsRectangleImage != null)) {
+                this.DrawAlignedImageGraphicsRectangleImage(g, r, image);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawAlignedImage(g, r, image);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawAlignedImage");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawAlignedImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.DrawAlignedImageAndTextGraphicsRectangle != null)) {
+                this.DrawAlignedImageAndTextGraphicsRectangle(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawAlignedImageAndText(g, r);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawAlignedImageAndText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawBackground);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.DrawBackgroundGraphicsRectangle != null)) {
+                this.DrawBackgroundGraphicsRectangle(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawBackground(g, r);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawBackground");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, int>(this.DrawCheckBox);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.DrawCheckBoxGraphicsRectangle != null)) {
+                return this.DrawCheckBoxGraphicsRectangle(g, r);
+            }
+            if (this.___callBase) {
+                return base.DrawCheckBox(g, r);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawCheckBox")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(Graphics g, Rectangle r, object imageSelector) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, object, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, object, int>(this.DrawImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelector);
+            }
+            if ((this.DrawImageGraphicsRectangleObject != null)) {
+                return this.DrawImageGraphicsRectangleObject(g, r, imageSelector);
+            }
+            if (this.___callBase) {
+                return base.DrawImage(g, r, imageSelector);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImage")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.DrawImageAndTextGraphicsRectangle != null)) {
+                this.DrawImageAndTextGraphicsRectangle(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawImageAndText(g, r);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawImageAndText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(Graphics g, Rectangle r, ICollection imageSelectors) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, ICollection, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, ICollection, int>(this.DrawImages);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelectors);
+            }
+            if ((this.DrawImagesGraphicsRectangleICollection != null)) {
+                return this.DrawImagesGraphicsRectangleICollection(g, r, imageSelectors);
+            }
+            if (this.___callBase) {
+                return base.DrawImages(g, r, imageSelectors);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImages")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(Graphics g, Rectangle r, string txt) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+            }
+            if ((this.DrawTextGraphicsRectangleString != null)) {
+                this.DrawTextGraphicsRectangleString(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawText(g, r, txt);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawText");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(Graphics g, Rectangle r, string txt) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdi);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+            }
+            if ((this.DrawTextGdiGraphicsRectangleString != null)) {
+                this.DrawTextGdiGraphicsRectangleString(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawTextGdi(g, r, txt);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawTextGdi");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(Graphics g, Rectangle r, string txt) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdiPlus);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+            }
+            if ((this.DrawTextGdiPlusGraphicsRectangleString != null)) {
+                this.DrawTextGdiPlusGraphicsRectangleString(g, r, txt);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawTextGdiPlus(g, r, txt);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "DrawTextGdiPlus");
+        }
+        
         /// <summary>
         /// Read-only here: there is no setter delegate and no backing field for
         /// EffectiveCellPadding, so a test controls it only through EffectiveCellPaddingGet,
@@ -410,6 +680,120 @@ namespace SolviRenSoftware.Fakes
             }
         }
         
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override Color GetBackgroundColor() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetBackgroundColor01 != null)) {
+                return this.GetBackgroundColor01();
+            }
+            if (this.___callBase) {
+                return base.GetBackgroundColor();
+            }
+            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetBackgroundColor")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override CheckBoxState GetCheckBoxState(CheckState checkState) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<CheckState, CheckBoxState> observedAction = new FakesDelegates.Func<CheckState, CheckBoxState>(this.GetCheckBoxState);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, checkState);
+            }
+            if ((this.GetCheckBoxStateCheckState != null)) {
+                return this.GetCheckBoxStateCheckState(checkState);
+            }
+            if (this.___callBase) {
+                return base.GetCheckBoxState(checkState);
+            }
+            return ((CheckBoxState)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, CheckBoxState>(this, "GetCheckBoxState")));
+        }
+        
+        /// <summary>
+        ///Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)
+        ///</summary>
+        public override Rectangle GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.GetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            if ((this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
+                return this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            if (this.___callBase) {
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "GetEditRectangle")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override Color GetForegroundColor() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetForegroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetForegroundColor01 != null)) {
+                return this.GetForegroundColor01();
+            }
+            if (this.___callBase) {
+                return base.GetForegroundColor();
+            }
+            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetForegroundColor")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override Image GetImage() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Image> observedAction = new FakesDelegates.Func<Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetImage01 != null)) {
+                return this.GetImage01();
+            }
+            if (this.___callBase) {
+                return base.GetImage();
+            }
+            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override Image GetImage(object imageSelector) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<object, Image> observedAction = new FakesDelegates.Func<object, Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, imageSelector);
+            }
+            if ((this.GetImageObject != null)) {
+                return this.GetImageObject(imageSelector);
+            }
+            if (this.___callBase) {
+                return base.GetImage(imageSelector);
+            }
+            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<object> observedAction = new FakesDelegates.Func<object>(this.GetImageSelector);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetImageSelector01 != null)) {
+                return this.GetImageSelector01();
+            }
+            if (this.___callBase) {
+                return base.GetImageSelector();
+            }
+            return ((object)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, object>(this, "GetImageSelector")));
+        }
+        
         protected override object GetService(Type service) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
@@ -427,6 +811,94 @@ namespace SolviRenSoftware.Fakes
             // The behavior is consulted by method name only; the service type does not reach it,
             // so it cannot answer per type.
             return ((object)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, object>(this, "GetService")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<string> observedAction = new FakesDelegates.Func<string>(this.GetText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetText01 != null)) {
+                return this.GetText01();
+            }
+            if (this.___callBase) {
+                return base.GetText();
+            }
+            return ((string)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "GetText")));
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override Color GetTextBackgroundColor() {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetTextBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+            }
+            if ((this.GetTextBackgroundColor01 != null)) {
+                return this.GetTextBackgroundColor01();
+            }
+            if (this.___callBase) {
+                return base.GetTextBackgroundColor();
+            }
+            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetTextBackgroundColor")));
+        }
+        
+        /// <summary>
+        ///Sets the stub of BaseRenderer.HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)
+        ///</summary>
+        protected override Rectangle HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.HandleGetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            if ((this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
+                return this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            if (this.___callBase) {
+                return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "HandleGetEditRectangle")));
+        }
+        
+        /// <summary>
+        ///Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)
+        ///</summary>
+        protected override void HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, hti, x, y);
+            }
+            if ((this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32 != null)) {
+                this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32(g, hti, x, y);
+                return;
+            }
+            if (this.___callBase) {
+                base.HandleHitTest(g, hti, x, y);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "HandleHitTest");
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, hti, x, y);
+            }
+            if ((this.HitTestOlvListViewHitTestInfoInt32Int32 != null)) {
+                this.HitTestOlvListViewHitTestInfoInt32Int32(hti, x, y);
+                return;
+            }
+            if (this.___callBase) {
+                base.HitTest(hti, x, y);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "HitTest");
         }
         
         protected override bool IsCheckBoxDisabled {
@@ -447,6 +919,76 @@ namespace SolviRenSoftware.Fakes
         }
         
         private void InitializeStub() {
+        }
+        
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(Graphics g, Rectangle r) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<Graphics, Rectangle, bool> observedAction = new FakesDelegates.Func<Graphics, Rectangle, bool>(this.OptionalRender);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+            }
+            if ((this.OptionalRenderGraphicsRectangle != null)) {
+                return this.OptionalRenderGraphicsRectangle(g, r);
+            }
+            if (this.___callBase) {
+                return base.OptionalRender(g, r);
+            }
+            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "OptionalRender")));
+        }
+        
+        /// <summary>Sets the stub of MappedImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(Graphics graphics, Rectangle rectangle) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.Render);
+                instanceObserver.Enter(typeof(MappedImageRenderer), observedAction, graphics, rectangle);
+            }
+            if ((this.RenderGraphicsRectangle != null)) {
+                this.RenderGraphicsRectangle(graphics, rectangle);
+                return;
+            }
+            if (this.___callBase) {
+                base.Render(graphics, rectangle);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMappedImageRenderer>(this, "Render");
+        }
+        
+        /// <summary>
+        ///Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)
+        ///</summary>
+        public override bool RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, itemBounds, rowObject);
+            }
+            if ((this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject != null)) {
+                return this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject(e, g, itemBounds, rowObject);
+            }
+            if (this.___callBase) {
+                return base.RenderItem(e, g, itemBounds, rowObject);
+            }
+            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderItem")));
+        }
+        
+        /// <summary>
+        ///Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)
+        ///</summary>
+        public override bool RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject) {
+            IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((instanceObserver != null)) {
+                FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderSubItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, cellBounds, rowObject);
+            }
+            if ((this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject != null)) {
+                return this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject(e, g, cellBounds, rowObject);
+            }
+            if (this.___callBase) {
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
+            }
+            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderSubItem")));
         }
         
         /// <summary>
