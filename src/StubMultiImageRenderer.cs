@@ -84,6 +84,40 @@ namespace SolviRenSoftware.Fakes
             this.InitializeStub();
         }
 
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override global::System.Drawing.Rectangle AlignRectangle(global::System.Drawing.Rectangle outer, global::System.Drawing.Rectangle inner)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.AlignRectangle;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, outer, inner);
+            }
+            var function = this.AlignRectangleRectangleRectangle;
+            if ((object) function != null)
+                return function(outer, inner);
+            if (this.___callBase)
+                return base.AlignRectangle(outer, inner);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Rectangle>(this, "AlignRectangle");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.ApplyCellPadding;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, r);
+            }
+            var function = this.ApplyCellPaddingRectangle;
+            if ((object) function != null)
+                return function(r);
+            if (this.___callBase)
+                return base.ApplyCellPadding(r);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Rectangle>(this, "ApplyCellPadding");
+        }
+
         /// <summary>
         /// Turns CellVerticalAlignment into a plain stored value when the behavior offers an
         /// initial value for it. After a successful attach both delegates are non-null, so later
@@ -126,6 +160,74 @@ namespace SolviRenSoftware.Fakes
                 this.SiteGet = SiteStubValue.GetGetter();
                 this.SiteSetISite = SiteStubValue.GetSetter();
             }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override global::System.Drawing.Rectangle CalculateAlignedRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.CalculateAlignedRectangle;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((object) function != null)
+                return function(g, r);
+            if (this.___callBase)
+                return base.CalculateAlignedRectangle(g, r);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Rectangle>(this, "CalculateAlignedRectangle");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(global::System.Drawing.Graphics g)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, int>)this.CalculateCheckBoxWidth;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g);
+            }
+            var function = this.CalculateCheckBoxWidthGraphics;
+            if ((object) function != null)
+                return function(g);
+            if (this.___callBase)
+                return base.CalculateCheckBoxWidth(g);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "CalculateCheckBoxWidth");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(global::System.Drawing.Graphics g, object imageSelector)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)this.CalculateImageWidth;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, imageSelector);
+            }
+            var function = this.CalculateImageWidthGraphicsObject;
+            if ((object) function != null)
+                return function(g, imageSelector);
+            if (this.___callBase)
+                return base.CalculateImageWidth(g, imageSelector);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "CalculateImageWidth");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(global::System.Drawing.Graphics g, string txt)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)this.CalculateTextWidth;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, txt);
+            }
+            var function = this.CalculateTextWidthGraphicsString;
+            if ((object) function != null)
+                return function(g, txt);
+            if (this.___callBase)
+                return base.CalculateTextWidth(g, txt);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "CalculateTextWidth");
         }
 
         /// <summary>
@@ -251,6 +353,183 @@ namespace SolviRenSoftware.Fakes
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "Dispose");
         }
 
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)this.DrawAlignedImage;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, image);
+            }
+            var function = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((object) function != null)
+                function(g, r, image);
+            else if (this.___callBase)
+                base.DrawAlignedImage(g, r, image);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawAlignedImage");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawAlignedImageAndText;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((object) function != null)
+                function(g, r);
+            else if (this.___callBase)
+                base.DrawAlignedImageAndText(g, r);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawAlignedImageAndText");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawBackground;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.DrawBackgroundGraphicsRectangle;
+            if ((object) function != null)
+                function(g, r);
+            else if (this.___callBase)
+                base.DrawBackground(g, r);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawBackground");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)this.DrawCheckBox;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.DrawCheckBoxGraphicsRectangle;
+            if ((object) function != null)
+                return function(g, r);
+            if (this.___callBase)
+                return base.DrawCheckBox(g, r);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "DrawCheckBox");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, object imageSelector)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)this.DrawImage;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelector);
+            }
+            var function = this.DrawImageGraphicsRectangleObject;
+            if ((object) function != null)
+                return function(g, r, imageSelector);
+            if (this.___callBase)
+                return base.DrawImage(g, r, imageSelector);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "DrawImage");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawImageAndText;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.DrawImageAndTextGraphicsRectangle;
+            if ((object) function != null)
+                function(g, r);
+            else if (this.___callBase)
+                base.DrawImageAndText(g, r);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawImageAndText");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Collections.ICollection imageSelectors)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)this.DrawImages;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelectors);
+            }
+            var function = this.DrawImagesGraphicsRectangleICollection;
+            if ((object) function != null)
+                return function(g, r, imageSelectors);
+            if (this.___callBase)
+                return base.DrawImages(g, r, imageSelectors);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, int>(this, "DrawImages");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawText;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+            }
+            var function = this.DrawTextGraphicsRectangleString;
+            if ((object) function != null)
+                function(g, r, txt);
+            else if (this.___callBase)
+                base.DrawText(g, r, txt);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawText");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdi;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+            }
+            var function = this.DrawTextGdiGraphicsRectangleString;
+            if ((object) function != null)
+                function(g, r, txt);
+            else if (this.___callBase)
+                base.DrawTextGdi(g, r, txt);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawTextGdi");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdiPlus;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+            }
+            var function = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((object) function != null)
+                function(g, r, txt);
+            else if (this.___callBase)
+                base.DrawTextGdiPlus(g, r, txt);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "DrawTextGdiPlus");
+        }
+
         /// <summary>
         /// Overrides the BaseRenderer padding. A test can return null or any rectangle through
         /// EffectiveCellPaddingGet without touching the real padding settings.
@@ -308,6 +587,125 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override global::System.Drawing.Color GetBackgroundColor()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetBackgroundColor;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetBackgroundColor01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetBackgroundColor();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Color>(this, "GetBackgroundColor");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override global::System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(global::System.Windows.Forms.CheckState checkState)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)this.GetCheckBoxState;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, checkState);
+            }
+            var function = this.GetCheckBoxStateCheckState;
+            if ((object) function != null)
+                return function(checkState);
+            if (this.___callBase)
+                return base.GetCheckBoxState(checkState);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Windows.Forms.VisualStyles.CheckBoxState>(this, "GetCheckBoxState");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override global::System.Drawing.Rectangle GetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, global::SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.GetEditRectangle;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, cellBounds, item, subItemIndex, preferredSize);
+            }
+            var function = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((object) function != null)
+                return function(g, cellBounds, item, subItemIndex, preferredSize);
+            if (this.___callBase)
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Rectangle>(this, "GetEditRectangle");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override global::System.Drawing.Color GetForegroundColor()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetForegroundColor;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetForegroundColor01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetForegroundColor();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Color>(this, "GetForegroundColor");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override global::System.Drawing.Image GetImage()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)this.GetImage;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetImage01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetImage();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Image>(this, "GetImage");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override global::System.Drawing.Image GetImage(object imageSelector)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Image>)this.GetImage;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, imageSelector);
+            }
+            var function = this.GetImageObject;
+            if ((object) function != null)
+                return function(imageSelector);
+            if (this.___callBase)
+                return base.GetImage(imageSelector);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Image>(this, "GetImage");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)this.GetImageSelector;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetImageSelector01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetImageSelector();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, object>(this, "GetImageSelector");
+        }
+
         /// <summary>
         /// The requested service type goes to the observer, then to GetServiceType, then to the
         /// base lookup if CallBase is true.
@@ -327,6 +725,93 @@ namespace SolviRenSoftware.Fakes
                 return base.GetService(service);
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.
                 Result<StubMultiImageRenderer, object>(this, "GetService");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.GetText;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetText01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetText();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, string>(this, "GetText");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override global::System.Drawing.Color GetTextBackgroundColor()
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetTextBackgroundColor;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+            }
+            var function = this.GetTextBackgroundColor01;
+            if ((object) function != null)
+                return function();
+            if (this.___callBase)
+                return base.GetTextBackgroundColor();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Color>(this, "GetTextBackgroundColor");
+        }
+
+        /// <summary>Sets the stub of MultiImageRenderer.HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size)</summary>
+        protected override global::System.Drawing.Rectangle HandleGetEditRectangle(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle, global::SolviRenSoftware.OLVListItem olvListItem, int value, global::System.Drawing.Size size)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.HandleGetEditRectangle;
+                observerStub.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle, olvListItem, value, size);
+            }
+            var function = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((object) function != null)
+                return function(graphics, rectangle, olvListItem, value, size);
+            if (this.___callBase)
+                return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, global::System.Drawing.Rectangle>(this, "HandleGetEditRectangle");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)</summary>
+        protected override void HandleHitTest(global::System.Drawing.Graphics g, global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HandleHitTest;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, hti, x, y);
+            }
+            var function = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((object) function != null)
+                function(g, hti, x, y);
+            else if (this.___callBase)
+                base.HandleHitTest(g, hti, x, y);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "HandleHitTest");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HitTest;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, hti, x, y);
+            }
+            var function = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((object) function != null)
+                function(hti, x, y);
+            else if (this.___callBase)
+                base.HitTest(hti, x, y);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "HitTest");
         }
 
         private void InitializeStub()
@@ -378,6 +863,75 @@ namespace SolviRenSoftware.Fakes
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, bool>(this,
                         "get_IsCheckBoxDisabled");
             }
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)this.OptionalRender;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+            }
+            var function = this.OptionalRenderGraphicsRectangle;
+            if ((object) function != null)
+                return function(g, r);
+            if (this.___callBase)
+                return base.OptionalRender(g, r);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, bool>(this, "OptionalRender");
+        }
+
+        /// <summary>Sets the stub of MultiImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.Render;
+                observerStub.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle);
+            }
+            var function = this.RenderGraphicsRectangle;
+            if ((object) function != null)
+                function(graphics, rectangle);
+            else if (this.___callBase)
+                base.Render(graphics, rectangle);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.VoidResult<StubMultiImageRenderer>(this, "Render");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(global::System.Windows.Forms.DrawListViewItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle itemBounds, object rowObject)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderItem;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, itemBounds, rowObject);
+            }
+            var function = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((object) function != null)
+                return function(e, g, itemBounds, rowObject);
+            if (this.___callBase)
+                return base.RenderItem(e, g, itemBounds, rowObject);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, bool>(this, "RenderItem");
+        }
+
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, object rowObject)
+        {
+            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observerStub != null)
+            {
+                var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderSubItem;
+                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, cellBounds, rowObject);
+            }
+            var function = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((object) function != null)
+                return function(e, g, cellBounds, rowObject);
+            if (this.___callBase)
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior.Result<StubMultiImageRenderer, bool>(this, "RenderSubItem");
         }
 
         /// <summary>
