@@ -222,6 +222,102 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of Component.ToString()</summary>
         public FakesDelegates.Func<string> ToString01;
         #endregion
+        #region AlignRectangle
+        /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
+        protected override global::System.Drawing.Rectangle AlignRectangle(global::System.Drawing.Rectangle outer, global::System.Drawing.Rectangle inner)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.AlignRectangle), outer, inner);
+            var stub = this.AlignRectangleRectangleRectangle;
+            if ((stub != null))
+                return stub(outer, inner);
+            else if (this.CallBase)
+                return base.AlignRectangle(outer, inner);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Rectangle>(this, "AlignRectangle");
+        }
+        #endregion
+        #region ApplyCellPadding
+        /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
+        public override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.ApplyCellPadding), r);
+            var stub = this.ApplyCellPaddingRectangle;
+            if ((stub != null))
+                return stub(r);
+            else if (this.CallBase)
+                return base.ApplyCellPadding(r);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Rectangle>(this, "ApplyCellPadding");
+        }
+        #endregion
+        #region CalculateAlignedRectangle
+        /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
+        protected override global::System.Drawing.Rectangle CalculateAlignedRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.CalculateAlignedRectangle), g, r);
+            var stub = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((stub != null))
+                return stub(g, r);
+            else if (this.CallBase)
+                return base.CalculateAlignedRectangle(g, r);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Rectangle>(this, "CalculateAlignedRectangle");
+        }
+        #endregion
+        #region CalculateCheckBoxWidth
+        /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
+        protected override int CalculateCheckBoxWidth(global::System.Drawing.Graphics g)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, int>)this.CalculateCheckBoxWidth), g);
+            var stub = this.CalculateCheckBoxWidthGraphics;
+            if ((stub != null))
+                return stub(g);
+            else if (this.CallBase)
+                return base.CalculateCheckBoxWidth(g);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "CalculateCheckBoxWidth");
+        }
+        #endregion
+        #region CalculateImageWidth
+        /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
+        protected override int CalculateImageWidth(global::System.Drawing.Graphics g, object imageSelector)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)this.CalculateImageWidth), g, imageSelector);
+            var stub = this.CalculateImageWidthGraphicsObject;
+            if ((stub != null))
+                return stub(g, imageSelector);
+            else if (this.CallBase)
+                return base.CalculateImageWidth(g, imageSelector);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "CalculateImageWidth");
+        }
+        #endregion
+        #region CalculateTextWidth
+        /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
+        protected override int CalculateTextWidth(global::System.Drawing.Graphics g, string txt)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)this.CalculateTextWidth), g, txt);
+            var stub = this.CalculateTextWidthGraphicsString;
+            if ((stub != null))
+                return stub(g, txt);
+            else if (this.CallBase)
+                return base.CalculateTextWidth(g, txt);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "CalculateTextWidth");
+        }
+        #endregion
         #region CanRaiseEvents
         /// <summary>Gets a value indicating whether this <see cref="Component"/> can raise events.</summary>
         /// <returns>true if the component can raise events; otherwise, false.</returns>
@@ -315,6 +411,70 @@ namespace SolviRenSoftware.Fakes
                 ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "Dispose");
         }
         #endregion
+        #region DrawAlignedImage
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
+        protected override void DrawAlignedImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)this.DrawAlignedImage), g, r, image);
+            var stub = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((stub != null))
+                stub(g, r, image);
+            else if (this.CallBase)
+                base.DrawAlignedImage(g, r, image);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawAlignedImage");
+        }
+        #endregion
+        #region DrawAlignedImageAndText
+        /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawAlignedImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawAlignedImageAndText), g, r);
+            var stub = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((stub != null))
+                stub(g, r);
+            else if (this.CallBase)
+                base.DrawAlignedImageAndText(g, r);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawAlignedImageAndText");
+        }
+        #endregion
+        #region DrawBackground
+        /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
+        protected override void DrawBackground(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawBackground), g, r);
+            var stub = this.DrawBackgroundGraphicsRectangle;
+            if ((stub != null))
+                stub(g, r);
+            else if (this.CallBase)
+                base.DrawBackground(g, r);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawBackground");
+        }
+        #endregion
+        #region DrawCheckBox
+        /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
+        protected override int DrawCheckBox(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)this.DrawCheckBox), g, r);
+            var stub = this.DrawCheckBoxGraphicsRectangle;
+            if ((stub != null))
+                return stub(g, r);
+            else if (this.CallBase)
+                return base.DrawCheckBox(g, r);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "DrawCheckBox");
+        }
+        #endregion
         #region DrawDescribedTask
         /// <summary>Do the actual work of rendering our described task item</summary>
         /// <param name="g">The graphic context</param>
@@ -338,6 +498,102 @@ namespace SolviRenSoftware.Fakes
                 base.DrawDescribedTask(g, r, title, description, image);
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawDescribedTask");
+        }
+        #endregion
+        #region DrawImage
+        /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
+        protected override int DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, object imageSelector)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)this.DrawImage), g, r, imageSelector);
+            var stub = this.DrawImageGraphicsRectangleObject;
+            if ((stub != null))
+                return stub(g, r, imageSelector);
+            else if (this.CallBase)
+                return base.DrawImage(g, r, imageSelector);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "DrawImage");
+        }
+        #endregion
+        #region DrawImageAndText
+        /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
+        protected override void DrawImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawImageAndText), g, r);
+            var stub = this.DrawImageAndTextGraphicsRectangle;
+            if ((stub != null))
+                stub(g, r);
+            else if (this.CallBase)
+                base.DrawImageAndText(g, r);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawImageAndText");
+        }
+        #endregion
+        #region DrawImages
+        /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
+        protected override int DrawImages(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Collections.ICollection imageSelectors)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)this.DrawImages), g, r, imageSelectors);
+            var stub = this.DrawImagesGraphicsRectangleICollection;
+            if ((stub != null))
+                return stub(g, r, imageSelectors);
+            else if (this.CallBase)
+                return base.DrawImages(g, r, imageSelectors);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, int>(this, "DrawImages");
+        }
+        #endregion
+        #region DrawText
+        /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawText), g, r, txt);
+            var stub = this.DrawTextGraphicsRectangleString;
+            if ((stub != null))
+                stub(g, r, txt);
+            else if (this.CallBase)
+                base.DrawText(g, r, txt);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawText");
+        }
+        #endregion
+        #region DrawTextGdi
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdi(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdi), g, r, txt);
+            var stub = this.DrawTextGdiGraphicsRectangleString;
+            if ((stub != null))
+                stub(g, r, txt);
+            else if (this.CallBase)
+                base.DrawTextGdi(g, r, txt);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawTextGdi");
+        }
+        #endregion
+        #region DrawTextGdiPlus
+        /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
+        protected override void DrawTextGdiPlus(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdiPlus), g, r, txt);
+            var stub = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((stub != null))
+                stub(g, r, txt);
+            else if (this.CallBase)
+                base.DrawTextGdiPlus(g, r, txt);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "DrawTextGdiPlus");
         }
         #endregion
         #region EffectiveCellPadding
@@ -386,6 +642,38 @@ namespace SolviRenSoftware.Fakes
             }
         }
         #endregion
+        #region GetBackgroundColor
+        /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
+        public override global::System.Drawing.Color GetBackgroundColor()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetBackgroundColor));
+            var stub = this.GetBackgroundColor01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetBackgroundColor();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Color>(this, "GetBackgroundColor");
+        }
+        #endregion
+        #region GetCheckBoxState
+        /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
+        protected override global::System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(global::System.Windows.Forms.CheckState checkState)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)((FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)this.GetCheckBoxState), checkState);
+            var stub = this.GetCheckBoxStateCheckState;
+            if ((stub != null))
+                return stub(checkState);
+            else if (this.CallBase)
+                return base.GetCheckBoxState(checkState);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Windows.Forms.VisualStyles.CheckBoxState>(this, "GetCheckBoxState");
+        }
+        #endregion
         #region GetDescription
         /// <summary>Gets the text that will form the description of the task</summary>
         /// <returns>The text that will form the description of the task</returns>
@@ -405,6 +693,86 @@ namespace SolviRenSoftware.Fakes
                 return base.GetDescription();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, string>(this, "GetDescription");
+        }
+        #endregion
+        #region GetEditRectangle
+        /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        public override global::System.Drawing.Rectangle GetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, global::SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.GetEditRectangle), g, cellBounds, item, subItemIndex, preferredSize);
+            var stub = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((stub != null))
+                return stub(g, cellBounds, item, subItemIndex, preferredSize);
+            else if (this.CallBase)
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Rectangle>(this, "GetEditRectangle");
+        }
+        #endregion
+        #region GetForegroundColor
+        /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
+        public override global::System.Drawing.Color GetForegroundColor()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetForegroundColor));
+            var stub = this.GetForegroundColor01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetForegroundColor();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Color>(this, "GetForegroundColor");
+        }
+        #endregion
+        #region GetImage
+        /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
+        protected override global::System.Drawing.Image GetImage()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Image>)((FakesDelegates.Func<global::System.Drawing.Image>)this.GetImage));
+            var stub = this.GetImage01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetImage();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Image>(this, "GetImage");
+        }
+        #endregion
+        #region GetImage
+        /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
+        protected override global::System.Drawing.Image GetImage(object imageSelector)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object, global::System.Drawing.Image>)((FakesDelegates.Func<object, global::System.Drawing.Image>)this.GetImage), imageSelector);
+            var stub = this.GetImageObject;
+            if ((stub != null))
+                return stub(imageSelector);
+            else if (this.CallBase)
+                return base.GetImage(imageSelector);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Image>(this, "GetImage");
+        }
+        #endregion
+        #region GetImageSelector
+        /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
+        protected override object GetImageSelector()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object>)((FakesDelegates.Func<object>)this.GetImageSelector));
+            var stub = this.GetImageSelector01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetImageSelector();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, object>(this, "GetImageSelector");
         }
         #endregion
         #region GetService
@@ -481,6 +849,86 @@ namespace SolviRenSoftware.Fakes
                     return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.StringFormat>(this, "get_StringFormatForGdiPlus");
             }
         }
+        #region GetText
+        /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
+        protected override string GetText()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)this.GetText));
+            var stub = this.GetText01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetText();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, string>(this, "GetText");
+        }
+        #endregion
+        #region GetTextBackgroundColor
+        /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
+        protected override global::System.Drawing.Color GetTextBackgroundColor()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetTextBackgroundColor));
+            var stub = this.GetTextBackgroundColor01;
+            if ((stub != null))
+                return stub();
+            else if (this.CallBase)
+                return base.GetTextBackgroundColor();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Color>(this, "GetTextBackgroundColor");
+        }
+        #endregion
+        #region HandleGetEditRectangle
+        /// <summary>Sets the stub of BaseRenderer.HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
+        protected override global::System.Drawing.Rectangle HandleGetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, global::SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.HandleGetEditRectangle), g, cellBounds, item, subItemIndex, preferredSize);
+            var stub = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((stub != null))
+                return stub(g, cellBounds, item, subItemIndex, preferredSize);
+            else if (this.CallBase)
+                return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, global::System.Drawing.Rectangle>(this, "HandleGetEditRectangle");
+        }
+        #endregion
+        #region HandleHitTest
+        /// <summary>Sets the stub of DescribedTaskRenderer.HandleHitTest(Graphics graphics, OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2)</summary>
+        protected override void HandleHitTest(global::System.Drawing.Graphics graphics, global::SolviRenSoftware.OlvListViewHitTestInfo olvListViewHitTestInfo, int value, int value2)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HandleHitTest), graphics, olvListViewHitTestInfo, value, value2);
+            var stub = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((stub != null))
+                stub(graphics, olvListViewHitTestInfo, value, value2);
+            else if (this.CallBase)
+                base.HandleHitTest(graphics, olvListViewHitTestInfo, value, value2);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "HandleHitTest");
+        }
+        #endregion
+        #region HitTest
+        /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
+        public override void HitTest(global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)((FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HitTest), hti, x, y);
+            var stub = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((stub != null))
+                stub(hti, x, y);
+            else if (this.CallBase)
+                base.HitTest(hti, x, y);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "HitTest");
+        }
+        #endregion
         #region IsCheckBoxDisabled
         /// <summary>Gets a value indicating whether checkbox should not respond to clicks and will be drawn as disabled</summary>
         /// <returns>Type: System.Boolean</returns>
@@ -501,6 +949,70 @@ namespace SolviRenSoftware.Fakes
                 else
                     return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, bool>(this, "get_IsCheckBoxDisabled");
             }
+        }
+        #endregion
+        #region OptionalRender
+        /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
+        public override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)this.OptionalRender), g, r);
+            var stub = this.OptionalRenderGraphicsRectangle;
+            if ((stub != null))
+                return stub(g, r);
+            else if (this.CallBase)
+                return base.OptionalRender(g, r);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, bool>(this, "OptionalRender");
+        }
+        #endregion
+        #region Render
+        /// <summary>Sets the stub of DescribedTaskRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
+        public override void Render(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.Render), graphics, rectangle);
+            var stub = this.RenderGraphicsRectangle;
+            if ((stub != null))
+                stub(graphics, rectangle);
+            else if (this.CallBase)
+                base.Render(graphics, rectangle);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubDescribedTaskRenderer>(this, "Render");
+        }
+        #endregion
+        #region RenderItem
+        /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
+        public override bool RenderItem(global::System.Windows.Forms.DrawListViewItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle itemBounds, object rowObject)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)((FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderItem), e, g, itemBounds, rowObject);
+            var stub = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((stub != null))
+                return stub(e, g, itemBounds, rowObject);
+            else if (this.CallBase)
+                return base.RenderItem(e, g, itemBounds, rowObject);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, bool>(this, "RenderItem");
+        }
+        #endregion
+        #region RenderSubItem
+        /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
+        public override bool RenderSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, object rowObject)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)((FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderSubItem), e, g, cellBounds, rowObject);
+            var stub = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((stub != null))
+                return stub(e, g, cellBounds, rowObject);
+            else if (this.CallBase)
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubDescribedTaskRenderer, bool>(this, "RenderSubItem");
         }
         #endregion
         #region Site
