@@ -133,6 +133,292 @@ namespace SolviRenSoftware.Fakes
         }
         private bool ___callBase;
         /// <summary>
+        /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
+        /// </summary>
+        protected override void ApplyRotation(System.Drawing.Graphics g, System.Drawing.Rectangle r)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Graphics, Rectangle> stubMethod = new FakesDelegates.Action<Graphics, Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, g, r);
+            }
+            FakesDelegates.Action<Graphics, Rectangle> func = this.ApplyRotationGraphicsRectangle;
+            if (func != null)
+            {
+                func(g, r);
+                return;
+            }
+            if (___callBase)
+            {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "ApplyRotation");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateAlignedPosition(System.Drawing.Point pt, System.Drawing.Size size, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Point, Size, ContentAlignment, Point> stubMethod = new FakesDelegates.Func<Point, Size, ContentAlignment, Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, pt, size, corner);
+            }
+            FakesDelegates.Func<Point, Size, ContentAlignment, Point> func = this.CalculateAlignedPositionPointSizeContentAlignment;
+            if (func != null)
+            {
+                return func(pt, size, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Point>(this, "CalculateAlignedPosition");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateCorner(System.Drawing.Rectangle r, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Rectangle, ContentAlignment, Point> stubMethod = new FakesDelegates.Func<Rectangle, ContentAlignment, Point>(this.CalculateCorner);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, r, corner);
+            }
+            FakesDelegates.Func<Rectangle, ContentAlignment, Point> func = this.CalculateCornerRectangleContentAlignment;
+            if (func != null)
+            {
+                return func(r, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateCorner(r, corner);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Point>(this, "CalculateCorner");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
+        /// </summary>
+        public override System.Drawing.Rectangle CalculateItemBounds(SolviRenSoftware.OLVListItem item, SolviRenSoftware.OLVListSubItem subItem)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<OLVListItem, OLVListSubItem, Rectangle> stubMethod = new FakesDelegates.Func<OLVListItem, OLVListSubItem, Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, item, subItem);
+            }
+            FakesDelegates.Func<OLVListItem, OLVListSubItem, Rectangle> func = this.CalculateItemBoundsOLVListItemOLVListSubItem;
+            if (func != null)
+            {
+                return func(item, subItem);
+            }
+            if (___callBase)
+            {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Rectangle>(this, "CalculateItemBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of TextAdornment.CalculateTextBounds(Graphics g, Rectangle r, String s)
+        /// </summary>
+        protected override System.Drawing.Rectangle CalculateTextBounds(System.Drawing.Graphics g, System.Drawing.Rectangle r, string s)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Graphics, Rectangle, string, Rectangle> stubMethod = new FakesDelegates.Func<Graphics, Rectangle, string, Rectangle>(this.CalculateTextBounds);
+                observer.Enter(typeof(TextAdornment), stubMethod, g, r, s);
+            }
+            FakesDelegates.Func<Graphics, Rectangle, string, Rectangle> func = this.CalculateTextBoundsGraphicsRectangleString;
+            if (func != null)
+            {
+                return func(g, r, s);
+            }
+            if (___callBase)
+            {
+                return base.CalculateTextBounds(g, r, s);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Rectangle>(this, "CalculateTextBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Rectangle, Size, Rectangle> stubMethod = new FakesDelegates.Func<Rectangle, Size, Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, r, sz);
+            }
+            FakesDelegates.Func<Rectangle, Size, Rectangle> func = this.CreateAlignedRectangleRectangleSize;
+            if (func != null)
+            {
+                return func(r, sz);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz, System.Drawing.ContentAlignment corner, System.Drawing.ContentAlignment referenceCorner, System.Drawing.Size offset)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Rectangle, Size, ContentAlignment, ContentAlignment, Size, Rectangle> stubMethod = new FakesDelegates.Func<Rectangle, Size, ContentAlignment, ContentAlignment, Size, Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, r, sz, corner, referenceCorner, offset);
+            }
+            FakesDelegates.Func<Rectangle, Size, ContentAlignment, ContentAlignment, Size, Rectangle> func = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if (func != null)
+            {
+                return func(r, sz, corner, referenceCorner, offset);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawBorderedText(Graphics g, Rectangle textRect, String text, Int32 transparency)
+        /// </summary>
+        protected override void DrawBorderedText(System.Drawing.Graphics g, System.Drawing.Rectangle textRect, string text, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Graphics, Rectangle, string, int> stubMethod = new FakesDelegates.Action<Graphics, Rectangle, string, int>(this.DrawBorderedText);
+                observer.Enter(typeof(TextAdornment), stubMethod, g, textRect, text, transparency);
+            }
+            FakesDelegates.Action<Graphics, Rectangle, string, int> func = this.DrawBorderedTextGraphicsRectangleStringInt32;
+            if (func != null)
+            {
+                func(g, textRect, text, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawBorderedText(g, textRect, text, transparency);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "DrawBorderedText");
+        }
+
+        /// <summary>
+        /// Sets the stub of BillboardOverlay.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void Draw(SolviRenSoftware.ObjectListView objectListView, System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> stubMethod = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
+                observer.Enter(typeof(BillboardOverlay), stubMethod, objectListView, graphics, rectangle);
+            }
+            FakesDelegates.Action<ObjectListView, Graphics, Rectangle> func = this.DrawObjectListViewGraphicsRectangle;
+            if (func != null)
+            {
+                func(objectListView, graphics, rectangle);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Draw(objectListView, graphics, rectangle);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "Draw");
+        }
+
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r)
+        /// </summary>
+        public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Graphics, Rectangle> stubMethod = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawText);
+                observer.Enter(typeof(TextAdornment), stubMethod, g, r);
+            }
+            FakesDelegates.Action<Graphics, Rectangle> func = this.DrawTextGraphicsRectangle;
+            if (func != null)
+            {
+                func(g, r);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawText(g, r);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "DrawText");
+        }
+
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r, String s, Int32 transparency)
+        /// </summary>
+        public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string s, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Graphics, Rectangle, string, int> stubMethod = new FakesDelegates.Action<Graphics, Rectangle, string, int>(this.DrawText);
+                observer.Enter(typeof(TextAdornment), stubMethod, g, r, s, transparency);
+            }
+            FakesDelegates.Action<Graphics, Rectangle, string, int> func = this.DrawTextGraphicsRectangleStringInt32;
+            if (func != null)
+            {
+                func(g, r, s, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawText(g, r, s, transparency);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "DrawText");
+        }
+
+        /// <summary>
+        /// Sets the stub of TextAdornment.GetRoundedRect(Rectangle rect, Single diameter)
+        /// </summary>
+        protected override System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(System.Drawing.Rectangle rect, float diameter)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Rectangle, float, GraphicsPath> stubMethod = new FakesDelegates.Func<Rectangle, float, GraphicsPath>(this.GetRoundedRect);
+                observer.Enter(typeof(TextAdornment), stubMethod, rect, diameter);
+            }
+            FakesDelegates.Func<Rectangle, float, GraphicsPath> func = this.GetRoundedRectRectangleSingle;
+            if (func != null)
+            {
+                return func(rect, diameter);
+            }
+            if (___callBase)
+            {
+                return base.GetRoundedRect(rect, diameter);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubBillboardOverlay, System.Drawing.Drawing2D.GraphicsPath>(this, "GetRoundedRect");
+        }
+
+        /// <summary>
         /// Gets or sets the string format used to draw the text.
         /// </summary>
         public override System.Drawing.StringFormat StringFormat
@@ -197,6 +483,31 @@ namespace SolviRenSoftware.Fakes
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "set_StringFormat");
             }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
+        /// </summary>
+        protected override void UnapplyRotation(System.Drawing.Graphics g)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Graphics> stubMethod = new FakesDelegates.Action<Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(GraphicAdornment), stubMethod, g);
+            }
+            FakesDelegates.Action<Graphics> func = this.UnapplyRotationGraphics;
+            if (func != null)
+            {
+                func(g);
+                return;
+            }
+            if (___callBase)
+            {
+                base.UnapplyRotation(g);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubBillboardOverlay>(this, "UnapplyRotation");
         }
 
         /// <summary>
