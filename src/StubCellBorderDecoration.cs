@@ -85,6 +85,31 @@ namespace SolviRenSoftware.Fakes
         public FakesDelegates.Func<System.Drawing.Rectangle> CalculateBounds01;
 
         /// <summary>
+        /// Sets the stub of CellBorderDecoration.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void Draw(SolviRenSoftware.ObjectListView objectListView, System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> behaviorDelegate = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
+                observer.Enter(typeof(CellBorderDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+            }
+            FakesDelegates.Action<ObjectListView, Graphics, Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
+            if ((object)drawObjectListViewGraphicsRectangle != null)
+            {
+                drawObjectListViewGraphicsRectangle(objectListView, graphics, rectangle);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Draw(objectListView, graphics, rectangle);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubCellBorderDecoration>(this, "Draw");
+        }
+
+        /// <summary>
         /// Sets the stub of Decoration.Draw(ObjectListView olv, Graphics g, Rectangle r)
         /// </summary>
         public FakesDelegates.Action<ObjectListView, Graphics, Rectangle> DrawObjectListViewGraphicsRectangle;
