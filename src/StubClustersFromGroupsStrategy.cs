@@ -98,5 +98,95 @@ namespace SolviRenSoftware.Fakes
                 ___instanceObserver = value;
             }
         }
+        /// <summary>
+        /// Sets the stub of ClusteringStrategy.ApplyDisplayFormat(ICluster cluster, String s)
+        /// </summary>
+        protected override string ApplyDisplayFormat(SolviRenSoftware.ICluster cluster, string s)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string> instanceFuncToObserve = this.ApplyDisplayFormat;
+                observer.Enter(typeof(SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, cluster, s);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string> ApplyDisplayFormatIClusterString = this.ApplyDisplayFormatIClusterString;
+            if (ApplyDisplayFormatIClusterString != null)
+                return ApplyDisplayFormatIClusterString(cluster, s);
+            if (this.___callBase)
+                return base.ApplyDisplayFormat(cluster, s);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<SolviRenSoftware.Fakes.StubClustersFromGroupsStrategy, string>(this, "ApplyDisplayFormat");
+        }
+        /// <summary>
+        /// Sets the stub of ClusteringStrategy.CreateCluster(Object clusterKey)
+        /// </summary>
+        public override SolviRenSoftware.ICluster CreateCluster(object clusterKey)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> instanceFuncToObserve = this.CreateCluster;
+                observer.Enter(typeof(SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, clusterKey);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> CreateClusterObject = this.CreateClusterObject;
+            if (CreateClusterObject != null)
+                return CreateClusterObject(clusterKey);
+            if (this.___callBase)
+                return base.CreateCluster(clusterKey);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<SolviRenSoftware.Fakes.StubClustersFromGroupsStrategy, SolviRenSoftware.ICluster>(this, "CreateCluster");
+        }
+        /// <summary>
+        /// Sets the stub of ClusteringStrategy.CreateFilter(IList valuesChosenForFiltering)
+        /// </summary>
+        public override SolviRenSoftware.IModelFilter CreateFilter(System.Collections.IList valuesChosenForFiltering)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> instanceFuncToObserve = this.CreateFilter;
+                observer.Enter(typeof(SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, valuesChosenForFiltering);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> CreateFilterIList = this.CreateFilterIList;
+            if (CreateFilterIList != null)
+                return CreateFilterIList(valuesChosenForFiltering);
+            if (this.___callBase)
+                return base.CreateFilter(valuesChosenForFiltering);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<SolviRenSoftware.Fakes.StubClustersFromGroupsStrategy, SolviRenSoftware.IModelFilter>(this, "CreateFilter");
+        }
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.GetClusterDisplayLabel(ICluster cluster)
+        /// </summary>
+        public override string GetClusterDisplayLabel(SolviRenSoftware.ICluster cluster)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> instanceFuncToObserve = this.GetClusterDisplayLabel;
+                observer.Enter(typeof(SolviRenSoftware.ClustersFromGroupsStrategy), instanceFuncToObserve, cluster);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> GetClusterDisplayLabelICluster = this.GetClusterDisplayLabelICluster;
+            if (GetClusterDisplayLabelICluster != null)
+                return GetClusterDisplayLabelICluster(cluster);
+            if (this.___callBase)
+                return base.GetClusterDisplayLabel(cluster);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<SolviRenSoftware.Fakes.StubClustersFromGroupsStrategy, string>(this, "GetClusterDisplayLabel");
+        }
+        /// <summary>
+        /// Sets the stub of ClustersFromGroupsStrategy.GetClusterKey(Object model)
+        /// </summary>
+        public override object GetClusterKey(object model)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> instanceFuncToObserve = this.GetClusterKey;
+                observer.Enter(typeof(SolviRenSoftware.ClustersFromGroupsStrategy), instanceFuncToObserve, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> GetClusterKeyObject = this.GetClusterKeyObject;
+            if (GetClusterKeyObject != null)
+                return GetClusterKeyObject(model);
+            if (this.___callBase)
+                return base.GetClusterKey(model);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<SolviRenSoftware.Fakes.StubClustersFromGroupsStrategy, object>(this, "GetClusterKey");
+        }
     } // StubClustersFromGroupsStrategy
 } //SolviRenSoftware.Fakes
