@@ -71,6 +71,60 @@ namespace SolviRenSoftware.Fakes
             }
         }
         /// <summary>
+        /// Sets the stub of ClusteringStrategy.ApplyDisplayFormat(ICluster cluster, String s)
+        /// </summary>
+        protected override global::System.String ApplyDisplayFormat(global::SolviRenSoftware.ICluster cluster, global::System.String s)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ICluster, global::System.String, global::System.String> instanceFuncToObserve = this.ApplyDisplayFormat;
+                observer.Enter(typeof(global::SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, cluster, s);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ICluster, global::System.String, global::System.String> ApplyDisplayFormatIClusterString = this.ApplyDisplayFormatIClusterString;
+            if (ApplyDisplayFormatIClusterString != null)
+                return ApplyDisplayFormatIClusterString(cluster, s);
+            if (this.___callBase)
+                return base.ApplyDisplayFormat(cluster, s);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::System.String>(this, "ApplyDisplayFormat");
+        }
+        /// <summary>
+        /// Sets the stub of ClusteringStrategy.CreateCluster(Object clusterKey)
+        /// </summary>
+        public override global::SolviRenSoftware.ICluster CreateCluster(global::System.Object clusterKey)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::SolviRenSoftware.ICluster> instanceFuncToObserve = this.CreateCluster;
+                observer.Enter(typeof(global::SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, clusterKey);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::SolviRenSoftware.ICluster> CreateClusterObject = this.CreateClusterObject;
+            if (CreateClusterObject != null)
+                return CreateClusterObject(clusterKey);
+            if (this.___callBase)
+                return base.CreateCluster(clusterKey);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::SolviRenSoftware.ICluster>(this, "CreateCluster");
+        }
+        /// <summary>
+        /// Sets the stub of ClusteringStrategy.CreateFilter(IList valuesChosenForFiltering)
+        /// </summary>
+        public override global::SolviRenSoftware.IModelFilter CreateFilter(global::System.Collections.IList valuesChosenForFiltering)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, global::SolviRenSoftware.IModelFilter> instanceFuncToObserve = this.CreateFilter;
+                observer.Enter(typeof(global::SolviRenSoftware.ClusteringStrategy), instanceFuncToObserve, valuesChosenForFiltering);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList, global::SolviRenSoftware.IModelFilter> CreateFilterIList = this.CreateFilterIList;
+            if (CreateFilterIList != null)
+                return CreateFilterIList(valuesChosenForFiltering);
+            if (this.___callBase)
+                return base.CreateFilter(valuesChosenForFiltering);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::SolviRenSoftware.IModelFilter>(this, "CreateFilter");
+        }
+        /// <summary>
         /// Sets the stub of DateTimeClusteringStrategy.DateToString(DateTime dateTime)
         /// </summary>
         protected override global::System.String DateToString(global::System.DateTime dateTime)
@@ -98,6 +152,42 @@ namespace SolviRenSoftware.Fakes
             // Nothing handled the call, so the result comes from whatever behaviour
             // InstanceBehavior resolves to.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::System.String>(this, "DateToString");
+        }
+        /// <summary>
+        /// Sets the stub of DateTimeClusteringStrategy.GetClusterDisplayLabel(ICluster cluster)
+        /// </summary>
+        public override global::System.String GetClusterDisplayLabel(global::SolviRenSoftware.ICluster cluster)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ICluster, global::System.String> instanceFuncToObserve = this.GetClusterDisplayLabel;
+                observer.Enter(typeof(global::SolviRenSoftware.DateTimeClusteringStrategy), instanceFuncToObserve, cluster);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ICluster, global::System.String> GetClusterDisplayLabelICluster = this.GetClusterDisplayLabelICluster;
+            if (GetClusterDisplayLabelICluster != null)
+                return GetClusterDisplayLabelICluster(cluster);
+            if (this.___callBase)
+                return base.GetClusterDisplayLabel(cluster);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::System.String>(this, "GetClusterDisplayLabel");
+        }
+        /// <summary>
+        /// Sets the stub of DateTimeClusteringStrategy.GetClusterKey(Object model)
+        /// </summary>
+        public override global::System.Object GetClusterKey(global::System.Object model)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> instanceFuncToObserve = this.GetClusterKey;
+                observer.Enter(typeof(global::SolviRenSoftware.DateTimeClusteringStrategy), instanceFuncToObserve, model);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> GetClusterKeyObject = this.GetClusterKeyObject;
+            if (GetClusterKeyObject != null)
+                return GetClusterKeyObject(model);
+            if (this.___callBase)
+                return base.GetClusterKey(model);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDateTimeClusteringStrategy, global::System.Object>(this, "GetClusterKey");
         }
         /// <summary>
         /// Sets the stub of DateTimeClusteringStrategy.ApplyDisplayFormat
