@@ -130,6 +130,34 @@ namespace SolviRenSoftware.Fakes
                 ___instanceObserver = value;
             }
         }
+        /// <summary>Sets the stub of FlagBitSetFilter.DoesValueMatch(Object model)</summary>
+        protected override bool DoesValueMatch(object model)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(FlagBitSetFilter), (FakesDelegates.Func<object, bool>)(this.DoesValueMatch), model);
+            FakesDelegates.Func<object, bool> hook = this.DoesValueMatchObject;
+            if (hook != null)
+                return hook.Invoke(model);
+            else if (___callBase)
+                return base.DoesValueMatch(model);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagBitSetFilter, bool>(this, "DoesValueMatch");
+        }
+        /// <summary>Sets the stub of OneOfFilter.Filter(Object modelObject)</summary>
+        public override bool Filter(object modelObject)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(OneOfFilter), (FakesDelegates.Func<object, bool>)(this.Filter), modelObject);
+            FakesDelegates.Func<object, bool> hook = this.FilterObject;
+            if (hook != null)
+                return hook.Invoke(modelObject);
+            else if (___callBase)
+                return base.Filter(modelObject);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagBitSetFilter, bool>(this, "Filter");
+        }
         /// <summary>
         /// Gets or sets all of the values from which user can pick when filtering
         /// </summary>
