@@ -96,5 +96,75 @@ namespace SolviRenSoftware.Fakes
                 ___instanceObserver = value;
             }
         }
+        /// <summary>Sets the stub of ClusteringStrategy.ApplyDisplayFormat(ICluster cluster, String s)</summary>
+        protected override string ApplyDisplayFormat(ICluster cluster, string s)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(ClusteringStrategy), (FakesDelegates.Func<ICluster, string, string>)(this.ApplyDisplayFormat), cluster, s);
+            FakesDelegates.Func<ICluster, string, string> hook = this.ApplyDisplayFormatIClusterString;
+            if (hook != null)
+                return hook.Invoke(cluster, s);
+            else if (___callBase)
+                return base.ApplyDisplayFormat(cluster, s);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagClusteringStrategy, string>(this, "ApplyDisplayFormat");
+        }
+        /// <summary>Sets the stub of ClusteringStrategy.CreateCluster(Object clusterKey)</summary>
+        public override ICluster CreateCluster(object clusterKey)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(ClusteringStrategy), (FakesDelegates.Func<object, ICluster>)(this.CreateCluster), clusterKey);
+            FakesDelegates.Func<object, ICluster> hook = this.CreateClusterObject;
+            if (hook != null)
+                return hook.Invoke(clusterKey);
+            else if (___callBase)
+                return base.CreateCluster(clusterKey);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagClusteringStrategy, ICluster>(this, "CreateCluster");
+        }
+        /// <summary>Sets the stub of FlagClusteringStrategy.CreateFilter(IList list)</summary>
+        public override IModelFilter CreateFilter(System.Collections.IList list)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(FlagClusteringStrategy), (FakesDelegates.Func<System.Collections.IList, IModelFilter>)(this.CreateFilter), list);
+            FakesDelegates.Func<System.Collections.IList, IModelFilter> hook = this.CreateFilterIList;
+            if (hook != null)
+                return hook.Invoke(list);
+            else if (___callBase)
+                return base.CreateFilter(list);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagClusteringStrategy, IModelFilter>(this, "CreateFilter");
+        }
+        /// <summary>Sets the stub of FlagClusteringStrategy.GetClusterDisplayLabel(ICluster cluster)</summary>
+        public override string GetClusterDisplayLabel(ICluster cluster)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(FlagClusteringStrategy), (FakesDelegates.Func<ICluster, string>)(this.GetClusterDisplayLabel), cluster);
+            FakesDelegates.Func<ICluster, string> hook = this.GetClusterDisplayLabelICluster;
+            if (hook != null)
+                return hook.Invoke(cluster);
+            else if (___callBase)
+                return base.GetClusterDisplayLabel(cluster);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagClusteringStrategy, string>(this, "GetClusterDisplayLabel");
+        }
+        /// <summary>Sets the stub of FlagClusteringStrategy.GetClusterKey(Object model)</summary>
+        public override object GetClusterKey(object model)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(FlagClusteringStrategy), (FakesDelegates.Func<object, object>)(this.GetClusterKey), model);
+            FakesDelegates.Func<object, object> hook = this.GetClusterKeyObject;
+            if (hook != null)
+                return hook.Invoke(model);
+            else if (___callBase)
+                return base.GetClusterKey(model);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFlagClusteringStrategy, object>(this, "GetClusterKey");
+        }
     }
 }
