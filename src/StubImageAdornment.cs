@@ -92,6 +92,152 @@ namespace SolviRenSoftware.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
+        /// </summary>
+        protected override void ApplyRotation(System.Drawing.Graphics g, System.Drawing.Rectangle r)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g, r);
+            }
+            var fake = this.ApplyRotationGraphicsRectangle;
+            if (fake != null)
+            {
+                fake(g, r);
+                return;
+            }
+            if (___callBase)
+            {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageAdornment>(this, "ApplyRotation");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateAlignedPosition(System.Drawing.Point pt, System.Drawing.Size size, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, pt, size, corner);
+            }
+            var fake = this.CalculateAlignedPositionPointSizeContentAlignment;
+            if (fake != null)
+            {
+                return fake(pt, size, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageAdornment, System.Drawing.Point>(this, "CalculateAlignedPosition");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateCorner(System.Drawing.Rectangle r, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, corner);
+            }
+            var fake = this.CalculateCornerRectangleContentAlignment;
+            if (fake != null)
+            {
+                return fake(r, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateCorner(r, corner);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageAdornment, System.Drawing.Point>(this, "CalculateCorner");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
+        /// </summary>
+        public override System.Drawing.Rectangle CalculateItemBounds(SolviRenSoftware.OLVListItem item, SolviRenSoftware.OLVListSubItem subItem)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, item, subItem);
+            }
+            var fake = this.CalculateItemBoundsOLVListItemOLVListSubItem;
+            if (fake != null)
+            {
+                return fake(item, subItem);
+            }
+            if (___callBase)
+            {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageAdornment, System.Drawing.Rectangle>(this, "CalculateItemBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz);
+            }
+            var fake = this.CreateAlignedRectangleRectangleSize;
+            if (fake != null)
+            {
+                return fake(r, sz);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageAdornment, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz, System.Drawing.ContentAlignment corner, System.Drawing.ContentAlignment referenceCorner, System.Drawing.Size offset)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz, corner, referenceCorner, offset);
+            }
+            var fake = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if (fake != null)
+            {
+                return fake(r, sz, corner, referenceCorner, offset);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageAdornment, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
         /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r)
         /// </summary>
         public override void DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r)
@@ -233,6 +379,32 @@ namespace SolviRenSoftware.Fakes
             }
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubImageAdornment>(this, "DrawTransparentBitmap");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
+        /// </summary>
+        protected override void UnapplyRotation(System.Drawing.Graphics g)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g);
+            }
+            var fake = this.UnapplyRotationGraphics;
+            if (fake != null)
+            {
+                fake(g);
+                return;
+            }
+            if (___callBase)
+            {
+                base.UnapplyRotation(g);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageAdornment>(this, "UnapplyRotation");
         }
 
         private void InitializeStub()
