@@ -96,6 +96,230 @@ namespace SolviRenSoftware.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
+        /// </summary>
+        protected override void ApplyRotation(System.Drawing.Graphics g, System.Drawing.Rectangle r)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g, r);
+            }
+            var fake = this.ApplyRotationGraphicsRectangle;
+            if (fake != null)
+            {
+                fake(g, r);
+                return;
+            }
+            if (___callBase)
+            {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "ApplyRotation");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateAlignedPosition(System.Drawing.Point pt, System.Drawing.Size size, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, pt, size, corner);
+            }
+            var fake = this.CalculateAlignedPositionPointSizeContentAlignment;
+            if (fake != null)
+            {
+                return fake(pt, size, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageDecoration, System.Drawing.Point>(this, "CalculateAlignedPosition");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
+        /// </summary>
+        public override System.Drawing.Point CalculateCorner(System.Drawing.Rectangle r, System.Drawing.ContentAlignment corner)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, corner);
+            }
+            var fake = this.CalculateCornerRectangleContentAlignment;
+            if (fake != null)
+            {
+                return fake(r, corner);
+            }
+            if (___callBase)
+            {
+                return base.CalculateCorner(r, corner);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageDecoration, System.Drawing.Point>(this, "CalculateCorner");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
+        /// </summary>
+        public override System.Drawing.Rectangle CalculateItemBounds(SolviRenSoftware.OLVListItem item, SolviRenSoftware.OLVListSubItem subItem)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, item, subItem);
+            }
+            var fake = this.CalculateItemBoundsOLVListItemOLVListSubItem;
+            if (fake != null)
+            {
+                return fake(item, subItem);
+            }
+            if (___callBase)
+            {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageDecoration, System.Drawing.Rectangle>(this, "CalculateItemBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz);
+            }
+            var fake = this.CreateAlignedRectangleRectangleSize;
+            if (fake != null)
+            {
+                return fake(r, sz);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageDecoration, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
+        /// </summary>
+        public override System.Drawing.Rectangle CreateAlignedRectangle(System.Drawing.Rectangle r, System.Drawing.Size sz, System.Drawing.ContentAlignment corner, System.Drawing.ContentAlignment referenceCorner, System.Drawing.Size offset)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz, corner, referenceCorner, offset);
+            }
+            var fake = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if (fake != null)
+            {
+                return fake(r, sz, corner, referenceCorner, offset);
+            }
+            if (___callBase)
+            {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubImageDecoration, System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r)
+        /// </summary>
+        public override void DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r);
+            }
+            var fake = this.DrawImageGraphicsRectangle;
+            if (fake != null)
+            {
+                fake(g, r);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawImage(g, r);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "DrawImage");
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, int transparency)
+        /// </summary>
+        public override void DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+            }
+            var fake = this.DrawImageGraphicsRectangleImageInt32;
+            if (fake != null)
+            {
+                fake(g, r, image, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawImage(g, r, image, transparency);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "DrawImage");
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, Size sz, int transparency)
+        /// </summary>
+        public override void DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image, System.Drawing.Size sz, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, System.Drawing.Size, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, sz, transparency);
+            }
+            var fake = this.DrawImageGraphicsRectangleImageSizeInt32;
+            if (fake != null)
+            {
+                fake(g, r, image, sz, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawImage(g, r, image, sz, transparency);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "DrawImage");
+        }
+
+        /// <summary>
         /// Sets the stub of ImageDecoration.Draw(ObjectListView olv, Graphics g, Rectangle r)
         /// </summary>
         public override void Draw(SolviRenSoftware.ObjectListView olv, System.Drawing.Graphics g, System.Drawing.Rectangle r)
@@ -126,6 +350,84 @@ namespace SolviRenSoftware.Fakes
             }
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "Draw");
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawScaledImage(Graphics g, Rectangle r, Image image, int transparency)
+        /// </summary>
+        public override void DrawScaledImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawScaledImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+            }
+            var fake = this.DrawScaledImageGraphicsRectangleImageInt32;
+            if (fake != null)
+            {
+                fake(g, r, image, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawScaledImage(g, r, image, transparency);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "DrawScaledImage");
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawTransparentBitmap(Graphics g, Rectangle r, Image image, int transparency)
+        /// </summary>
+        protected override void DrawTransparentBitmap(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image, int transparency)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawTransparentBitmap);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+            }
+            var fake = this.DrawTransparentBitmapGraphicsRectangleImageInt32;
+            if (fake != null)
+            {
+                fake(g, r, image, transparency);
+                return;
+            }
+            if (___callBase)
+            {
+                base.DrawTransparentBitmap(g, r, image, transparency);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "DrawTransparentBitmap");
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
+        /// </summary>
+        protected override void UnapplyRotation(System.Drawing.Graphics g)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g);
+            }
+            var fake = this.UnapplyRotationGraphics;
+            if (fake != null)
+            {
+                fake(g);
+                return;
+            }
+            if (___callBase)
+            {
+                base.UnapplyRotation(g);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubImageDecoration>(this, "UnapplyRotation");
         }
 
         private void InitializeStub()
