@@ -79,6 +79,207 @@ namespace SolviRenSoftware.Fakes {
         }
 
         /// <summary>
+        /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
+        /// </summary>
+        protected override void ApplyRotation(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> ___d = this.ApplyRotation;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> func = this.ApplyRotationGraphicsRectangle;
+            if ((func != null)) {
+                func.Invoke(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "ApplyRotation");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
+        /// </summary>
+        public override global::System.Drawing.Point CalculateAlignedPosition(global::System.Drawing.Point pt, global::System.Drawing.Size size, global::System.Drawing.ContentAlignment corner) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> ___d = this.CalculateAlignedPosition;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, pt, size, corner);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> func = this.CalculateAlignedPositionPointSizeContentAlignment;
+            if ((func != null)) {
+                return func.Invoke(pt, size, corner);
+            }
+            if (this.___callBase) {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImageOverlay, global::System.Drawing.Point>(this, "CalculateAlignedPosition");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
+        /// </summary>
+        public override global::System.Drawing.Point CalculateCorner(global::System.Drawing.Rectangle r, global::System.Drawing.ContentAlignment corner) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> ___d = this.CalculateCorner;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, corner);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> func = this.CalculateCornerRectangleContentAlignment;
+            if ((func != null)) {
+                return func.Invoke(r, corner);
+            }
+            if (this.___callBase) {
+                return base.CalculateCorner(r, corner);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImageOverlay, global::System.Drawing.Point>(this, "CalculateCorner");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CalculateItemBounds(global::SolviRenSoftware.OLVListItem item, global::SolviRenSoftware.OLVListSubItem subItem) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> ___d = this.CalculateItemBounds;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, item, subItem);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> func = this.CalculateItemBoundsOLVListItemOLVListSubItem;
+            if ((func != null)) {
+                return func.Invoke(item, subItem);
+            }
+            if (this.___callBase) {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImageOverlay, global::System.Drawing.Rectangle>(this, "CalculateItemBounds");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> ___d = this.CreateAlignedRectangle;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> func = this.CreateAlignedRectangleRectangleSize;
+            if ((func != null)) {
+                return func.Invoke(r, sz);
+            }
+            if (this.___callBase) {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImageOverlay, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz, global::System.Drawing.ContentAlignment corner, global::System.Drawing.ContentAlignment referenceCorner, global::System.Drawing.Size offset) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> ___d = this.CreateAlignedRectangle;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz, corner, referenceCorner, offset);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> func = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if ((func != null)) {
+                return func.Invoke(r, sz, corner, referenceCorner, offset);
+            }
+            if (this.___callBase) {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubImageOverlay, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r)
+        /// </summary>
+        public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> ___d = this.DrawImage;
+                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> func = this.DrawImageGraphicsRectangle;
+            if ((func != null)) {
+                func.Invoke(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawImage(g, r);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "DrawImage");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, Int32 transparency)
+        /// </summary>
+        public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawImage;
+                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawImageGraphicsRectangleImageInt32;
+            if ((func != null)) {
+                func.Invoke(g, r, image, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawImage(g, r, image, transparency);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "DrawImage");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, Size sz, Int32 transparency)
+        /// </summary>
+        public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, global::System.Drawing.Size sz, int transparency) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, global::System.Drawing.Size, int> ___d = this.DrawImage;
+                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, sz, transparency);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, global::System.Drawing.Size, int> func = this.DrawImageGraphicsRectangleImageSizeInt32;
+            if ((func != null)) {
+                func.Invoke(g, r, image, sz, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawImage(g, r, image, sz, transparency);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "DrawImage");
+                return;
+            }
+        }
+
+        /// <summary>
         /// Overrides ImageOverlay.Draw(ObjectListView olv, Graphics g, Rectangle r)
         /// </summary>
         public override void Draw(global::SolviRenSoftware.ObjectListView olv, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
@@ -107,6 +308,78 @@ namespace SolviRenSoftware.Fakes {
             }
             else {
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "Draw");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawScaledImage(Graphics g, Rectangle r, Image image, Int32 transparency)
+        /// </summary>
+        public override void DrawScaledImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawScaledImage;
+                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawScaledImageGraphicsRectangleImageInt32;
+            if ((func != null)) {
+                func.Invoke(g, r, image, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawScaledImage(g, r, image, transparency);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "DrawScaledImage");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of ImageAdornment.DrawTransparentBitmap(Graphics g, Rectangle r, Image image, Int32 transparency)
+        /// </summary>
+        protected override void DrawTransparentBitmap(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawTransparentBitmap;
+                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawTransparentBitmapGraphicsRectangleImageInt32;
+            if ((func != null)) {
+                func.Invoke(g, r, image, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawTransparentBitmap(g, r, image, transparency);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "DrawTransparentBitmap");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
+        /// </summary>
+        protected override void UnapplyRotation(global::System.Drawing.Graphics g) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observers != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> ___d = this.UnapplyRotation;
+                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> func = this.UnapplyRotationGraphics;
+            if ((func != null)) {
+                func.Invoke(g);
+                return;
+            }
+            if (this.___callBase) {
+                base.UnapplyRotation(g);
+                return;
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubImageOverlay>(this, "UnapplyRotation");
                 return;
             }
         }
