@@ -72,5 +72,53 @@ namespace SolviRenSoftware.Fakes
             get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>
+        /// Sets the stub of LightBoxDecoration.CalculateBounds()
+        /// </summary>
+        protected override global::System.Drawing.Rectangle CalculateBounds()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>(this.CalculateBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), behaviorDelegate);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> calculateBounds01 = this.CalculateBounds01;
+            if ((object)calculateBounds01 != null)
+            {
+                return calculateBounds01();
+            }
+            if (this.___callBase)
+            {
+                return base.CalculateBounds();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLightBoxDecoration, global::System.Drawing.Rectangle>(this, "CalculateBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of LightBoxDecoration.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void Draw(global::SolviRenSoftware.ObjectListView objectListView, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(this.Draw);
+                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
+            if ((object)drawObjectListViewGraphicsRectangle != null)
+            {
+                drawObjectListViewGraphicsRectangle(objectListView, graphics, rectangle);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Draw(objectListView, graphics, rectangle);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubLightBoxDecoration>(this, "Draw");
+        }
     }
 }
