@@ -70,5 +70,28 @@ namespace SolviRenSoftware.Fakes
             get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>
+        /// Sets the stub of ListFilter.Filter(IEnumerable enumerable)
+        /// </summary>
+        public override global::System.Collections.IEnumerable Filter(global::System.Collections.IEnumerable enumerable)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable>(this.Filter);
+                observer.Enter(typeof(global::SolviRenSoftware.ListFilter), behaviorDelegate, enumerable);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> filterIEnumerable = this.FilterIEnumerable;
+            if ((object)filterIEnumerable != null)
+            {
+                return filterIEnumerable(enumerable);
+            }
+            if (this.___callBase)
+            {
+                return base.Filter(enumerable);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubListFilter, global::System.Collections.IEnumerable>(this, "Filter");
+        }
     }
 }
