@@ -122,6 +122,512 @@ namespace SolviRenSoftware.Fakes
         #region Stubbed Instance Methods
 
         /// <summary>
+        /// Sets the stub of SimpleDropSink.CalculateDropAction(DragEventArgs args, Point pt)
+        /// </summary>
+        public override System.Windows.Forms.DragDropEffects CalculateDropAction(System.Windows.Forms.DragEventArgs args, System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.DragEventArgs, System.Drawing.Point, System.Windows.Forms.DragDropEffects> observed = CalculateDropAction;
+                observer.Enter(typeof(SimpleDropSink), observed, args, pt);
+            }
+
+            FakesDelegates.Func<System.Windows.Forms.DragEventArgs, System.Drawing.Point, System.Windows.Forms.DragDropEffects> d = CalculateDropActionDragEventArgsPoint;
+            if (d != null)
+                return d(args, pt);
+
+            if (___callBase)
+                return base.CalculateDropAction(args, pt);
+            else
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRearrangingDropSink, System.Windows.Forms.DragDropEffects>
+                    (this, "CalculateDropAction");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.CalculateDropTarget(OlvDropEventArgs args, Point pt)
+        /// </summary>
+        protected override void CalculateDropTarget(SolviRenSoftware.OlvDropEventArgs args, System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs, System.Drawing.Point> observed = CalculateDropTarget;
+                observer.Enter(typeof(SimpleDropSink), observed, args, pt);
+            }
+
+            FakesDelegates.Action<OlvDropEventArgs, System.Drawing.Point> d = CalculateDropTargetOlvDropEventArgsPoint;
+            if (d != null)
+                { d(args, pt); return; }
+
+            if (___callBase)
+                base.CalculateDropTarget(args, pt);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "CalculateDropTarget");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.CalculateDropTargetRectangle(OLVListItem item, Int32 subItem)
+        /// </summary>
+        protected override System.Drawing.Rectangle CalculateDropTargetRectangle(SolviRenSoftware.OLVListItem item, int subItem)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<OLVListItem, int, System.Drawing.Rectangle> observed = CalculateDropTargetRectangle;
+                observer.Enter(typeof(SimpleDropSink), observed, item, subItem);
+            }
+
+            FakesDelegates.Func<OLVListItem, int, System.Drawing.Rectangle> d = CalculateDropTargetRectangleOLVListItemInt32;
+            if (d != null)
+                return d(item, subItem);
+
+            if (___callBase)
+                return base.CalculateDropTargetRectangle(item, subItem);
+            else
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRearrangingDropSink, System.Drawing.Rectangle>
+                    (this, "CalculateDropTargetRectangle");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.CheckScrolling(Point pt)
+        /// </summary>
+        protected override void CheckScrolling(System.Drawing.Point pt)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Point> observed = CheckScrolling;
+                observer.Enter(typeof(SimpleDropSink), observed, pt);
+            }
+
+            FakesDelegates.Action<System.Drawing.Point> d = CheckScrollingPoint;
+            if (d != null)
+                { d(pt); return; }
+
+            if (___callBase)
+                base.CheckScrolling(pt);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "CheckScrolling");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Cleanup()
+        /// </summary>
+        protected override void Cleanup()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = Cleanup;
+                observer.Enter(typeof(SimpleDropSink), observed);
+            }
+
+            FakesDelegates.Action d = Cleanup01;
+            if (d != null)
+                { d(); return; }
+
+            if (___callBase)
+                base.Cleanup();
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "Cleanup");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawBetweenLine(Graphics g, Int32 x1, Int32 y1, Int32 x2, Int32 y2)
+        /// </summary>
+        protected override void DrawBetweenLine(System.Drawing.Graphics g, int x1, int y1, int x2, int y2)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, int, int, int, int> observed = DrawBetweenLine;
+                observer.Enter(typeof(SimpleDropSink), observed, g, x1, y1, x2, y2);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, int, int, int, int> d = DrawBetweenLineGraphicsInt32Int32Int32Int32;
+            if (d != null)
+                { d(g, x1, y1, x2, y2); return; }
+
+            if (___callBase)
+                base.DrawBetweenLine(g, x1, y1, x2, y2);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawBetweenLine");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedbackAboveItemTarget(Graphics g, Rectangle bounds)
+        /// </summary>
+        protected override void DrawFeedbackAboveItemTarget(System.Drawing.Graphics g, System.Drawing.Rectangle bounds)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observed = DrawFeedbackAboveItemTarget;
+                observer.Enter(typeof(SimpleDropSink), observed, g, bounds);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawFeedbackAboveItemTargetGraphicsRectangle;
+            if (d != null)
+                { d(g, bounds); return; }
+
+            if (___callBase)
+                base.DrawFeedbackAboveItemTarget(g, bounds);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawFeedbackAboveItemTarget");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedbackBackgroundTarget(Graphics g, Rectangle bounds)
+        /// </summary>
+        protected override void DrawFeedbackBackgroundTarget(System.Drawing.Graphics g, System.Drawing.Rectangle bounds)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observed = DrawFeedbackBackgroundTarget;
+                observer.Enter(typeof(SimpleDropSink), observed, g, bounds);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawFeedbackBackgroundTargetGraphicsRectangle;
+            if (d != null)
+                { d(g, bounds); return; }
+
+            if (___callBase)
+                base.DrawFeedbackBackgroundTarget(g, bounds);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawFeedbackBackgroundTarget");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedbackBelowItemTarget(Graphics g, Rectangle bounds)
+        /// </summary>
+        protected override void DrawFeedbackBelowItemTarget(System.Drawing.Graphics g, System.Drawing.Rectangle bounds)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observed = DrawFeedbackBelowItemTarget;
+                observer.Enter(typeof(SimpleDropSink), observed, g, bounds);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawFeedbackBelowItemTargetGraphicsRectangle;
+            if (d != null)
+                { d(g, bounds); return; }
+
+            if (___callBase)
+                base.DrawFeedbackBelowItemTarget(g, bounds);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawFeedbackBelowItemTarget");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedback(Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void DrawFeedback(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observed = DrawFeedback;
+                observer.Enter(typeof(SimpleDropSink), observed, graphics, rectangle);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawFeedbackGraphicsRectangle;
+            if (d != null)
+                { d(graphics, rectangle); return; }
+
+            if (___callBase)
+                base.DrawFeedback(graphics, rectangle);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawFeedback");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedbackItemTarget(Graphics g, Rectangle bounds)
+        /// </summary>
+        protected override void DrawFeedbackItemTarget(System.Drawing.Graphics g, System.Drawing.Rectangle bounds)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observed = DrawFeedbackItemTarget;
+                observer.Enter(typeof(SimpleDropSink), observed, g, bounds);
+            }
+
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawFeedbackItemTargetGraphicsRectangle;
+            if (d != null)
+                { d(g, bounds); return; }
+
+            if (___callBase)
+                base.DrawFeedbackItemTarget(g, bounds);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "DrawFeedbackItemTarget");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Drop(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Drop(System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observed = Drop;
+                observer.Enter(typeof(SimpleDropSink), observed, dragEventArgs);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = DropDragEventArgs;
+            if (d != null)
+                { d(dragEventArgs); return; }
+
+            if (___callBase)
+                base.Drop(dragEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "Drop");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Enter(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Enter(System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observed = Enter;
+                observer.Enter(typeof(SimpleDropSink), observed, dragEventArgs);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = EnterDragEventArgs;
+            if (d != null)
+                { d(dragEventArgs); return; }
+
+            if (___callBase)
+                base.Enter(dragEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "Enter");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.GiveFeedback(GiveFeedbackEventArgs giveFeedbackEventArgs)
+        /// </summary>
+        public override void GiveFeedback(System.Windows.Forms.GiveFeedbackEventArgs giveFeedbackEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs> observed = GiveFeedback;
+                observer.Enter(typeof(SimpleDropSink), observed, giveFeedbackEventArgs);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs> d = GiveFeedbackGiveFeedbackEventArgs;
+            if (d != null)
+                { d(giveFeedbackEventArgs); return; }
+
+            if (___callBase)
+                base.GiveFeedback(giveFeedbackEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "GiveFeedback");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.HandleTimerTick()
+        /// </summary>
+        protected override void HandleTimerTick()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = HandleTimerTick;
+                observer.Enter(typeof(SimpleDropSink), observed);
+            }
+
+            FakesDelegates.Action d = HandleTimerTick01;
+            if (d != null)
+                { d(); return; }
+
+            if (___callBase)
+                base.HandleTimerTick();
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "HandleTimerTick");
+        }
+
+        /// <summary>
+        /// Sets the stub of AbstractDropSink.Leave()
+        /// </summary>
+        public override void Leave()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = Leave;
+                observer.Enter(typeof(AbstractDropSink), observed);
+            }
+
+            FakesDelegates.Action d = Leave01;
+            if (d != null)
+                { d(); return; }
+
+            if (___callBase)
+                base.Leave();
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "Leave");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.OnCanDrop(OlvDropEventArgs args)
+        /// </summary>
+        protected override void OnCanDrop(SolviRenSoftware.OlvDropEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs> observed = OnCanDrop;
+                observer.Enter(typeof(SimpleDropSink), observed, args);
+            }
+
+            FakesDelegates.Action<OlvDropEventArgs> d = OnCanDropOlvDropEventArgs;
+            if (d != null)
+                { d(args); return; }
+
+            if (___callBase)
+                base.OnCanDrop(args);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "OnCanDrop");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.OnDropped(OlvDropEventArgs args)
+        /// </summary>
+        protected override void OnDropped(SolviRenSoftware.OlvDropEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs> observed = OnDropped;
+                observer.Enter(typeof(SimpleDropSink), observed, args);
+            }
+
+            FakesDelegates.Action<OlvDropEventArgs> d = OnDroppedOlvDropEventArgs;
+            if (d != null)
+                { d(args); return; }
+
+            if (___callBase)
+                base.OnDropped(args);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "OnDropped");
+        }
+
+        /// <summary>
+        /// Sets the stub of RearrangingDropSink.OnModelCanDrop(ModelDropEventArgs modelDropEventArgs)
+        /// </summary>
+        protected override void OnModelCanDrop(SolviRenSoftware.ModelDropEventArgs modelDropEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModelDropEventArgs> observed = OnModelCanDrop;
+                observer.Enter(typeof(RearrangingDropSink), observed, modelDropEventArgs);
+            }
+
+            FakesDelegates.Action<ModelDropEventArgs> d = OnModelCanDropModelDropEventArgs;
+            if (d != null)
+                { d(modelDropEventArgs); return; }
+
+            if (___callBase)
+                base.OnModelCanDrop(modelDropEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "OnModelCanDrop");
+        }
+
+        /// <summary>
+        /// Sets the stub of RearrangingDropSink.OnModelDropped(ModelDropEventArgs modelDropEventArgs)
+        /// </summary>
+        protected override void OnModelDropped(SolviRenSoftware.ModelDropEventArgs modelDropEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModelDropEventArgs> observed = OnModelDropped;
+                observer.Enter(typeof(RearrangingDropSink), observed, modelDropEventArgs);
+            }
+
+            FakesDelegates.Action<ModelDropEventArgs> d = OnModelDroppedModelDropEventArgs;
+            if (d != null)
+                { d(modelDropEventArgs); return; }
+
+            if (___callBase)
+                base.OnModelDropped(modelDropEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "OnModelDropped");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Over(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Over(System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observed = Over;
+                observer.Enter(typeof(SimpleDropSink), observed, dragEventArgs);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = OverDragEventArgs;
+            if (d != null)
+                { d(dragEventArgs); return; }
+
+            if (___callBase)
+                base.Over(dragEventArgs);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "Over");
+        }
+
+        /// <summary>
+        /// Sets the stub of AbstractDropSink.QueryContinue(QueryContinueDragEventArgs args)
+        /// </summary>
+        public override void QueryContinue(System.Windows.Forms.QueryContinueDragEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.QueryContinueDragEventArgs> observed = QueryContinue;
+                observer.Enter(typeof(AbstractDropSink), observed, args);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.QueryContinueDragEventArgs> d = QueryContinueQueryContinueDragEventArgs;
+            if (d != null)
+                { d(args); return; }
+
+            if (___callBase)
+                base.QueryContinue(args);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "QueryContinue");
+        }
+
+        /// <summary>
         /// Sets the stub of RearrangingDropSink.RearrangeModels(ModelDropEventArgs args)
         /// </summary>
         public override void RearrangeModels(SolviRenSoftware.ModelDropEventArgs args)
@@ -147,6 +653,52 @@ namespace SolviRenSoftware.Fakes
             else
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
                     (this, "RearrangeModels");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.TriggerDroppedEvent(DragEventArgs args)
+        /// </summary>
+        protected override void TriggerDroppedEvent(System.Windows.Forms.DragEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observed = TriggerDroppedEvent;
+                observer.Enter(typeof(SimpleDropSink), observed, args);
+            }
+
+            FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = TriggerDroppedEventDragEventArgs;
+            if (d != null)
+                { d(args); return; }
+
+            if (___callBase)
+                base.TriggerDroppedEvent(args);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "TriggerDroppedEvent");
+        }
+
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.UpdateAfterCanDropEvent(OlvDropEventArgs args)
+        /// </summary>
+        protected override void UpdateAfterCanDropEvent(SolviRenSoftware.OlvDropEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs> observed = UpdateAfterCanDropEvent;
+                observer.Enter(typeof(SimpleDropSink), observed, args);
+            }
+
+            FakesDelegates.Action<OlvDropEventArgs> d = UpdateAfterCanDropEventOlvDropEventArgs;
+            if (d != null)
+                { d(args); return; }
+
+            if (___callBase)
+                base.UpdateAfterCanDropEvent(args);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRearrangingDropSink>
+                    (this, "UpdateAfterCanDropEvent");
         }
 
         #endregion
