@@ -85,5 +85,51 @@ namespace SolviRenSoftware.Fakes
             get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>
+        /// Sets the stub of RowBorderDecoration.CalculateBounds()
+        /// </summary>
+        protected override System.Drawing.Rectangle CalculateBounds()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = CalculateBounds;
+                observer.Enter(typeof(RowBorderDecoration), observed);
+            }
+
+            FakesDelegates.Func<System.Drawing.Rectangle> d = CalculateBounds01;
+            if (d != null)
+                return d();
+
+            if (___callBase)
+                return base.CalculateBounds();
+            else
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRowBorderDecoration, System.Drawing.Rectangle>
+                    (this, "CalculateBounds");
+        }
+
+        /// <summary>
+        /// Sets the stub of RowBorderDecoration.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void Draw(SolviRenSoftware.ObjectListView objectListView, System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> observed = Draw;
+                observer.Enter(typeof(RowBorderDecoration), observed, objectListView, graphics, rectangle);
+            }
+
+            FakesDelegates.Action<ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> d = DrawObjectListViewGraphicsRectangle;
+            if (d != null)
+                { d(objectListView, graphics, rectangle); return; }
+
+            if (___callBase)
+                base.Draw(objectListView, graphics, rectangle);
+            else
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRowBorderDecoration>
+                    (this, "Draw");
+        }
     }
 }
