@@ -259,6 +259,31 @@ namespace SolviRenSoftware.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of SimpleDropSink.Cleanup()
+        /// </summary>
+        protected override void Cleanup()
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.Cleanup);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate);
+            }
+            FakesDelegates.Action onCleanup = this.Cleanup01;
+            if ((onCleanup != null))
+            {
+                onCleanup();
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "Cleanup");
+                return;
+            }
+            base.Cleanup();
+        }
+        
+        /// <summary>
         /// Follows the same order as the other members. Only the observer call differs.
         /// </summary>
         protected override void DrawBetweenLine(global::System.Drawing.Graphics g, int x1, int y1, int x2, int y2)
@@ -369,6 +394,31 @@ namespace SolviRenSoftware.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of SimpleDropSink.DrawFeedback(Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void DrawFeedback(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedback);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, graphics, rectangle);
+            }
+            FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackGraphicsRectangle = this.DrawFeedbackGraphicsRectangle;
+            if ((onDrawFeedbackGraphicsRectangle != null))
+            {
+                onDrawFeedbackGraphicsRectangle(graphics, rectangle);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "DrawFeedback");
+                return;
+            }
+            base.DrawFeedback(graphics, rectangle);
+        }
+        
+        /// <summary>
         /// Same order as the other feedback members. With no delegate and CallBase false, nothing
         /// is drawn.
         /// </summary>
@@ -395,6 +445,81 @@ namespace SolviRenSoftware.Fakes
         }
         
         /// <summary>
+        /// Sets the stub of SimpleDropSink.Drop(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Drop(global::System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Drop);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+            }
+            FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onDropDragEventArgs = this.DropDragEventArgs;
+            if ((onDropDragEventArgs != null))
+            {
+                onDropDragEventArgs(dragEventArgs);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "Drop");
+                return;
+            }
+            base.Drop(dragEventArgs);
+        }
+        
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Enter(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Enter(global::System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Enter);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+            }
+            FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onEnterDragEventArgs = this.EnterDragEventArgs;
+            if ((onEnterDragEventArgs != null))
+            {
+                onEnterDragEventArgs(dragEventArgs);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "Enter");
+                return;
+            }
+            base.Enter(dragEventArgs);
+        }
+        
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.GiveFeedback(GiveFeedbackEventArgs giveFeedbackEventArgs)
+        /// </summary>
+        public override void GiveFeedback(global::System.Windows.Forms.GiveFeedbackEventArgs giveFeedbackEventArgs)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs>(this.GiveFeedback);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, giveFeedbackEventArgs);
+            }
+            FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> onGiveFeedbackGiveFeedbackEventArgs = this.GiveFeedbackGiveFeedbackEventArgs;
+            if ((onGiveFeedbackGiveFeedbackEventArgs != null))
+            {
+                onGiveFeedbackGiveFeedbackEventArgs(giveFeedbackEventArgs);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "GiveFeedback");
+                return;
+            }
+            base.GiveFeedback(giveFeedbackEventArgs);
+        }
+        
+        /// <summary>
         /// The replacing delegate is HandleTimerTick01. With no delegate and CallBase false, a tick
         /// does nothing beyond the behavior's response.
         /// </summary>
@@ -418,6 +543,31 @@ namespace SolviRenSoftware.Fakes
                 return;
             }
             base.HandleTimerTick();
+        }
+        
+        /// <summary>
+        /// Sets the stub of AbstractDropSink.Leave()
+        /// </summary>
+        public override void Leave()
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.Leave);
+                observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate);
+            }
+            FakesDelegates.Action onLeave = this.Leave01;
+            if ((onLeave != null))
+            {
+                onLeave();
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "Leave");
+                return;
+            }
+            base.Leave();
         }
         
         /// <summary>
@@ -618,6 +768,56 @@ namespace SolviRenSoftware.Fakes
                 return;
             }
             base.OnModelDropped(args);
+        }
+        
+        /// <summary>
+        /// Sets the stub of SimpleDropSink.Over(DragEventArgs dragEventArgs)
+        /// </summary>
+        public override void Over(global::System.Windows.Forms.DragEventArgs dragEventArgs)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Over);
+                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+            }
+            FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onOverDragEventArgs = this.OverDragEventArgs;
+            if ((onOverDragEventArgs != null))
+            {
+                onOverDragEventArgs(dragEventArgs);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "Over");
+                return;
+            }
+            base.Over(dragEventArgs);
+        }
+        
+        /// <summary>
+        /// Sets the stub of AbstractDropSink.QueryContinue(QueryContinueDragEventArgs args)
+        /// </summary>
+        public override void QueryContinue(global::System.Windows.Forms.QueryContinueDragEventArgs args)
+        {
+            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
+            if ((observer2 != null))
+            {
+                FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs>(this.QueryContinue);
+                observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate, args);
+            }
+            FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> onQueryContinueQueryContinueDragEventArgs = this.QueryContinueQueryContinueDragEventArgs;
+            if ((onQueryContinueQueryContinueDragEventArgs != null))
+            {
+                onQueryContinueQueryContinueDragEventArgs(args);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubSimpleDropSink>(this, "QueryContinue");
+                return;
+            }
+            base.QueryContinue(args);
         }
         
         /// <summary>
