@@ -23,6 +23,24 @@ namespace SolviRenSoftware.Fakes
         #endregion
         #region Methods
 
+        /// <summary>
+        /// Sets the stub of TailFilter.Filter(IEnumerable enumerable)
+        /// </summary>
+        public override global::System.Collections.IEnumerable Filter(global::System.Collections.IEnumerable enumerable) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TailFilter), new FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable>(this.Filter), enumerable);
+            }
+            var func = FilterIEnumerable;
+            if (func != null) {
+                return func(enumerable);
+            }
+            if (this.callBase) {
+                return base.Filter(enumerable);
+            }
+            return this.InstanceBehavior.Result<StubTailFilter, global::System.Collections.IEnumerable>(this, "Filter");
+        }
+
         private void InitializeStub() {
         }
 
