@@ -135,6 +135,72 @@ namespace SolviRenSoftware.Fakes
         #endregion
         #region Methods
 
+        /// <summary>Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)</summary>
+        protected override void ApplyRotation(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation), g, r);
+            }
+            var func = ApplyRotationGraphicsRectangle;
+            if (func != null) {
+                func(g, r);
+                return;
+            }
+            if (this.callBase) {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextAdornment>(this, "ApplyRotation");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)</summary>
+        public override global::System.Drawing.Point CalculateAlignedPosition(global::System.Drawing.Point pt, global::System.Drawing.Size size, global::System.Drawing.ContentAlignment corner) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition), pt, size, corner);
+            }
+            var func = CalculateAlignedPositionPointSizeContentAlignment;
+            if (func != null) {
+                return func(pt, size, corner);
+            }
+            if (this.callBase) {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            return this.InstanceBehavior.Result<StubTextAdornment, global::System.Drawing.Point>(this, "CalculateAlignedPosition");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)</summary>
+        public override global::System.Drawing.Point CalculateCorner(global::System.Drawing.Rectangle r, global::System.Drawing.ContentAlignment corner) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner), r, corner);
+            }
+            var func = CalculateCornerRectangleContentAlignment;
+            if (func != null) {
+                return func(r, corner);
+            }
+            if (this.callBase) {
+                return base.CalculateCorner(r, corner);
+            }
+            return this.InstanceBehavior.Result<StubTextAdornment, global::System.Drawing.Point>(this, "CalculateCorner");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)</summary>
+        public override global::System.Drawing.Rectangle CalculateItemBounds(global::SolviRenSoftware.OLVListItem item, global::SolviRenSoftware.OLVListSubItem subItem) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, System.Drawing.Rectangle>(this.CalculateItemBounds), item, subItem);
+            }
+            var func = CalculateItemBoundsOLVListItemOLVListSubItem;
+            if (func != null) {
+                return func(item, subItem);
+            }
+            if (this.callBase) {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            return this.InstanceBehavior.Result<StubTextAdornment, global::System.Drawing.Rectangle>(this, "CalculateItemBounds");
+        }
+
         /// <summary>Sets the stub of TextAdornment.CalculateTextBounds(Graphics g, Rectangle r, string s)</summary>
         protected override global::System.Drawing.Rectangle CalculateTextBounds(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string s) {
             // Every override here dispatches in the same fixed order: observer, then the test's
@@ -160,6 +226,38 @@ namespace SolviRenSoftware.Fakes
             // Reached only with no delegate and CallBase false. The returned rectangle is whatever
             // the behavior yields for this method name.
             return this.InstanceBehavior.Result<StubTextAdornment, System.Drawing.Rectangle>(this, "CalculateTextBounds");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)</summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle), r, sz);
+            }
+            var func = CreateAlignedRectangleRectangleSize;
+            if (func != null) {
+                return func(r, sz);
+            }
+            if (this.callBase) {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            return this.InstanceBehavior.Result<StubTextAdornment, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)</summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz, global::System.Drawing.ContentAlignment corner, global::System.Drawing.ContentAlignment referenceCorner, global::System.Drawing.Size offset) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle), r, sz, corner, referenceCorner, offset);
+            }
+            var func = CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if (func != null) {
+                return func(r, sz, corner, referenceCorner, offset);
+            }
+            if (this.callBase) {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            return this.InstanceBehavior.Result<StubTextAdornment, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
         }
 
         /// <summary>Sets the stub of TextAdornment.DrawBorderedText(Graphics g, Rectangle textRect, string text, int transparency)</summary>
@@ -285,6 +383,24 @@ namespace SolviRenSoftware.Fakes
                 // behavior.
                 this.InstanceBehavior.VoidResult<StubTextAdornment>(this, "set_StringFormat");
             }
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)</summary>
+        protected override void UnapplyRotation(global::System.Drawing.Graphics g) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation), g);
+            }
+            var func = UnapplyRotationGraphics;
+            if (func != null) {
+                func(g);
+                return;
+            }
+            if (this.callBase) {
+                base.UnapplyRotation(g);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextAdornment>(this, "UnapplyRotation");
         }
         
         /// <summary>
