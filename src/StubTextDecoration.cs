@@ -187,6 +187,138 @@ namespace SolviRenSoftware.Fakes
         }
         #region Methods
 
+        /// <summary>Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)</summary>
+        protected override void ApplyRotation(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation), g, r);
+            }
+            var func = ApplyRotationGraphicsRectangle;
+            if (func != null) {
+                func(g, r);
+                return;
+            }
+            if (this.callBase) {
+                base.ApplyRotation(g, r);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "ApplyRotation");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)</summary>
+        public override global::System.Drawing.Point CalculateAlignedPosition(global::System.Drawing.Point pt, global::System.Drawing.Size size, global::System.Drawing.ContentAlignment corner) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition), pt, size, corner);
+            }
+            var func = CalculateAlignedPositionPointSizeContentAlignment;
+            if (func != null) {
+                return func(pt, size, corner);
+            }
+            if (this.callBase) {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Point>(this, "CalculateAlignedPosition");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)</summary>
+        public override global::System.Drawing.Point CalculateCorner(global::System.Drawing.Rectangle r, global::System.Drawing.ContentAlignment corner) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner), r, corner);
+            }
+            var func = CalculateCornerRectangleContentAlignment;
+            if (func != null) {
+                return func(r, corner);
+            }
+            if (this.callBase) {
+                return base.CalculateCorner(r, corner);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Point>(this, "CalculateCorner");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)</summary>
+        public override global::System.Drawing.Rectangle CalculateItemBounds(global::SolviRenSoftware.OLVListItem item, global::SolviRenSoftware.OLVListSubItem subItem) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, System.Drawing.Rectangle>(this.CalculateItemBounds), item, subItem);
+            }
+            var func = CalculateItemBoundsOLVListItemOLVListSubItem;
+            if (func != null) {
+                return func(item, subItem);
+            }
+            if (this.callBase) {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Rectangle>(this, "CalculateItemBounds");
+        }
+
+        /// <summary>Sets the stub of TextAdornment.CalculateTextBounds(Graphics g, Rectangle r, string s)</summary>
+        protected override global::System.Drawing.Rectangle CalculateTextBounds(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string s) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, string, System.Drawing.Rectangle>(this.CalculateTextBounds), g, r, s);
+            }
+            var func = CalculateTextBoundsGraphicsRectangleString;
+            if (func != null) {
+                return func(g, r, s);
+            }
+            if (this.callBase) {
+                return base.CalculateTextBounds(g, r, s);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Rectangle>(this, "CalculateTextBounds");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)</summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle), r, sz);
+            }
+            var func = CreateAlignedRectangleRectangleSize;
+            if (func != null) {
+                return func(r, sz);
+            }
+            if (this.callBase) {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)</summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz, global::System.Drawing.ContentAlignment corner, global::System.Drawing.ContentAlignment referenceCorner, global::System.Drawing.Size offset) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle), r, sz, corner, referenceCorner, offset);
+            }
+            var func = CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if (func != null) {
+                return func(r, sz, corner, referenceCorner, offset);
+            }
+            if (this.callBase) {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+        }
+
+        /// <summary>Sets the stub of TextAdornment.DrawBorderedText(Graphics g, Rectangle textRect, string text, int transparency)</summary>
+        protected override void DrawBorderedText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle textRect, string text, int transparency) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string, int>(this.DrawBorderedText), g, textRect, text, transparency);
+            }
+            var func = DrawBorderedTextGraphicsRectangleStringInt32;
+            if (func != null) {
+                func(g, textRect, text, transparency);
+                return;
+            }
+            if (this.callBase) {
+                base.DrawBorderedText(g, textRect, text, transparency);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "DrawBorderedText");
+        }
+
         /// <summary>Sets the stub of TextDecoration.Draw(ObjectListView olv, Graphics g, Rectangle r)</summary>
         public override void Draw(global::SolviRenSoftware.ObjectListView olv, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
             // Dispatch order is observer, delegate, CallBase, then behavior. Every call is
@@ -211,6 +343,58 @@ namespace SolviRenSoftware.Fakes
             }
             // The olv, g and r arguments are not passed to the behavior, only the method name.
             this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "Draw");
+        }
+
+        /// <summary>Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r)</summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawText), g, r);
+            }
+            var func = DrawTextGraphicsRectangle;
+            if (func != null) {
+                func(g, r);
+                return;
+            }
+            if (this.callBase) {
+                base.DrawText(g, r);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "DrawText");
+        }
+
+        /// <summary>Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r, string s, int transparency)</summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string s, int transparency) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string, int>(this.DrawText), g, r, s, transparency);
+            }
+            var func = DrawTextGraphicsRectangleStringInt32;
+            if (func != null) {
+                func(g, r, s, transparency);
+                return;
+            }
+            if (this.callBase) {
+                base.DrawText(g, r, s, transparency);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "DrawText");
+        }
+
+        /// <summary>Sets the stub of TextAdornment.GetRoundedRect(Rectangle rect, float diameter)</summary>
+        protected override global::System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(global::System.Drawing.Rectangle rect, float diameter) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), new FakesDelegates.Func<System.Drawing.Rectangle, float, System.Drawing.Drawing2D.GraphicsPath>(this.GetRoundedRect), rect, diameter);
+            }
+            var func = GetRoundedRectRectangleSingle;
+            if (func != null) {
+                return func(rect, diameter);
+            }
+            if (this.callBase) {
+                return base.GetRoundedRect(rect, diameter);
+            }
+            return this.InstanceBehavior.Result<StubTextDecoration, global::System.Drawing.Drawing2D.GraphicsPath>(this, "GetRoundedRect");
         }
 
         /// <summary>Sets the stub of TextAdornment.StringFormat</summary>
@@ -261,6 +445,24 @@ namespace SolviRenSoftware.Fakes
                 // this stub.
                 this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "set_StringFormat");
             }
+        }
+
+        /// <summary>Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)</summary>
+        protected override void UnapplyRotation(global::System.Drawing.Graphics g) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), new FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation), g);
+            }
+            var func = UnapplyRotationGraphics;
+            if (func != null) {
+                func(g);
+                return;
+            }
+            if (this.callBase) {
+                base.UnapplyRotation(g);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTextDecoration>(this, "UnapplyRotation");
         }
         
         private void InitializeStub() {
