@@ -74,6 +74,27 @@ namespace SolviRenSoftware.Fakes {
         }
         
         /// <summary>
+        /// Sets the stub of TextMatchFilter.Filter(Object model)
+        /// </summary>
+        public override bool Filter(object model) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Filter);
+                observer.Enter(typeof(global::SolviRenSoftware.TextMatchFilter), callback, model);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stub = this.FilterObject;
+            if ((stub != null)) {
+                return stub(model);
+            }
+            if (this.___callBase) {
+                return base.Filter(model);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextMatchFilter, bool>(this, "Filter");
+            }
+        }
+        
+        /// <summary>
         /// Dispatch order is: notify the observer, use IterateColumns01 if set, call the base
         /// method when CallBase is true, and otherwise ask InstanceBehavior for a result. A set
         /// delegate wins over CallBase.
