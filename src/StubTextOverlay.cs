@@ -88,6 +88,176 @@ namespace SolviRenSoftware.Fakes {
         }
         
         /// <summary>
+        /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
+        /// </summary>
+        protected override void ApplyRotation(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, g, r);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> stub = this.ApplyRotationGraphicsRectangle;
+            if ((stub != null)) {
+                stub(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.ApplyRotation(g, r);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "ApplyRotation");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
+        /// </summary>
+        public override global::System.Drawing.Point CalculateAlignedPosition(global::System.Drawing.Point pt, global::System.Drawing.Size size, global::System.Drawing.ContentAlignment corner) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, pt, size, corner);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> stub = this.CalculateAlignedPositionPointSizeContentAlignment;
+            if ((stub != null)) {
+                return stub(pt, size, corner);
+            }
+            if (this.___callBase) {
+                return base.CalculateAlignedPosition(pt, size, corner);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Point>(this, "CalculateAlignedPosition");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
+        /// </summary>
+        public override global::System.Drawing.Point CalculateCorner(global::System.Drawing.Rectangle r, global::System.Drawing.ContentAlignment corner) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point>(this.CalculateCorner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, r, corner);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> stub = this.CalculateCornerRectangleContentAlignment;
+            if ((stub != null)) {
+                return stub(r, corner);
+            }
+            if (this.___callBase) {
+                return base.CalculateCorner(r, corner);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Point>(this, "CalculateCorner");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CalculateItemBounds(global::SolviRenSoftware.OLVListItem item, global::SolviRenSoftware.OLVListSubItem subItem) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, item, subItem);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> stub = this.CalculateItemBoundsOLVListItemOLVListSubItem;
+            if ((stub != null)) {
+                return stub(item, subItem);
+            }
+            if (this.___callBase) {
+                return base.CalculateItemBounds(item, subItem);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Rectangle>(this, "CalculateItemBounds");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of TextAdornment.CalculateTextBounds(Graphics g, Rectangle r, String s)
+        /// </summary>
+        protected override global::System.Drawing.Rectangle CalculateTextBounds(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string s) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, global::System.Drawing.Rectangle>(this.CalculateTextBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), callback, g, r, s);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, global::System.Drawing.Rectangle> stub = this.CalculateTextBoundsGraphicsRectangleString;
+            if ((stub != null)) {
+                return stub(g, r, s);
+            }
+            if (this.___callBase) {
+                return base.CalculateTextBounds(g, r, s);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Rectangle>(this, "CalculateTextBounds");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, r, sz);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> stub = this.CreateAlignedRectangleRectangleSize;
+            if ((stub != null)) {
+                return stub(r, sz);
+            }
+            if (this.___callBase) {
+                return base.CreateAlignedRectangle(r, sz);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
+        /// </summary>
+        public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz, global::System.Drawing.ContentAlignment corner, global::System.Drawing.ContentAlignment referenceCorner, global::System.Drawing.Size offset) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, r, sz, corner, referenceCorner, offset);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> stub = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
+            if ((stub != null)) {
+                return stub(r, sz, corner, referenceCorner, offset);
+            }
+            if (this.___callBase) {
+                return base.CreateAlignedRectangle(r, sz, corner, referenceCorner, offset);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Rectangle>(this, "CreateAlignedRectangle");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawBorderedText(Graphics g, Rectangle textRect, String text, Int32 transparency)
+        /// </summary>
+        protected override void DrawBorderedText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle textRect, string text, int transparency) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int>(this.DrawBorderedText);
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), callback, g, textRect, text, transparency);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int> stub = this.DrawBorderedTextGraphicsRectangleStringInt32;
+            if ((stub != null)) {
+                stub(g, textRect, text, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawBorderedText(g, textRect, text, transparency);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "DrawBorderedText");
+            }
+        }
+        
+        /// <summary>
         /// The observer is notified first, under TextOverlay. Then
         /// DrawObjectListViewGraphicsRectangle is used if set, the base Draw runs if CallBase is
         /// true, and otherwise InstanceBehavior handles the call.
@@ -109,6 +279,71 @@ namespace SolviRenSoftware.Fakes {
             }
             else {
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "Draw");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r)
+        /// </summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawText);
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), callback, g, r);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> stub = this.DrawTextGraphicsRectangle;
+            if ((stub != null)) {
+                stub(g, r);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawText(g, r);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "DrawText");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of TextAdornment.DrawText(Graphics g, Rectangle r, String s, Int32 transparency)
+        /// </summary>
+        public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string s, int transparency) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int>(this.DrawText);
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), callback, g, r, s, transparency);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, int> stub = this.DrawTextGraphicsRectangleStringInt32;
+            if ((stub != null)) {
+                stub(g, r, s, transparency);
+                return;
+            }
+            if (this.___callBase) {
+                base.DrawText(g, r, s, transparency);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "DrawText");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of TextAdornment.GetRoundedRect(Rectangle rect, Single diameter)
+        /// </summary>
+        protected override global::System.Drawing.Drawing2D.GraphicsPath GetRoundedRect(global::System.Drawing.Rectangle rect, float diameter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, float, global::System.Drawing.Drawing2D.GraphicsPath> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, float, global::System.Drawing.Drawing2D.GraphicsPath>(this.GetRoundedRect);
+                observer.Enter(typeof(global::SolviRenSoftware.TextAdornment), callback, rect, diameter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, float, global::System.Drawing.Drawing2D.GraphicsPath> stub = this.GetRoundedRectRectangleSingle;
+            if ((stub != null)) {
+                return stub(rect, diameter);
+            }
+            if (this.___callBase) {
+                return base.GetRoundedRect(rect, diameter);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextOverlay, global::System.Drawing.Drawing2D.GraphicsPath>(this, "GetRoundedRect");
             }
         }
         
@@ -191,6 +426,28 @@ namespace SolviRenSoftware.Fakes {
                         ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "set_StringFormat");
                     }
                 }
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
+        /// </summary>
+        protected override void UnapplyRotation(global::System.Drawing.Graphics g) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), callback, g);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> stub = this.UnapplyRotationGraphics;
+            if ((stub != null)) {
+                stub(g);
+                return;
+            }
+            if (this.___callBase) {
+                base.UnapplyRotation(g);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextOverlay>(this, "UnapplyRotation");
             }
         }
     }
