@@ -63,5 +63,27 @@ namespace SolviRenSoftware.Fakes {
                 this.___instanceObserver = value;
             }
         }
+        
+        /// <summary>
+        /// Sets the stub of TintedColumnDecoration.Draw(ObjectListView objectListView, Graphics graphics, Rectangle rectangle)
+        /// </summary>
+        public override void Draw(global::SolviRenSoftware.ObjectListView objectListView, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.Draw);
+                observer.Enter(typeof(global::SolviRenSoftware.TintedColumnDecoration), callback, objectListView, graphics, rectangle);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> stub = this.DrawObjectListViewGraphicsRectangle;
+            if ((stub != null)) {
+                stub(objectListView, graphics, rectangle);
+                return;
+            }
+            if (this.___callBase) {
+                base.Draw(objectListView, graphics, rectangle);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTintedColumnDecoration>(this, "Draw");
+            }
+        }
     }
 }
