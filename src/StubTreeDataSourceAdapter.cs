@@ -345,6 +345,188 @@ namespace SolviRenSoftware.Fakes
         public bool CallBase { get; set; }
 
         /// <summary>
+        /// Sets the stub of DataSourceAdapter.BindDataSource()
+        /// </summary>
+        protected override void BindDataSource()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.BindDataSource);
+                isObserved.Enter(typeof(DataSourceAdapter), callback);
+            }
+            var d = this.BindDataSource01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.BindDataSource();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "BindDataSource");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.BindListView(ObjectListView olv)
+        /// </summary>
+        protected override void BindListView(ObjectListView olv)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ObjectListView>(this.BindListView);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, olv);
+            }
+            var d = this.BindListViewObjectListView;
+            if (d != null)
+            {
+                d(olv);
+            }
+            else if (this.CallBase)
+            {
+                base.BindListView(olv);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "BindListView");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TreeDataSourceAdapter.ChangePosition(int value)
+        /// </summary>
+        protected override void ChangePosition(int value)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<int>(this.ChangePosition);
+                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+            }
+            var d = this.ChangePositionInt32;
+            if (d != null)
+            {
+                d(value);
+            }
+            else if (this.CallBase)
+            {
+                base.ChangePosition(value);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "ChangePosition");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.ConfigureColumn(OLVColumn column, PropertyDescriptor property)
+        /// </summary>
+        protected override void ConfigureColumn(OLVColumn column, PropertyDescriptor property)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<OLVColumn, PropertyDescriptor>(this.ConfigureColumn);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, column, property);
+            }
+            var d = this.ConfigureColumnOLVColumnPropertyDescriptor;
+            if (d != null)
+            {
+                d(column, property);
+            }
+            else if (this.CallBase)
+            {
+                base.ConfigureColumn(column, property);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "ConfigureColumn");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.CreateColumnsFromSource()
+        /// </summary>
+        protected override void CreateColumnsFromSource()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.CreateColumnsFromSource);
+                isObserved.Enter(typeof(DataSourceAdapter), callback);
+            }
+            var d = this.CreateColumnsFromSource01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.CreateColumnsFromSource();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "CreateColumnsFromSource");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.CreateMissingAspectGettersAndPutters()
+        /// </summary>
+        protected override void CreateMissingAspectGettersAndPutters()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.CreateMissingAspectGettersAndPutters);
+                isObserved.Enter(typeof(DataSourceAdapter), callback);
+            }
+            var d = this.CreateMissingAspectGettersAndPutters01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.CreateMissingAspectGettersAndPutters();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "CreateMissingAspectGettersAndPutters");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.CurrencyManagerListChanged(object sender, ListChangedEventArgs e)
+        /// </summary>
+        protected override void CurrencyManagerListChanged(object sender, ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, ListChangedEventArgs>(this.CurrencyManagerListChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.CurrencyManagerListChangedObjectListChangedEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.CurrencyManagerListChanged(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "CurrencyManagerListChanged");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of DataSourceAdapter.DataMember
         /// </summary>
         public override string DataMember
@@ -464,6 +646,344 @@ namespace SolviRenSoftware.Fakes
                 {
                     ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "set_DataSource");
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.Dispose(bool fromUser)
+        /// </summary>
+        public override void Dispose(bool fromUser)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<bool>(this.Dispose);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, fromUser);
+            }
+            var d = this.DisposeBoolean;
+            if (d != null)
+            {
+                d(fromUser);
+            }
+            else if (this.CallBase)
+            {
+                base.Dispose(fromUser);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "Dispose");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleCurrencyManagerMetaDataChanged(object sender, EventArgs e)
+        /// </summary>
+        protected override void HandleCurrencyManagerMetaDataChanged(object sender, EventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleCurrencyManagerMetaDataChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.HandleCurrencyManagerMetaDataChangedObjectEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleCurrencyManagerMetaDataChanged(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleCurrencyManagerMetaDataChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleCurrencyManagerPositionChanged(object sender, EventArgs e)
+        /// </summary>
+        protected override void HandleCurrencyManagerPositionChanged(object sender, EventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleCurrencyManagerPositionChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.HandleCurrencyManagerPositionChangedObjectEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleCurrencyManagerPositionChanged(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleCurrencyManagerPositionChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListChangedItemAdded(ListChangedEventArgs e)
+        /// </summary>
+        protected override void HandleListChangedItemAdded(ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemAdded);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+            }
+            var d = this.HandleListChangedItemAddedListChangedEventArgs;
+            if (d != null)
+            {
+                d(e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedItemAdded(e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedItemAdded");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TreeDataSourceAdapter.HandleListChangedItemChanged(ListChangedEventArgs listChangedEventArgs)
+        /// </summary>
+        protected override void HandleListChangedItemChanged(ListChangedEventArgs listChangedEventArgs)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemChanged);
+                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, listChangedEventArgs);
+            }
+            var d = this.HandleListChangedItemChangedListChangedEventArgs;
+            if (d != null)
+            {
+                d(listChangedEventArgs);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedItemChanged(listChangedEventArgs);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedItemChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListChangedItemDeleted(ListChangedEventArgs e)
+        /// </summary>
+        protected override void HandleListChangedItemDeleted(ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemDeleted);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+            }
+            var d = this.HandleListChangedItemDeletedListChangedEventArgs;
+            if (d != null)
+            {
+                d(e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedItemDeleted(e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedItemDeleted");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListChangedItemMoved(ListChangedEventArgs e)
+        /// </summary>
+        protected override void HandleListChangedItemMoved(ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemMoved);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+            }
+            var d = this.HandleListChangedItemMovedListChangedEventArgs;
+            if (d != null)
+            {
+                d(e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedItemMoved(e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedItemMoved");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListChangedMetadataChanged(ListChangedEventArgs e)
+        /// </summary>
+        protected override void HandleListChangedMetadataChanged(ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedMetadataChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+            }
+            var d = this.HandleListChangedMetadataChangedListChangedEventArgs;
+            if (d != null)
+            {
+                d(e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedMetadataChanged(e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedMetadataChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListChangedReset(ListChangedEventArgs e)
+        /// </summary>
+        protected override void HandleListChangedReset(ListChangedEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedReset);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+            }
+            var d = this.HandleListChangedResetListChangedEventArgs;
+            if (d != null)
+            {
+                d(e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListChangedReset(e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListChangedReset");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListViewBindingContextChanged(object sender, EventArgs e)
+        /// </summary>
+        protected override void HandleListViewBindingContextChanged(object sender, EventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleListViewBindingContextChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.HandleListViewBindingContextChangedObjectEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListViewBindingContextChanged(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListViewBindingContextChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListViewFreezing(object sender, FreezeEventArgs e)
+        /// </summary>
+        protected override void HandleListViewFreezing(object sender, FreezeEventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, FreezeEventArgs>(this.HandleListViewFreezing);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.HandleListViewFreezingObjectFreezeEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListViewFreezing(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListViewFreezing");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.HandleListViewSelectedIndexChanged(object sender, EventArgs e)
+        /// </summary>
+        protected override void HandleListViewSelectedIndexChanged(object sender, EventArgs e)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleListViewSelectedIndexChanged);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+            }
+            var d = this.HandleListViewSelectedIndexChangedObjectEventArgs;
+            if (d != null)
+            {
+                d(sender, e);
+            }
+            else if (this.CallBase)
+            {
+                base.HandleListViewSelectedIndexChanged(sender, e);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "HandleListViewSelectedIndexChanged");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TreeDataSourceAdapter.InitializeDataSource()
+        /// </summary>
+        protected override void InitializeDataSource()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.InitializeDataSource);
+                isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+            }
+            var d = this.InitializeDataSource01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.InitializeDataSource();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "InitializeDataSource");
             }
         }
 
@@ -615,6 +1135,58 @@ namespace SolviRenSoftware.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of DataSourceAdapter.RebindDataSource()
+        /// </summary>
+        protected override void RebindDataSource()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.RebindDataSource);
+                isObserved.Enter(typeof(DataSourceAdapter), callback);
+            }
+            var d = this.RebindDataSource01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.RebindDataSource();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "RebindDataSource");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.RebindDataSource(bool forceDataInitialization)
+        /// </summary>
+        protected override void RebindDataSource(bool forceDataInitialization)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<bool>(this.RebindDataSource);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, forceDataInitialization);
+            }
+            var d = this.RebindDataSourceBoolean;
+            if (d != null)
+            {
+                d(forceDataInitialization);
+            }
+            else if (this.CallBase)
+            {
+                base.RebindDataSource(forceDataInitialization);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "RebindDataSource");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of TreeDataSourceAdapter.RootKeyValue
         /// </summary>
         public override object RootKeyValue
@@ -665,6 +1237,55 @@ namespace SolviRenSoftware.Fakes
                     ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "set_RootKeyValue");
                 }
             }
+        }
+
+        /// <summary>
+        /// Sets the stub of TreeDataSourceAdapter.SetListContents()
+        /// </summary>
+        protected override void SetListContents()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.SetListContents);
+                isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+            }
+            var d = this.SetListContents01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.SetListContents();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "SetListContents");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of TreeDataSourceAdapter.ShouldCreateColumn(PropertyDescriptor propertyDescriptor)
+        /// </summary>
+        protected override bool ShouldCreateColumn(PropertyDescriptor propertyDescriptor)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Func<PropertyDescriptor, bool>(this.ShouldCreateColumn);
+                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, propertyDescriptor);
+            }
+            var d = this.ShouldCreateColumnPropertyDescriptor;
+            if (d != null)
+            {
+                return d(propertyDescriptor);
+            }
+            else if (this.CallBase)
+            {
+                return base.ShouldCreateColumn(propertyDescriptor);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubTreeDataSourceAdapter, bool>(this, "ShouldCreateColumn");
         }
 
         /// <summary>
@@ -720,6 +1341,58 @@ namespace SolviRenSoftware.Fakes
                 {
                     ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "set_ShowKeyColumns");
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.UnbindDataSource()
+        /// </summary>
+        protected override void UnbindDataSource()
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action(this.UnbindDataSource);
+                isObserved.Enter(typeof(DataSourceAdapter), callback);
+            }
+            var d = this.UnbindDataSource01;
+            if (d != null)
+            {
+                d();
+            }
+            else if (this.CallBase)
+            {
+                base.UnbindDataSource();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "UnbindDataSource");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of DataSourceAdapter.UnbindListView(ObjectListView olv)
+        /// </summary>
+        protected override void UnbindListView(ObjectListView olv)
+        {
+            var isObserved = ((IStubObservable)this).InstanceObserver;
+            if (isObserved != null)
+            {
+                var callback = new FakesDelegates.Action<ObjectListView>(this.UnbindListView);
+                isObserved.Enter(typeof(DataSourceAdapter), callback, olv);
+            }
+            var d = this.UnbindListViewObjectListView;
+            if (d != null)
+            {
+                d(olv);
+            }
+            else if (this.CallBase)
+            {
+                base.UnbindListView(olv);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubTreeDataSourceAdapter>(this, "UnbindListView");
             }
         }
     }
