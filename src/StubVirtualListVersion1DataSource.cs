@@ -28,7 +28,7 @@ namespace SolviRenSoftware.Fakes {
         }
         
         /// <summary>
-        /// Only stores the flag; nothing in this class reads it.
+        /// When true, a call with no delegate set runs the VirtualListVersion1DataSource member.
         /// </summary>
         public bool CallBase {
             get {

@@ -46,4 +46,31 @@ namespace SolviRenSoftware.Fakes.Tests
             Calls.Add(Tuple.Create(stubbedType, stubCall, args));
         }
     }
+
+    /// <summary>Records the name of each call a stub asks its behaviour to answer; answers default values.</summary>
+    sealed class AskedBehavior : IStubBehavior
+    {
+        public readonly List<string> Asked = new List<string>();
+
+        public TResult Result<TStub, TResult>(TStub target, string name, params object[] args)
+        {
+            Asked.Add(name);
+            return default(TResult);
+        }
+
+        public void VoidResult<TStub>(TStub target, string name, params object[] args)
+        {
+            Asked.Add(name);
+        }
+
+        public bool TryGetValue<TValue>(object name, out TValue value)
+        {
+            value = default(TValue);
+            return false;
+        }
+
+        public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value)
+        {
+        }
+    }
 }
