@@ -464,7 +464,7 @@ namespace SolviRenSoftware.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SolviRenSoftware.ObjectListView), null, "set_PersistentCheckBoxes", typeof(void), typeof(bool));
                 }
             }
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/ShimObjectListView.19.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/ShimObjectListView.AllInstances.PossibleFinishCellEditingToSelectAllOnControlASet.cs
             
             /// <summary>
             /// PossibleFinishCellEditing is a parameterless public method that returns bool. The
