@@ -39,15 +39,15 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToBackgroundImageLayout();
                 // A null observer means the call is not recorded; dispatch to a handler, the base
                 // control or the behavior goes on unchanged.
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Builds a delegate bound to the ListView getter, the true flag selecting the
                     // get accessor, so the observer can log which member was entered.
                     var del = (FakesDelegates.Func<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(ListView), "BackgroundImageLayout", true, typeof(ImageLayout));
                     // The observer receives ListView as the declaring type because that is where
                     // the property is declared, not ObjectListView.
-                    inst.Enter(typeof(ListView), del);
+                    observer.Enter(typeof(ListView), del);
                 }
                 // A test handler replaces the property entirely; the base control's value is never
                 // read on this path.
@@ -64,13 +64,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToBackgroundImageLayout();
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The false flag binds the set accessor, and the incoming value is passed to
                     // Enter so the observer sees what was assigned.
                     var del = (FakesDelegates.Action<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(ListView), "BackgroundImageLayout", false, typeof(ImageLayout));
-                    inst.Enter(typeof(ListView), del, value);
+                    observer.Enter(typeof(ListView), del, value);
                 }
                 // When a handler is assigned, the value goes only to it and the real control's
                 // layout is left untouched.
@@ -98,11 +98,11 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToBaseSmallImageList();
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<ImageList>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageList>), this, typeof(ObjectListView), "BaseSmallImageList", true, typeof(ImageList));
-                    inst.Enter(typeof(ObjectListView), del);
+                    observer.Enter(typeof(ObjectListView), del);
                 }
                 if (this.BaseSmallImageListGet != null)
                     return this.BaseSmallImageListGet();
@@ -115,11 +115,11 @@ namespace SolviRenSoftware.Fakes
                 // As with the getter, this runs before the observer so it is never skipped by a
                 // handler or by CallBase.
                 this.AttachBackingFieldToBaseSmallImageList();
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Action<ImageList>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageList>), this, typeof(ObjectListView), "BaseSmallImageList", false, typeof(ImageList));
-                    inst.Enter(typeof(ObjectListView), del, value);
+                    observer.Enter(typeof(ObjectListView), del, value);
                 }
                 if (this.BaseSmallImageListSetImageList != null)
                 {
@@ -143,11 +143,11 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToBindingContext();
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(Control), "BindingContext", true, typeof(BindingContext));
-                    inst.Enter(typeof(Control), del);
+                    observer.Enter(typeof(Control), del);
                 }
                 if (this.BindingContextGet != null)
                     return this.BindingContextGet();
@@ -160,11 +160,11 @@ namespace SolviRenSoftware.Fakes
                 // Runs on every set, including when a handler swallows the value, matching the
                 // getter.
                 this.AttachBackingFieldToBindingContext();
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Action<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(Control), "BindingContext", false, typeof(BindingContext));
-                    inst.Enter(typeof(Control), del, value);
+                    observer.Enter(typeof(Control), del, value);
                 }
                 if (this.BindingContextSetBindingContext != null)
                 {
@@ -190,11 +190,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Unlike the properties above, no AttachBackingFieldTo call precedes the observer
                 // here.
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Action<BooleanCheckStateGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BooleanCheckStateGetterDelegate>), this, typeof(ObjectListView), "BooleanCheckStateGetter", false, typeof(BooleanCheckStateGetterDelegate));
-                    inst.Enter(typeof(ObjectListView), del, value);
+                    observer.Enter(typeof(ObjectListView), del, value);
                 }
                 // With a handler present, the assigned getter delegate never reaches the base
                 // control, so check-state reads keep whatever getter the base already had.
@@ -220,11 +220,11 @@ namespace SolviRenSoftware.Fakes
         {
             set
             {
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Action<BooleanCheckStatePutterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BooleanCheckStatePutterDelegate>), this, typeof(ObjectListView), "BooleanCheckStatePutter", false, typeof(BooleanCheckStatePutterDelegate));
-                    inst.Enter(typeof(ObjectListView), del, value);
+                    observer.Enter(typeof(ObjectListView), del, value);
                 }
                 if (this.BooleanCheckStatePutterSetBooleanCheckStatePutterDelegate != null)
                 {
@@ -246,13 +246,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void BuildGroups()
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The target delegate type has no parameters, so the method group resolves to this
                 // overload rather than the two- or six-argument ones.
                 var del = new FakesDelegates.Action(this.BuildGroups);
-                inst.Enter(typeof(ObjectListView), del);
+                observer.Enter(typeof(ObjectListView), del);
             }
             if (this.BuildGroups01 != null)
             {
@@ -273,13 +273,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void BuildGroups(OLVColumn column, System.Windows.Forms.SortOrder order)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The Action of OLVColumn and SortOrder picks the two-argument overload out of the
                 // BuildGroups method group.
                 var del = new FakesDelegates.Action<OLVColumn, System.Windows.Forms.SortOrder>(this.BuildGroups);
-                inst.Enter(typeof(ObjectListView), del, column, order);
+                observer.Enter(typeof(ObjectListView), del, column, order);
             }
             if (this.BuildGroupsOLVColumnSortOrder != null)
             {
@@ -300,13 +300,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void BuildGroups(OLVColumn groupByColumn, System.Windows.Forms.SortOrder groupByOrder, OLVColumn column, System.Windows.Forms.SortOrder order, OLVColumn secondaryColumn, System.Windows.Forms.SortOrder secondaryOrder)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action<OLVColumn, System.Windows.Forms.SortOrder, OLVColumn, System.Windows.Forms.SortOrder, OLVColumn, System.Windows.Forms.SortOrder>(this.BuildGroups);
                 // The six arguments are packed into an object array in declaration order, so the
                 // observer sees groupByColumn first and secondaryOrder last.
-                inst.Enter(typeof(ObjectListView), del, new object[] { groupByColumn, groupByOrder, column, order, secondaryColumn, secondaryOrder });
+                observer.Enter(typeof(ObjectListView), del, new object[] { groupByColumn, groupByOrder, column, order, secondaryColumn, secondaryOrder });
             }
             // The handler receives the same six arguments in the same order as the base overload.
             if (this.BuildGroupsOLVColumnSortOrderOLVColumnSortOrderOLVColumnSortOrder != null)
@@ -328,11 +328,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void BuildList()
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action(this.BuildList);
-                inst.Enter(typeof(ObjectListView), del);
+                observer.Enter(typeof(ObjectListView), del);
             }
             if (this.BuildList01 != null)
             {
@@ -353,11 +353,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void BuildList(bool shouldPreserveState)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action<bool>(this.BuildList);
-                inst.Enter(typeof(ObjectListView), del, shouldPreserveState);
+                observer.Enter(typeof(ObjectListView), del, shouldPreserveState);
             }
             if (this.BuildListBoolean != null)
             {
@@ -378,11 +378,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override System.Drawing.Rectangle CalculateCellBounds(OLVListItem item, int subItemIndex)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Func<OLVListItem, int, Rectangle>(this.CalculateCellBounds);
-                inst.Enter(typeof(ObjectListView), del, item, subItemIndex);
+                observer.Enter(typeof(ObjectListView), del, item, subItemIndex);
             }
             if (this.CalculateCellBoundsOLVListItemInt32 != null)
                 return this.CalculateCellBoundsOLVListItemInt32(item, subItemIndex);
@@ -399,11 +399,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override System.Drawing.Rectangle CalculateCellTextBounds(OLVListItem item, int subItemIndex)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Func<OLVListItem, int, Rectangle>(this.CalculateCellTextBounds);
-                inst.Enter(typeof(ObjectListView), del, item, subItemIndex);
+                observer.Enter(typeof(ObjectListView), del, item, subItemIndex);
             }
             if (this.CalculateCellTextBoundsOLVListItemInt32 != null)
                 return this.CalculateCellTextBoundsOLVListItemInt32(item, subItemIndex);
@@ -418,11 +418,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CalculateOwnerDrawnHitTest(OlvListViewHitTestInfo hti, int x, int y)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.CalculateOwnerDrawnHitTest);
-                inst.Enter(typeof(ObjectListView), del, hti, x, y);
+                observer.Enter(typeof(ObjectListView), del, hti, x, y);
             }
             // The handler receives the same hti instance as the caller, so any changes it makes
             // are what the caller sees.
@@ -445,11 +445,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void CalculateReasonableTileSize()
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action(this.CalculateReasonableTileSize);
-                inst.Enter(typeof(ObjectListView), del);
+                observer.Enter(typeof(ObjectListView), del);
             }
             if (this.CalculateReasonableTileSize01 != null)
             {
@@ -470,11 +470,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CalculateStandardHitTest(OlvListViewHitTestInfo hti, int x, int y)
         {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.CalculateStandardHitTest);
-                inst.Enter(typeof(ObjectListView), del, hti, x, y);
+                observer.Enter(typeof(ObjectListView), del, hti, x, y);
             }
             if (this.CalculateStandardHitTestOlvListViewHitTestInfoInt32Int32 != null)
             {
@@ -497,11 +497,11 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "CanEnableIme", true, typeof(bool));
-                    inst.Enter(typeof(Control), del);
+                    observer.Enter(typeof(Control), del);
                 }
                 if (this.CanEnableImeGet != null)
                     return this.CanEnableImeGet();
@@ -519,11 +519,11 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "CanRaiseEvents", true, typeof(bool));
-                    inst.Enter(typeof(Control), del);
+                    observer.Enter(typeof(Control), del);
                 }
                 if (this.CanRaiseEventsGet != null)
                     return this.CanRaiseEventsGet();
@@ -539,11 +539,11 @@ namespace SolviRenSoftware.Fakes
             // Unlike the other getters, no AttachBackingFieldTo call precedes the observer here.
             get
             {
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(ObjectListView), "CanShowGroups", true, typeof(Boolean));
-                    inst.Enter(typeof(ObjectListView), del);
+                    observer.Enter(typeof(ObjectListView), del);
                 }
                 if (this.CanShowGroupsGet != null)
                     return this.CanShowGroupsGet();

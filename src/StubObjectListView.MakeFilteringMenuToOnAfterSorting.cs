@@ -24,15 +24,15 @@ namespace SolviRenSoftware.Fakes{
     public override ToolStripDropDown MakeFilteringMenu(ToolStripDropDown strip, Int32 columnIndex) {
       // The observer is read once into a local, so the null test and the Enter call both use the
       // same observer.
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // The delegate handed to the observer is bound to this override, not to base. Invoking it
         // later runs the whole dispatch again, including another observer notification.
         var wrapped = new FakesDelegates.Func<ToolStripDropDown, Int32, ToolStripDropDown>(this.MakeFilteringMenu);
         // Enter receives the declaring type and then the raw arguments in signature order. It runs
         // before any other step, so every call is reported whichever branch later answers.
-        method.Enter(typeof(ObjectListView), wrapped, strip, columnIndex);
+        observer.Enter(typeof(ObjectListView), wrapped, strip, columnIndex);
       }
       // The delegate takes precedence over ___callBase. For example, with both set,
       // MakeFilteringMenu(strip, 2) returns whatever the delegate returns for (strip, 2), and the
@@ -54,13 +54,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.MakeGroups(GroupingParameters parms)
     /// </summary>
     protected override IList<OLVGroup> MakeGroups(GroupingParameters parms) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // MakeGroups is protected, yet the method group still binds to this override, so the
         // observer can replay it through the stub.
         var wrapped = new FakesDelegates.Func<GroupingParameters, IList<OLVGroup>>(this.MakeGroups);
-        method.Enter(typeof(ObjectListView), wrapped, parms);
+        observer.Enter(typeof(ObjectListView), wrapped, parms);
       }
       // Whatever the delegate returns for parms becomes the group list as is, whether it is null
       // or empty.
@@ -79,13 +79,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.MakeHeaderRightClickMenu(Int32 columnIndex)
     /// </summary>
     protected override ToolStripDropDown MakeHeaderRightClickMenu(Int32 columnIndex) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // The column index is wrapped and forwarded unchanged, including negative or out-of-range
         // values, because no check runs before the delegate or base sees it.
         var wrapped = new FakesDelegates.Func<Int32, ToolStripDropDown>(this.MakeHeaderRightClickMenu);
-        method.Enter(typeof(ObjectListView), wrapped, columnIndex);
+        observer.Enter(typeof(ObjectListView), wrapped, columnIndex);
       }
       var d = MakeHeaderRightClickMenuInt32;
       if (d != null) {
@@ -104,13 +104,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.MakeSortIndicatorImages()
     /// </summary>
     protected override void MakeSortIndicatorImages() {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // This parameterless member wraps as a plain Action, so Enter gets only the declaring type
         // and the delegate.
         var wrapped = new FakesDelegates.Action(this.MakeSortIndicatorImages);
-        method.Enter(typeof(ObjectListView), wrapped);
+        observer.Enter(typeof(ObjectListView), wrapped);
       }
       // This delegate field carries a 01 suffix instead of parameter type names. The else-if chain
       // makes the three outcomes exclusive, which is the same effect the early return gives in the
@@ -132,11 +132,11 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.MarkUrlVisited(String url)
     /// </summary>
     public override void MarkUrlVisited(String url) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<String>(this.MarkUrlVisited);
-        method.Enter(typeof(ObjectListView), wrapped, url);
+        observer.Enter(typeof(ObjectListView), wrapped, url);
       }
       // The url is forwarded unchanged, null included.
       var d = MarkUrlVisitedString;
@@ -161,8 +161,8 @@ namespace SolviRenSoftware.Fakes{
         // This call runs on every get and set before the observer is told, so whatever it attaches
         // is in place before any branch answers.
         AttachBackingFieldToMaximumSize();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           // A property has no method group to wrap, so BindProperty builds a delegate for the
           // getter of Control.MaximumSize on this instance; the true flag selects the getter. The
@@ -170,7 +170,7 @@ namespace SolviRenSoftware.Fakes{
           var wrapped = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
           // The observer is given Control as the declaring type, because MaximumSize belongs to
           // Control rather than ObjectListView.
-          method.Enter(typeof(Control), wrapped);
+          observer.Enter(typeof(Control), wrapped);
         }
         var d = MaximumSizeGet;
         if (d != null) {
@@ -186,13 +186,13 @@ namespace SolviRenSoftware.Fakes{
       }
       set {
         AttachBackingFieldToMaximumSize();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           // The false flag selects the setter, so the bound delegate is an Action<Size> and the
           // incoming value goes to Enter.
           var wrapped = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
-          method.Enter(typeof(Control), wrapped, value);
+          observer.Enter(typeof(Control), wrapped, value);
         }
         var d = MaximumSizeSetSize;
         if (d != null) {
@@ -214,13 +214,13 @@ namespace SolviRenSoftware.Fakes{
     public override Size MinimumSize {
       get {
         AttachBackingFieldToMinimumSize();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           // This is the MinimumSize counterpart of the MaximumSize getter: the same binding with
           // the true flag and Control as the declaring type.
           var wrapped = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
-          method.Enter(typeof(Control), wrapped);
+          observer.Enter(typeof(Control), wrapped);
         }
         var d = MinimumSizeGet;
         if (d != null) {
@@ -235,13 +235,13 @@ namespace SolviRenSoftware.Fakes{
       }
       set {
         AttachBackingFieldToMinimumSize();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           var wrapped = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
           // The new Size is reported to the observer before any branch decides whether the base
           // setter runs.
-          method.Enter(typeof(Control), wrapped, value);
+          observer.Enter(typeof(Control), wrapped, value);
         }
         var d = MinimumSizeSetSize;
         if (d != null) {
@@ -263,13 +263,13 @@ namespace SolviRenSoftware.Fakes{
       get {
         // Attachment runs first on both accessors, as it does for MaximumSize and MinimumSize.
         AttachBackingFieldToModelFilter();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           // ModelFilter is declared on ObjectListView, so the binding and the observer both use
           // that type instead of Control.
           var wrapped = (FakesDelegates.Func<IModelFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IModelFilter>), this, typeof(ObjectListView), "ModelFilter", true, typeof(IModelFilter));
-          method.Enter(typeof(ObjectListView), wrapped);
+          observer.Enter(typeof(ObjectListView), wrapped);
         }
         var d = ModelFilterGet;
         if (d != null) {
@@ -285,11 +285,11 @@ namespace SolviRenSoftware.Fakes{
       }
       set {
         AttachBackingFieldToModelFilter();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           var wrapped = (FakesDelegates.Action<IModelFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IModelFilter>), this, typeof(ObjectListView), "ModelFilter", false, typeof(IModelFilter));
-          method.Enter(typeof(ObjectListView), wrapped, value);
+          observer.Enter(typeof(ObjectListView), wrapped, value);
         }
         // With ModelFilterSetIModelFilter assigned and ___callBase true, the base setter is still
         // never reached, because the delegate wins.
@@ -310,12 +310,12 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.ModelToItem(Object modelObject)
     /// </summary>
     public override OLVListItem ModelToItem(Object modelObject) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Func<Object, OLVListItem>(this.ModelToItem);
         // The modelObject is reported as is, null included.
-        method.Enter(typeof(ObjectListView), wrapped, modelObject);
+        observer.Enter(typeof(ObjectListView), wrapped, modelObject);
       }
       var d = ModelToItemObject;
       if (d != null) {
@@ -334,12 +334,12 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.MoveObjects(Int32 index, ICollection modelObjects)
     /// </summary>
     public override void MoveObjects(Int32 index, ICollection modelObjects) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // Both arguments go to the observer in signature order, index first.
         var wrapped = new FakesDelegates.Action<Int32, ICollection>(this.MoveObjects);
-        method.Enter(typeof(ObjectListView), wrapped, index, modelObjects);
+        observer.Enter(typeof(ObjectListView), wrapped, index, modelObjects);
       }
       // The arguments are passed unchanged. For example, MoveObjects(0, new[]{a, b}) hands the
       // delegate 0 and that same array.
@@ -360,13 +360,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of Control.NotifyInvalidate(Rectangle invalidatedArea)
     /// </summary>
     protected override void NotifyInvalidate(Rectangle invalidatedArea) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<Rectangle>(this.NotifyInvalidate);
         // NotifyInvalidate is declared on Control, so Control is reported. Rectangle is a struct,
         // so the observer and the delegate each receive a copy of invalidatedArea.
-        method.Enter(typeof(Control), wrapped, invalidatedArea);
+        observer.Enter(typeof(Control), wrapped, invalidatedArea);
       }
       var d = NotifyInvalidateRectangle;
       if (d != null) {
@@ -389,11 +389,11 @@ namespace SolviRenSoftware.Fakes{
         // Attachment happens on every read and write of Objects, before the observer sees the
         // call.
         AttachBackingFieldToObjects();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           var wrapped = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(ObjectListView), "Objects", true, typeof(IEnumerable));
-          method.Enter(typeof(ObjectListView), wrapped);
+          observer.Enter(typeof(ObjectListView), wrapped);
         }
         var d = ObjectsGet;
         if (d != null) {
@@ -409,12 +409,12 @@ namespace SolviRenSoftware.Fakes{
       }
       set {
         AttachBackingFieldToObjects();
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           var wrapped = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(ObjectListView), "Objects", false, typeof(IEnumerable));
           // The assigned sequence is passed to the observer as the same reference the caller gave.
-          method.Enter(typeof(ObjectListView), wrapped, value);
+          observer.Enter(typeof(ObjectListView), wrapped, value);
         }
         var d = ObjectsSetIEnumerable;
         if (d != null) {
@@ -436,11 +436,11 @@ namespace SolviRenSoftware.Fakes{
       // This property is getter-only, and unlike the other properties it makes no
       // AttachBackingFieldTo call before dispatching.
       get {
-        var method = ((IStubObservable)this).InstanceObserver;
-        if (method != null)
+        var observer = ((IStubObservable)this).InstanceObserver;
+        if (observer != null)
         {
           var wrapped = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(ObjectListView), "ObjectsForClustering", true, typeof(IEnumerable));
-          method.Enter(typeof(ObjectListView), wrapped);
+          observer.Enter(typeof(ObjectListView), wrapped);
         }
         var d = ObjectsForClusteringGet;
         if (d != null) {
@@ -459,13 +459,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.ObjectsToHtml(IList objectsToConvert)
     /// </summary>
     public override String ObjectsToHtml(IList objectsToConvert) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         // The list reference is reported as is, so an observer that inspects it later sees any
         // changes made to it afterwards.
         var wrapped = new FakesDelegates.Func<IList, String>(this.ObjectsToHtml);
-        method.Enter(typeof(ObjectListView), wrapped, objectsToConvert);
+        observer.Enter(typeof(ObjectListView), wrapped, objectsToConvert);
       }
       var d = ObjectsToHtmlIList;
       if (d != null) {
@@ -484,12 +484,12 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.OlvHitTest(Int32 x, Int32 y)
     /// </summary>
     public override OlvListViewHitTestInfo OlvHitTest(Int32 x, Int32 y) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Func<Int32, Int32, OlvListViewHitTestInfo>(this.OlvHitTest);
         // The coordinates go to the observer as x then y.
-        method.Enter(typeof(ObjectListView), wrapped, x, y);
+        observer.Enter(typeof(ObjectListView), wrapped, x, y);
       }
       var d = OlvHitTestInt32Int32;
       if (d != null) {
@@ -508,13 +508,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.OnAboutToCreateGroups(CreateGroupsEventArgs e)
     /// </summary>
     protected override void OnAboutToCreateGroups(CreateGroupsEventArgs e) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<CreateGroupsEventArgs>(this.OnAboutToCreateGroups);
         // The same args object reaches the observer, the delegate and the base in turn. A delegate
         // that mutates e therefore changes what the caller sees afterwards.
-        method.Enter(typeof(ObjectListView), wrapped, e);
+        observer.Enter(typeof(ObjectListView), wrapped, e);
       }
       var d = OnAboutToCreateGroupsCreateGroupsEventArgs;
       if (d != null) {
@@ -533,13 +533,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.OnAfterCreatingGroups(CreateGroupsEventArgs e)
     /// </summary>
     protected override void OnAfterCreatingGroups(CreateGroupsEventArgs e) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<CreateGroupsEventArgs>(this.OnAfterCreatingGroups);
         // The args are the same CreateGroupsEventArgs type as in OnAboutToCreateGroups, but this
         // override is stubbed by its own delegate field.
-        method.Enter(typeof(ObjectListView), wrapped, e);
+        observer.Enter(typeof(ObjectListView), wrapped, e);
       }
       var d = OnAfterCreatingGroupsCreateGroupsEventArgs;
       if (d != null) {
@@ -558,13 +558,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ListView.OnAfterLabelEdit(LabelEditEventArgs e)
     /// </summary>
     protected override void OnAfterLabelEdit(LabelEditEventArgs e) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<LabelEditEventArgs>(this.OnAfterLabelEdit);
         // OnAfterLabelEdit is declared on ListView, so ListView is reported as the declaring type
         // rather than ObjectListView.
-        method.Enter(typeof(ListView), wrapped, e);
+        observer.Enter(typeof(ListView), wrapped, e);
       }
       var d = OnAfterLabelEditLabelEditEventArgs;
       if (d != null) {
@@ -584,13 +584,13 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.OnAfterSearching(AfterSearchingEventArgs e)
     /// </summary>
     protected override void OnAfterSearching(AfterSearchingEventArgs e) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<AfterSearchingEventArgs>(this.OnAfterSearching);
         // The search args object reaches the observer before the delegate, so the observer sees it
         // before any change the delegate makes.
-        method.Enter(typeof(ObjectListView), wrapped, e);
+        observer.Enter(typeof(ObjectListView), wrapped, e);
       }
       var d = OnAfterSearchingAfterSearchingEventArgs;
       if (d != null) {
@@ -609,12 +609,12 @@ namespace SolviRenSoftware.Fakes{
     /// Sets the stub of ObjectListView.OnAfterSorting(AfterSortingEventArgs e)
     /// </summary>
     protected override void OnAfterSorting(AfterSortingEventArgs e) {
-      var method = ((IStubObservable)this).InstanceObserver;
-      if (method != null)
+      var observer = ((IStubObservable)this).InstanceObserver;
+      if (observer != null)
       {
         var wrapped = new FakesDelegates.Action<AfterSortingEventArgs>(this.OnAfterSorting);
         // The sorting args are reported to the observer before any handler sees them.
-        method.Enter(typeof(ObjectListView), wrapped, e);
+        observer.Enter(typeof(ObjectListView), wrapped, e);
       }
       var d = OnAfterSortingAfterSortingEventArgs;
       if (d != null) {
