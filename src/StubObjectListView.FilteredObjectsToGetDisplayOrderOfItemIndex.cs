@@ -35,13 +35,13 @@ namespace SolviRenSoftware.Fakes
                     // The true flag asks the runtime for a delegate bound to the getter of the
                     // FilteredObjects property declared on ObjectListView. The observer gets a
                     // callable handle on the property, not a stored value.
-                    FakesDelegates.Func<global::System.Collections.IEnumerable> observer_FilteredObjectsGet =
+                    FakesDelegates.Func<global::System.Collections.IEnumerable> observedDelegate =
                         (FakesDelegates.Func<global::System.Collections.IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Collections.IEnumerable>), this,
                             typeof(global::SolviRenSoftware.ObjectListView), "FilteredObjects", true, typeof(global::System.Collections.IEnumerable));
                     // The observer is told before the stub dispatches. A call is therefore
                     // recorded even when the handler, the base code or the behaviour then throws.
                     // A getter passes no arguments after the delegate.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FilteredObjectsGet);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
 
                 // The handler field is read into a local once. The null check and the call then
@@ -83,12 +83,12 @@ namespace SolviRenSoftware.Fakes
                 // The delegate points at this stub's own override through virtual dispatch. If the
                 // observer invokes it later, the call runs through this method again, so the
                 // observer and the dispatch repeat.
-                FakesDelegates.Func<string, int, int, global::SolviRenSoftware.OLVColumn, int> observer_FindMatchInRangeStringInt32Int32OLVColumn =
+                FakesDelegates.Func<string, int, int, global::SolviRenSoftware.OLVColumn, int> observedDelegate =
                     new FakesDelegates.Func<string, int, int, global::SolviRenSoftware.OLVColumn, int>(this.FindMatchInRange);
                 // The arguments are passed as an explicit array in parameter order. For example, a
                 // call with "ab", 0, 9 and a column reaches the observer as { "ab", 0, 9, column
                 // }, the same order the handler below receives them in.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FindMatchInRangeStringInt32Int32OLVColumn, new object[] { text, first, last, column });
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, new object[] { text, first, last, column });
             }
 
             func = this.FindMatchInRangeStringInt32Int32OLVColumn;
@@ -121,12 +121,12 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int> func;
             if (observer != null)
             {
-                FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int> observer_FindMatchingRowStringInt32SearchDirectionHint =
+                FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int> observedDelegate =
                     new FakesDelegates.Func<string, int, global::System.Windows.Forms.SearchDirectionHint, int>(this.FindMatchingRow);
                 // The arguments go to the observer in the order text, start, direction. This
                 // matches the handler's parameter order, so a recorded call can be replayed
                 // through the delegate unchanged.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FindMatchingRowStringInt32SearchDirectionHint, text, start, direction);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, text, start, direction);
             }
 
             func = this.FindMatchingRowStringInt32SearchDirectionHint;
@@ -160,9 +160,9 @@ namespace SolviRenSoftware.Fakes
             {
                 // Passing the method group to an Action delegate with no parameters selects the
                 // parameterless overload. The Boolean one would not fit that signature.
-                FakesDelegates.Action observer_FinishCellEdit01 =
+                FakesDelegates.Action observedDelegate =
                     new FakesDelegates.Action(this.FinishCellEdit);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FinishCellEdit01);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
 
             func = this.FinishCellEdit01;
@@ -193,11 +193,11 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Action<bool> func;
             if (observer != null)
             {
-                FakesDelegates.Action<bool> observer_FinishCellEditBoolean =
+                FakesDelegates.Action<bool> observedDelegate =
                     new FakesDelegates.Action<bool>(this.FinishCellEdit);
                 // The single Boolean argument is passed straight to the observer, so a recorder
                 // can tell a true call from a false one.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FinishCellEditBoolean, expectingCellEdit);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, expectingCellEdit);
             }
 
             func = this.FinishCellEditBoolean;
@@ -232,10 +232,10 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter of Control.Focused is bound with the true flag, so the observer
                     // receives a delegate that reads the property through the stub.
-                    FakesDelegates.Func<bool> observer_FocusedGet =
+                    FakesDelegates.Func<bool> observedDelegate =
                         (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this,
                             typeof(global::System.Windows.Forms.Control), "Focused", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), observer_FocusedGet);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
 
                 func = this.FocusedGet;
@@ -277,10 +277,10 @@ namespace SolviRenSoftware.Fakes
                     // The getter binding uses the true flag, and the setter binding below uses
                     // false. That flag alone decides which accessor the observer's delegate
                     // invokes.
-                    FakesDelegates.Func<global::System.Drawing.Font> observer_FontGet =
+                    FakesDelegates.Func<global::System.Drawing.Font> observedDelegate =
                         (FakesDelegates.Func<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), this,
                             typeof(global::System.Windows.Forms.Control), "Font", true, typeof(global::System.Drawing.Font));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), observer_FontGet);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
 
                 func = this.FontGet;
@@ -309,12 +309,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<global::System.Drawing.Font> func;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::System.Drawing.Font> observer_FontSetFont =
+                    FakesDelegates.Action<global::System.Drawing.Font> observedDelegate =
                         (FakesDelegates.Action<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), this,
                             typeof(global::System.Windows.Forms.Control), "Font", false, typeof(global::System.Drawing.Font));
                     // The new font is passed as the only argument after the delegate, so a
                     // recorder sees each assigned value in order.
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), observer_FontSetFont, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
                 }
 
                 func = this.FontSetFont;
@@ -346,9 +346,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Action func;
             if (observer != null)
             {
-                FakesDelegates.Action observer_ForceSubItemImagesExStyle01 =
+                FakesDelegates.Action observedDelegate =
                     new FakesDelegates.Action(this.ForceSubItemImagesExStyle);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_ForceSubItemImagesExStyle01);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
 
             func = this.ForceSubItemImagesExStyle01;
@@ -384,10 +384,10 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Unlike Font, this binding and the observer name ListView as the declaring
                     // type, since the wrapped ForeColor belongs to that class.
-                    FakesDelegates.Func<global::System.Drawing.Color> observer_ForeColorGet =
+                    FakesDelegates.Func<global::System.Drawing.Color> observedDelegate =
                         (FakesDelegates.Func<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this,
                             typeof(global::System.Windows.Forms.ListView), "ForeColor", true, typeof(global::System.Drawing.Color));
-                    observer.Enter(typeof(global::System.Windows.Forms.ListView), observer_ForeColorGet);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate);
                 }
 
                 func = this.ForeColorGet;
@@ -416,12 +416,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<global::System.Drawing.Color> func;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::System.Drawing.Color> observer_ForeColorSetColor =
+                    FakesDelegates.Action<global::System.Drawing.Color> observedDelegate =
                         (FakesDelegates.Action<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this,
                             typeof(global::System.Windows.Forms.ListView), "ForeColor", false, typeof(global::System.Drawing.Color));
                     // The assigned colour is reported before dispatch, so it is recorded even if a
                     // handler then rejects it by throwing.
-                    observer.Enter(typeof(global::System.Windows.Forms.ListView), observer_ForeColorSetColor, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, value);
                 }
 
                 func = this.ForeColorSetColor;
@@ -453,9 +453,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Action func;
             if (observer != null)
             {
-                FakesDelegates.Action observer_Freeze01 =
+                FakesDelegates.Action observedDelegate =
                     new FakesDelegates.Action(this.Freeze);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_Freeze01);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
 
             func = this.Freeze01;
@@ -489,10 +489,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<bool> func;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> observer_FrozenGet =
+                    FakesDelegates.Func<bool> observedDelegate =
                         (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this,
                             typeof(global::SolviRenSoftware.ObjectListView), "Frozen", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FrozenGet);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
 
                 func = this.FrozenGet;
@@ -520,12 +520,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<bool> func;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> observer_FrozenSetBoolean =
+                    FakesDelegates.Action<bool> observedDelegate =
                         (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this,
                             typeof(global::SolviRenSoftware.ObjectListView), "Frozen", false, typeof(bool));
                     // The Boolean being assigned is reported, so a test can check the order of
                     // true and false writes.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_FrozenSetBoolean, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
 
                 func = this.FrozenSetBoolean;
@@ -557,11 +557,11 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> func;
             if (observer != null)
             {
-                FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> observer_GetAccessibilityObjectByIdInt32 =
+                FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> observedDelegate =
                     new FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject>(this.GetAccessibilityObjectById);
                 // The object id is passed on unchanged, so a recorder can match each requested id
                 // to the accessible object that the dispatch returned.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), observer_GetAccessibilityObjectByIdInt32, objectId);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, objectId);
             }
 
             func = this.GetAccessibilityObjectByIdInt32;
@@ -590,9 +590,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<object, int> func;
             if (observer != null)
             {
-                FakesDelegates.Func<object, int> observer_GetActualImageIndexObject =
+                FakesDelegates.Func<object, int> observedDelegate =
                     new FakesDelegates.Func<object, int>(this.GetActualImageIndex);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetActualImageIndexObject, imageSelector);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, imageSelector);
             }
 
             func = this.GetActualImageIndexObject;
@@ -623,9 +623,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control> func;
             if (observer != null)
             {
-                FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control> observer_GetCellEditorOLVListItemInt32 =
+                FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control> observedDelegate =
                     new FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Windows.Forms.Control>(this.GetCellEditor);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetCellEditorOLVListItemInt32, item, subItemIndex);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, item, subItemIndex);
             }
 
             func = this.GetCellEditorOLVListItemInt32;
@@ -656,9 +656,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<int, int, string> func;
             if (observer != null)
             {
-                FakesDelegates.Func<int, int, string> observer_GetCellToolTipInt32Int32 =
+                FakesDelegates.Func<int, int, string> observedDelegate =
                     new FakesDelegates.Func<int, int, string>(this.GetCellToolTip);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetCellToolTipInt32Int32, columnIndex, rowIndex);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, columnIndex, rowIndex);
             }
 
             func = this.GetCellToolTipInt32Int32;
@@ -689,9 +689,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<object, global::System.Nullable<global::System.Windows.Forms.CheckState>> func;
             if (observer != null)
             {
-                FakesDelegates.Func<object, global::System.Nullable<global::System.Windows.Forms.CheckState>> observer_GetCheckStateObject =
+                FakesDelegates.Func<object, global::System.Nullable<global::System.Windows.Forms.CheckState>> observedDelegate =
                     new FakesDelegates.Func<object, global::System.Nullable<global::System.Windows.Forms.CheckState>>(this.GetCheckState);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetCheckStateObject, modelObject);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, modelObject);
             }
 
             func = this.GetCheckStateObject;
@@ -723,9 +723,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<object> func;
             if (observer != null)
             {
-                FakesDelegates.Func<object> observer_GetCheckedObject01 =
+                FakesDelegates.Func<object> observedDelegate =
                     new FakesDelegates.Func<object>(this.GetCheckedObject);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetCheckedObject01);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
 
             // The handler field for this single-object overload is separate from the one for the
@@ -757,9 +757,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<global::System.Collections.ArrayList> func;
             if (observer != null)
             {
-                FakesDelegates.Func<global::System.Collections.ArrayList> observer_GetCheckedObjects01 =
+                FakesDelegates.Func<global::System.Collections.ArrayList> observedDelegate =
                     new FakesDelegates.Func<global::System.Collections.ArrayList>(this.GetCheckedObjects);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetCheckedObjects01);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
 
             func = this.GetCheckedObjects01;
@@ -790,9 +790,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn> func;
             if (observer != null)
             {
-                FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn> observer_GetColumnString =
+                FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn> observedDelegate =
                     new FakesDelegates.Func<string, global::SolviRenSoftware.OLVColumn>(this.GetColumn);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetColumnString, name);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, name);
             }
 
             func = this.GetColumnString;
@@ -823,9 +823,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn> func;
             if (observer != null)
             {
-                FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn> observer_GetColumnInt32 =
+                FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn> observedDelegate =
                     new FakesDelegates.Func<int, global::SolviRenSoftware.OLVColumn>(this.GetColumn);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetColumnInt32, index);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, index);
             }
 
             func = this.GetColumnInt32;
@@ -856,9 +856,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<global::System.Windows.Forms.Control, object> func;
             if (observer != null)
             {
-                FakesDelegates.Func<global::System.Windows.Forms.Control, object> observer_GetControlValueControl =
+                FakesDelegates.Func<global::System.Windows.Forms.Control, object> observedDelegate =
                     new FakesDelegates.Func<global::System.Windows.Forms.Control, object>(this.GetControlValue);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetControlValueControl, control);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, control);
             }
 
             func = this.GetControlValueControl;
@@ -889,9 +889,9 @@ namespace SolviRenSoftware.Fakes
             FakesDelegates.Func<int, int> func;
             if (observer != null)
             {
-                FakesDelegates.Func<int, int> observer_GetDisplayOrderOfItemIndexInt32 =
+                FakesDelegates.Func<int, int> observedDelegate =
                     new FakesDelegates.Func<int, int>(this.GetDisplayOrderOfItemIndex);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observer_GetDisplayOrderOfItemIndexInt32, itemIndex);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, itemIndex);
             }
 
             func = this.GetDisplayOrderOfItemIndexInt32;

@@ -28,10 +28,10 @@ namespace SolviRenSoftware.Fakes {
                 // The delegate is bound to this override itself, not to the base method, so the
                 // observer learns which stub entry point was hit; invoking it would run this whole
                 // record-delegate-fallback sequence again, not just the inherited handler.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnAutoSizeChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnAutoSizeChanged);
                 // typeof(Control) names the type that declares the virtual method, not the stub's
                 // own type, so calls to inherited Control handlers are reported under Control.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // Copying the field into h before the null test means a delegate cleared by another
             // thread after the check cannot turn into a call on null.
@@ -61,8 +61,8 @@ namespace SolviRenSoftware.Fakes {
             // the rest.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackColorChanged);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackColorChanged);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // An assigned delegate wins even over ___callBase being true, so a test can replace
             // this handler without changing the flag that governs all the others.
@@ -90,10 +90,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBackgroundImageChanged(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackgroundImageChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackgroundImageChanged);
                 // Reported against ListView because ListView is where this override is declared,
                 // unlike the Control-level handlers around it.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> h = this.OnBackgroundImageChangedEventArgs;
             // A delegate that also wants the real behaviour must do that work itself; calling
@@ -118,11 +118,11 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBackgroundImageLayoutChanged(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackgroundImageLayoutChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBackgroundImageLayoutChanged);
                 // Both the background image handler above and this layout handler report to the
                 // same observer, so a test watching either sees them in the order the control
                 // calls them.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> h = this.OnBackgroundImageLayoutChangedEventArgs;
             // Only a null field counts as absent; an assigned delegate, even one that does
@@ -147,10 +147,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBeforeCreatingGroups(CreateGroupsEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CreateGroupsEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CreateGroupsEventArgs>(this.OnBeforeCreatingGroups);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CreateGroupsEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CreateGroupsEventArgs>(this.OnBeforeCreatingGroups);
                 // Handlers that ObjectListView declares itself are reported with
                 // typeof(ObjectListView), which tells them apart from the Windows Forms ones.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // The shown code only reads this field and the other delegate fields; leaving one
             // unset is how a test declines to replace that handler.
@@ -174,11 +174,11 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBeforeLabelEdit(LabelEditEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LabelEditEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LabelEditEventArgs>(this.OnBeforeLabelEdit);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LabelEditEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LabelEditEventArgs>(this.OnBeforeLabelEdit);
                 // The LabelEditEventArgs object given to the observer is the same one the delegate
                 // or base receives next, so the observer sees it before any handler has changed
                 // it.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // LabelEditEventArgs is a class, so a delegate can set CancelEdit on e and the caller
             // sees that value; with a delegate installed, ListView's own handler and the
@@ -203,10 +203,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBeforeSearching(BeforeSearchingEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                // inparam1 exists only for the observer and is built only when an observer is
+                // observedDelegate exists only for the observer and is built only when an observer is
                 // attached, so tests without one create no extra delegate per call.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSearchingEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSearchingEventArgs>(this.OnBeforeSearching);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSearchingEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSearchingEventArgs>(this.OnBeforeSearching);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // Searching, sorting and group creation each have their own field, so replacing one of
             // these handlers leaves the others on their fallback path.
@@ -230,10 +230,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBeforeSorting(BeforeSortingEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSortingEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSortingEventArgs>(this.OnBeforeSorting);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSortingEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSortingEventArgs>(this.OnBeforeSorting);
                 // The observer is told before anything else runs, so a call is recorded even when
                 // the delegate or base handler later throws.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeSortingEventArgs> h = this.OnBeforeSortingBeforeSortingEventArgs;
             // Example: a delegate that records each call and returns means two sorts give two
@@ -257,10 +257,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnBindingContextChanged(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBindingContextChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnBindingContextChanged);
                 // Control-level handlers such as this one are reported under typeof(Control), even
                 // though the stub derives from ObjectListView.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> h = this.OnBindingContextChangedEventArgs;
             // A delegate placed here stands in for Control's handler, which is what raises
@@ -284,9 +284,9 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCacheVirtualItems(System.Windows.Forms.CacheVirtualItemsEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.CacheVirtualItemsEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.CacheVirtualItemsEventArgs>(this.OnCacheVirtualItems);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.CacheVirtualItemsEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.CacheVirtualItemsEventArgs>(this.OnCacheVirtualItems);
                 // Reported under ListView, which declares this virtual-mode handler.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // The list uses this handler in virtual mode to announce the rows it is about to show;
             // for example, a delegate given StartIndex 0 and EndIndex 19 can fill its own cache
@@ -311,10 +311,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCanDrop(OlvDropEventArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs>(this.OnCanDrop);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<OlvDropEventArgs>(this.OnCanDrop);
                 // The parameter is named args here rather than e, but it goes unchanged to the
                 // observer, the delegate and the base handler alike.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             // Drag-and-drop tests can set this field to decide how drops behave without going
             // through ObjectListView's own handler.
@@ -338,10 +338,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCausesValidationChanged(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnCausesValidationChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnCausesValidationChanged);
                 // As with the other Control handlers, the type passed here is the declaring type,
                 // not ListView or ObjectListView.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> h = this.OnCausesValidationChangedEventArgs;
             // A delegate here also suppresses the CausesValidationChanged event, which Control's
@@ -363,8 +363,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellClick(CellClickEventArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellClickEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellClickEventArgs>(this.OnCellClick);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellClickEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellClickEventArgs>(this.OnCellClick);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             // The cell-click delegate gets the very args object the caller passed, and the method
             // returns right after, so nothing else observes or changes it here.
@@ -388,10 +388,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellEditFinishing(CellEditEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditFinishing);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditFinishing);
                 // The three cell-edit handlers share one delegate signature but read separate
                 // fields, so replacing edit finishing leaves edit start and validation untouched.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // Once a delegate is set, the stub does no finishing work of its own; the delegate
             // fully stands in for ObjectListView's handler.
@@ -413,10 +413,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellEditStarting(CellEditEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditStarting);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditStarting);
                 // The observer sees each edit start before any handler runs, which lets a test
                 // check the order of start, validation and finish calls.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // Setting this field lets a test run its own start-of-edit logic in place of the real
             // control's, with the same args object.
@@ -440,8 +440,8 @@ namespace SolviRenSoftware.Fakes {
             // the name passed to the behavior differ.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditorValidating);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs>(this.OnCellEditorValidating);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellEditEventArgs> h = this.OnCellEditorValidatingCellEditEventArgs;
             if (h != null) {
@@ -463,9 +463,9 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellOver(CellOverEventArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellOverEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellOverEventArgs>(this.OnCellOver);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellOverEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellOverEventArgs>(this.OnCellOver);
                 // Reported under ObjectListView, which declares the cell-over handler.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             // Mouse-over handlers can run often during a test; every call still reaches the
             // observer first, whether or not a delegate is set.
@@ -487,8 +487,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellRightClick(CellRightClickEventArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellRightClickEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellRightClickEventArgs>(this.OnCellRightClick);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellRightClickEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CellRightClickEventArgs>(this.OnCellRightClick);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             // A right-click delegate replaces the whole inherited handler, including whatever
             // context-menu handling it does.
@@ -512,8 +512,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnCellToolTip(ToolTipShowingEventArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipShowingEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipShowingEventArgs>(this.OnCellToolTip);
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipShowingEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipShowingEventArgs>(this.OnCellToolTip);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             // A delegate receives the tooltip args object the caller passed and replaces
             // ObjectListView's tooltip handling for the cell.
@@ -537,9 +537,9 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnChangeUICues(System.Windows.Forms.UICuesEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs>(this.OnChangeUICues);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs>(this.OnChangeUICues);
                 // UICuesEventArgs is reported under Control, the type that declares this handler.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // A delegate here stands in for Control's handler, so ChangeUICues subscribers are not
             // told.
@@ -561,10 +561,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnClick(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnClick);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnClick);
                 // Every click is recorded under Control before the delegate check, so a test that
                 // counts clicks through the observer sees them even when a delegate consumes them.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // Example: a delegate set here means a simulated click does not raise Click, because
             // Control's handler, which raises it, is skipped by the return.
@@ -586,8 +586,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnClientSizeChanged(EventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnClientSizeChanged);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), inparam1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(this.OnClientSizeChanged);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> h = this.OnClientSizeChangedEventArgs;
             if (h != null) {
@@ -609,10 +609,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnColumnClick(System.Windows.Forms.ColumnClickEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnClick);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnClick);
                 // The column-click handler is declared on ListView, so it is reported under that
                 // type.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // A delegate reading e.Column sees the clicked column's index, for example 2 for the
             // third column; with the delegate set, ListView's handler and the ColumnClick event
@@ -635,10 +635,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnColumnReordered(System.Windows.Forms.ColumnReorderedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs>(this.OnColumnReordered);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs>(this.OnColumnReordered);
                 // Reported under ObjectListView, which is where this override of the reorder
                 // handler is declared.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // Example: dragging the first header to third place gives OldDisplayIndex 0 and
             // NewDisplayIndex 2; a delegate may set e.Cancel, which the caller reads from the same
@@ -663,10 +663,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnColumnRightClick(System.Windows.Forms.ColumnClickEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnRightClick);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnRightClick);
                 // Right-clicks on column headers are reported under ObjectListView, while plain
                 // column clicks are reported under ListView.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), inparam1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             // This field is separate from the one for plain column clicks, so a test can replace
             // right-click handling alone.
@@ -688,9 +688,9 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnColumnWidthChanged(System.Windows.Forms.ColumnWidthChangedEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs> inparam1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs>(this.OnColumnWidthChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs>(this.OnColumnWidthChanged);
                 // Width changes are reported under ListView, the declaring type.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), inparam1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // A delegate reading e.ColumnIndex learns which column was resized, for example 0 for
             // the first; with it set, the ColumnWidthChanged event is not raised.

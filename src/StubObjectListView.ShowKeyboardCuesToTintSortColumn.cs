@@ -41,7 +41,7 @@ namespace SolviRenSoftware.Fakes
                     // argument selects the get accessor. Control is passed as the declaring type,
                     // so the observer sees the call as the Control property rather than an
                     // ObjectListView member.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), 
                         this, 
                         typeof(System.Windows.Forms.Control),
@@ -50,7 +50,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.Boolean));
                     // Enter runs before any replacement or base code, so the call is recorded even
                     // if that code later throws.
-                    observer.Enter(typeof(System.Windows.Forms.Control), callDelegate1);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 // The field is copied into a local before the null test, so the test and the call
                 // use the same delegate even if the field is replaced in between.
@@ -82,8 +82,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate1 = this.ShowOverlays;
-                observer.Enter(typeof(ObjectListView), callDelegate1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.ShowOverlays;
+                observer.Enter(typeof(ObjectListView), observedDelegate);
             }
             // When a test sets ShowOverlays01, only that delegate runs. The base overlay code is
             // skipped even if ___callBase is true, because this branch returns straight after the
@@ -116,8 +116,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Converting the method group to a parameterless Action makes overload resolution
                 // pick this overload, not the protected one that takes a column and an order.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate1 = this.ShowSortIndicator;
-                observer.Enter(typeof(ObjectListView), callDelegate1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.ShowSortIndicator;
+                observer.Enter(typeof(ObjectListView), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaved = this.ShowSortIndicator01;
             if (behaved != null)
@@ -146,10 +146,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> callDelegate1 = this.ShowSortIndicator;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> observedDelegate = this.ShowSortIndicator;
                 // Arguments go to Enter in declaration order, columnToSort then sortOrder, which
                 // matches the parameter order of the bound delegate.
-                observer.Enter(typeof(ObjectListView), callDelegate1, columnToSort, sortOrder);
+                observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort, sortOrder);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> behaved = this.ShowSortIndicatorOLVColumnSortOrder;
             if (behaved != null)
@@ -181,14 +181,14 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The true argument selects the getter. The setter below passes false to bind
                     // the set accessor of the same property.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "ShowSortIndicators",
                         true, 
                         typeof(bool));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.ShowSortIndicatorsGet;
                 if (behaved != null)
@@ -211,7 +211,7 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
@@ -220,7 +220,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     // The assigned value is forwarded to the observer as the single argument of
                     // the Action<bool> bound to the setter.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.ShowSortIndicatorsSetBoolean;
                 if (behaved != null)
@@ -252,14 +252,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), 
                         this, 
                         typeof(System.Windows.Forms.Control),
                         "Site",
                         true, 
                         typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.Windows.Forms.Control), callDelegate1);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> behaved = this.SiteGet;
                 if (behaved != null)
@@ -280,14 +280,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), 
                         this, 
                         typeof(System.Windows.Forms.Control),
                         "Site", 
                         false, 
                         typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.Windows.Forms.Control), callDelegate1, value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, value);
                 }
                 // SiteSetISite receives the site exactly as assigned. Null is passed through,
                 // because nothing on this path checks it.
@@ -318,8 +318,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> callDelegate1 = this.SizeFromClientSize;
-                observer.Enter(typeof(System.Windows.Forms.Control), callDelegate1, clientSize);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> observedDelegate = this.SizeFromClientSize;
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, clientSize);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> behaved = this.SizeFromClientSizeSize;
             if (behaved != null)
@@ -350,14 +350,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "SmallImageSize",
                         true, 
                         typeof(System.Drawing.Size));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> behaved = this.SmallImageSizeGet;
                 if (behaved != null)
@@ -387,8 +387,8 @@ namespace SolviRenSoftware.Fakes
                 // Converting this.Sort to Action<OLVColumn> selects this overload by its parameter
                 // type. The other three overloads do the same for int, string, and a column with
                 // an order.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> callDelegate1 = this.Sort;
-                observer.Enter(typeof(ObjectListView), callDelegate1, columnToSort);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> observedDelegate = this.Sort;
+                observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> behaved = this.SortOLVColumn;
             if (behaved != null)
@@ -416,8 +416,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callDelegate1 = this.Sort;
-                observer.Enter(typeof(ObjectListView), callDelegate1, columnToSortIndex);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = this.Sort;
+                observer.Enter(typeof(ObjectListView), observedDelegate, columnToSortIndex);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> behaved = this.SortInt32;
             if (behaved != null)
@@ -444,8 +444,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate1 = this.Sort;
-                observer.Enter(typeof(ObjectListView), callDelegate1, columnToSortName);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = this.Sort;
+                observer.Enter(typeof(ObjectListView), observedDelegate, columnToSortName);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> behaved = this.SortString;
             if (behaved != null)
@@ -472,8 +472,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> callDelegate1 = this.Sort;
-                observer.Enter(typeof(ObjectListView), callDelegate1, columnToSort, order);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> observedDelegate = this.Sort;
+                observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort, order);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> behaved = this.SortOLVColumnSortOrder;
             if (behaved != null)
@@ -505,14 +505,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "SortGroupItemsByPrimaryColumn",
                         true, 
                         typeof(bool));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.SortGroupItemsByPrimaryColumnGet;
                 if (behaved != null)
@@ -531,7 +531,7 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
@@ -540,7 +540,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     // The observer sees the assignment before any setter code runs, so even a
                     // value the base setter would reject is recorded.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.SortGroupItemsByPrimaryColumnSetBoolean;
                 if (behaved != null)
@@ -569,14 +569,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "SpaceBetweenGroups",
                         true, 
                         typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> behaved = this.SpaceBetweenGroupsGet;
                 if (behaved != null)
@@ -598,14 +598,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "SpaceBetweenGroups", 
                         false, 
                         typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> behaved = this.SpaceBetweenGroupsSetInt32;
                 if (behaved != null)
@@ -632,8 +632,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> callDelegate1 = this.StandardHyperlinkClickedProcessing;
-                observer.Enter(typeof(ObjectListView), callDelegate1, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> observedDelegate = this.StandardHyperlinkClickedProcessing;
+                observer.Enter(typeof(ObjectListView), observedDelegate, args);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> behaved = this.StandardHyperlinkClickedProcessingHyperlinkClickedEventArgs;
             if (behaved != null)
@@ -659,8 +659,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, int> callDelegate1 = this.StartCellEdit;
-                observer.Enter(typeof(ObjectListView), callDelegate1, item, subItemIndex);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, int> observedDelegate = this.StartCellEdit;
+                observer.Enter(typeof(ObjectListView), observedDelegate, item, subItemIndex);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, System.Int32> behaved = this.StartCellEditOLVListItemInt32;
             if (behaved != null)
@@ -687,8 +687,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate1 = this.TakeOwnershipOfObjects;
-                observer.Enter(typeof(ObjectListView), callDelegate1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.TakeOwnershipOfObjects;
+                observer.Enter(typeof(ObjectListView), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaved = this.TakeOwnershipOfObjects01;
             if (behaved != null)
@@ -716,14 +716,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), 
                         this, 
                         typeof(System.Windows.Forms.ListView),
                         "Text",
                         true, 
                         typeof(string));
-                    observer.Enter(typeof(System.Windows.Forms.ListView), callDelegate1);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> behaved = this.TextGet;
                 if (behaved != null)
@@ -744,14 +744,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), 
                         this, 
                         typeof(System.Windows.Forms.ListView),
                         "Text", 
                         false, 
                         typeof(string));
-                    observer.Enter(typeof(System.Windows.Forms.ListView), callDelegate1, value);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> behaved = this.TextSetString;
                 if (behaved != null)
@@ -782,14 +782,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "TintSortColumn",
                         true, 
                         typeof(bool));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.TintSortColumnGet;
                 if (behaved != null)
@@ -810,14 +810,14 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate1 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), 
                         this, 
                         typeof(SolviRenSoftware.ObjectListView),
                         "TintSortColumn", 
                         false, 
                         typeof(bool));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), callDelegate1, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.TintSortColumnSetBoolean;
                 if (behaved != null)
