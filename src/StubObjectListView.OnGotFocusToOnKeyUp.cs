@@ -39,12 +39,12 @@ namespace SolviRenSoftware.Fakes
             }
             // Copying the field into a local means the null check and the call use the same
             // delegate even if a test reassigns the field in between.
-            FakesDelegates.Action<EventArgs> @base = OnGotFocusEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<EventArgs> handler = OnGotFocusEventArgs;
+            if ((handler != null))
             {
                 // Once a delegate is set it fully replaces the hook: with OnGotFocusEventArgs set
                 // and ___callBase true, only the delegate runs and base.OnGotFocus is skipped.
-                @base(e);
+                handler(e);
                 return;
             }
             // ___callBase is consulted only when no delegate is set; if it is also off, the final
@@ -70,12 +70,12 @@ namespace SolviRenSoftware.Fakes
             }
             // Each delegate field is named from the hook name followed by its argument type's
             // name, so this one is OnGroupExpandingCollapsingGroupExpandingCollapsingEventArgs.
-            FakesDelegates.Action<GroupExpandingCollapsingEventArgs> @base = OnGroupExpandingCollapsingGroupExpandingCollapsingEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<GroupExpandingCollapsingEventArgs> handler = OnGroupExpandingCollapsingGroupExpandingCollapsingEventArgs;
+            if ((handler != null))
             {
                 // The delegate gets the same args object the caller passed, so any state it sets
                 // on args is what the caller sees afterwards.
-                @base(args);
+                handler(args);
                 return;
             }
             if (this.___callBase)
@@ -100,10 +100,10 @@ namespace SolviRenSoftware.Fakes
             }
             // Setting this delegate to a no-op silences the base group-state handling completely,
             // because the base branch below is never reached.
-            FakesDelegates.Action<GroupStateChangedEventArgs> @base = OnGroupStateChangedGroupStateChangedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<GroupStateChangedEventArgs> handler = OnGroupStateChangedGroupStateChangedEventArgs;
+            if ((handler != null))
             {
-                @base(args);
+                handler(args);
                 return;
             }
             if (this.___callBase)
@@ -126,10 +126,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<GroupTaskClickedEventArgs> callbackDelegate = OnGroupTaskClicked;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<GroupTaskClickedEventArgs> @base = OnGroupTaskClickedGroupTaskClickedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<GroupTaskClickedEventArgs> handler = OnGroupTaskClickedGroupTaskClickedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // The inherited hook runs only on this path; with ___callBase false and no delegate,
@@ -156,10 +156,10 @@ namespace SolviRenSoftware.Fakes
             }
             // The field is read on each call, not captured once, so assigning
             // OnHandleCreatedEventArgs later affects only later handle creations.
-            FakesDelegates.Action<EventArgs> @base = OnHandleCreatedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<EventArgs> handler = OnHandleCreatedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -185,10 +185,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<EventArgs> callbackDelegate = OnHandleDestroyed;
                 observer.Enter(typeof(ListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> @base = OnHandleDestroyedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<EventArgs> handler = OnHandleDestroyedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // Without ___callBase or a delegate, the inherited teardown for the handle does not
@@ -215,10 +215,10 @@ namespace SolviRenSoftware.Fakes
             }
             // A delegate here receives the ToolTipShowingEventArgs instance itself, so it can
             // inspect or change the argument before the caller continues.
-            FakesDelegates.Action<ToolTipShowingEventArgs> @base = OnHeaderToolTipToolTipShowingEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ToolTipShowingEventArgs> handler = OnHeaderToolTipToolTipShowingEventArgs;
+            if ((handler != null))
             {
-                @base(args);
+                handler(args);
                 return;
             }
             if (this.___callBase)
@@ -240,13 +240,13 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<HelpEventArgs> callbackDelegate = OnHelpRequested;
                 observer.Enter(typeof(Control), callbackDelegate, hevent);
             }
-            FakesDelegates.Action<HelpEventArgs> @base = OnHelpRequestedHelpEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<HelpEventArgs> handler = OnHelpRequestedHelpEventArgs;
+            if ((handler != null))
             {
                 // HelpEventArgs carries a Handled flag that is set on the shared object, so a
                 // delegate that sets Handled decides what the caller sees, since the base hook is
                 // skipped.
-                @base(hevent);
+                handler(hevent);
                 return;
             }
             if (this.___callBase)
@@ -268,10 +268,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<HotItemChangedEventArgs> callbackDelegate = OnHotItemChanged;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<HotItemChangedEventArgs> @base = OnHotItemChangedHotItemChangedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<HotItemChangedEventArgs> handler = OnHotItemChangedHotItemChangedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // Leaving ___callBase on and setting no delegate makes the stub behave like the real
@@ -298,10 +298,10 @@ namespace SolviRenSoftware.Fakes
             }
             // With no delegate set and ___callBase off, the configured behavior handles the click
             // in place of the base logic.
-            FakesDelegates.Action<HyperlinkClickedEventArgs> @base = OnHyperlinkClickedHyperlinkClickedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<HyperlinkClickedEventArgs> handler = OnHyperlinkClickedHyperlinkClickedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -326,10 +326,10 @@ namespace SolviRenSoftware.Fakes
             }
             // This delegate receives the plain EventArgs passed by the caller, with no data beyond
             // the call itself.
-            FakesDelegates.Action<EventArgs> @base = OnImeModeChangedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<EventArgs> handler = OnImeModeChangedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -352,10 +352,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<InvalidateEventArgs> callbackDelegate = OnInvalidated;
                 observer.Enter(typeof(Control), callbackDelegate, e);
             }
-            FakesDelegates.Action<InvalidateEventArgs> @base = OnInvalidatedInvalidateEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<InvalidateEventArgs> handler = OnInvalidatedInvalidateEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // Skipping base.OnInvalidated when ___callBase is off means the Invalidated event is
@@ -380,12 +380,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<IsHyperlinkEventArgs> callbackDelegate = OnIsHyperlink;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<IsHyperlinkEventArgs> @base = OnIsHyperlinkIsHyperlinkEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<IsHyperlinkEventArgs> handler = OnIsHyperlinkIsHyperlinkEventArgs;
+            if ((handler != null))
             {
                 // The caller goes on to use the same argument object, so whatever the delegate
                 // sets on it is the answer the control gets, with no base logic run afterwards.
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -410,10 +410,10 @@ namespace SolviRenSoftware.Fakes
             }
             // The delegate field has the EventArgs suffix because it is named after the argument
             // type, not after any event.
-            FakesDelegates.Action<EventArgs> @base = OnItemActivateEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<EventArgs> handler = OnItemActivateEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -436,10 +436,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ItemCheckEventArgs> callbackDelegate = OnItemCheck;
                 observer.Enter(typeof(ListView), callbackDelegate, ice);
             }
-            FakesDelegates.Action<ItemCheckEventArgs> @base = OnItemCheckItemCheckEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemCheckEventArgs> handler = OnItemCheckItemCheckEventArgs;
+            if ((handler != null))
             {
-                @base(ice);
+                handler(ice);
                 return;
             }
             // In ListView the base hook raises the ItemCheck event; with ___callBase off and no
@@ -466,10 +466,10 @@ namespace SolviRenSoftware.Fakes
             }
             // Setting only this delegate still leaves OnItemCheck to its own configuration,
             // because each hook checks its own field.
-            FakesDelegates.Action<ItemCheckedEventArgs> @base = OnItemCheckedItemCheckedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemCheckedEventArgs> handler = OnItemCheckedItemCheckedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -492,10 +492,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ItemDragEventArgs> callbackDelegate = OnItemDrag;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<ItemDragEventArgs> @base = OnItemDragItemDragEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemDragEventArgs> handler = OnItemDragItemDragEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // Drag handling in the base only starts here when ___callBase is on and no delegate is
@@ -520,10 +520,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ListViewItemMouseHoverEventArgs> callbackDelegate = OnItemMouseHover;
                 observer.Enter(typeof(ListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<ListViewItemMouseHoverEventArgs> @base = OnItemMouseHoverListViewItemMouseHoverEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ListViewItemMouseHoverEventArgs> handler = OnItemMouseHoverListViewItemMouseHoverEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // The inherited hover handling runs only through this branch.
@@ -549,10 +549,10 @@ namespace SolviRenSoftware.Fakes
             }
             // A delegate placed here intercepts every selection change notification; the inherited
             // hook does not run alongside it.
-            FakesDelegates.Action<ListViewItemSelectionChangedEventArgs> @base = OnItemSelectionChangedListViewItemSelectionChangedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ListViewItemSelectionChangedEventArgs> handler = OnItemSelectionChangedListViewItemSelectionChangedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -575,12 +575,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ItemsAddingEventArgs> callbackDelegate = OnItemsAdding;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<ItemsAddingEventArgs> @base = OnItemsAddingItemsAddingEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemsAddingEventArgs> handler = OnItemsAddingItemsAddingEventArgs;
+            if ((handler != null))
             {
                 // The ItemsAddingEventArgs object is passed unchanged to the delegate, so changes
                 // the delegate makes to it are visible to the caller that raised the add.
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -602,10 +602,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ItemsChangedEventArgs> callbackDelegate = OnItemsChanged;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<ItemsChangedEventArgs> @base = OnItemsChangedItemsChangedEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemsChangedEventArgs> handler = OnItemsChangedItemsChangedEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // With ___callBase on and no delegate, the inherited item-change handling runs exactly
@@ -632,10 +632,10 @@ namespace SolviRenSoftware.Fakes
             }
             // This local copy of OnItemsChangingItemsChangingEventArgs is the one invoked, even if
             // the field is reassigned during the call.
-            FakesDelegates.Action<ItemsChangingEventArgs> @base = OnItemsChangingItemsChangingEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemsChangingEventArgs> handler = OnItemsChangingItemsChangingEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -658,10 +658,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<ItemsRemovingEventArgs> callbackDelegate = OnItemsRemoving;
                 observer.Enter(typeof(ObjectListView), callbackDelegate, e);
             }
-            FakesDelegates.Action<ItemsRemovingEventArgs> @base = OnItemsRemovingItemsRemovingEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<ItemsRemovingEventArgs> handler = OnItemsRemovingItemsRemovingEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // The inherited removal logic is reached only when no removal delegate is set and
@@ -686,13 +686,13 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<KeyEventArgs> callbackDelegate = OnKeyDown;
                 observer.Enter(typeof(Control), callbackDelegate, e);
             }
-            FakesDelegates.Action<KeyEventArgs> @base = OnKeyDownKeyEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<KeyEventArgs> handler = OnKeyDownKeyEventArgs;
+            if ((handler != null))
             {
                 // KeyEventArgs has Handled and SuppressKeyPress flags that are set on the shared
                 // object; a delegate that sets them decides what the caller sees, since
                 // base.OnKeyDown does not run after it.
-                @base(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -715,10 +715,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<KeyPressEventArgs> callbackDelegate = OnKeyPress;
                 observer.Enter(typeof(Control), callbackDelegate, e);
             }
-            FakesDelegates.Action<KeyPressEventArgs> @base = OnKeyPressKeyPressEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<KeyPressEventArgs> handler = OnKeyPressKeyPressEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // Only this branch runs the inherited key-press logic.
@@ -742,10 +742,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action<KeyEventArgs> callbackDelegate = OnKeyUp;
                 observer.Enter(typeof(Control), callbackDelegate, e);
             }
-            FakesDelegates.Action<KeyEventArgs> @base = OnKeyUpKeyEventArgs;
-            if ((@base != null))
+            FakesDelegates.Action<KeyEventArgs> handler = OnKeyUpKeyEventArgs;
+            if ((handler != null))
             {
-                @base(e);
+                handler(e);
                 return;
             }
             // The last possible branch before the behavior fallback; with a delegate set it is

@@ -54,10 +54,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The field is copied into a local before the null test, so the test and the call
                 // use the same delegate even if the field is replaced in between.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> behaved = this.ShowKeyboardCuesGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> handler = this.ShowKeyboardCuesGet;
+                if (handler != null)
                 {
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -88,10 +88,10 @@ namespace SolviRenSoftware.Fakes
             // When a test sets ShowOverlays01, only that delegate runs. The base overlay code is
             // skipped even if ___callBase is true, because this branch returns straight after the
             // call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaved = this.ShowOverlays01;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ShowOverlays01;
+            if (handler != null)
             {
-                behaved();
+                handler();
                 return;
             }
             else if (this.___callBase)
@@ -119,10 +119,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.ShowSortIndicator;
                 observer.Enter(typeof(ObjectListView), observedDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaved = this.ShowSortIndicator01;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.ShowSortIndicator01;
+            if (handler != null)
             {
-                behaved();
+                handler();
                 return;
             }
             else if (this.___callBase)
@@ -151,12 +151,12 @@ namespace SolviRenSoftware.Fakes
                 // matches the parameter order of the bound delegate.
                 observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort, sortOrder);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> behaved = this.ShowSortIndicatorOLVColumnSortOrder;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> handler = this.ShowSortIndicatorOLVColumnSortOrder;
+            if (handler != null)
             {
                 // The replacement receives both arguments exactly as given. A null column is
                 // passed on as it is, because this stub checks nothing.
-                behaved(columnToSort, sortOrder);
+                handler(columnToSort, sortOrder);
                 return;
             }
             else if (this.___callBase)
@@ -190,10 +190,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.ShowSortIndicatorsGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowSortIndicatorsGet;
+                if (handler != null)
                 {
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -222,10 +222,10 @@ namespace SolviRenSoftware.Fakes
                     // the Action<bool> bound to the setter.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.ShowSortIndicatorsSetBoolean;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = this.ShowSortIndicatorsSetBoolean;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
@@ -261,12 +261,12 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> behaved = this.SiteGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
                 {
                     // A test can return any ISite from SiteGet, including null, and the base
                     // Control getter is then never read.
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -291,10 +291,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // SiteSetISite receives the site exactly as assigned. Null is passed through,
                 // because nothing on this path checks it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> behaved = this.SiteSetISite;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
@@ -321,12 +321,12 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> observedDelegate = this.SizeFromClientSize;
                 observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, clientSize);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> behaved = this.SizeFromClientSizeSize;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> handler = this.SizeFromClientSizeSize;
+            if (handler != null)
             {
                 // For example, a delegate that returns clientSize unchanged maps a 200 by 100
                 // client area to a 200 by 100 outer size, with no border added.
-                return behaved(clientSize);
+                return handler(clientSize);
             }
             else if (this.___callBase)
             {
@@ -359,12 +359,12 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.Drawing.Size));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> behaved = this.SmallImageSizeGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> handler = this.SmallImageSizeGet;
+                if (handler != null)
                 {
                     // For example, a SmallImageSizeGet that returns new Size(16, 16) makes every
                     // read report 16 by 16, and the base getter is never consulted.
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -390,10 +390,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> observedDelegate = this.Sort;
                 observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> behaved = this.SortOLVColumn;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> handler = this.SortOLVColumn;
+            if (handler != null)
             {
-                behaved(columnToSort);
+                handler(columnToSort);
                 return;
             }
             else if (this.___callBase)
@@ -419,12 +419,12 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = this.Sort;
                 observer.Enter(typeof(ObjectListView), observedDelegate, columnToSortIndex);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> behaved = this.SortInt32;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> handler = this.SortInt32;
+            if (handler != null)
             {
                 // For example, a test that sets SortInt32 to i => sorted = i sees sorted become 2
                 // after Sort(2), and the base sort never runs.
-                behaved(columnToSortIndex);
+                handler(columnToSortIndex);
                 return;
             }
             else if (this.___callBase)
@@ -447,12 +447,12 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = this.Sort;
                 observer.Enter(typeof(ObjectListView), observedDelegate, columnToSortName);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> behaved = this.SortString;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> handler = this.SortString;
+            if (handler != null)
             {
                 // A null or empty name reaches the delegate unchanged, because this method
                 // performs no validation.
-                behaved(columnToSortName);
+                handler(columnToSortName);
                 return;
             }
             else if (this.___callBase)
@@ -475,10 +475,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> observedDelegate = this.Sort;
                 observer.Enter(typeof(ObjectListView), observedDelegate, columnToSort, order);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> behaved = this.SortOLVColumnSortOrder;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> handler = this.SortOLVColumnSortOrder;
+            if (handler != null)
             {
-                behaved(columnToSort, order);
+                handler(columnToSort, order);
                 return;
             }
             else if (this.___callBase)
@@ -514,10 +514,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.SortGroupItemsByPrimaryColumnGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.SortGroupItemsByPrimaryColumnGet;
+                if (handler != null)
                 {
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -542,10 +542,10 @@ namespace SolviRenSoftware.Fakes
                     // value the base setter would reject is recorded.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.SortGroupItemsByPrimaryColumnSetBoolean;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = this.SortGroupItemsByPrimaryColumnSetBoolean;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
@@ -578,13 +578,13 @@ namespace SolviRenSoftware.Fakes
                         typeof(int));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> behaved = this.SpaceBetweenGroupsGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> handler = this.SpaceBetweenGroupsGet;
+                if (handler != null)
                 {
                     // For example, SpaceBetweenGroupsGet = () => 8 makes every read return 8, even
                     // right after the setter was given 20, because this getter never looks at what
                     // the setter received.
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -607,10 +607,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(int));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> behaved = this.SpaceBetweenGroupsSetInt32;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> handler = this.SpaceBetweenGroupsSetInt32;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
@@ -635,10 +635,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> observedDelegate = this.StandardHyperlinkClickedProcessing;
                 observer.Enter(typeof(ObjectListView), observedDelegate, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> behaved = this.StandardHyperlinkClickedProcessingHyperlinkClickedEventArgs;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> handler = this.StandardHyperlinkClickedProcessingHyperlinkClickedEventArgs;
+            if (handler != null)
             {
-                behaved(args);
+                handler(args);
                 return;
             }
             else if (this.___callBase)
@@ -662,10 +662,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, int> observedDelegate = this.StartCellEdit;
                 observer.Enter(typeof(ObjectListView), observedDelegate, item, subItemIndex);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, System.Int32> behaved = this.StartCellEditOLVListItemInt32;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, System.Int32> handler = this.StartCellEditOLVListItemInt32;
+            if (handler != null)
             {
-                behaved(item, subItemIndex);
+                handler(item, subItemIndex);
                 return;
             }
             else if (this.___callBase)
@@ -690,10 +690,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.TakeOwnershipOfObjects;
                 observer.Enter(typeof(ObjectListView), observedDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behaved = this.TakeOwnershipOfObjects01;
-            if (behaved != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.TakeOwnershipOfObjects01;
+            if (handler != null)
             {
-                behaved();
+                handler();
                 return;
             }
             else if (this.___callBase)
@@ -725,12 +725,12 @@ namespace SolviRenSoftware.Fakes
                         typeof(string));
                     observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> behaved = this.TextGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> handler = this.TextGet;
+                if (handler != null)
                 {
                     // A TextGet delegate may return null or an empty string, and the stub hands
                     // that to the caller unchanged.
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -753,10 +753,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(string));
                     observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> behaved = this.TextSetString;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> handler = this.TextSetString;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
@@ -791,10 +791,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.TintSortColumnGet;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.TintSortColumnGet;
+                if (handler != null)
                 {
-                    return behaved();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -819,10 +819,10 @@ namespace SolviRenSoftware.Fakes
                         typeof(bool));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> behaved = this.TintSortColumnSetBoolean;
-                if (behaved != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = this.TintSortColumnSetBoolean;
+                if (handler != null)
                 {
-                    behaved(value);
+                    handler(value);
                     return;
                 }
                 else if (this.___callBase)
