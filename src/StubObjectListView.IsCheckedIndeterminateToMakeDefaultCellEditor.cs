@@ -57,7 +57,7 @@ namespace SolviRenSoftware.Fakes
                 // With neither a delegate nor ___callBase, the result comes from the instance
                 // behavior, looked up by the plain method name. What it returns, or whether it
                 // throws, depends on the behavior the test installed.
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsCheckedIndeterminate");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsCheckedIndeterminate");
             }
         }
 
@@ -94,7 +94,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The behavior is asked with the CLR accessor name get_IsDesignMode rather
                     // than the property name, so a behavior keyed on names must use that form.
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsDesignMode");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsDesignMode");
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsFiltering");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsFiltering");
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsInputChar");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsInputChar");
             }
         }
 
@@ -185,7 +185,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsInputKey");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsInputKey");
             }
         }
 
@@ -218,7 +218,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSearchOnSortColumn");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSearchOnSortColumn");
                 }
             }
             // The setter mirrors the getter, but BindProperty is called with false to bind the set
@@ -249,7 +249,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSearchOnSortColumn");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSearchOnSortColumn");
                     // Without a delegate or ___callBase, the write goes to VoidResult under
                     // set_IsSearchOnSortColumn, and this accessor stores nothing itself.
                     return;
@@ -283,7 +283,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSimpleDragSource");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSimpleDragSource");
                 }
             }
             // Example: with ___callBase true and no IsSimpleDragSourceSetBoolean, assigning true
@@ -311,7 +311,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSimpleDragSource");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSimpleDragSource");
                     return;
                 }
             }
@@ -343,7 +343,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSimpleDropSink");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "get_IsSimpleDropSink");
                 }
             }
             // When IsSimpleDropSinkSetBoolean is set, an assigned value is handed only to that
@@ -370,7 +370,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSimpleDropSink");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_IsSimpleDropSink");
                     return;
                 }
             }
@@ -402,7 +402,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsSubItemChecked");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsSubItemChecked");
             }
         }
 
@@ -429,7 +429,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsUrlVisited");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, bool>(this, "IsUrlVisited");
             }
         }
 
@@ -459,7 +459,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, OLVColumn>(this, "get_LastSortColumn");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, OLVColumn>(this, "get_LastSortColumn");
                 }
             }
             // The observer sees the OLVColumn being assigned before any delegate or base setter
@@ -486,7 +486,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_LastSortColumn");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_LastSortColumn");
                     return;
                 }
             }
@@ -518,7 +518,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.SortOrder>(this, "get_LastSortOrder");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.SortOrder>(this, "get_LastSortOrder");
                 }
             }
             // Example: if LastSortOrderSetSortOrder records values, assigning Ascending reaches
@@ -545,7 +545,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_LastSortOrder");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_LastSortOrder");
                     return;
                 }
             }
@@ -576,7 +576,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.Layout.LayoutEngine>(this, "get_LayoutEngine");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.Layout.LayoutEngine>(this, "get_LayoutEngine");
                 }
             }
         }
@@ -607,7 +607,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, IListFilter>(this, "get_ListFilter");
+                    return ((IStub)this).InstanceBehavior.Result<StubObjectListView, IListFilter>(this, "get_ListFilter");
                 }
             }
             // A null value goes through the same routing. What a null filter means is left to the
@@ -634,7 +634,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 else
                 {
-                    ((IStub)((IStub)this)).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_ListFilter");
+                    ((IStub)this).InstanceBehavior.VoidResult<StubObjectListView>(this, "set_ListFilter");
                     return;
                 }
             }
@@ -666,7 +666,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnCommandMenu");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnCommandMenu");
             }
         }
 
@@ -693,7 +693,7 @@ namespace SolviRenSoftware.Fakes
             }
             else
             {
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnSelectMenu");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.ToolStripDropDown>(this, "MakeColumnSelectMenu");
             }
         }
 
@@ -724,7 +724,7 @@ namespace SolviRenSoftware.Fakes
                 // On the behavior path the editor comes from the instance behavior under the name
                 // MakeDefaultCellEditor, so callers get whatever Control value that behavior
                 // yields.
-                return ((IStub)((IStub)this)).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.Control>(this, "MakeDefaultCellEditor");
+                return ((IStub)this).InstanceBehavior.Result<StubObjectListView, System.Windows.Forms.Control>(this, "MakeDefaultCellEditor");
             }
         }
     }
