@@ -24,7 +24,7 @@ namespace SolviRenSoftware.Fakes
     /// </summary>
     public partial class StubDataListView : DataListView, IStub<DataListView>, IStub, IStubObservable, IPartialStub
     {
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataListView.11.cs, src/StubDataListView.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataListView.HyperlinkStyleToLastSortColumn.cs, src/StubDataListView.cs
         /// <summary>
         /// Sets the stub of ObjectListView.get_GroupWithItemCountSingularFormatOrDefault()
         /// </summary>

@@ -2132,7 +2132,7 @@ namespace SolviRenSoftware.Fakes
             }
         }
 
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.7.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.InitLayoutToMaximumSize.cs
         /// <summary>Gets or sets the instance behavior.</summary>
         public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
             {
@@ -2160,7 +2160,7 @@ namespace SolviRenSoftware.Fakes
         /// Backing field for InstanceBehavior. As a reference field it starts null.
         /// </summary>
         Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.7.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.InitLayoutToMaximumSize.cs
 
         /// <summary>Gets or sets the instance observer.</summary>
         public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
