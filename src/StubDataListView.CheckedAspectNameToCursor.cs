@@ -31,11 +31,11 @@ namespace SolviRenSoftware.Fakes
                 // The observer is read through the explicit IStubObservable interface on every
                 // call, so an observer attached or removed between calls is picked up on the next
                 // access.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ivin_1;
                 // The observer is only told about the call when one is attached; with no observer
                 // this block is skipped and has no effect on the value returned.
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // BindProperty is given ObjectListView as the declaring type and true as the
                     // getter flag, so the observer receives a Func<string> for this property's get
@@ -43,7 +43,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
                     // Entering the observer only records the call; it does not end the accessor,
                     // so the stub delegate and the later fallbacks still decide the result.
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // The delegate field is copied into a local once, so the null test and the
                 // invocation below use the same delegate even if the field is reassigned in
@@ -72,14 +72,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCheckedAspectName();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // Here the getter flag is false, so the delegate is bound to the set accessor,
                     // and the assigned value is passed on to the observer through Enter.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
                 }
                 // The setter delegate is named after the property and its parameter type; it
                 // receives the assigned value in place of the base setter.
@@ -113,15 +113,15 @@ namespace SolviRenSoftware.Fakes
                 // This is called on both the get and the set path before the observer is
                 // consulted.
                 this.AttachBackingFieldToCheckedObject();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter flag is true, and the declaring type given is ObjectListView
                     // rather than this class or DataListView, so the observer sees the member as
                     // ObjectListView's property.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // CheckedObjectGet, when set, supplies the value of every read, including null if
                 // the delegate returns null.
@@ -144,14 +144,14 @@ namespace SolviRenSoftware.Fakes
                 // The setter runs the same attach step first, so the attach happens on writes as
                 // well as reads.
                 this.AttachBackingFieldToCheckedObject();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // A setter binding (flag false) is created, and the observer receives the
                     // assigned object along with it.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
                 }
                 // For example, if CheckedObjectSetObject is null and ___callBase is true,
                 // assigning an item passes that item to base.CheckedObject unchanged.
@@ -182,14 +182,14 @@ namespace SolviRenSoftware.Fakes
                 // As with the other checked-item properties, the attach call comes before the
                 // observer and delegate checks.
                 this.AttachBackingFieldToCheckedObjects();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The bound delegate type and the property type given to BindProperty are both
                     // System.Collections.IList, matching the property's declared type.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", true, typeof(global::System.Collections.IList));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // A CheckedObjectsGet delegate replaces the list returned; whatever list it
                 // returns goes straight to the caller.
@@ -209,14 +209,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCheckedObjects();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The observer receives a setter binding plus the IList being assigned, before
                     // any delegate or base call decides what happens to it.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", false, typeof(global::System.Collections.IList));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
                 }
                 // When CheckedObjectsSetIList is set, it receives the list in place of the base
                 // setter.
@@ -247,12 +247,12 @@ namespace SolviRenSoftware.Fakes
                 // The attach step for this property runs on every get, just as it does on the set
                 // path below.
                 this.AttachBackingFieldToCheckedObjectsEnumerable();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // CheckedObjectsEnumerableGet, when present, replaces the base getter completely;
                 // the base is not called afterwards.
@@ -274,14 +274,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCheckedObjectsEnumerable();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter flag is false, so this binding targets the setter, and the
                     // assigned sequence is handed to the observer.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
                 }
                 // The delegate name adds the parameter type to the property name, which keeps the
                 // setter field separate from CheckedObjectsEnumerableGet.
@@ -310,14 +310,14 @@ namespace SolviRenSoftware.Fakes
             {
                 // Because no attach step comes first, the observer lookup is the first thing this
                 // getter does.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The local uses the short name OLVColumn through the using directive, while
                     // the bound type is fully qualified; both name the same List<OLVColumn> type.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "ColumnsInDisplayOrder", true, typeof(global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // When ColumnsInDisplayOrderGet is set, its list is returned as is, so a test
                 // controls both the column order and the list contents it reports.
@@ -348,14 +348,14 @@ namespace SolviRenSoftware.Fakes
                 // The attach step runs first on reads, as it does for the list-specific
                 // properties.
                 this.AttachBackingFieldToContextMenu();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter flag is true and the declaring type is Control, so the observer's
                     // delegate refers to Control's ContextMenu getter.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", true, typeof(global::System.Windows.Forms.ContextMenu));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
                 }
                 // ContextMenuGet, when set, decides the menu returned, including returning null.
                 ivin_1 = this.ContextMenuGet;
@@ -375,14 +375,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToContextMenu();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The setter binding also names Control, and the observer receives the menu
                     // being assigned.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", false, typeof(global::System.Windows.Forms.ContextMenu));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
                 }
                 // When ContextMenuSetContextMenu is set, it receives the menu and the base setter
                 // is skipped.
@@ -412,13 +412,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach call comes before the observer on every read.
                 this.AttachBackingFieldToContextMenuStrip();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The binding for the getter names Control and the getter flag is true.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", true, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
                 }
                 // A ContextMenuStripGet delegate takes precedence over both ___callBase and the
                 // default behavior.
@@ -440,14 +440,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToContextMenuStrip();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The observer receives a setter binding and the strip being assigned, before
                     // any delegate or base call.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", false, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
                 }
                 // When ContextMenuStripSetContextMenuStrip is set, it receives the strip, and the
                 // return below keeps the base setter from running.
@@ -477,14 +477,14 @@ namespace SolviRenSoftware.Fakes
                 // The attach step runs before the observer, as it does for the other
                 // ObjectListView properties.
                 this.AttachBackingFieldToCopySelectionOnControlC();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter flag is true, so the observer receives a Func<bool> for the
                     // getter.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, typeof(bool));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
                 }
                 // For example, with CopySelectionOnControlCGet = () => false, reads return false
                 // whatever the base control holds.
@@ -506,14 +506,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCopySelectionOnControlC();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The setter binding has the getter flag false, and the bool being assigned
                     // goes to the observer.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, typeof(bool));
-                    ivin_0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
                 }
                 // When CopySelectionOnControlCSetBoolean is set, it receives the bool and the base
                 // setter never runs.
@@ -540,16 +540,16 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override global::System.Windows.Forms.AccessibleObject CreateAccessibilityInstance()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> ivin_1;
-            if (ivin_0 != null)
+            if (observer != null)
             {
                 // The delegate is built from this.CreateAccessibilityInstance, which is a virtual
                 // method, so calling that delegate dispatches to this override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
                 // The declaring type given to the observer is Control, which is where this method
                 // is declared.
-                ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
             }
             // The stub field carries the suffix 01 and takes no arguments; when set, it provides
             // the AccessibleObject returned.
@@ -575,14 +575,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override global::System.Windows.Forms.Control.ControlCollection CreateControlsInstance()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> ivin_1;
-            if (ivin_0 != null)
+            if (observer != null)
             {
                 // The delegate handed to the observer is made from this method, and the observer
                 // entry names Control as the declaring type.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
-                ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
             }
             // When CreateControlsInstance01 is set, the collection it returns is used in place of
             // the base collection.
@@ -607,14 +607,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CreateHandle()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ivin_1;
-            if (ivin_0 != null)
+            if (observer != null)
             {
                 // An Action is built from this method for the observer, and the declaring type
                 // given is ListView, not Control.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateHandle);
-                ivin_0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
             }
             // When CreateHandle01 is set, it runs in place of the base CreateHandle, so the base
             // handle-creation code is not reached.
@@ -643,14 +643,14 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter binding names ListView as the declaring type, with the getter
                     // flag true.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>), this, typeof(global::System.Windows.Forms.ListView), "CreateParams", true, typeof(global::System.Windows.Forms.CreateParams));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
                 }
                 // When CreateParamsGet is set, its CreateParams object is returned in place of the
                 // base value.
@@ -679,14 +679,14 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach call precedes the observer on reads.
                 this.AttachBackingFieldToCursor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The getter binding names Control as the declaring type, with the getter flag
                     // true.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", true, typeof(global::System.Windows.Forms.Cursor));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
                 }
                 // CursorGet, when set, supplies the cursor returned and takes precedence over
                 // ___callBase.
@@ -707,14 +707,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCursor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ivin_0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> ivin_1;
-                if (ivin_0 != null)
+                if (observer != null)
                 {
                     // The observer receives a setter binding for Control's Cursor together with
                     // the cursor being assigned.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", false, typeof(global::System.Windows.Forms.Cursor));
-                    ivin_0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
                 }
                 // When CursorSetCursor is set, it receives the cursor and the base setter is
                 // skipped.

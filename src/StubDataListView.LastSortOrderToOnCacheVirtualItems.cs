@@ -34,12 +34,12 @@ namespace SolviRenSoftware.Fakes
                 // This runs first on every read, before the observer or any delegate is checked.
                 // It is reached even when a test delegate then handles the read in full.
                 this.AttachBackingFieldToLastSortOrder();
-                IStubObserver observer0;
+                IStubObserver observer;
                 // The observer is read through the IStubObservable interface. When it is null, the
                 // whole recording block is skipped and no binding delegate is built, so an
                 // unobserved call costs only this check.
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Windows.Forms.SortOrder> callbackInvoker0;
                     // BindProperty gets the delegate type, this instance, ObjectListView as the
@@ -50,7 +50,7 @@ namespace SolviRenSoftware.Fakes
                     // Recording happens before the dispatch below. The observer therefore sees the
                     // read even when a test delegate or the base class answers it. A getter passes
                     // no argument.
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
                 }
                 // The field is copied into a local so that the null test and the call use the same
                 // delegate, even if the field is reassigned between them.
@@ -76,15 +76,15 @@ namespace SolviRenSoftware.Fakes
                 // The setter runs the same attach call before anything else, just as the getter
                 // does.
                 this.AttachBackingFieldToLastSortOrder();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Windows.Forms.SortOrder> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", false, typeof(global::System.Windows.Forms.SortOrder));
                     // Unlike the getter, the setter passes the incoming value to Enter, so the
                     // observer records what was assigned as well as the call.
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
                 }
                 FakesDelegates.Action<global::System.Windows.Forms.SortOrder> callbackInvoker = this.LastSortOrderSetSortOrder;
                 if ((((Delegate)callbackInvoker) != null))
@@ -118,15 +118,15 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<LayoutEngine> callbackInvoker0;
                     // Control is named as the declaring type, the same type the observer receives
                     // on the next line.
                     callbackInvoker0 = (FakesDelegates.Func<LayoutEngine>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<LayoutEngine>), this, typeof(global::System.Windows.Forms.Control), "LayoutEngine", true, typeof(LayoutEngine));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
                 }
                 FakesDelegates.Func<LayoutEngine> callbackInvoker = this.LayoutEngineGet;
                 if ((((Delegate)callbackInvoker) != null))
@@ -154,13 +154,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // Runs before the observer check on reads of the filter, as in the setter below.
                 this.AttachBackingFieldToListFilter();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::SolviRenSoftware.IListFilter> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::SolviRenSoftware.IListFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::SolviRenSoftware.IListFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ListFilter", true, typeof(global::SolviRenSoftware.IListFilter));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
                 }
                 FakesDelegates.Func<global::SolviRenSoftware.IListFilter> callbackInvoker = this.ListFilterGet;
                 if ((((Delegate)callbackInvoker) != null))
@@ -178,13 +178,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToListFilter();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::SolviRenSoftware.IListFilter> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::SolviRenSoftware.IListFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::SolviRenSoftware.IListFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ListFilter", false, typeof(global::SolviRenSoftware.IListFilter));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
                 }
                 // The delegate receives the assigned IListFilter, which may be null. A null value
                 // is passed unchanged to whichever branch handles the assignment.
@@ -218,13 +218,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // The same attach call runs first for both MaximumSize accessors.
                 this.AttachBackingFieldToMaximumSize();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.Size> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MaximumSize", true, typeof(global::System.Drawing.Size));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
                 }
                 // A non-null MaximumSizeGet answers every read, so a test can report a limit that
                 // the base control never holds.
@@ -242,13 +242,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToMaximumSize();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.Size> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MaximumSize", false, typeof(global::System.Drawing.Size));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, value);
                 }
                 // With MaximumSizeSetSize set, an assignment such as MaximumSize = new Size(200,
                 // 100) goes only to the delegate, and the base control keeps its previous limit.
@@ -279,13 +279,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToMinimumSize();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.Size> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MinimumSize", true, typeof(global::System.Drawing.Size));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0);
                 }
                 // As with MaximumSize, a set MinimumSizeGet is the only source of the value
                 // returned.
@@ -303,13 +303,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToMinimumSize();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.Size> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MinimumSize", false, typeof(global::System.Drawing.Size));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, value);
                 }
                 // A non-null MinimumSizeSetSize takes every assignment, so a test can record sizes
                 // without the base control being resized.
@@ -339,13 +339,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToModelFilter();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::SolviRenSoftware.IModelFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::SolviRenSoftware.IModelFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ModelFilter", true, typeof(global::SolviRenSoftware.IModelFilter));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
                 }
                 // A null ModelFilterGet falls through rather than returning a null filter, as with
                 // ListFilterGet.
@@ -363,13 +363,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToModelFilter();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ModelFilter", false, typeof(global::SolviRenSoftware.IModelFilter));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
                 }
                 // The assigned IModelFilter, possibly null, goes to this delegate alone when the
                 // delegate is set.
@@ -397,15 +397,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void NotifyInvalidate(global::System.Drawing.Rectangle invalidatedArea)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.Drawing.Rectangle> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.Drawing.Rectangle>(this.NotifyInvalidate);
                 // The rectangle is passed as the recorded argument, and Control is named as the
                 // declaring type.
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, invalidatedArea);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, invalidatedArea);
             }
             FakesDelegates.Action<global::System.Drawing.Rectangle> callbackInvoker = this.NotifyInvalidateRectangle;
             if ((((Delegate)callbackInvoker) != null))
@@ -438,13 +438,13 @@ namespace SolviRenSoftware.Fakes
                 // Runs the Objects attach call before the observer check, as the setter below
                 // does.
                 this.AttachBackingFieldToObjects();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Collections.IEnumerable> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::System.Collections.IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "Objects", true, typeof(global::System.Collections.IEnumerable));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
                 }
                 FakesDelegates.Func<global::System.Collections.IEnumerable> callbackInvoker = this.ObjectsGet;
                 if ((((Delegate)callbackInvoker) != null))
@@ -460,13 +460,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToObjects();
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Collections.IEnumerable> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Action<global::System.Collections.IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "Objects", false, typeof(global::System.Collections.IEnumerable));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0, value);
                 }
                 // When ObjectsSetIEnumerable is set, an assignment hands the sequence to the
                 // delegate only and the base list is not replaced. A later read with ___callBase
@@ -496,13 +496,13 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                IStubObserver observer0;
-                observer0 = (this as IStubObservable).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer;
+                observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Collections.IEnumerable> callbackInvoker0;
                     callbackInvoker0 = (FakesDelegates.Func<global::System.Collections.IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "ObjectsForClustering", true, typeof(global::System.Collections.IEnumerable));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)callbackInvoker0);
                 }
                 FakesDelegates.Func<global::System.Collections.IEnumerable> callbackInvoker = this.ObjectsForClusteringGet;
                 if ((((Delegate)callbackInvoker) != null))
@@ -527,15 +527,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnAfterLabelEdit(global::System.Windows.Forms.LabelEditEventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs>(this.OnAfterLabelEdit);
                 // ListView is named as the declaring type for the label-edit handlers.
                 // OnAutoSizeChanged and OnBackColorChanged below name Control.
-                observer0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
             }
             FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callbackInvoker = this.OnAfterLabelEditLabelEditEventArgs;
             if ((((Delegate)callbackInvoker) != null))
@@ -562,15 +562,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnAutoSizeChanged(global::System.EventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.EventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.EventArgs>(this.OnAutoSizeChanged);
                 // The observer is told Control, and records the EventArgs instance as given, even
                 // when it carries no data.
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
             }
             FakesDelegates.Action<global::System.EventArgs> callbackInvoker = this.OnAutoSizeChangedEventArgs;
             if ((((Delegate)callbackInvoker) != null))
@@ -594,13 +594,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnBackColorChanged(global::System.EventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.EventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.EventArgs>(this.OnBackColorChanged);
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
             }
             // A non-null OnBackColorChangedEventArgs takes priority even when ___callBase is true.
             FakesDelegates.Action<global::System.EventArgs> callbackInvoker = this.OnBackColorChangedEventArgs;
@@ -624,13 +624,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnBackgroundImageChanged(global::System.EventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.EventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.EventArgs>(this.OnBackgroundImageChanged);
-                observer0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
             }
             // With OnBackgroundImageChangedEventArgs set, base.OnBackgroundImageChanged is never
             // called for this change.
@@ -656,13 +656,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnBackgroundImageLayoutChanged(global::System.EventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.EventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.EventArgs>(this.OnBackgroundImageLayoutChanged);
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
             }
             // A set OnBackgroundImageLayoutChangedEventArgs replaces the base handler for every
             // layout change.
@@ -689,13 +689,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnBeforeLabelEdit(global::System.Windows.Forms.LabelEditEventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs>(this.OnBeforeLabelEdit);
-                observer0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
             }
             // Checked before ___callBase, so a test delegate here takes the place of the base
             // handling of a starting edit even when the stub is set to call the base.
@@ -722,15 +722,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnBindingContextChanged(global::System.EventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.EventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.EventArgs>(this.OnBindingContextChanged);
                 // Control is named as the declaring type, and the EventArgs is recorded before the
                 // dispatch.
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)callbackInvoker0, e);
             }
             FakesDelegates.Action<global::System.EventArgs> callbackInvoker = this.OnBindingContextChangedEventArgs;
             if ((((Delegate)callbackInvoker) != null))
@@ -755,15 +755,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnCacheVirtualItems(global::System.Windows.Forms.CacheVirtualItemsEventArgs e)
         {
-            IStubObserver observer0;
-            observer0 = (this as IStubObservable).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer;
+            observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> callbackInvoker0;
                 callbackInvoker0 = new FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs>(this.OnCacheVirtualItems);
                 // The observer records e with its range of item indexes, the same object later
                 // passed to the delegate or the base handler.
-                observer0.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)callbackInvoker0, e);
             }
             FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> callbackInvoker = this.OnCacheVirtualItemsCacheVirtualItemsEventArgs;
             if ((((Delegate)callbackInvoker) != null))

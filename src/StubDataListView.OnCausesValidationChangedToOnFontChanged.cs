@@ -28,13 +28,13 @@ namespace SolviRenSoftware.Fakes {
             // The observer is null unless a test attached one. When present, it is told before
             // anything else runs, so it sees the call even when the handler below replaces the
             // real method or throws.
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The delegate points back at this same override, not at the base method. Anything
                 // the observer later invokes through it therefore goes through the handler and
                 // ___callBase checks again. It is only created when an observer is present.
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnCausesValidationChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // Copying the field into a local makes the null test and the call use the same
             // delegate even if the field is reassigned in between. When set, it fully replaces the
@@ -60,13 +60,13 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnChangeUICues(UICuesEventArgs e)
         /// </summary>
         protected override void OnChangeUICues(System.Windows.Forms.UICuesEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs>(this.OnChangeUICues);
                 // The first argument names the type that declared the overridden method, here
                 // Control, so an observer can tell which level of the hierarchy the call belongs
                 // to.
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> h = this.OnChangeUICuesUICuesEventArgs;
             // Example: a test sets OnChangeUICuesUICuesEventArgs to a lambda that stores e. A call
@@ -90,10 +90,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnClick(EventArgs e)
         /// </summary>
         protected override void OnClick(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnClick);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // With a handler set, the base OnClick is never reached, so handlers attached to the
             // control's Click event are not raised by this call.
@@ -116,12 +116,12 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnClientSizeChanged(EventArgs e)
         /// </summary>
         protected override void OnClientSizeChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // Because the delegate is built inside the null check, calls made without an
                 // observer allocate nothing extra.
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnClientSizeChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             FakesDelegates.Action<System.EventArgs> h = this.OnClientSizeChangedEventArgs;
             if (h != null) {
@@ -142,13 +142,13 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ListView.OnColumnClick(ColumnClickEventArgs e)
         /// </summary>
         protected override void OnColumnClick(System.Windows.Forms.ColumnClickEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnClick);
                 // ListView is reported as the declaring type because this override sits over the
                 // ListView method. The drag and draw overrides below report ObjectListView
                 // instead.
-                handler.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.ColumnClickEventArgs> h = this.OnColumnClickColumnClickEventArgs;
             // The argument is passed on unchanged. A test can call OnColumnClick with a
@@ -171,12 +171,12 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnColumnReordered(ColumnReorderedEventArgs e)
         /// </summary>
         protected override void OnColumnReordered(System.Windows.Forms.ColumnReorderedEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs>(this.OnColumnReordered);
                 // ObjectListView is reported here because this override replaces ObjectListView's
                 // own version of the method.
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.ColumnReorderedEventArgs> h = this.OnColumnReorderedColumnReorderedEventArgs;
             // ColumnReorderedEventArgs carries a Cancel flag. A handler may set it, and since the
@@ -198,10 +198,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ListView.OnColumnWidthChanged(ColumnWidthChangedEventArgs e)
         /// </summary>
         protected override void OnColumnWidthChanged(System.Windows.Forms.ColumnWidthChangedEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs>(this.OnColumnWidthChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangedEventArgs> h = this.OnColumnWidthChangedColumnWidthChangedEventArgs;
             // The handler receives the column index in e, so a test can record which columns
@@ -223,10 +223,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ListView.OnColumnWidthChanging(ColumnWidthChangingEventArgs e)
         /// </summary>
         protected override void OnColumnWidthChanging(System.Windows.Forms.ColumnWidthChangingEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangingEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangingEventArgs>(this.OnColumnWidthChanging);
-                handler.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.ColumnWidthChangingEventArgs> h = this.OnColumnWidthChangingColumnWidthChangingEventArgs;
             // The handler can set e.Cancel or e.NewWidth. Because the caller keeps the same
@@ -253,10 +253,10 @@ namespace SolviRenSoftware.Fakes {
             // Each override repeats this pattern, changing only the delegate field, the declaring
             // type and the method name string. A change to the routing has to be made in every one
             // to keep them consistent.
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnContextMenuChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             FakesDelegates.Action<System.EventArgs> h = this.OnContextMenuChangedEventArgs;
             // The handler replaces the method completely, so the ContextMenuChanged event is not
@@ -279,10 +279,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnContextMenuStripChanged(EventArgs e)
         /// </summary>
         protected override void OnContextMenuStripChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnContextMenuStripChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             FakesDelegates.Action<System.EventArgs> h = this.OnContextMenuStripChangedEventArgs;
             // When the handler is set, the return follows at once, so nothing after it in this
@@ -304,10 +304,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnControlAdded(ControlEventArgs e)
         /// </summary>
         protected override void OnControlAdded(System.Windows.Forms.ControlEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ControlEventArgs>(this.OnControlAdded);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // Added and removed share ControlEventArgs but use separate fields,
             // OnControlAddedControlEventArgs and OnControlRemovedControlEventArgs, so a test can
@@ -330,10 +330,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnControlRemoved(ControlEventArgs e)
         /// </summary>
         protected override void OnControlRemoved(System.Windows.Forms.ControlEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.ControlEventArgs>(this.OnControlRemoved);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // Separate from the added handler, as noted above; setting only one leaves the other
             // on the ___callBase or default path.
@@ -358,10 +358,10 @@ namespace SolviRenSoftware.Fakes {
             // Unlike the other overrides, this one takes no argument. The observer entry carries
             // only the declaring type and the delegate, and the handler is the parameterless
             // FakesDelegates.Action held in OnCreateControl01.
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.OnCreateControl);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate);
             }
             FakesDelegates.Action h = this.OnCreateControl01;
             if (h != null) {
@@ -384,10 +384,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnCursorChanged(EventArgs e)
         /// </summary>
         protected override void OnCursorChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnCursorChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // Same routing as above, with OnCursorChangedEventArgs as the replacement for
             // Control.OnCursorChanged.
@@ -409,10 +409,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnDockChanged(EventArgs e)
         /// </summary>
         protected override void OnDockChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDockChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // A handler here sees docking changes while leaving every other override on its own
             // path, since each field is independent.
@@ -434,10 +434,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnDoubleClick(EventArgs e)
         /// </summary>
         protected override void OnDoubleClick(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDoubleClick);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // OnDoubleClick has its own field, separate from the OnClick one, so a test can
             // replace the double click while single clicks still pass through.
@@ -461,10 +461,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnDragDrop(System.Windows.Forms.DragEventArgs args) {
             // The parameter is named args here rather than e, but it flows the same way: to the
             // observer, then to the handler or the base method.
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragDrop);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
             }
             // A handler can set args.Effect. Since args is the same object, that value is what the
             // caller reads afterwards, which lets a test simulate an accepted or refused drop.
@@ -486,10 +486,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnDragEnter(DragEventArgs args)
         /// </summary>
         protected override void OnDragEnter(System.Windows.Forms.DragEventArgs args) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragEnter);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
             }
             // For drag enter, a handler that sets args.Effect decides what effect the caller sees
             // without running ObjectListView's own checks.
@@ -513,10 +513,10 @@ namespace SolviRenSoftware.Fakes {
         protected override void OnDragLeave(System.EventArgs e) {
             // Unlike the other drag overrides, drag leave takes a plain EventArgs, so its handler
             // field has a different delegate type.
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDragLeave);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
             }
             // The handler replaces the base method entirely, so ObjectListView's drag-leave
             // handling does not run while it is set.
@@ -537,10 +537,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnDragOver(DragEventArgs args)
         /// </summary>
         protected override void OnDragOver(System.Windows.Forms.DragEventArgs args) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragOver);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, args);
             }
             // Drag over is raised repeatedly during a drag, so an observer attached here records
             // one entry per call, and a handler runs every time.
@@ -562,10 +562,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
         /// </summary>
         protected override void OnDrawColumnHeader(System.Windows.Forms.DrawListViewColumnHeaderEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DrawListViewColumnHeaderEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DrawListViewColumnHeaderEventArgs>(this.OnDrawColumnHeader);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
             }
             // DrawListViewColumnHeaderEventArgs has a DrawDefault flag. A handler may set it, and
             // the caller reads the value left on e.
@@ -587,10 +587,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnDrawItem(DrawListViewItemEventArgs e)
         /// </summary>
         protected override void OnDrawItem(System.Windows.Forms.DrawListViewItemEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DrawListViewItemEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DrawListViewItemEventArgs>(this.OnDrawItem);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.DrawListViewItemEventArgs> h = this.OnDrawItemDrawListViewItemEventArgs;
             // A handler that does nothing leaves the item undrawn by this method, because both the
@@ -612,10 +612,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ObjectListView.OnDrawSubItem(DrawListViewSubItemEventArgs e)
         /// </summary>
         protected override void OnDrawSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.Windows.Forms.DrawListViewSubItemEventArgs> fakesDelegate = new FakesDelegates.Action<System.Windows.Forms.DrawListViewSubItemEventArgs>(this.OnDrawSubItem);
-                handler.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), fakesDelegate, e);
             }
             FakesDelegates.Action<System.Windows.Forms.DrawListViewSubItemEventArgs> h = this.OnDrawSubItemDrawListViewSubItemEventArgs;
             // Called once per cell, so with an observer attached a row of 4 columns yields 4
@@ -637,10 +637,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnEnabledChanged(EventArgs e)
         /// </summary>
         protected override void OnEnabledChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnEnabledChanged);
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // Replaces Control.OnEnabledChanged, which is reported as the declaring type above.
             FakesDelegates.Action<System.EventArgs> h = this.OnEnabledChangedEventArgs;
@@ -661,12 +661,12 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of Control.OnEnter(EventArgs e)
         /// </summary>
         protected override void OnEnter(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnEnter);
                 // The observer's Enter method records the start of any stubbed call. It is
                 // unrelated to the focus-related OnEnter being overridden here.
-                handler.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), fakesDelegate, e);
             }
             // With a handler set, the Enter event of the control is not raised by this call.
             FakesDelegates.Action<System.EventArgs> h = this.OnEnterEventArgs;
@@ -687,12 +687,12 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ListView.OnFontChanged(EventArgs e)
         /// </summary>
         protected override void OnFontChanged(System.EventArgs e) {
-            IStubObserver handler = ((IStubObservable)this).InstanceObserver;
-            if (handler != null) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 FakesDelegates.Action<System.EventArgs> fakesDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnFontChanged);
                 // ListView is reported here because this override sits over ListView's
                 // OnFontChanged, not Control's.
-                handler.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), fakesDelegate, e);
             }
             // The handler receives the same EventArgs the caller passed, and it runs instead of
             // the base method.

@@ -30,17 +30,17 @@ namespace SolviRenSoftware.Fakes {
         /// sees after the call returns.
         /// </summary>
         protected override bool ProcessKeyEventArgs(ref Message m) {
-            IStubObserver observer1;
+            IStubObserver observer;
             // The observer is read once into a local, so the null check and the Enter call below
             // use the same reference.
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.RefFunc<Message, bool> message1;
                 // A method group for this very override is the call's identity. Enter is given
                 // Control as the declaring type, not DataListView, together with the current m, so
                 // observers record the message value as it was at entry, before any handler ran.
                 message1 = this.ProcessKeyEventArgs;
-                observer1.Enter(typeof(Control), message1, m);
+                observer.Enter(typeof(Control), message1, m);
             }
             // A non-null delegate takes over completely and gets the same ref, so base and
             // behaviour are skipped. For example, a delegate that returns true makes the control
@@ -71,12 +71,12 @@ namespace SolviRenSoftware.Fakes {
         /// keys. Stubbing one key-processing member leaves the others on base or behaviour.
         /// </summary>
         protected override bool ProcessKeyMessage(ref Message m) {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.RefFunc<Message, bool> message1;
                 message1 = this.ProcessKeyMessage;
-                observer1.Enter(typeof(Control), message1, m);
+                observer.Enter(typeof(Control), message1, m);
             }
             if ((ProcessKeyMessageMessageRef != null)) {
                 return ProcessKeyMessageMessageRef(ref m);
@@ -98,12 +98,12 @@ namespace SolviRenSoftware.Fakes {
         /// delegate runs, so a recorded call does not mean the default preview logic ran.
         /// </summary>
         protected override bool ProcessKeyPreview(ref Message m) {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.RefFunc<Message, bool> message1;
                 message1 = this.ProcessKeyPreview;
-                observer1.Enter(typeof(Control), message1, m);
+                observer.Enter(typeof(Control), message1, m);
             }
             if ((ProcessKeyPreviewMessageRef != null)) {
                 return ProcessKeyPreviewMessageRef(ref m);
@@ -122,14 +122,14 @@ namespace SolviRenSoftware.Fakes {
         /// no ref parameter to pass to the behaviour before the result is requested.
         /// </summary>
         protected override bool ProcessMnemonic(char charCode) {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Func<char, bool> char1;
                 char1 = this.ProcessMnemonic;
                 // Only the character code is recorded with the call, under Control as the
                 // declaring type.
-                observer1.Enter(typeof(Control), char1, charCode);
+                observer.Enter(typeof(Control), char1, charCode);
             }
             // For example, setting ProcessMnemonicChar to c => c == 'S' makes the control claim
             // only the mnemonic 'S' and decline every other character.
@@ -149,12 +149,12 @@ namespace SolviRenSoftware.Fakes {
         /// alone decides what happens.
         /// </summary>
         public override void Refresh() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.Refresh;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             // The return after the delegate matters. Without it, execution would fall through to
             // base.Refresh or the behaviour, and one call would run two handlers.
@@ -179,15 +179,15 @@ namespace SolviRenSoftware.Fakes {
                 // The backing-field attach step runs first on every get and set, before the
                 // observer and delegate checks.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<bool> func1;
                     // Observers get a property-bound delegate instead of a method group. The true
                     // argument goes with the Func getter type, and ObjectListView is named as the
                     // declaring type.
                     func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool))));
-                    observer1.Enter(typeof(ObjectListView), func1);
+                    observer.Enter(typeof(ObjectListView), func1);
                 }
                 // A getter delegate answers every read, so the base value is never consulted while
                 // it is set.
@@ -205,14 +205,14 @@ namespace SolviRenSoftware.Fakes {
                 // The setter repeats the attach step, so it runs even when the property is only
                 // ever assigned.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<bool> action1;
                     // The false argument goes with the Action setter type, and value is passed to
                     // Enter so the assigned value is recorded.
                     action1 = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool))));
-                    observer1.Enter(typeof(ObjectListView), action1, value);
+                    observer.Enter(typeof(ObjectListView), action1, value);
                 }
                 // A setter delegate receives the value and the base property is never assigned. A
                 // later get with ___callBase true therefore returns whatever the base held before.
@@ -233,12 +233,12 @@ namespace SolviRenSoftware.Fakes {
         /// ends in 01, the base reset, and then VoidResult under the method name.
         /// </summary>
         public override void ResetBackColor() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetBackColor;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             // If ResetBackColor01 is set, the background colour is not reset even when ___callBase
             // is true.
@@ -258,12 +258,12 @@ namespace SolviRenSoftware.Fakes {
         /// untouched.
         /// </summary>
         public override void ResetCursor() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetCursor;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             if ((ResetCursor01 != null)) {
                 ResetCursor01();
@@ -281,12 +281,12 @@ namespace SolviRenSoftware.Fakes {
         /// any font a test assigned stays in place.
         /// </summary>
         public override void ResetFont() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetFont;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             if ((ResetFont01 != null)) {
                 ResetFont01();
@@ -304,12 +304,12 @@ namespace SolviRenSoftware.Fakes {
         /// behaviour decide what the call does.
         /// </summary>
         public override void ResetForeColor() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetForeColor;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             if ((ResetForeColor01 != null)) {
                 ResetForeColor01();
@@ -327,12 +327,12 @@ namespace SolviRenSoftware.Fakes {
         /// below. Stubbing one does not stub the other.
         /// </summary>
         public override void ResetRightToLeft() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetRightToLeft;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             if ((ResetRightToLeft01 != null)) {
                 ResetRightToLeft01();
@@ -350,12 +350,12 @@ namespace SolviRenSoftware.Fakes {
         /// call-base applies.
         /// </summary>
         public override void ResetText() {
-            IStubObserver observer1;
-            observer1 = ((IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer;
+            observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action action1;
                 action1 = this.ResetText;
-                observer1.Enter(typeof(Control), action1);
+                observer.Enter(typeof(Control), action1);
             }
             if ((ResetText01 != null)) {
                 ResetText01();
@@ -375,14 +375,14 @@ namespace SolviRenSoftware.Fakes {
         public override RightToLeft RightToLeft {
             get {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<RightToLeft> func1;
                     // The getter binding names Control and the RightToLeft enum type, matching the
                     // Func<RightToLeft> it is cast to.
                     func1 = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
-                    observer1.Enter(typeof(Control), func1);
+                    observer.Enter(typeof(Control), func1);
                 }
                 if ((RightToLeftGet != null)) {
                     return RightToLeftGet();
@@ -396,14 +396,14 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<RightToLeft> action1;
                     // The setter binding passes false and casts to Action<RightToLeft>, and the
                     // observer records the assigned value.
                     action1 = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
-                    observer1.Enter(typeof(Control), action1, value);
+                    observer.Enter(typeof(Control), action1, value);
                 }
                 // A set hook replaces the base assignment, so the control's real layout direction
                 // stays unchanged.
@@ -426,12 +426,12 @@ namespace SolviRenSoftware.Fakes {
         public override bool RightToLeftLayout {
             get {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<bool> func1;
                     func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool))));
-                    observer1.Enter(typeof(ListView), func1);
+                    observer.Enter(typeof(ListView), func1);
                 }
                 // A getter hook here answers reads only, and writes still follow their own hook or
                 // fallback.
@@ -445,12 +445,12 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<bool> action1;
                     action1 = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool))));
-                    observer1.Enter(typeof(ListView), action1, value);
+                    observer.Enter(typeof(ListView), action1, value);
                 }
                 // For example, assigning true while RightToLeftLayoutSetBoolean is set passes true
                 // to the hook and leaves base.RightToLeftLayout unchanged.
@@ -474,13 +474,13 @@ namespace SolviRenSoftware.Fakes {
         public override RowFormatterDelegate RowFormatter {
             get {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<RowFormatterDelegate> func1;
                     // The binding names ObjectListView as the declaring type of RowFormatter.
                     func1 = ((FakesDelegates.Func<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate))));
-                    observer1.Enter(typeof(ObjectListView), func1);
+                    observer.Enter(typeof(ObjectListView), func1);
                 }
                 if ((RowFormatterGet != null)) {
                     return RowFormatterGet();
@@ -492,12 +492,12 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<RowFormatterDelegate> action1;
                     action1 = ((FakesDelegates.Action<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate))));
-                    observer1.Enter(typeof(ObjectListView), action1, value);
+                    observer.Enter(typeof(ObjectListView), action1, value);
                 }
                 // Assigning a formatter through a setter hook hands it to the test only, so the
                 // base control never receives it.
@@ -521,12 +521,12 @@ namespace SolviRenSoftware.Fakes {
         public override int RowHeight {
             get {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<int> func1;
                     func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int))));
-                    observer1.Enter(typeof(ObjectListView), func1);
+                    observer.Enter(typeof(ObjectListView), func1);
                 }
                 // The getter hook is checked before call-base, so it also hides any value the base
                 // holds.
@@ -542,12 +542,12 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<int> action1;
                     action1 = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int))));
-                    observer1.Enter(typeof(ObjectListView), action1, value);
+                    observer.Enter(typeof(ObjectListView), action1, value);
                 }
                 // For example, with RowHeightSetInt32 set, assigning 30 passes 30 to the hook and
                 // skips base.RowHeight, so the control's row height stays as it was.
@@ -569,12 +569,12 @@ namespace SolviRenSoftware.Fakes {
         /// </summary>
         public override int RowHeightEffective {
             get {
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<int> func1;
                     func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeightEffective", true, typeof(int))));
-                    observer1.Enter(typeof(ObjectListView), func1);
+                    observer.Enter(typeof(ObjectListView), func1);
                 }
                 // A hook here can report an effective height that differs from what RowHeight
                 // returns, because the two are intercepted separately.
@@ -594,12 +594,12 @@ namespace SolviRenSoftware.Fakes {
         /// </summary>
         public override int RowsPerPage {
             get {
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<int> func1;
                     func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowsPerPage", true, typeof(int))));
-                    observer1.Enter(typeof(ObjectListView), func1);
+                    observer.Enter(typeof(ObjectListView), func1);
                 }
                 if ((RowsPerPageGet != null)) {
                     return RowsPerPageGet();
@@ -618,12 +618,12 @@ namespace SolviRenSoftware.Fakes {
         /// </summary>
         protected override bool ScaleChildren {
             get {
-                IStubObserver observer1;
-                observer1 = ((IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                IStubObserver observer;
+                observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<bool> func1;
                     func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ScaleChildren", true, typeof(bool))));
-                    observer1.Enter(typeof(Control), func1);
+                    observer.Enter(typeof(Control), func1);
                 }
                 if ((ScaleChildrenGet != null)) {
                     return ScaleChildrenGet();

@@ -29,8 +29,8 @@ namespace SolviRenSoftware.Fakes
                 // set path, so whatever it attaches is in place whichever branch later handles the
                 // access.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The true argument binds the getter. The setter below passes false for the
                     // same property name, so the observer receives a different delegate for each
@@ -39,7 +39,7 @@ namespace SolviRenSoftware.Fakes
                     // The observer is given ObjectListView, the type that declares the property,
                     // not StubDataTreeListView, so recorded calls are keyed by the declaring
                     // class.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
                 }
                 // The delegate field is read into a local once, so clearing it from another thread
                 // between the null check and the call cannot cause a NullReferenceException.
@@ -65,13 +65,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
                     // The new value is boxed to object for the observer, so a bool arrives as a
                     // boxed Boolean rather than as a typed argument.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
                 if (behavior != null)
@@ -103,8 +103,8 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetBackColor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate wraps this virtual method, so it dispatches to this override.
                 // Invoking it runs the whole stub again, observer step included, rather than going
@@ -112,7 +112,7 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetBackColor);
                 // Reset methods report Control as the declaring type, since that is where they are
                 // introduced.
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetBackColor01;
             if (behavior != null)
@@ -142,13 +142,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetCursor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // As with ResetBackColor, this delegate re-enters this override when invoked, not
                 // the base Control method.
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetCursor);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetCursor01;
             if (behavior != null)
@@ -176,13 +176,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetFont()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override through virtual dispatch, so invoking it
                 // repeats the observer notification.
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetFont);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetFont01;
             if (behavior != null)
@@ -210,13 +210,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetForeColor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetForeColor.
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetForeColor);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetForeColor01;
             if (behavior != null)
@@ -244,13 +244,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetRightToLeft()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetRightToLeft.
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetRightToLeft);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetRightToLeft01;
             if (behavior != null)
@@ -279,13 +279,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetText()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetText.
                 FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetText);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observer2);
             }
             FakesDelegates.Action behavior = this.ResetText01;
             if (behavior != null)
@@ -316,13 +316,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under Control, which declares RightToLeft, even though the stub
                     // derives from DataTreeListView.
                     FakesDelegates.Func<RightToLeft> observer2 = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
-                    observer1.Enter(typeof(Control), (Delegate)observer2);
+                    observer.Enter(typeof(Control), (Delegate)observer2);
                 }
                 // This is independent of the set delegate. Assigning only
                 // RightToLeftSetRightToLeft does not change what this getter returns.
@@ -343,14 +343,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The enum value is boxed for the observer. An integer cast to RightToLeft
                     // outside its defined members passes through unchanged, because the stub does
                     // no validation on any path.
                     FakesDelegates.Action<RightToLeft> observer2 = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
-                    observer1.Enter(typeof(Control), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(Control), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<RightToLeft> behavior = this.RightToLeftSetRightToLeft;
                 if (behavior != null)
@@ -383,13 +383,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under ListView, the type that declares RightToLeftLayout, not under
                     // ObjectListView.
                     FakesDelegates.Func<bool> observer2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer1.Enter(typeof(ListView), (Delegate)observer2);
+                    observer.Enter(typeof(ListView), (Delegate)observer2);
                 }
                 // The get and set delegates are separate fields, so a test that wants a consistent
                 // round trip has to assign both.
@@ -410,11 +410,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer1.Enter(typeof(ListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<bool> behavior = this.RightToLeftLayoutSetBoolean;
                 if (behavior != null)
@@ -447,12 +447,12 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRootKeyValue();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValue.
                     FakesDelegates.Func<object> observer2 = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<object> behavior = this.RootKeyValueGet;
                 if (behavior != null)
@@ -473,11 +473,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRootKeyValue();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<object> observer2 = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<object> behavior = this.RootKeyValueSetObject;
                 if (behavior != null)
@@ -510,12 +510,12 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRootKeyValueString();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValueString.
                     FakesDelegates.Func<string> observer2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<string> behavior = this.RootKeyValueStringGet;
                 if (behavior != null)
@@ -534,11 +534,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRootKeyValueString();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<string> observer2 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<string> behavior = this.RootKeyValueStringSetString;
                 if (behavior != null)
@@ -573,13 +573,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRoots();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under TreeListView, which declares Roots, two levels above this
                     // stub's base class.
                     FakesDelegates.Func<IEnumerable> observer2 = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
-                    observer1.Enter(typeof(TreeListView), (Delegate)observer2);
+                    observer.Enter(typeof(TreeListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<IEnumerable> behavior = this.RootsGet;
                 if (behavior != null)
@@ -600,14 +600,14 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRoots();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer gets the same IEnumerable reference that the delegate or base
                     // later receives, so a lazily evaluated sequence is first enumerated by
                     // whichever of them reads it.
                     FakesDelegates.Action<IEnumerable> observer2 = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
-                    observer1.Enter(typeof(TreeListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(TreeListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<IEnumerable> behavior = this.RootsSetIEnumerable;
                 if (behavior != null)
@@ -640,13 +640,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The property's own type is a delegate, so the observer gets a Func that
                     // returns a RowFormatterDelegate, not the formatter itself.
                     FakesDelegates.Func<RowFormatterDelegate> observer2 = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<RowFormatterDelegate> behavior = this.RowFormatterGet;
                 if (behavior != null)
@@ -667,11 +667,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<RowFormatterDelegate> observer2 = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<RowFormatterDelegate> behavior = this.RowFormatterSetRowFormatterDelegate;
                 if (behavior != null)
@@ -704,13 +704,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowGetter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under VirtualObjectListView, which declares RowGetter, rather than
                     // under any of the tree list types.
                     FakesDelegates.Func<RowGetterDelegate> observer2 = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
-                    observer1.Enter(typeof(VirtualObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<RowGetterDelegate> behavior = this.RowGetterGet;
                 if (behavior != null)
@@ -729,11 +729,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowGetter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<RowGetterDelegate> observer2 = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
-                    observer1.Enter(typeof(VirtualObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<RowGetterDelegate> behavior = this.RowGetterSetRowGetterDelegate;
                 if (behavior != null)
@@ -766,11 +766,11 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<int> observer2 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
                 }
                 FakesDelegates.Func<int> behavior = this.RowHeightGet;
                 if (behavior != null)
@@ -789,13 +789,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<int> observer2 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int));
                     // The int is boxed for the observer. Zero and negative heights reach the
                     // delegate and base unchanged, with no range check in the stub.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
                 }
                 FakesDelegates.Action<int> behavior = this.RowHeightSetInt32;
                 if (behavior != null)

@@ -13,11 +13,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUnfocusedHighlightBackgroundColor();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightBackgroundColor", true, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UnfocusedHighlightBackgroundColorGet != null))
 				{
@@ -35,11 +35,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUnfocusedHighlightBackgroundColor();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightBackgroundColor", false, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UnfocusedHighlightBackgroundColorSetColor != null))
 				{
@@ -60,11 +60,11 @@ namespace SolviRenSoftware.Fakes
 		{
 			get
 			{
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightBackgroundColorOrDefault", true, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UnfocusedHighlightBackgroundColorOrDefaultGet != null))
 				{
@@ -86,11 +86,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUnfocusedHighlightForegroundColor();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightForegroundColor", true, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UnfocusedHighlightForegroundColorGet != null))
 				{
@@ -108,11 +108,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUnfocusedHighlightForegroundColor();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightForegroundColor", false, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UnfocusedHighlightForegroundColorSetColor != null))
 				{
@@ -133,11 +133,11 @@ namespace SolviRenSoftware.Fakes
 		{
 			get
 			{
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ObjectListView), "UnfocusedHighlightForegroundColorOrDefault", true, typeof(System.Drawing.Color));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UnfocusedHighlightForegroundColorOrDefaultGet != null))
 				{
@@ -159,11 +159,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", true, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet != null))
 				{
@@ -181,11 +181,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", false, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UpdateSpaceFillingColumnsWhenDraggingColumnDividerSetBoolean != null))
 				{
@@ -207,11 +207,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUseAlternatingBackColors();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ObjectListView), "UseAlternatingBackColors", true, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UseAlternatingBackColorsGet != null))
 				{
@@ -229,11 +229,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUseAlternatingBackColors();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ObjectListView), "UseAlternatingBackColors", false, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UseAlternatingBackColorsSetBoolean != null))
 				{
@@ -255,11 +255,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUseFilterIndicator();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ObjectListView), "UseFilterIndicator", true, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UseFilterIndicatorGet != null))
 				{
@@ -277,11 +277,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUseFilterIndicator();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ObjectListView), "UseFilterIndicator", false, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UseFilterIndicatorSetBoolean != null))
 				{
@@ -303,11 +303,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUseFiltering();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ObjectListView), "UseFiltering", true, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback);
+					observer.Enter(typeof(ObjectListView), callback);
 				}
 				if ((this.UseFilteringGet != null))
 				{
@@ -325,11 +325,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUseFiltering();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ObjectListView), "UseFiltering", false, typeof(bool));
-					fakesContext.Enter(typeof(ObjectListView), callback, value);
+					observer.Enter(typeof(ObjectListView), callback, value);
 				}
 				if ((this.UseFilteringSetBoolean != null))
 				{
@@ -351,11 +351,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToUseWaitCursorWhenExpanding();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(TreeListView), "UseWaitCursorWhenExpanding", true, typeof(bool));
-					fakesContext.Enter(typeof(TreeListView), callback);
+					observer.Enter(typeof(TreeListView), callback);
 				}
 				if ((this.UseWaitCursorWhenExpandingGet != null))
 				{
@@ -373,11 +373,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToUseWaitCursorWhenExpanding();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(TreeListView), "UseWaitCursorWhenExpanding", false, typeof(bool));
-					fakesContext.Enter(typeof(TreeListView), callback, value);
+					observer.Enter(typeof(TreeListView), callback, value);
 				}
 				if ((this.UseWaitCursorWhenExpandingSetBoolean != null))
 				{
@@ -399,11 +399,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToVirtualListDataSource();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<SolviRenSoftware.IVirtualListDataSource> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IVirtualListDataSource>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.IVirtualListDataSource>), this, typeof(VirtualObjectListView), "VirtualListDataSource", true, typeof(SolviRenSoftware.IVirtualListDataSource));
-					fakesContext.Enter(typeof(VirtualObjectListView), callback);
+					observer.Enter(typeof(VirtualObjectListView), callback);
 				}
 				if ((this.VirtualListDataSourceGet != null))
 				{
@@ -421,11 +421,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToVirtualListDataSource();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<SolviRenSoftware.IVirtualListDataSource> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IVirtualListDataSource>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.IVirtualListDataSource>), this, typeof(VirtualObjectListView), "VirtualListDataSource", false, typeof(SolviRenSoftware.IVirtualListDataSource));
-					fakesContext.Enter(typeof(VirtualObjectListView), callback, value);
+					observer.Enter(typeof(VirtualObjectListView), callback, value);
 				}
 				if ((this.VirtualListDataSourceSetIVirtualListDataSource != null))
 				{
@@ -447,11 +447,11 @@ namespace SolviRenSoftware.Fakes
 			get
 			{
 				this.AttachBackingFieldToVirtualListSize();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(VirtualObjectListView), "VirtualListSize", true, typeof(int));
-					fakesContext.Enter(typeof(VirtualObjectListView), callback);
+					observer.Enter(typeof(VirtualObjectListView), callback);
 				}
 				if ((this.VirtualListSizeGet != null))
 				{
@@ -469,11 +469,11 @@ namespace SolviRenSoftware.Fakes
 			set
 			{
 				this.AttachBackingFieldToVirtualListSize();
-				IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-				if ((fakesContext != null))
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null))
 				{
 					FakesDelegates.Action<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(VirtualObjectListView), "VirtualListSize", false, typeof(int));
-					fakesContext.Enter(typeof(VirtualObjectListView), callback, value);
+					observer.Enter(typeof(VirtualObjectListView), callback, value);
 				}
 				if ((this.VirtualListSizeSetInt32 != null))
 				{
@@ -492,11 +492,11 @@ namespace SolviRenSoftware.Fakes
 
 		protected override void WndProc(ref System.Windows.Forms.Message m)
 		{
-			IStubObserver fakesContext = ((IStubObservable)this).InstanceObserver;
-			if ((fakesContext != null))
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if ((observer != null))
 			{
 				FakesDelegates.RefAction<System.Windows.Forms.Message> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Windows.Forms.Message>(this.WndProc);
-				fakesContext.Enter(typeof(ObjectListView), callback, m);
+				observer.Enter(typeof(ObjectListView), callback, m);
 			}
 			if ((this.WndProcMessageRef != null))
 			{
