@@ -40,10 +40,10 @@ namespace SolviRenSoftware.Fakes
                     // BindProperty is given ObjectListView as the declaring type and true as the
                     // getter flag, so the observer receives a Func<string> for this property's get
                     // accessor.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
                     // Entering the observer only records the call; it does not end the accessor,
                     // so the stub delegate and the later fallbacks still decide the result.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // The delegate field is copied into a local once, so the null test and the
                 // invocation below use the same delegate even if the field is reassigned in
@@ -78,8 +78,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Here the getter flag is false, so the delegate is bound to the set accessor,
                     // and the assigned value is passed on to the observer through Enter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate, value);
                 }
                 // The setter delegate is named after the property and its parameter type; it
                 // receives the assigned value in place of the base setter.
@@ -120,8 +120,8 @@ namespace SolviRenSoftware.Fakes
                     // The getter flag is true, and the declaring type given is ObjectListView
                     // rather than this class or DataListView, so the observer sees the member as
                     // ObjectListView's property.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // CheckedObjectGet, when set, supplies the value of every read, including null if
                 // the delegate returns null.
@@ -150,8 +150,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // A setter binding (flag false) is created, and the observer receives the
                     // assigned object along with it.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate, value);
                 }
                 // For example, if CheckedObjectSetObject is null and ___callBase is true,
                 // assigning an item passes that item to base.CheckedObject unchanged.
@@ -188,8 +188,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The bound delegate type and the property type given to BindProperty are both
                     // System.Collections.IList, matching the property's declared type.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", true, typeof(global::System.Collections.IList));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", true, typeof(global::System.Collections.IList));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // A CheckedObjectsGet delegate replaces the list returned; whatever list it
                 // returns goes straight to the caller.
@@ -215,8 +215,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer receives a setter binding plus the IList being assigned, before
                     // any delegate or base call decides what happens to it.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", false, typeof(global::System.Collections.IList));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjects", false, typeof(global::System.Collections.IList));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate, value);
                 }
                 // When CheckedObjectsSetIList is set, it receives the list in place of the base
                 // setter.
@@ -251,8 +251,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> ivin_1;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // CheckedObjectsEnumerableGet, when present, replaces the base getter completely;
                 // the base is not called afterwards.
@@ -280,8 +280,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter flag is false, so this binding targets the setter, and the
                     // assigned sequence is handed to the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate, value);
                 }
                 // The delegate name adds the parameter type to the property name, which keeps the
                 // setter field separate from CheckedObjectsEnumerableGet.
@@ -316,8 +316,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The local uses the short name OLVColumn through the using directive, while
                     // the bound type is fully qualified; both name the same List<OLVColumn> type.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "ColumnsInDisplayOrder", true, typeof(global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "ColumnsInDisplayOrder", true, typeof(global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // When ColumnsInDisplayOrderGet is set, its list is returned as is, so a test
                 // controls both the column order and the list contents it reports.
@@ -354,8 +354,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter flag is true and the declaring type is Control, so the observer's
                     // delegate refers to Control's ContextMenu getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", true, typeof(global::System.Windows.Forms.ContextMenu));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", true, typeof(global::System.Windows.Forms.ContextMenu));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
                 }
                 // ContextMenuGet, when set, decides the menu returned, including returning null.
                 ivin_1 = this.ContextMenuGet;
@@ -381,8 +381,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The setter binding also names Control, and the observer receives the menu
                     // being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", false, typeof(global::System.Windows.Forms.ContextMenu));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", false, typeof(global::System.Windows.Forms.ContextMenu));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate, value);
                 }
                 // When ContextMenuSetContextMenu is set, it receives the menu and the base setter
                 // is skipped.
@@ -417,8 +417,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // The binding for the getter names Control and the getter flag is true.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", true, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", true, typeof(global::System.Windows.Forms.ContextMenuStrip));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
                 }
                 // A ContextMenuStripGet delegate takes precedence over both ___callBase and the
                 // default behavior.
@@ -446,8 +446,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer receives a setter binding and the strip being assigned, before
                     // any delegate or base call.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", false, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", false, typeof(global::System.Windows.Forms.ContextMenuStrip));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate, value);
                 }
                 // When ContextMenuStripSetContextMenuStrip is set, it receives the strip, and the
                 // return below keeps the base setter from running.
@@ -483,8 +483,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter flag is true, so the observer receives a Func<bool> for the
                     // getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate);
                 }
                 // For example, with CopySelectionOnControlCGet = () => false, reads return false
                 // whatever the base control holds.
@@ -512,8 +512,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The setter binding has the getter flag false, and the bool being assigned
                     // goes to the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), (global::System.Delegate)observedDelegate, value);
                 }
                 // When CopySelectionOnControlCSetBoolean is set, it receives the bool and the base
                 // setter never runs.
@@ -546,10 +546,10 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is built from this.CreateAccessibilityInstance, which is a virtual
                 // method, so calling that delegate dispatches to this override.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
                 // The declaring type given to the observer is Control, which is where this method
                 // is declared.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
             }
             // The stub field carries the suffix 01 and takes no arguments; when set, it provides
             // the AccessibleObject returned.
@@ -581,8 +581,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate handed to the observer is made from this method, and the observer
                 // entry names Control as the declaring type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
             }
             // When CreateControlsInstance01 is set, the collection it returns is used in place of
             // the base collection.
@@ -613,8 +613,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // An Action is built from this method for the observer, and the declaring type
                 // given is ListView, not Control.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ivin_2 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateHandle);
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.CreateHandle);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)observedDelegate);
             }
             // When CreateHandle01 is set, it runs in place of the base CreateHandle, so the base
             // handle-creation code is not reached.
@@ -649,8 +649,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter binding names ListView as the declaring type, with the getter
                     // flag true.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>), this, typeof(global::System.Windows.Forms.ListView), "CreateParams", true, typeof(global::System.Windows.Forms.CreateParams));
-                    observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams>), this, typeof(global::System.Windows.Forms.ListView), "CreateParams", true, typeof(global::System.Windows.Forms.CreateParams));
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), (global::System.Delegate)observedDelegate);
                 }
                 // When CreateParamsGet is set, its CreateParams object is returned in place of the
                 // base value.
@@ -685,8 +685,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter binding names Control as the declaring type, with the getter flag
                     // true.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", true, typeof(global::System.Windows.Forms.Cursor));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", true, typeof(global::System.Windows.Forms.Cursor));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
                 }
                 // CursorGet, when set, supplies the cursor returned and takes precedence over
                 // ___callBase.
@@ -713,8 +713,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer receives a setter binding for Control's Cursor together with
                     // the cursor being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> ivin_2 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", false, typeof(global::System.Windows.Forms.Cursor));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)ivin_2, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor>), this, typeof(global::System.Windows.Forms.Control), "Cursor", false, typeof(global::System.Windows.Forms.Cursor));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate, value);
                 }
                 // When CursorSetCursor is set, it receives the cursor and the base setter is
                 // skipped.

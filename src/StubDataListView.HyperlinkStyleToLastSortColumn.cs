@@ -299,8 +299,8 @@ namespace SolviRenSoftware.Fakes {
                 // The delegate wraps this override itself, not the base method. If the observer
                 // invoked it, the call would re-enter this method and report again rather than
                 // reach base.InitLayout directly.
-                System.Delegate @this = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitLayout));
-                observer.Enter(typeof(System.Windows.Forms.Control), @this);
+                System.Delegate observedDelegate = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitLayout));
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             // When InitLayout01 is assigned, base.InitLayout is skipped. Any layout work the
             // control would do at this point does not happen unless the delegate does it.
@@ -469,8 +469,8 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // The observer receives this override as a delegate together with charCode, so
                 // reports can tell apart calls made with different characters.
-                System.Delegate @this = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.IsInputChar));
-                observer.Enter(typeof(System.Windows.Forms.Control), @this, charCode);
+                System.Delegate observedDelegate = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.IsInputChar));
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, charCode);
             }
             // IsInputCharChar decides whether the control treats the character as input. For
             // example, a delegate returning true for every char makes the control claim all
@@ -501,8 +501,8 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // keyData is passed to the observer as it arrived, including any modifier bits
                 // combined into the Keys value.
-                System.Delegate @this = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool>(this.IsInputKey));
-                observer.Enter(typeof(System.Windows.Forms.ListView), @this, keyData);
+                System.Delegate observedDelegate = (new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool>(this.IsInputKey));
+                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate, keyData);
             }
             // IsInputKeyKeys receives the same Keys value. When it is assigned, the base key
             // handling is bypassed for every key.

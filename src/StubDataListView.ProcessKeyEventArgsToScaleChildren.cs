@@ -35,12 +35,12 @@ namespace SolviRenSoftware.Fakes {
             // use the same reference.
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.RefFunc<Message, bool> message1;
+                FakesDelegates.RefFunc<Message, bool> observedDelegate;
                 // A method group for this very override is the call's identity. Enter is given
                 // Control as the declaring type, not DataListView, together with the current m, so
                 // observers record the message value as it was at entry, before any handler ran.
-                message1 = this.ProcessKeyEventArgs;
-                observer.Enter(typeof(Control), message1, m);
+                observedDelegate = this.ProcessKeyEventArgs;
+                observer.Enter(typeof(Control), observedDelegate, m);
             }
             // A non-null delegate takes over completely and gets the same ref, so base and
             // behaviour are skipped. For example, a delegate that returns true makes the control
@@ -74,9 +74,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.RefFunc<Message, bool> message1;
-                message1 = this.ProcessKeyMessage;
-                observer.Enter(typeof(Control), message1, m);
+                FakesDelegates.RefFunc<Message, bool> observedDelegate;
+                observedDelegate = this.ProcessKeyMessage;
+                observer.Enter(typeof(Control), observedDelegate, m);
             }
             if ((ProcessKeyMessageMessageRef != null)) {
                 return ProcessKeyMessageMessageRef(ref m);
@@ -101,9 +101,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.RefFunc<Message, bool> message1;
-                message1 = this.ProcessKeyPreview;
-                observer.Enter(typeof(Control), message1, m);
+                FakesDelegates.RefFunc<Message, bool> observedDelegate;
+                observedDelegate = this.ProcessKeyPreview;
+                observer.Enter(typeof(Control), observedDelegate, m);
             }
             if ((ProcessKeyPreviewMessageRef != null)) {
                 return ProcessKeyPreviewMessageRef(ref m);
@@ -125,11 +125,11 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<char, bool> char1;
-                char1 = this.ProcessMnemonic;
+                FakesDelegates.Func<char, bool> observedDelegate;
+                observedDelegate = this.ProcessMnemonic;
                 // Only the character code is recorded with the call, under Control as the
                 // declaring type.
-                observer.Enter(typeof(Control), char1, charCode);
+                observer.Enter(typeof(Control), observedDelegate, charCode);
             }
             // For example, setting ProcessMnemonicChar to c => c == 'S' makes the control claim
             // only the mnemonic 'S' and decline every other character.
@@ -152,9 +152,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.Refresh;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.Refresh;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             // The return after the delegate matters. Without it, execution would fall through to
             // base.Refresh or the behaviour, and one call would run two handlers.
@@ -182,12 +182,12 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> func1;
+                    FakesDelegates.Func<bool> observedDelegate;
                     // Observers get a property-bound delegate instead of a method group. The true
                     // argument goes with the Func getter type, and ObjectListView is named as the
                     // declaring type.
-                    func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), func1);
+                    observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 // A getter delegate answers every read, so the base value is never consulted while
                 // it is set.
@@ -208,11 +208,11 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> action1;
+                    FakesDelegates.Action<bool> observedDelegate;
                     // The false argument goes with the Action setter type, and value is passed to
                     // Enter so the assigned value is recorded.
-                    action1 = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), action1, value);
+                    observedDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 // A setter delegate receives the value and the base property is never assigned. A
                 // later get with ___callBase true therefore returns whatever the base held before.
@@ -236,9 +236,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetBackColor;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetBackColor;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             // If ResetBackColor01 is set, the background colour is not reset even when ___callBase
             // is true.
@@ -261,9 +261,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetCursor;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetCursor;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             if ((ResetCursor01 != null)) {
                 ResetCursor01();
@@ -284,9 +284,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetFont;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetFont;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             if ((ResetFont01 != null)) {
                 ResetFont01();
@@ -307,9 +307,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetForeColor;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetForeColor;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             if ((ResetForeColor01 != null)) {
                 ResetForeColor01();
@@ -330,9 +330,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetRightToLeft;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetRightToLeft;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             if ((ResetRightToLeft01 != null)) {
                 ResetRightToLeft01();
@@ -353,9 +353,9 @@ namespace SolviRenSoftware.Fakes {
             IStubObserver observer;
             observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action action1;
-                action1 = this.ResetText;
-                observer.Enter(typeof(Control), action1);
+                FakesDelegates.Action observedDelegate;
+                observedDelegate = this.ResetText;
+                observer.Enter(typeof(Control), observedDelegate);
             }
             if ((ResetText01 != null)) {
                 ResetText01();
@@ -378,11 +378,11 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<RightToLeft> func1;
+                    FakesDelegates.Func<RightToLeft> observedDelegate;
                     // The getter binding names Control and the RightToLeft enum type, matching the
                     // Func<RightToLeft> it is cast to.
-                    func1 = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
-                    observer.Enter(typeof(Control), func1);
+                    observedDelegate = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
+                    observer.Enter(typeof(Control), observedDelegate);
                 }
                 if ((RightToLeftGet != null)) {
                     return RightToLeftGet();
@@ -399,11 +399,11 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<RightToLeft> action1;
+                    FakesDelegates.Action<RightToLeft> observedDelegate;
                     // The setter binding passes false and casts to Action<RightToLeft>, and the
                     // observer records the assigned value.
-                    action1 = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
-                    observer.Enter(typeof(Control), action1, value);
+                    observedDelegate = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
+                    observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 // A set hook replaces the base assignment, so the control's real layout direction
                 // stays unchanged.
@@ -429,9 +429,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> func1;
-                    func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool))));
-                    observer.Enter(typeof(ListView), func1);
+                    FakesDelegates.Func<bool> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool))));
+                    observer.Enter(typeof(ListView), observedDelegate);
                 }
                 // A getter hook here answers reads only, and writes still follow their own hook or
                 // fallback.
@@ -448,9 +448,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> action1;
-                    action1 = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool))));
-                    observer.Enter(typeof(ListView), action1, value);
+                    FakesDelegates.Action<bool> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool))));
+                    observer.Enter(typeof(ListView), observedDelegate, value);
                 }
                 // For example, assigning true while RightToLeftLayoutSetBoolean is set passes true
                 // to the hook and leaves base.RightToLeftLayout unchanged.
@@ -477,10 +477,10 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<RowFormatterDelegate> func1;
+                    FakesDelegates.Func<RowFormatterDelegate> observedDelegate;
                     // The binding names ObjectListView as the declaring type of RowFormatter.
-                    func1 = ((FakesDelegates.Func<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate))));
-                    observer.Enter(typeof(ObjectListView), func1);
+                    observedDelegate = ((FakesDelegates.Func<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 if ((RowFormatterGet != null)) {
                     return RowFormatterGet();
@@ -495,9 +495,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<RowFormatterDelegate> action1;
-                    action1 = ((FakesDelegates.Action<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate))));
-                    observer.Enter(typeof(ObjectListView), action1, value);
+                    FakesDelegates.Action<RowFormatterDelegate> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Action<RowFormatterDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 // Assigning a formatter through a setter hook hands it to the test only, so the
                 // base control never receives it.
@@ -524,9 +524,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> func1;
-                    func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), func1);
+                    FakesDelegates.Func<int> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 // The getter hook is checked before call-base, so it also hides any value the base
                 // holds.
@@ -545,9 +545,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> action1;
-                    action1 = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), action1, value);
+                    FakesDelegates.Action<int> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 // For example, with RowHeightSetInt32 set, assigning 30 passes 30 to the hook and
                 // skips base.RowHeight, so the control's row height stays as it was.
@@ -572,9 +572,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> func1;
-                    func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeightEffective", true, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), func1);
+                    FakesDelegates.Func<int> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeightEffective", true, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 // A hook here can report an effective height that differs from what RowHeight
                 // returns, because the two are intercepted separately.
@@ -597,9 +597,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> func1;
-                    func1 = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowsPerPage", true, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), func1);
+                    FakesDelegates.Func<int> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowsPerPage", true, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 if ((RowsPerPageGet != null)) {
                     return RowsPerPageGet();
@@ -621,9 +621,9 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver observer;
                 observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> func1;
-                    func1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ScaleChildren", true, typeof(bool))));
-                    observer.Enter(typeof(Control), func1);
+                    FakesDelegates.Func<bool> observedDelegate;
+                    observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ScaleChildren", true, typeof(bool))));
+                    observer.Enter(typeof(Control), observedDelegate);
                 }
                 if ((ScaleChildrenGet != null)) {
                     return ScaleChildrenGet();

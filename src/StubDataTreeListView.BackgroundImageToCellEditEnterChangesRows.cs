@@ -27,10 +27,10 @@ namespace SolviRenSoftware.Fakes
                     // The true flag binds the getter rather than the setter. The type named here
                     // is Control, not this stub class, so the observer records the call against
                     // Control.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::System.Windows.Forms.Control), "BackgroundImage", true, typeof(global::System.Drawing.Image))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::System.Windows.Forms.Control), "BackgroundImage", true, typeof(global::System.Drawing.Image))));
                     // The observer is told before any value is produced, so the call is logged
                     // even if the delegate or the base getter then throws.
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), getReturnValue);
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 // The delegate field is copied into a local before the null test, so clearing the
                 // field between the test and the call cannot lead to invoking null.
@@ -65,10 +65,10 @@ namespace SolviRenSoftware.Fakes
                 if ((stubObserver != null))
                 {
                     // False binds the setter, as opposed to true for the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::System.Windows.Forms.Control), "BackgroundImage", false, typeof(global::System.Drawing.Image))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::System.Windows.Forms.Control), "BackgroundImage", false, typeof(global::System.Drawing.Image))));
                     // The value is passed along so the observer records the argument as well as
                     // the call, null included.
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), setValue, value);
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> setMethod = BackgroundImageSetImage;
                 if ((setMethod != null))
@@ -108,8 +108,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>), this, typeof(global::System.Windows.Forms.ListView), "BackgroundImageLayout", true, typeof(global::System.Windows.Forms.ImageLayout))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.ListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>), this, typeof(global::System.Windows.Forms.ListView), "BackgroundImageLayout", true, typeof(global::System.Windows.Forms.ImageLayout))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate);
                 }
                 // The precedence is the same as for BackgroundImage: delegate, then CallBase, then
                 // the instance behaviour.
@@ -136,8 +136,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>), this, typeof(global::System.Windows.Forms.ListView), "BackgroundImageLayout", false, typeof(global::System.Windows.Forms.ImageLayout))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.ListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>), this, typeof(global::System.Windows.Forms.ListView), "BackgroundImageLayout", false, typeof(global::System.Windows.Forms.ImageLayout))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, value);
                 }
                 // The setter delegate's name ends in the value type, ImageLayout, which keeps it
                 // distinct from the getter delegate BackgroundImageLayoutGet.
@@ -173,8 +173,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList>), this, typeof(global::SolviRenSoftware.ObjectListView), "BaseSmallImageList", true, typeof(global::System.Windows.Forms.ImageList))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImageList>), this, typeof(global::SolviRenSoftware.ObjectListView), "BaseSmallImageList", true, typeof(global::System.Windows.Forms.ImageList))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // The getter and setter delegates are independent. Supplying only one leaves the
                 // other accessor on the CallBase or instance behaviour path.
@@ -198,8 +198,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList>), this, typeof(global::SolviRenSoftware.ObjectListView), "BaseSmallImageList", false, typeof(global::System.Windows.Forms.ImageList))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImageList>), this, typeof(global::SolviRenSoftware.ObjectListView), "BaseSmallImageList", false, typeof(global::System.Windows.Forms.ImageList))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // If only this setter delegate is supplied, a value written through it is not seen
                 // by later reads unless the test also supplies BaseSmallImageListGet.
@@ -235,8 +235,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> getMethod = BindingContextGet;
                 if ((getMethod != null))
@@ -262,8 +262,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> setMethod = BindingContextSetBindingContext;
                 if ((setMethod != null))
@@ -301,8 +301,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStateGetter", false, typeof(global::SolviRenSoftware.BooleanCheckStateGetterDelegate))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStateGetter", false, typeof(global::SolviRenSoftware.BooleanCheckStateGetterDelegate))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> setMethod = BooleanCheckStateGetterSetBooleanCheckStateGetterDelegate;
                 if ((setMethod != null))
@@ -340,8 +340,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStatePutter", false, typeof(global::SolviRenSoftware.BooleanCheckStatePutterDelegate))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStatePutter", false, typeof(global::SolviRenSoftware.BooleanCheckStatePutterDelegate))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> setMethod = BooleanCheckStatePutterSetBooleanCheckStatePutterDelegate;
                 if ((setMethod != null))
@@ -401,8 +401,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getMethod = CanEnableImeGet;
                 if ((getMethod != null))
@@ -433,8 +433,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "CanExpandGetter", true, typeof(global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "CanExpandGetter", true, typeof(global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate> getMethod = CanExpandGetterGet;
                 if ((getMethod != null))
@@ -460,8 +460,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "CanExpandGetter", false, typeof(global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "CanExpandGetter", false, typeof(global::SolviRenSoftware.TreeListView.CanExpandGetterDelegate))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), observedDelegate, value);
                 }
                 // The setter delegate's name includes the owning type, TreeListView, because
                 // CanExpandGetterDelegate is nested in it. Tests that assign this field depend on
@@ -500,8 +500,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getMethod = CanRaiseEventsGet;
                 if ((getMethod != null))
@@ -532,8 +532,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.TreeListView), "CanShowGroups", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.TreeListView), "CanShowGroups", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.TreeListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getMethod = CanShowGroupsGet;
                 if ((getMethod != null))
@@ -567,8 +567,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getMethod = CanUseApplicationIdleGet;
                 if ((getMethod != null))
@@ -590,8 +590,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", false, typeof(bool))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", false, typeof(bool))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate's name ends in Boolean, the runtime name of bool.
                 // CellEditEnterChangesRows follows the same naming.
@@ -630,8 +630,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> getMethod = CellEditActivationGet;
                 if ((getMethod != null))
@@ -653,8 +653,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", false, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", false, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate's name spells out the nested enum with its owner,
                 // ObjectListView.
@@ -691,8 +691,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getReturnValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), getReturnValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getMethod = CellEditEnterChangesRowsGet;
                 if ((getMethod != null))
@@ -715,8 +715,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((stubObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setValue = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", false, typeof(bool))));
-                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), setValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", false, typeof(bool))));
+                    stubObserver.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setMethod = CellEditEnterChangesRowsSetBoolean;
                 if ((setMethod != null))

@@ -25,11 +25,11 @@ namespace SolviRenSoftware.Fakes
                     // The true flag binds the getter, and the setter binds with false. The
                     // declaring type given is ObjectListView, not StubDataTreeListView, so the
                     // observer records the call against the class that declares the property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
                     // The observer is told about the call before any delegate, base call or
                     // default behaviour runs. A call is therefore recorded even when the answering
                     // branch throws.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // Order of precedence for the getter: a test-supplied delegate first, then the
                 // real control when call-base is on, then the instance behaviour. Setting a
@@ -58,10 +58,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
                     // Unlike the getter notification, this one also passes the incoming value, so
                     // the observer can record what was assigned.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // When a setter delegate is present, it replaces the base setter entirely. The
                 // real control never sees the value, and the instance behaviour is not consulted.
@@ -101,8 +101,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter is bound with true against ObjectListView, which declares
                     // CellToolTipGetter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // A test delegate that returns a getter delegate wins over call-base and over the
                 // default behaviour. A null result from it is passed straight back.
@@ -125,8 +125,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", false, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", false, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // If a set delegate exists, base.CellToolTipGetter is never assigned, so the real
                 // control keeps its previous tool tip getter.
@@ -162,8 +162,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The bound getter is passed to the observer so it can identify
                     // CellVerticalAlignment on ObjectListView.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> actionValue = this.CellVerticalAlignmentGet;
                 if ((actionValue != null))
@@ -186,8 +186,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> actionValue = this.CellVerticalAlignmentSetStringAlignment;
                 if ((actionValue != null))
@@ -219,8 +219,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> actionValue = this.CheckStateGetterGet;
                 // Precedence is delegate, then base, then behaviour. Only the first non-null
@@ -243,8 +243,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> actionValue = this.CheckStateGetterSetCheckStateGetterDelegate;
                 if ((actionValue != null))
@@ -277,8 +277,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", true, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", true, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> actionValue = this.CheckStatePutterGet;
                 if ((actionValue != null))
@@ -298,8 +298,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", false, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", false, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> actionValue = this.CheckStatePutterSetCheckStatePutterDelegate;
                 if ((actionValue != null))
@@ -331,8 +331,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> actionValue = this.CheckedAspectNameGet;
                 if ((actionValue != null))
@@ -353,8 +353,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionValue = this.CheckedAspectNameSetString;
                 if ((actionValue != null))
@@ -387,8 +387,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> actionValue = this.CheckedObjectGet;
                 if ((actionValue != null))
@@ -409,8 +409,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> actionValue = this.CheckedObjectSetObject;
                 if ((actionValue != null))
@@ -444,10 +444,10 @@ namespace SolviRenSoftware.Fakes
                     // CheckedObjects is bound and reported against TreeListView, not
                     // ObjectListView, because TreeListView is the class this stub property
                     // overrides.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.TreeListView), "CheckedObjects", true, typeof(global::System.Collections.IList));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.TreeListView), "CheckedObjects", true, typeof(global::System.Collections.IList));
                     // The observer sees TreeListView as the declaring type for this property,
                     // unlike the neighbouring ObjectListView properties.
-                    observer.Enter(typeof(SolviRenSoftware.TreeListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> actionValue = this.CheckedObjectsGet;
                 if ((actionValue != null))
@@ -467,9 +467,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.TreeListView), "CheckedObjects", false, typeof(global::System.Collections.IList));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.TreeListView), "CheckedObjects", false, typeof(global::System.Collections.IList));
                     // The setter is also reported against TreeListView, matching the getter.
-                    observer.Enter(typeof(SolviRenSoftware.TreeListView), behaviorValue, value);
+                    observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> actionValue = this.CheckedObjectsSetIList;
                 if ((actionValue != null))
@@ -503,8 +503,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // This property is bound against ObjectListView, unlike CheckedObjects, which
                     // uses TreeListView.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> actionValue = this.CheckedObjectsEnumerableGet;
                 if ((actionValue != null))
@@ -524,8 +524,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> actionValue = this.CheckedObjectsEnumerableSetIEnumerable;
                 if ((actionValue != null))
@@ -558,8 +558,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // ChildrenGetter is the nested TreeListView delegate type, and both the bind
                     // and the observer use TreeListView.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", true, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.TreeListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", true, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> actionValue = this.ChildrenGetterGet;
                 if ((actionValue != null))
@@ -580,8 +580,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> behaviorValue = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", false, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.TreeListView), behaviorValue, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", false, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> actionValue = this.ChildrenGetterSetTreeListViewChildrenGetterDelegate;
                 if ((actionValue != null))
@@ -617,8 +617,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> value = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "ColumnsInDisplayOrder", true, typeof(System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "ColumnsInDisplayOrder", true, typeof(System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // The same precedence applies: delegate, then call-base, then behaviour.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> actionValue = this.ColumnsInDisplayOrderGet;

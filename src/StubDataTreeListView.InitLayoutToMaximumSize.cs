@@ -26,11 +26,11 @@ namespace SolviRenSoftware.Fakes
                 // The delegate given to the observer is bound to this virtual method. Invoking it
                 // later dispatches back into this override, so it passes through the observer and
                 // stub logic again rather than going straight to the Control implementation.
-                FakesDelegates.Action __observer__ok__ = new FakesDelegates.Action(this.InitLayout);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.InitLayout);
                 // The type reported is Control, the class named in the summary, not
                 // StubDataTreeListView. An observer that filters calls by type has to match on
                 // that class.
-                ___observer__.Enter(typeof(System.Windows.Forms.Control), __observer__ok__);
+                ___observer__.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             FakesDelegates.Action __this__InitLayout01;
             // The delegate field is read once into a local, and only that local is tested and
@@ -111,14 +111,14 @@ namespace SolviRenSoftware.Fakes
                     // the observer's delegate from the declaring type and the property name.
                     // Passing true selects the getter. The setter blocks pass false and use an
                     // Action that takes the new value.
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsCellEditing",
                         true,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsCellEditingGet01;
                 // Only a getter can be replaced here, because the base property is read-only.
@@ -145,14 +145,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsDesignMode",
                         true,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsDesignModeGet01;
                 if ((__this__IsDesignModeGet01 = IsDesignModeGet) != null)
@@ -175,7 +175,7 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(VirtualObjectListView),
@@ -184,7 +184,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.Boolean));
                     // IsFiltering is reported against VirtualObjectListView, not ObjectListView or
                     // TreeListView.
-                    ___observer__.Enter(typeof(VirtualObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(VirtualObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsFilteringGet01;
                 if ((__this__IsFilteringGet01 = IsFilteringGet) != null)
@@ -205,10 +205,10 @@ namespace SolviRenSoftware.Fakes
             var ___observer__ = ((IStubObservable)this).InstanceObserver;
             if (___observer__ != null)
             {
-                FakesDelegates.Func<System.Char, System.Boolean> __observer__ok__ = new FakesDelegates.Func<System.Char, System.Boolean>(this.IsInputChar);
+                FakesDelegates.Func<System.Char, System.Boolean> observedDelegate = new FakesDelegates.Func<System.Char, System.Boolean>(this.IsInputChar);
                 // The character code is passed through to the observer, so recorded calls can be
                 // told apart by their argument.
-                ___observer__.Enter(typeof(System.Windows.Forms.Control), __observer__ok__, charCode);
+                ___observer__.Enter(typeof(System.Windows.Forms.Control), observedDelegate, charCode);
             }
             FakesDelegates.Func<System.Char, System.Boolean> __this__IsInputCharChar01;
             if ((__this__IsInputCharChar01 = IsInputCharChar) != null)
@@ -228,11 +228,11 @@ namespace SolviRenSoftware.Fakes
             var ___observer__ = ((IStubObservable)this).InstanceObserver;
             if (___observer__ != null)
             {
-                FakesDelegates.Func<System.Windows.Forms.Keys, System.Boolean> __observer__ok__ = new FakesDelegates.Func<System.Windows.Forms.Keys, System.Boolean>(this.IsInputKey);
+                FakesDelegates.Func<System.Windows.Forms.Keys, System.Boolean> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.Keys, System.Boolean>(this.IsInputKey);
                 // IsInputKey is reported against TreeListView, the class whose override this
                 // replaces, whereas IsInputChar is reported against Control. Observers matching by
                 // declaring type must use the class given in each member.
-                ___observer__.Enter(typeof(TreeListView), __observer__ok__, keyData);
+                ___observer__.Enter(typeof(TreeListView), observedDelegate, keyData);
             }
             FakesDelegates.Func<System.Windows.Forms.Keys, System.Boolean> __this__IsInputKeyKeys01;
             if ((__this__IsInputKeyKeys01 = IsInputKeyKeys) != null)
@@ -259,14 +259,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsSearchOnSortColumn",
                         true,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsSearchOnSortColumnGet01;
                 if ((__this__IsSearchOnSortColumnGet01 = IsSearchOnSortColumnGet) != null)
@@ -286,7 +286,7 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.Boolean> __observer__ok__ = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.Boolean> observedDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.Boolean>),
                         this,
                         typeof(ObjectListView),
@@ -295,7 +295,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.Boolean));
                     // The observer receives the value being assigned, before any delegate or base
                     // setter sees it.
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Boolean> __this__IsSearchOnSortColumnSetBoolean01;
                 if ((__this__IsSearchOnSortColumnSetBoolean01 = IsSearchOnSortColumnSetBoolean) != null)
@@ -327,14 +327,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsSimpleDragSource",
                         true,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsSimpleDragSourceGet01;
                 if ((__this__IsSimpleDragSourceGet01 = IsSimpleDragSourceGet) != null)
@@ -354,14 +354,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.Boolean> __observer__ok__ = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.Boolean> observedDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsSimpleDragSource",
                         false,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Boolean> __this__IsSimpleDragSourceSetBoolean01;
                 if ((__this__IsSimpleDragSourceSetBoolean01 = IsSimpleDragSourceSetBoolean) != null)
@@ -387,14 +387,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __observer__ok__ = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Boolean> observedDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsSimpleDropSink",
                         true,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Boolean> __this__IsSimpleDropSinkGet01;
                 if ((__this__IsSimpleDropSinkGet01 = IsSimpleDropSinkGet) != null)
@@ -414,14 +414,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.Boolean> __observer__ok__ = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.Boolean> observedDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.Boolean>),
                         this,
                         typeof(ObjectListView),
                         "IsSimpleDropSink",
                         false,
                         typeof(System.Boolean));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Boolean> __this__IsSimpleDropSinkSetBoolean01;
                 if ((__this__IsSimpleDropSinkSetBoolean01 = IsSimpleDropSinkSetBoolean) != null)
@@ -449,7 +449,7 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.String> __observer__ok__ = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.String> observedDelegate = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.String>),
                         this,
                         typeof(DataTreeListView),
@@ -458,7 +458,7 @@ namespace SolviRenSoftware.Fakes
                         typeof(System.String));
                     // KeyAspectName is the one property here reported against DataTreeListView
                     // itself.
-                    ___observer__.Enter(typeof(DataTreeListView), __observer__ok__);
+                    ___observer__.Enter(typeof(DataTreeListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.String> __this__KeyAspectNameGet01;
                 if ((__this__KeyAspectNameGet01 = KeyAspectNameGet) != null)
@@ -478,14 +478,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.String> __observer__ok__ = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.String> observedDelegate = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.String>),
                         this,
                         typeof(DataTreeListView),
                         "KeyAspectName",
                         false,
                         typeof(System.String));
-                    ___observer__.Enter(typeof(DataTreeListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(DataTreeListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.String> __this__KeyAspectNameSetString01;
                 if ((__this__KeyAspectNameSetString01 = KeyAspectNameSetString) != null)
@@ -513,14 +513,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<OLVColumn> __observer__ok__ = (FakesDelegates.Func<OLVColumn>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<OLVColumn> observedDelegate = (FakesDelegates.Func<OLVColumn>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<OLVColumn>),
                         this,
                         typeof(ObjectListView),
                         "LastSortColumn",
                         true,
                         typeof(OLVColumn));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<OLVColumn> __this__LastSortColumnGet01;
                 if ((__this__LastSortColumnGet01 = LastSortColumnGet) != null)
@@ -542,14 +542,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<OLVColumn> __observer__ok__ = (FakesDelegates.Action<OLVColumn>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<OLVColumn> observedDelegate = (FakesDelegates.Action<OLVColumn>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<OLVColumn>),
                         this,
                         typeof(ObjectListView),
                         "LastSortColumn",
                         false,
                         typeof(OLVColumn));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<OLVColumn> __this__LastSortColumnSetOLVColumn01;
                 if ((__this__LastSortColumnSetOLVColumn01 = LastSortColumnSetOLVColumn) != null)
@@ -575,14 +575,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.SortOrder> __observer__ok__ = (FakesDelegates.Func<System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Windows.Forms.SortOrder> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Windows.Forms.SortOrder>),
                         this,
                         typeof(ObjectListView),
                         "LastSortOrder",
                         true,
                         typeof(System.Windows.Forms.SortOrder));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.SortOrder> __this__LastSortOrderGet01;
                 if ((__this__LastSortOrderGet01 = LastSortOrderGet) != null)
@@ -602,14 +602,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.SortOrder> __observer__ok__ = (FakesDelegates.Action<System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.Windows.Forms.SortOrder> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.SortOrder>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.Windows.Forms.SortOrder>),
                         this,
                         typeof(ObjectListView),
                         "LastSortOrder",
                         false,
                         typeof(System.Windows.Forms.SortOrder));
-                    ___observer__.Enter(typeof(ObjectListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Windows.Forms.SortOrder> __this__LastSortOrderSetSortOrder01;
                 if ((__this__LastSortOrderSetSortOrder01 = LastSortOrderSetSortOrder) != null)
@@ -634,14 +634,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> __observer__ok__ = (FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>),
                         this,
                         typeof(System.Windows.Forms.Control),
                         "LayoutEngine",
                         true,
                         typeof(System.Windows.Forms.Layout.LayoutEngine));
-                    ___observer__.Enter(typeof(System.Windows.Forms.Control), __observer__ok__);
+                    ___observer__.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> __this__LayoutEngineGet01;
                 if ((__this__LayoutEngineGet01 = LayoutEngineGet) != null)
@@ -668,14 +668,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<IListFilter> __observer__ok__ = (FakesDelegates.Func<IListFilter>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<IListFilter> observedDelegate = (FakesDelegates.Func<IListFilter>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<IListFilter>),
                         this,
                         typeof(TreeListView),
                         "ListFilter",
                         true,
                         typeof(IListFilter));
-                    ___observer__.Enter(typeof(TreeListView), __observer__ok__);
+                    ___observer__.Enter(typeof(TreeListView), observedDelegate);
                 }
                 FakesDelegates.Func<IListFilter> __this__ListFilterGet01;
                 if ((__this__ListFilterGet01 = ListFilterGet) != null)
@@ -698,14 +698,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<IListFilter> __observer__ok__ = (FakesDelegates.Action<IListFilter>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<IListFilter> observedDelegate = (FakesDelegates.Action<IListFilter>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<IListFilter>),
                         this,
                         typeof(TreeListView),
                         "ListFilter",
                         false,
                         typeof(IListFilter));
-                    ___observer__.Enter(typeof(TreeListView), __observer__ok__, value);
+                    ___observer__.Enter(typeof(TreeListView), observedDelegate, value);
                 }
                 FakesDelegates.Action<IListFilter> __this__ListFilterSetIListFilter01;
                 if ((__this__ListFilterSetIListFilter01 = ListFilterSetIListFilter) != null)
@@ -731,14 +731,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> __observer__ok__ = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Func<System.Drawing.Size>),
                         this,
                         typeof(System.Windows.Forms.Control),
                         "MaximumSize",
                         true,
                         typeof(System.Drawing.Size));
-                    ___observer__.Enter(typeof(System.Windows.Forms.Control), __observer__ok__);
+                    ___observer__.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> __this__MaximumSizeGet01;
                 if ((__this__MaximumSizeGet01 = MaximumSizeGet) != null)
@@ -761,14 +761,14 @@ namespace SolviRenSoftware.Fakes
                 var ___observer__ = ((IStubObservable)this).InstanceObserver;
                 if (___observer__ != null)
                 {
-                    FakesDelegates.Action<System.Drawing.Size> __observer__ok__ = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(
+                    FakesDelegates.Action<System.Drawing.Size> observedDelegate = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(
                         typeof(FakesDelegates.Action<System.Drawing.Size>),
                         this,
                         typeof(System.Windows.Forms.Control),
                         "MaximumSize",
                         false,
                         typeof(System.Drawing.Size));
-                    ___observer__.Enter(typeof(System.Windows.Forms.Control), __observer__ok__, value);
+                    ___observer__.Enter(typeof(System.Windows.Forms.Control), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Size> __this__MaximumSizeSetSize01;
                 if ((__this__MaximumSizeSetSize01 = MaximumSizeSetSize) != null)

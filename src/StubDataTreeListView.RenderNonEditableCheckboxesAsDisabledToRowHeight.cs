@@ -35,11 +35,11 @@ namespace SolviRenSoftware.Fakes
                     // The true argument binds the getter. The setter below passes false for the
                     // same property name, so the observer receives a different delegate for each
                     // accessor.
-                    FakesDelegates.Func<bool> observer2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
+                    FakesDelegates.Func<bool> observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
                     // The observer is given ObjectListView, the type that declares the property,
                     // not StubDataTreeListView, so recorded calls are keyed by the declaring
                     // class.
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
                 // The delegate field is read into a local once, so clearing it from another thread
                 // between the null check and the call cannot cause a NullReferenceException.
@@ -68,10 +68,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
+                    FakesDelegates.Action<bool> observedDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
                     // The new value is boxed to object for the observer, so a bool arrives as a
                     // boxed Boolean rather than as a typed argument.
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
                 if (behavior != null)
@@ -109,10 +109,10 @@ namespace SolviRenSoftware.Fakes
                 // The delegate wraps this virtual method, so it dispatches to this override.
                 // Invoking it runs the whole stub again, observer step included, rather than going
                 // straight to Control.ResetBackColor.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetBackColor);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetBackColor);
                 // Reset methods report Control as the declaring type, since that is where they are
                 // introduced.
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetBackColor01;
             if (behavior != null)
@@ -147,8 +147,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // As with ResetBackColor, this delegate re-enters this override when invoked, not
                 // the base Control method.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetCursor);
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetCursor);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetCursor01;
             if (behavior != null)
@@ -181,8 +181,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate binds to this override through virtual dispatch, so invoking it
                 // repeats the observer notification.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetFont);
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetFont);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetFont01;
             if (behavior != null)
@@ -215,8 +215,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetForeColor.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetForeColor);
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetForeColor);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetForeColor01;
             if (behavior != null)
@@ -249,8 +249,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetRightToLeft.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetRightToLeft);
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetRightToLeft);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetRightToLeft01;
             if (behavior != null)
@@ -284,8 +284,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetText.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetText);
-                observer.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetText);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
             FakesDelegates.Action behavior = this.ResetText01;
             if (behavior != null)
@@ -321,8 +321,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Reported under Control, which declares RightToLeft, even though the stub
                     // derives from DataTreeListView.
-                    FakesDelegates.Func<RightToLeft> observer2 = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
-                    observer.Enter(typeof(Control), (Delegate)observer2);
+                    FakesDelegates.Func<RightToLeft> observedDelegate = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), (Delegate)observedDelegate);
                 }
                 // This is independent of the set delegate. Assigning only
                 // RightToLeftSetRightToLeft does not change what this getter returns.
@@ -349,8 +349,8 @@ namespace SolviRenSoftware.Fakes
                     // The enum value is boxed for the observer. An integer cast to RightToLeft
                     // outside its defined members passes through unchanged, because the stub does
                     // no validation on any path.
-                    FakesDelegates.Action<RightToLeft> observer2 = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
-                    observer.Enter(typeof(Control), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RightToLeft> observedDelegate = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<RightToLeft> behavior = this.RightToLeftSetRightToLeft;
                 if (behavior != null)
@@ -388,8 +388,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Reported under ListView, the type that declares RightToLeftLayout, not under
                     // ObjectListView.
-                    FakesDelegates.Func<bool> observer2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer.Enter(typeof(ListView), (Delegate)observer2);
+                    FakesDelegates.Func<bool> observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
+                    observer.Enter(typeof(ListView), (Delegate)observedDelegate);
                 }
                 // The get and set delegates are separate fields, so a test that wants a consistent
                 // round trip has to assign both.
@@ -413,8 +413,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer.Enter(typeof(ListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<bool> observedDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
+                    observer.Enter(typeof(ListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<bool> behavior = this.RightToLeftLayoutSetBoolean;
                 if (behavior != null)
@@ -451,8 +451,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValue.
-                    FakesDelegates.Func<object> observer2 = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
-                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<object> observedDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<object> behavior = this.RootKeyValueGet;
                 if (behavior != null)
@@ -476,8 +476,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<object> observer2 = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
-                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<object> observedDelegate = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<object> behavior = this.RootKeyValueSetObject;
                 if (behavior != null)
@@ -514,8 +514,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValueString.
-                    FakesDelegates.Func<string> observer2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
-                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<string> observedDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<string> behavior = this.RootKeyValueStringGet;
                 if (behavior != null)
@@ -537,8 +537,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> observer2 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
-                    observer.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<string> observedDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<string> behavior = this.RootKeyValueStringSetString;
                 if (behavior != null)
@@ -578,8 +578,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Reported under TreeListView, which declares Roots, two levels above this
                     // stub's base class.
-                    FakesDelegates.Func<IEnumerable> observer2 = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
-                    observer.Enter(typeof(TreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<IEnumerable> observedDelegate = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
+                    observer.Enter(typeof(TreeListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<IEnumerable> behavior = this.RootsGet;
                 if (behavior != null)
@@ -606,8 +606,8 @@ namespace SolviRenSoftware.Fakes
                     // The observer gets the same IEnumerable reference that the delegate or base
                     // later receives, so a lazily evaluated sequence is first enumerated by
                     // whichever of them reads it.
-                    FakesDelegates.Action<IEnumerable> observer2 = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
-                    observer.Enter(typeof(TreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<IEnumerable> observedDelegate = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
+                    observer.Enter(typeof(TreeListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<IEnumerable> behavior = this.RootsSetIEnumerable;
                 if (behavior != null)
@@ -645,8 +645,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The property's own type is a delegate, so the observer gets a Func that
                     // returns a RowFormatterDelegate, not the formatter itself.
-                    FakesDelegates.Func<RowFormatterDelegate> observer2 = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<RowFormatterDelegate> observedDelegate = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<RowFormatterDelegate> behavior = this.RowFormatterGet;
                 if (behavior != null)
@@ -670,8 +670,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<RowFormatterDelegate> observer2 = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RowFormatterDelegate> observedDelegate = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<RowFormatterDelegate> behavior = this.RowFormatterSetRowFormatterDelegate;
                 if (behavior != null)
@@ -709,8 +709,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Reported under VirtualObjectListView, which declares RowGetter, rather than
                     // under any of the tree list types.
-                    FakesDelegates.Func<RowGetterDelegate> observer2 = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
-                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<RowGetterDelegate> observedDelegate = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<RowGetterDelegate> behavior = this.RowGetterGet;
                 if (behavior != null)
@@ -732,8 +732,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<RowGetterDelegate> observer2 = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
-                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RowGetterDelegate> observedDelegate = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<RowGetterDelegate> behavior = this.RowGetterSetRowGetterDelegate;
                 if (behavior != null)
@@ -769,8 +769,8 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> observer2 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<int> observedDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
                 FakesDelegates.Func<int> behavior = this.RowHeightGet;
                 if (behavior != null)
@@ -792,10 +792,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<int> observer2 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int));
+                    FakesDelegates.Action<int> observedDelegate = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int));
                     // The int is boxed for the observer. Zero and negative heights reach the
                     // delegate and base unchanged, with no range check in the stub.
-                    observer.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
                 FakesDelegates.Action<int> behavior = this.RowHeightSetInt32;
                 if (behavior != null)
