@@ -32,7 +32,7 @@ namespace SolviRenSoftware.Fakes
                 // call, so an observer attached or removed between calls is picked up on the next
                 // access.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
                 // The observer is only told about the call when one is attached; with no observer
                 // this block is skipped and has no effect on the value returned.
                 if (observer != null)
@@ -48,13 +48,13 @@ namespace SolviRenSoftware.Fakes
                 // The delegate field is copied into a local once, so the null test and the
                 // invocation below use the same delegate even if the field is reassigned in
                 // between.
-                ivin_1 = this.CheckedAspectNameGet;
-                if (ivin_1 != null)
+                handler = this.CheckedAspectNameGet;
+                if (handler != null)
                 {
                     // A set stub delegate wins over everything after it. For example, with
                     // CheckedAspectNameGet = () => "Name", the getter returns "Name" even when
                     // ___callBase is true.
-                    return ivin_1();
+                    return handler();
                 }
                 // This is reached only when no getter delegate is set; ___callBase then decides
                 // between the real ObjectListView getter and the default behavior.
@@ -73,7 +73,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToCheckedAspectName();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler;
                 if (observer != null)
                 {
                     // Here the getter flag is false, so the delegate is bound to the set accessor,
@@ -83,10 +83,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The setter delegate is named after the property and its parameter type; it
                 // receives the assigned value in place of the base setter.
-                ivin_1 = this.CheckedAspectNameSetString;
-                if (ivin_1 != null)
+                handler = this.CheckedAspectNameSetString;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     // Returning here means the base setter never runs while a delegate is set, so
                     // the real control does not store the value.
                     return;
@@ -114,7 +114,7 @@ namespace SolviRenSoftware.Fakes
                 // consulted.
                 this.AttachBackingFieldToCheckedObject();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler;
                 if (observer != null)
                 {
                     // The getter flag is true, and the declaring type given is ObjectListView
@@ -125,10 +125,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // CheckedObjectGet, when set, supplies the value of every read, including null if
                 // the delegate returns null.
-                ivin_1 = this.CheckedObjectGet;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -145,7 +145,7 @@ namespace SolviRenSoftware.Fakes
                 // well as reads.
                 this.AttachBackingFieldToCheckedObject();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler;
                 if (observer != null)
                 {
                     // A setter binding (flag false) is created, and the observer receives the
@@ -155,10 +155,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // For example, if CheckedObjectSetObject is null and ___callBase is true,
                 // assigning an item passes that item to base.CheckedObject unchanged.
-                ivin_1 = this.CheckedObjectSetObject;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectSetObject;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -183,7 +183,7 @@ namespace SolviRenSoftware.Fakes
                 // observer and delegate checks.
                 this.AttachBackingFieldToCheckedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> handler;
                 if (observer != null)
                 {
                     // The bound delegate type and the property type given to BindProperty are both
@@ -193,10 +193,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A CheckedObjectsGet delegate replaces the list returned; whatever list it
                 // returns goes straight to the caller.
-                ivin_1 = this.CheckedObjectsGet;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectsGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -210,7 +210,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToCheckedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler;
                 if (observer != null)
                 {
                     // The observer receives a setter binding plus the IList being assigned, before
@@ -220,10 +220,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When CheckedObjectsSetIList is set, it receives the list in place of the base
                 // setter.
-                ivin_1 = this.CheckedObjectsSetIList;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectsSetIList;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -248,7 +248,7 @@ namespace SolviRenSoftware.Fakes
                 // path below.
                 this.AttachBackingFieldToCheckedObjectsEnumerable();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> handler;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)(global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
@@ -256,10 +256,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // CheckedObjectsEnumerableGet, when present, replaces the base getter completely;
                 // the base is not called afterwards.
-                ivin_1 = this.CheckedObjectsEnumerableGet;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectsEnumerableGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -275,7 +275,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToCheckedObjectsEnumerable();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler;
                 if (observer != null)
                 {
                     // The getter flag is false, so this binding targets the setter, and the
@@ -285,10 +285,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The delegate name adds the parameter type to the property name, which keeps the
                 // setter field separate from CheckedObjectsEnumerableGet.
-                ivin_1 = this.CheckedObjectsEnumerableSetIEnumerable;
-                if (ivin_1 != null)
+                handler = this.CheckedObjectsEnumerableSetIEnumerable;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -311,7 +311,7 @@ namespace SolviRenSoftware.Fakes
                 // Because no attach step comes first, the observer lookup is the first thing this
                 // getter does.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<OLVColumn>> handler;
                 if (observer != null)
                 {
                     // The local uses the short name OLVColumn through the using directive, while
@@ -321,10 +321,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When ColumnsInDisplayOrderGet is set, its list is returned as is, so a test
                 // controls both the column order and the list contents it reports.
-                ivin_1 = this.ColumnsInDisplayOrderGet;
-                if (ivin_1 != null)
+                handler = this.ColumnsInDisplayOrderGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -349,7 +349,7 @@ namespace SolviRenSoftware.Fakes
                 // properties.
                 this.AttachBackingFieldToContextMenu();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenu> handler;
                 if (observer != null)
                 {
                     // The getter flag is true and the declaring type is Control, so the observer's
@@ -358,10 +358,10 @@ namespace SolviRenSoftware.Fakes
                     observer.Enter(typeof(global::System.Windows.Forms.Control), (global::System.Delegate)observedDelegate);
                 }
                 // ContextMenuGet, when set, decides the menu returned, including returning null.
-                ivin_1 = this.ContextMenuGet;
-                if (ivin_1 != null)
+                handler = this.ContextMenuGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -376,7 +376,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToContextMenu();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenu> handler;
                 if (observer != null)
                 {
                     // The setter binding also names Control, and the observer receives the menu
@@ -386,10 +386,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When ContextMenuSetContextMenu is set, it receives the menu and the base setter
                 // is skipped.
-                ivin_1 = this.ContextMenuSetContextMenu;
-                if (ivin_1 != null)
+                handler = this.ContextMenuSetContextMenu;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -413,7 +413,7 @@ namespace SolviRenSoftware.Fakes
                 // The attach call comes before the observer on every read.
                 this.AttachBackingFieldToContextMenuStrip();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> handler;
                 if (observer != null)
                 {
                     // The binding for the getter names Control and the getter flag is true.
@@ -422,10 +422,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A ContextMenuStripGet delegate takes precedence over both ___callBase and the
                 // default behavior.
-                ivin_1 = this.ContextMenuStripGet;
-                if (ivin_1 != null)
+                handler = this.ContextMenuStripGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -441,7 +441,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToContextMenuStrip();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> handler;
                 if (observer != null)
                 {
                     // The observer receives a setter binding and the strip being assigned, before
@@ -451,10 +451,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When ContextMenuStripSetContextMenuStrip is set, it receives the strip, and the
                 // return below keeps the base setter from running.
-                ivin_1 = this.ContextMenuStripSetContextMenuStrip;
-                if (ivin_1 != null)
+                handler = this.ContextMenuStripSetContextMenuStrip;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -478,7 +478,7 @@ namespace SolviRenSoftware.Fakes
                 // ObjectListView properties.
                 this.AttachBackingFieldToCopySelectionOnControlC();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
                 if (observer != null)
                 {
                     // The getter flag is true, so the observer receives a Func<bool> for the
@@ -488,10 +488,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // For example, with CopySelectionOnControlCGet = () => false, reads return false
                 // whatever the base control holds.
-                ivin_1 = this.CopySelectionOnControlCGet;
-                if (ivin_1 != null)
+                handler = this.CopySelectionOnControlCGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -507,7 +507,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToCopySelectionOnControlC();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
                 if (observer != null)
                 {
                     // The setter binding has the getter flag false, and the bool being assigned
@@ -517,10 +517,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When CopySelectionOnControlCSetBoolean is set, it receives the bool and the base
                 // setter never runs.
-                ivin_1 = this.CopySelectionOnControlCSetBoolean;
-                if (ivin_1 != null)
+                handler = this.CopySelectionOnControlCSetBoolean;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -541,7 +541,7 @@ namespace SolviRenSoftware.Fakes
         protected override global::System.Windows.Forms.AccessibleObject CreateAccessibilityInstance()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> ivin_1;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> handler;
             if (observer != null)
             {
                 // The delegate is built from this.CreateAccessibilityInstance, which is a virtual
@@ -553,10 +553,10 @@ namespace SolviRenSoftware.Fakes
             }
             // The stub field carries the suffix 01 and takes no arguments; when set, it provides
             // the AccessibleObject returned.
-            ivin_1 = this.CreateAccessibilityInstance01;
-            if (ivin_1 != null)
+            handler = this.CreateAccessibilityInstance01;
+            if (handler != null)
             {
-                return ivin_1();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -576,7 +576,7 @@ namespace SolviRenSoftware.Fakes
         protected override global::System.Windows.Forms.Control.ControlCollection CreateControlsInstance()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> ivin_1;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> handler;
             if (observer != null)
             {
                 // The delegate handed to the observer is made from this method, and the observer
@@ -586,10 +586,10 @@ namespace SolviRenSoftware.Fakes
             }
             // When CreateControlsInstance01 is set, the collection it returns is used in place of
             // the base collection.
-            ivin_1 = this.CreateControlsInstance01;
-            if (ivin_1 != null)
+            handler = this.CreateControlsInstance01;
+            if (handler != null)
             {
-                return ivin_1();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -608,7 +608,7 @@ namespace SolviRenSoftware.Fakes
         protected override void CreateHandle()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ivin_1;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
             if (observer != null)
             {
                 // An Action is built from this method for the observer, and the declaring type
@@ -618,10 +618,10 @@ namespace SolviRenSoftware.Fakes
             }
             // When CreateHandle01 is set, it runs in place of the base CreateHandle, so the base
             // handle-creation code is not reached.
-            ivin_1 = this.CreateHandle01;
-            if (ivin_1 != null)
+            handler = this.CreateHandle01;
+            if (handler != null)
             {
-                ivin_1();
+                handler();
                 // Returning here stops both the base call and the default behavior after the
                 // delegate has run.
                 return;
@@ -644,7 +644,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> handler;
                 if (observer != null)
                 {
                     // The getter binding names ListView as the declaring type, with the getter
@@ -654,10 +654,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When CreateParamsGet is set, its CreateParams object is returned in place of the
                 // base value.
-                ivin_1 = this.CreateParamsGet;
-                if (ivin_1 != null)
+                handler = this.CreateParamsGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -680,7 +680,7 @@ namespace SolviRenSoftware.Fakes
                 // The attach call precedes the observer on reads.
                 this.AttachBackingFieldToCursor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> handler;
                 if (observer != null)
                 {
                     // The getter binding names Control as the declaring type, with the getter flag
@@ -690,10 +690,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // CursorGet, when set, supplies the cursor returned and takes precedence over
                 // ___callBase.
-                ivin_1 = this.CursorGet;
-                if (ivin_1 != null)
+                handler = this.CursorGet;
+                if (handler != null)
                 {
-                    return ivin_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -708,7 +708,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToCursor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> ivin_1;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> handler;
                 if (observer != null)
                 {
                     // The observer receives a setter binding for Control's Cursor together with
@@ -718,10 +718,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When CursorSetCursor is set, it receives the cursor and the base setter is
                 // skipped.
-                ivin_1 = this.CursorSetCursor;
-                if (ivin_1 != null)
+                handler = this.CursorSetCursor;
+                if (handler != null)
                 {
-                    ivin_1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)

@@ -37,7 +37,7 @@ namespace SolviRenSoftware.Fakes
                 // The delegate field is copied into this local once, and only the local is tested
                 // and invoked. A field cleared between the null check and the call therefore
                 // cannot cause a null invocation.
-                FakesDelegates.Func<SortDelegate> messageImpl;
+                FakesDelegates.Func<SortDelegate> handler;
                 if ((observer != null))
                 {
                     // A getter delegate for CustomSorter is bound only when an observer exists, so
@@ -50,12 +50,12 @@ namespace SolviRenSoftware.Fakes
                     // whichever branch answers it.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), binding);
                 }
-                messageImpl = this.CustomSorterGet;
+                handler = this.CustomSorterGet;
                 // A test delegate takes precedence over ___callBase. With both set, the real
                 // sorter is never read.
-                if ((messageImpl != null))
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -76,7 +76,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToCustomSorter();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<SortDelegate> messageImpl;
+                FakesDelegates.Action<SortDelegate> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<SortDelegate> binding = ((FakesDelegates.Action<SortDelegate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", false, typeof(SolviRenSoftware.SortDelegate))));
@@ -84,10 +84,10 @@ namespace SolviRenSoftware.Fakes
                     // recorded write carries the value even when no later stage stores it.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), binding, value);
                 }
-                messageImpl = this.CustomSorterSetSortDelegate;
-                if ((messageImpl != null))
+                handler = this.CustomSorterSetSortDelegate;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     // Returning here skips the base setter, so while a delegate is installed the
                     // real control never receives the new sorter.
                     return;
@@ -116,7 +116,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDataMember();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> messageImpl;
+                FakesDelegates.Func<string> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<string> binding = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(SolviRenSoftware.DataListView), "DataMember", true, typeof(string))));
@@ -124,10 +124,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // DataMemberGet, when set, answers every read, so a test can report any member
                 // name, null included, without the base control being asked.
-                messageImpl = this.DataMemberGet;
-                if ((messageImpl != null))
+                handler = this.DataMemberGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -146,7 +146,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDataMember();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> messageImpl;
+                FakesDelegates.Action<string> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<string> binding = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(SolviRenSoftware.DataListView), "DataMember", false, typeof(string))));
@@ -154,10 +154,10 @@ namespace SolviRenSoftware.Fakes
                     // branch decides what happens to it.
                     observer.Enter(typeof(SolviRenSoftware.DataListView), binding, value);
                 }
-                messageImpl = this.DataMemberSetString;
-                if ((messageImpl != null))
+                handler = this.DataMemberSetString;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     // Returning here means base.DataMember is not assigned, so none of the base
                     // setter's work runs for this value.
                     return;
@@ -183,7 +183,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDataSource();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<object> messageImpl;
+                FakesDelegates.Func<object> handler;
                 if ((observer != null))
                 {
                     // The binding is built against DataListView with true for the getter and
@@ -191,10 +191,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<object> binding = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(SolviRenSoftware.DataListView), "DataSource", true, typeof(object))));
                     observer.Enter(typeof(SolviRenSoftware.DataListView), binding);
                 }
-                messageImpl = this.DataSourceGet;
-                if ((messageImpl != null))
+                handler = this.DataSourceGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -214,7 +214,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDataSource();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<object> messageImpl;
+                FakesDelegates.Action<object> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<object> binding = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(SolviRenSoftware.DataListView), "DataSource", false, typeof(object))));
@@ -222,10 +222,10 @@ namespace SolviRenSoftware.Fakes
                     // source was assigned even when the write goes nowhere else.
                     observer.Enter(typeof(SolviRenSoftware.DataListView), binding, value);
                 }
-                messageImpl = this.DataSourceSetObject;
-                if ((messageImpl != null))
+                handler = this.DataSourceSetObject;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     // With DataSourceSetObject installed, base.DataSource is never assigned, so
                     // none of the base setter's work runs for this value.
                     return;
@@ -249,7 +249,7 @@ namespace SolviRenSoftware.Fakes
             // message by reference. Otherwise the same observer, delegate, base and behavior order
             // applies.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.RefAction<System.Windows.Forms.Message> messageImpl;
+            FakesDelegates.RefAction<System.Windows.Forms.Message> handler;
             if ((observer != null))
             {
                 // The binding wraps this stub's own DefWndProc. Invoking it through the observer
@@ -259,12 +259,12 @@ namespace SolviRenSoftware.Fakes
                 // Changes made to that copy do not reach the caller.
                 observer.Enter(typeof(System.Windows.Forms.Control), binding, m);
             }
-            messageImpl = this.DefWndProcMessageRef;
-            if ((messageImpl != null))
+            handler = this.DefWndProcMessageRef;
+            if ((handler != null))
             {
                 // The delegate gets m by reference, so any change it makes to the message, such as
                 // its Result, flows back to whoever called DefWndProc.
-                messageImpl(ref m);
+                handler(ref m);
                 return;
             }
             // If the base is to be called, call the base type.
@@ -294,18 +294,18 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Windows.Forms.Cursor> messageImpl;
+                FakesDelegates.Func<System.Windows.Forms.Cursor> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Windows.Forms.Cursor> binding = ((FakesDelegates.Func<System.Windows.Forms.Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, typeof(System.Windows.Forms.Cursor))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultCursorGet;
-                if ((messageImpl != null))
+                handler = this.DefaultCursorGet;
+                if ((handler != null))
                 {
                     // DefaultCursorGet wins over ___callBase, so a test can make the control
                     // report a different default cursor without touching the real one.
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -325,16 +325,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Windows.Forms.ImeMode> messageImpl;
+                FakesDelegates.Func<System.Windows.Forms.ImeMode> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Windows.Forms.ImeMode> binding = ((FakesDelegates.Func<System.Windows.Forms.ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, typeof(System.Windows.Forms.ImeMode))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultImeModeGet;
-                if ((messageImpl != null))
+                handler = this.DefaultImeModeGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -354,16 +354,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Windows.Forms.Padding> messageImpl;
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Windows.Forms.Padding> binding = ((FakesDelegates.Func<System.Windows.Forms.Padding>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, typeof(System.Windows.Forms.Padding))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultMarginGet;
-                if ((messageImpl != null))
+                handler = this.DefaultMarginGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -383,16 +383,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Drawing.Size> messageImpl;
+                FakesDelegates.Func<System.Drawing.Size> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Drawing.Size> binding = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, typeof(System.Drawing.Size))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultMaximumSizeGet;
-                if ((messageImpl != null))
+                handler = this.DefaultMaximumSizeGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -412,16 +412,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Drawing.Size> messageImpl;
+                FakesDelegates.Func<System.Drawing.Size> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Drawing.Size> binding = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, typeof(System.Drawing.Size))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultMinimumSizeGet;
-                if ((messageImpl != null))
+                handler = this.DefaultMinimumSizeGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -441,16 +441,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Windows.Forms.Padding> messageImpl;
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Windows.Forms.Padding> binding = ((FakesDelegates.Func<System.Windows.Forms.Padding>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, typeof(System.Windows.Forms.Padding))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DefaultPaddingGet;
-                if ((messageImpl != null))
+                handler = this.DefaultPaddingGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -470,16 +470,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Drawing.Size> messageImpl;
+                FakesDelegates.Func<System.Drawing.Size> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Drawing.Size> binding = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", true, typeof(System.Drawing.Size))));
                     observer.Enter(typeof(System.Windows.Forms.ListView), binding);
                 }
-                messageImpl = this.DefaultSizeGet;
-                if ((messageImpl != null))
+                handler = this.DefaultSizeGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -497,16 +497,16 @@ namespace SolviRenSoftware.Fakes
             // DestroyHandle01. With that delegate set, base.DestroyHandle is skipped and only the
             // delegate runs.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action messageImpl;
+            FakesDelegates.Action handler;
             if ((observer != null))
             {
                 FakesDelegates.Action binding = new FakesDelegates.Action(this.DestroyHandle);
                 observer.Enter(typeof(System.Windows.Forms.Control), binding);
             }
-            messageImpl = this.DestroyHandle01;
-            if ((messageImpl != null))
+            handler = this.DestroyHandle01;
+            if ((handler != null))
             {
-                messageImpl();
+                handler();
                 return;
             }
             // If the base is to be called, call the base type.
@@ -527,16 +527,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Drawing.Rectangle> messageImpl;
+                FakesDelegates.Func<System.Drawing.Rectangle> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Drawing.Rectangle> binding = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(System.Windows.Forms.Control), "DisplayRectangle", true, typeof(System.Drawing.Rectangle))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DisplayRectangleGet;
-                if ((messageImpl != null))
+                handler = this.DisplayRectangleGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -555,18 +555,18 @@ namespace SolviRenSoftware.Fakes
             // The disposing flag is passed to the observer along with a binding to this stub's own
             // Dispose, and the call is reported under ObjectListView.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<bool> messageImpl;
+            FakesDelegates.Action<bool> handler;
             if ((observer != null))
             {
                 FakesDelegates.Action<bool> binding = new FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(SolviRenSoftware.ObjectListView), binding, disposing);
             }
-            messageImpl = this.DisposeBoolean;
-            if ((messageImpl != null))
+            handler = this.DisposeBoolean;
+            if ((handler != null))
             {
                 // With DisposeBoolean set, base.Dispose never runs, so whatever the real control
                 // would release on this call is left in place.
-                messageImpl(disposing);
+                handler(disposing);
                 return;
             }
             // If the base is to be called, call the base type.
@@ -591,16 +591,16 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDock();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Windows.Forms.DockStyle> messageImpl;
+                FakesDelegates.Func<System.Windows.Forms.DockStyle> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<System.Windows.Forms.DockStyle> binding = ((FakesDelegates.Func<System.Windows.Forms.DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", true, typeof(System.Windows.Forms.DockStyle))));
                     observer.Enter(typeof(System.Windows.Forms.Control), binding);
                 }
-                messageImpl = this.DockGet;
-                if ((messageImpl != null))
+                handler = this.DockGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -617,7 +617,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDock();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<System.Windows.Forms.DockStyle> messageImpl;
+                FakesDelegates.Action<System.Windows.Forms.DockStyle> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<System.Windows.Forms.DockStyle> binding = ((FakesDelegates.Action<System.Windows.Forms.DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", false, typeof(System.Windows.Forms.DockStyle))));
@@ -625,10 +625,10 @@ namespace SolviRenSoftware.Fakes
                     // change of docking is recorded.
                     observer.Enter(typeof(System.Windows.Forms.Control), binding, value);
                 }
-                messageImpl = this.DockSetDockStyle;
-                if ((messageImpl != null))
+                handler = this.DockSetDockStyle;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     // Returning here means base.Dock is not assigned, so the real control keeps
                     // its previous docking from this call.
                     return;
@@ -655,16 +655,16 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDoubleBuffered();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> messageImpl;
+                FakesDelegates.Func<bool> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<bool> binding = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.ListView), "DoubleBuffered", true, typeof(bool))));
                     observer.Enter(typeof(System.Windows.Forms.ListView), binding);
                 }
-                messageImpl = this.DoubleBufferedGet;
-                if ((messageImpl != null))
+                handler = this.DoubleBufferedGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -681,7 +681,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToDoubleBuffered();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<bool> messageImpl;
+                FakesDelegates.Action<bool> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<bool> binding = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(System.Windows.Forms.ListView), "DoubleBuffered", false, typeof(bool))));
@@ -689,10 +689,10 @@ namespace SolviRenSoftware.Fakes
                     // base setter or the behavior sees it.
                     observer.Enter(typeof(System.Windows.Forms.ListView), binding, value);
                 }
-                messageImpl = this.DoubleBufferedSetBoolean;
-                if ((messageImpl != null))
+                handler = this.DoubleBufferedSetBoolean;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     return;
                 }
                 // If the base is to be called, call the base type.
@@ -718,16 +718,16 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToEmptyListMsg();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> messageImpl;
+                FakesDelegates.Func<string> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Func<string> binding = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(SolviRenSoftware.ObjectListView), "EmptyListMsg", true, typeof(string))));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), binding);
                 }
-                messageImpl = this.EmptyListMsgGet;
-                if ((messageImpl != null))
+                handler = this.EmptyListMsgGet;
+                if ((handler != null))
                 {
-                    return messageImpl();
+                    return handler();
                 }
                 // If the base is to be called, call the base type.
                 if (this.___callBase)
@@ -746,7 +746,7 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToEmptyListMsg();
                 // If a behavior has been set, call the message implementation.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<string> messageImpl;
+                FakesDelegates.Action<string> handler;
                 if ((observer != null))
                 {
                     FakesDelegates.Action<string> binding = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(SolviRenSoftware.ObjectListView), "EmptyListMsg", false, typeof(string))));
@@ -754,10 +754,10 @@ namespace SolviRenSoftware.Fakes
                     // string, before any branch runs.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), binding, value);
                 }
-                messageImpl = this.EmptyListMsgSetString;
-                if ((messageImpl != null))
+                handler = this.EmptyListMsgSetString;
+                if ((handler != null))
                 {
-                    messageImpl(value);
+                    handler(value);
                     // A delegate stops the write here, so base.EmptyListMsg keeps its previous
                     // text.
                     return;

@@ -46,15 +46,15 @@ namespace SolviRenSoftware.Fakes {
                     // the call even when the delegate then throws.
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> expected_;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler;
                 // The field is copied into a local once. The null check and the invocation then
                 // use the same delegate, even if the field is reassigned between the two.
-                expected_ = this.EmptyListMsgFontGet;
-                if (expected_ != null)
+                handler = this.EmptyListMsgFontGet;
+                if (handler != null)
                 {
                     // An assigned delegate takes priority over `___callBase`. Setting both means
                     // the base property is never read for this member.
-                    return expected_();
+                    return handler();
                 }
                 // Reached only when no delegate is assigned. With the flag on, the read goes to
                 // the real property inherited through `DataListView`.
@@ -84,14 +84,14 @@ namespace SolviRenSoftware.Fakes {
                     // assigned font before the delegate or base setter acts on it.
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> expected_;
-                expected_ = this.EmptyListMsgFontSetFont;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler;
+                handler = this.EmptyListMsgFontSetFont;
+                if (handler != null)
                 {
                     // After the delegate runs, the early return below keeps the base setter from
                     // also running. An assignment handled by a test delegate leaves the real
                     // control's property untouched.
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -126,11 +126,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::SolviRenSoftware.ObjectListView), "EmptyListMsgFontOrDefault", true, typeof(global::System.Drawing.Font));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> expected_;
-                expected_ = this.EmptyListMsgFontOrDefaultGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler;
+                handler = this.EmptyListMsgFontOrDefaultGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -172,11 +172,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay>), this, typeof(global::SolviRenSoftware.ObjectListView), "EmptyListMsgOverlay", true, typeof(global::SolviRenSoftware.IOverlay));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay> expected_;
-                expected_ = this.EmptyListMsgOverlayGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IOverlay> handler;
+                handler = this.EmptyListMsgOverlayGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -196,16 +196,16 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay>), this, typeof(global::SolviRenSoftware.ObjectListView), "EmptyListMsgOverlay", false, typeof(global::SolviRenSoftware.IOverlay));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> expected_;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IOverlay> handler;
                 // The setter delegate's name is the property name plus `Set` plus the parameter
                 // type's name, so here it is `EmptyListMsgOverlaySetIOverlay`; for `Font` the same
                 // rule gives `FontSetFont`.
-                expected_ = this.EmptyListMsgOverlaySetIOverlay;
-                if (expected_ != null)
+                handler = this.EmptyListMsgOverlaySetIOverlay;
+                if (handler != null)
                 {
                     // The test delegate receives the exact `value` passed to the setter. The early
                     // return means the overlay is never assigned on the base control.
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -240,11 +240,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "FilteredObjects", true, typeof(global::System.Collections.IEnumerable));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> expected_;
-                expected_ = this.FilteredObjectsGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> handler;
+                handler = this.FilteredObjectsGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -279,11 +279,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "Focused", true, typeof(bool));
                     observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> expected_;
-                expected_ = this.FocusedGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.FocusedGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -320,11 +320,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::System.Windows.Forms.Control), "Font", true, typeof(global::System.Drawing.Font));
                     observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> expected_;
-                expected_ = this.FontGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler;
+                handler = this.FontGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -348,13 +348,13 @@ namespace SolviRenSoftware.Fakes {
                     // discards it.
                     observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> expected_;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler;
                 // `FontSetFont` follows the naming rule: the property name, then `Set`, then the
                 // parameter type name `Font`.
-                expected_ = this.FontSetFont;
-                if (expected_ != null)
+                handler = this.FontSetFont;
+                if (handler != null)
                 {
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -394,11 +394,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::System.Windows.Forms.ListView), "ForeColor", true, typeof(global::System.Drawing.Color));
                     observer_.Enter(typeof(global::System.Windows.Forms.ListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> expected_;
-                expected_ = this.ForeColorGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler;
+                handler = this.ForeColorGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -420,11 +420,11 @@ namespace SolviRenSoftware.Fakes {
                     // list is open-ended, a struct such as this `Color` gets boxed on the way in.
                     observer_.Enter(typeof(global::System.Windows.Forms.ListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> expected_;
-                expected_ = this.ForeColorSetColor;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler;
+                handler = this.ForeColorSetColor;
+                if (handler != null)
                 {
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -462,11 +462,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "Frozen", true, typeof(bool));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> expected_;
-                expected_ = this.FrozenGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.FrozenGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -486,14 +486,14 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "Frozen", false, typeof(bool));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> expected_;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
                 // The delegate is named `FrozenSetBoolean` after the CLR type name `Boolean`, not
                 // the C# keyword `bool`. Other delegates use CLR type names the same way, for
                 // example `GetAccessibilityObjectByIdInt32` for an `int` parameter.
-                expected_ = this.FrozenSetBoolean;
-                if (expected_ != null)
+                handler = this.FrozenSetBoolean;
+                if (handler != null)
                 {
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -532,13 +532,13 @@ namespace SolviRenSoftware.Fakes {
                 // observer sees the requested id.
                 observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_, objectId);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> expected_;
-            expected_ = this.GetAccessibilityObjectByIdInt32;
-            if (expected_ != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> handler;
+            handler = this.GetAccessibilityObjectByIdInt32;
+            if (handler != null)
             {
                 // The test delegate gets the same `objectId`, and whatever accessible object it
                 // returns, including null, goes straight back to the caller.
-                return expected_(objectId);
+                return handler(objectId);
             }
             if (this.___callBase)
             {
@@ -570,14 +570,14 @@ namespace SolviRenSoftware.Fakes {
                 callback_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.GetPreferredSize);
                 observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_, proposedSize);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> expected_;
-            expected_ = this.GetPreferredSizeSize;
-            if (expected_ != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> handler;
+            handler = this.GetPreferredSizeSize;
+            if (handler != null)
             {
                 // A delegate here fully replaces size measurement. For example, a delegate
                 // returning a fixed `Size` makes every layout query get that size whatever
                 // `proposedSize` was.
-                return expected_(proposedSize);
+                return handler(proposedSize);
             }
             if (this.___callBase)
             {
@@ -609,14 +609,14 @@ namespace SolviRenSoftware.Fakes {
                 // `factor`, then `specified`.
                 observer_.Enter(typeof(global::System.Windows.Forms.Control), callback_, bounds, factor, specified);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> expected_;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> handler;
             // The field name is the method name followed by each parameter type name:
             // `GetScaledBounds` plus `Rectangle`, `SizeF` and `BoundsSpecified` gives
             // `GetScaledBoundsRectangleSizeFBoundsSpecified`.
-            expected_ = this.GetScaledBoundsRectangleSizeFBoundsSpecified;
-            if (expected_ != null)
+            handler = this.GetScaledBoundsRectangleSizeFBoundsSpecified;
+            if (handler != null)
             {
-                return expected_(bounds, factor, specified);
+                return handler(bounds, factor, specified);
             }
             if (this.___callBase)
             {
@@ -645,13 +645,13 @@ namespace SolviRenSoftware.Fakes {
                 callback_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
                 observer_.Enter(typeof(global::System.ComponentModel.Component), callback_, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> expected_;
-            expected_ = this.GetServiceType;
-            if (expected_ != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler;
+            handler = this.GetServiceType;
+            if (handler != null)
             {
                 // The delegate receives the requested `Type` and may return any object or null.
                 // That value goes back to the control's internal service lookups as is.
-                return expected_(service);
+                return handler(service);
             }
             if (this.___callBase)
             {
@@ -684,13 +684,13 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "GroupWithItemCountFormat", true, typeof(string));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> expected_;
-                expected_ = this.GroupWithItemCountFormatGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
+                handler = this.GroupWithItemCountFormatGet;
+                if (handler != null)
                 {
                     // A delegate can return any string, including null or an empty string. This
                     // stub passes that value back without checking it.
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -710,11 +710,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "GroupWithItemCountFormat", false, typeof(string));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> expected_;
-                expected_ = this.GroupWithItemCountFormatSetString;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler;
+                handler = this.GroupWithItemCountFormatSetString;
+                if (handler != null)
                 {
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -748,11 +748,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "GroupWithItemCountFormatOrDefault", true, typeof(string));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> expected_;
-                expected_ = this.GroupWithItemCountFormatOrDefaultGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
+                handler = this.GroupWithItemCountFormatOrDefaultGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -788,11 +788,11 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "GroupWithItemCountSingularFormat", true, typeof(string));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> expected_;
-                expected_ = this.GroupWithItemCountSingularFormatGet;
-                if (expected_ != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
+                handler = this.GroupWithItemCountSingularFormatGet;
+                if (handler != null)
                 {
-                    return expected_();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -814,13 +814,13 @@ namespace SolviRenSoftware.Fakes {
                     callback_ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "GroupWithItemCountSingularFormat", false, typeof(string));
                     observer_.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback_, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> expected_;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler;
                 // `GroupWithItemCountSingularFormatSetString` follows the naming rule: the
                 // property name, then `Set`, then the CLR type name `String`.
-                expected_ = this.GroupWithItemCountSingularFormatSetString;
-                if (expected_ != null)
+                handler = this.GroupWithItemCountSingularFormatSetString;
+                if (handler != null)
                 {
-                    expected_(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)

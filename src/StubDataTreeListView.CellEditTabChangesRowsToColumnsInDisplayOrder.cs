@@ -34,10 +34,10 @@ namespace SolviRenSoftware.Fakes
                 // Order of precedence for the getter: a test-supplied delegate first, then the
                 // real control when call-base is on, then the instance behaviour. Setting a
                 // delegate overrides call-base.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> actionValue = this.CellEditTabChangesRowsGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CellEditTabChangesRowsGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 // This is reached only when no getter delegate is set. Turning call-base on lets
                 // the real ObjectListView logic answer.
@@ -65,10 +65,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When a setter delegate is present, it replaces the base setter entirely. The
                 // real control never sees the value, and the instance behaviour is not consulted.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> actionValue = this.CellEditTabChangesRowsSetBoolean;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CellEditTabChangesRowsSetBoolean;
+                if ((handler != null))
                 {
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -106,10 +106,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A test delegate that returns a getter delegate wins over call-base and over the
                 // default behaviour. A null result from it is passed straight back.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate> actionValue = this.CellToolTipGetterGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CellToolTipGetterDelegate> handler = this.CellToolTipGetterGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -130,10 +130,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // If a set delegate exists, base.CellToolTipGetter is never assigned, so the real
                 // control keeps its previous tool tip getter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate> actionValue = this.CellToolTipGetterSetCellToolTipGetterDelegate;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CellToolTipGetterDelegate> handler = this.CellToolTipGetterSetCellToolTipGetterDelegate;
+                if ((handler != null))
                 {
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -165,10 +165,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> actionValue = this.CellVerticalAlignmentGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> handler = this.CellVerticalAlignmentGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 // When no delegate is set, call-base decides between the real alignment and the
                 // behaviour default.
@@ -189,11 +189,11 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> actionValue = this.CellVerticalAlignmentSetStringAlignment;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> handler = this.CellVerticalAlignmentSetStringAlignment;
+                if ((handler != null))
                 {
                     // The delegate receives the raw alignment, and the base property is skipped.
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -222,12 +222,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> actionValue = this.CheckStateGetterGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStateGetterDelegate> handler = this.CheckStateGetterGet;
                 // Precedence is delegate, then base, then behaviour. Only the first non-null
                 // delegate path returns.
-                if ((actionValue != null))
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -246,12 +246,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> actionValue = this.CheckStateGetterSetCheckStateGetterDelegate;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStateGetterDelegate> handler = this.CheckStateGetterSetCheckStateGetterDelegate;
+                if ((handler != null))
                 {
                     // The setter delegate takes the new CheckStateGetterDelegate in place of the
                     // real control.
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -280,10 +280,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", true, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> actionValue = this.CheckStatePutterGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.CheckStatePutterDelegate> handler = this.CheckStatePutterGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -301,11 +301,11 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStatePutter", false, typeof(global::SolviRenSoftware.CheckStatePutterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> actionValue = this.CheckStatePutterSetCheckStatePutterDelegate;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.CheckStatePutterDelegate> handler = this.CheckStatePutterSetCheckStatePutterDelegate;
+                if ((handler != null))
                 {
                     // When this delegate runs, the base CheckStatePutter is left untouched.
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -334,10 +334,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", true, typeof(string));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> actionValue = this.CheckedAspectNameGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.CheckedAspectNameGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -356,10 +356,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedAspectName", false, typeof(string));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionValue = this.CheckedAspectNameSetString;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.CheckedAspectNameSetString;
+                if ((handler != null))
                 {
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -390,10 +390,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", true, typeof(object));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> actionValue = this.CheckedObjectGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.CheckedObjectGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -412,10 +412,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObject", false, typeof(object));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> actionValue = this.CheckedObjectSetObject;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.CheckedObjectSetObject;
+                if ((handler != null))
                 {
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -449,10 +449,10 @@ namespace SolviRenSoftware.Fakes
                     // unlike the neighbouring ObjectListView properties.
                     observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> actionValue = this.CheckedObjectsGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> handler = this.CheckedObjectsGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -471,11 +471,11 @@ namespace SolviRenSoftware.Fakes
                     // The setter is also reported against TreeListView, matching the getter.
                     observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> actionValue = this.CheckedObjectsSetIList;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.CheckedObjectsSetIList;
+                if ((handler != null))
                 {
                     // The delegate receives the list as passed, and the base setter is skipped.
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -506,10 +506,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", true, typeof(global::System.Collections.IEnumerable));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> actionValue = this.CheckedObjectsEnumerableGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> handler = this.CheckedObjectsEnumerableGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -527,10 +527,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckedObjectsEnumerable", false, typeof(global::System.Collections.IEnumerable));
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> actionValue = this.CheckedObjectsEnumerableSetIEnumerable;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = this.CheckedObjectsEnumerableSetIEnumerable;
+                if ((handler != null))
                 {
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -561,10 +561,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", true, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> actionValue = this.ChildrenGetterGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> handler = this.ChildrenGetterGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -583,13 +583,13 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>), this, typeof(global::SolviRenSoftware.TreeListView), "ChildrenGetter", false, typeof(global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate));
                     observer.Enter(typeof(SolviRenSoftware.TreeListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> actionValue = this.ChildrenGetterSetTreeListViewChildrenGetterDelegate;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TreeListView.ChildrenGetterDelegate> handler = this.ChildrenGetterSetTreeListViewChildrenGetterDelegate;
+                if ((handler != null))
                 {
                     // The delegate is named with the nested type name,
                     // ChildrenGetterSetTreeListViewChildrenGetterDelegate. When it is set, the
                     // base ChildrenGetter is never assigned.
-                    actionValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -621,10 +621,10 @@ namespace SolviRenSoftware.Fakes
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // The same precedence applies: delegate, then call-base, then behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> actionValue = this.ColumnsInDisplayOrderGet;
-                if ((actionValue != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> handler = this.ColumnsInDisplayOrderGet;
+                if ((handler != null))
                 {
-                    return actionValue();
+                    return handler();
                 }
                 if (this.___callBase)
                 {

@@ -43,12 +43,12 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The delegate field is read into a local once, so clearing it from another thread
                 // between the null check and the call cannot cause a NullReferenceException.
-                FakesDelegates.Func<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledGet;
-                if (behavior != null)
+                FakesDelegates.Func<bool> handler = this.RenderNonEditableCheckboxesAsDisabledGet;
+                if (handler != null)
                 {
                     // An assigned delegate takes precedence over ___callBase; the base getter is
                     // never consulted while one is set, even if ___callBase is true.
-                    return behavior();
+                    return handler();
                 }
                 // Reached only when no get delegate is assigned.
                 if (this.___callBase)
@@ -73,13 +73,13 @@ namespace SolviRenSoftware.Fakes
                     // boxed Boolean rather than as a typed argument.
                     observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
-                if (behavior != null)
+                FakesDelegates.Action<bool> handler = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
+                if (handler != null)
                 {
                     // With a set delegate assigned, the base setter never runs and the real
                     // control keeps its previous value. A later get with ___callBase set and no
                     // get delegate therefore still returns that old value.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -114,12 +114,12 @@ namespace SolviRenSoftware.Fakes
                 // introduced.
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetBackColor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetBackColor01;
+            if (handler != null)
             {
                 // With a delegate assigned, the base reset is skipped entirely, so the back colour
                 // stays as it was.
-                behavior();
+                handler();
             }
             else
             {
@@ -150,11 +150,11 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetCursor);
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetCursor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetCursor01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the cursor is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -184,11 +184,11 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetFont);
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetFont01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetFont01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the font is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -218,11 +218,11 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetForeColor);
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetForeColor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetForeColor01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the fore colour is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -252,12 +252,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetRightToLeft);
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetRightToLeft01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetRightToLeft01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset. A later RightToLeft get that falls
                 // through to the base still reports the unreset value.
-                behavior();
+                handler();
             }
             else
             {
@@ -287,11 +287,11 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetText);
                 observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetText01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetText01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the text is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -326,10 +326,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // This is independent of the set delegate. Assigning only
                 // RightToLeftSetRightToLeft does not change what this getter returns.
-                FakesDelegates.Func<RightToLeft> behavior = this.RightToLeftGet;
-                if (behavior != null)
+                FakesDelegates.Func<RightToLeft> handler = this.RightToLeftGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -352,10 +352,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<RightToLeft> observedDelegate = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
                     observer.Enter(typeof(Control), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RightToLeft> behavior = this.RightToLeftSetRightToLeft;
-                if (behavior != null)
+                FakesDelegates.Action<RightToLeft> handler = this.RightToLeftSetRightToLeft;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -393,10 +393,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The get and set delegates are separate fields, so a test that wants a consistent
                 // round trip has to assign both.
-                FakesDelegates.Func<bool> behavior = this.RightToLeftLayoutGet;
-                if (behavior != null)
+                FakesDelegates.Func<bool> handler = this.RightToLeftLayoutGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -416,12 +416,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<bool> observedDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
                     observer.Enter(typeof(ListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<bool> behavior = this.RightToLeftLayoutSetBoolean;
-                if (behavior != null)
+                FakesDelegates.Action<bool> handler = this.RightToLeftLayoutSetBoolean;
+                if (handler != null)
                 {
                     // With a delegate assigned the base setter is skipped, so the layout of the
                     // real control does not change.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -454,12 +454,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<object> observedDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
                     observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<object> behavior = this.RootKeyValueGet;
-                if (behavior != null)
+                FakesDelegates.Func<object> handler = this.RootKeyValueGet;
+                if (handler != null)
                 {
                     // Whatever the delegate returns, including null, is handed to the caller
                     // unchanged.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -479,12 +479,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<object> observedDelegate = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
                     observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<object> behavior = this.RootKeyValueSetObject;
-                if (behavior != null)
+                FakesDelegates.Action<object> handler = this.RootKeyValueSetObject;
+                if (handler != null)
                 {
                     // A null value is forwarded as given. None of the three branches adds a null
                     // check of its own.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -517,10 +517,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<string> observedDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
                     observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<string> behavior = this.RootKeyValueStringGet;
-                if (behavior != null)
+                FakesDelegates.Func<string> handler = this.RootKeyValueStringGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -540,12 +540,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<string> observedDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
                     observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<string> behavior = this.RootKeyValueStringSetString;
-                if (behavior != null)
+                FakesDelegates.Action<string> handler = this.RootKeyValueStringSetString;
+                if (handler != null)
                 {
                     // Null and empty strings are forwarded exactly as given; the stub neither
                     // converts nor rejects either one.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -581,12 +581,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<IEnumerable> observedDelegate = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
                     observer.Enter(typeof(TreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<IEnumerable> behavior = this.RootsGet;
-                if (behavior != null)
+                FakesDelegates.Func<IEnumerable> handler = this.RootsGet;
+                if (handler != null)
                 {
                     // The returned sequence is passed on as is; the stub neither enumerates it nor
                     // copies it.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -609,10 +609,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<IEnumerable> observedDelegate = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
                     observer.Enter(typeof(TreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<IEnumerable> behavior = this.RootsSetIEnumerable;
-                if (behavior != null)
+                FakesDelegates.Action<IEnumerable> handler = this.RootsSetIEnumerable;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -648,12 +648,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<RowFormatterDelegate> observedDelegate = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
                     observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<RowFormatterDelegate> behavior = this.RowFormatterGet;
-                if (behavior != null)
+                FakesDelegates.Func<RowFormatterDelegate> handler = this.RowFormatterGet;
+                if (handler != null)
                 {
-                    // A null formatter returned by the behavior delegate reaches the caller
+                    // A null formatter returned by the handler delegate reaches the caller
                     // unchanged.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -673,12 +673,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<RowFormatterDelegate> observedDelegate = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
                     observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RowFormatterDelegate> behavior = this.RowFormatterSetRowFormatterDelegate;
-                if (behavior != null)
+                FakesDelegates.Action<RowFormatterDelegate> handler = this.RowFormatterSetRowFormatterDelegate;
+                if (handler != null)
                 {
                     // The formatter is passed to the test delegate without being invoked; nothing
                     // here calls it.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -712,10 +712,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<RowGetterDelegate> observedDelegate = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
                     observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<RowGetterDelegate> behavior = this.RowGetterGet;
-                if (behavior != null)
+                FakesDelegates.Func<RowGetterDelegate> handler = this.RowGetterGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -735,12 +735,12 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<RowGetterDelegate> observedDelegate = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
                     observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RowGetterDelegate> behavior = this.RowGetterSetRowGetterDelegate;
-                if (behavior != null)
+                FakesDelegates.Action<RowGetterDelegate> handler = this.RowGetterSetRowGetterDelegate;
+                if (handler != null)
                 {
-                    // The getter delegate is forwarded without being called; with a behavior
+                    // The getter delegate is forwarded without being called; with a handler
                     // assigned, the real control never receives it.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -772,10 +772,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<int> observedDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
                     observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<int> behavior = this.RowHeightGet;
-                if (behavior != null)
+                FakesDelegates.Func<int> handler = this.RowHeightGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -797,10 +797,10 @@ namespace SolviRenSoftware.Fakes
                     // delegate and base unchanged, with no range check in the stub.
                     observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<int> behavior = this.RowHeightSetInt32;
-                if (behavior != null)
+                FakesDelegates.Action<int> handler = this.RowHeightSetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {

@@ -8,7 +8,7 @@ namespace SolviRenSoftware.Fakes {
         public override global::System.Int32 RowHeightEffective {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> handler;
                 if ((observer != null)) {
                     // BindProperty is passed true here to bind the getter; setters below pass
                     // false. The name and the Int32 type must match the overridden property, or
@@ -19,11 +19,11 @@ namespace SolviRenSoftware.Fakes {
                 // The delegate field is copied into a local once and then tested. If a test clears
                 // the field between the check and the call, the copied delegate is still invoked
                 // and no null delegate is called.
-                propertyValue = this.RowHeightEffectiveGet;
+                handler = this.RowHeightEffectiveGet;
                 // A delegate set by the test always wins. Neither the base control nor the
                 // instance behaviour is consulted once it is present.
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Int32 result;
                 // The real control is reached only when no delegate is set and the stub was asked
@@ -50,14 +50,14 @@ namespace SolviRenSoftware.Fakes {
         public override global::System.Int32 RowsPerPage {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(global::System.Int32))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.RowsPerPageGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.RowsPerPageGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Int32 result;
                 if (this.___callBase) {
@@ -81,7 +81,7 @@ namespace SolviRenSoftware.Fakes {
             // from Windows Forms rather than from ObjectListView.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> handler;
                 if ((observer != null)) {
                     // BindProperty looks this protected property up on Control by name. Renaming
                     // or retyping the string or the Boolean type breaks the binding only when an
@@ -89,9 +89,9 @@ namespace SolviRenSoftware.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(global::System.Boolean))));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callback);
                 }
-                propertyValue = this.ScaleChildrenGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.ScaleChildrenGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Boolean result;
                 if (this.___callBase) {
@@ -174,16 +174,16 @@ namespace SolviRenSoftware.Fakes {
                 // repeatedly.
                 this.AttachBackingFieldToSecondarySortColumn();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> handler;
                 if ((observer != null)) {
                     // The getter binds with true and the setter below binds with false. Swapping
                     // them would bind the opposite accessor of SecondarySortColumn.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", true, typeof(global::SolviRenSoftware.OLVColumn))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SecondarySortColumnGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SecondarySortColumnGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::SolviRenSoftware.OLVColumn result;
                 if (this.___callBase) {
@@ -233,14 +233,14 @@ namespace SolviRenSoftware.Fakes {
                 // repeats this same pattern for its own member.
                 this.AttachBackingFieldToSecondarySortOrder();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", true, typeof(global::System.Windows.Forms.SortOrder))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SecondarySortOrderGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SecondarySortOrderGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Windows.Forms.SortOrder result;
                 if (this.___callBase) {
@@ -310,14 +310,14 @@ namespace SolviRenSoftware.Fakes {
                 // with no setter, such as RowHeightEffective, skip it.
                 this.AttachBackingFieldToSelectAllOnControlA();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", true, typeof(global::System.Boolean))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectAllOnControlAGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectAllOnControlAGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Boolean result;
                 if (this.___callBase) {
@@ -361,14 +361,14 @@ namespace SolviRenSoftware.Fakes {
                 // getter delegate, base, and then the instance behaviour.
                 this.AttachBackingFieldToSelectColumnsMenuStaysOpen();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsMenuStaysOpen", true, typeof(global::System.Boolean))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectColumnsMenuStaysOpenGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectColumnsMenuStaysOpenGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Boolean result;
                 if (this.___callBase) {
@@ -409,14 +409,14 @@ namespace SolviRenSoftware.Fakes {
                 // to this property alone.
                 this.AttachBackingFieldToSelectColumnsOnRightClick();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClick", true, typeof(global::System.Boolean))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectColumnsOnRightClickGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectColumnsOnRightClickGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Boolean result;
                 if (this.___callBase) {
@@ -457,14 +457,14 @@ namespace SolviRenSoftware.Fakes {
                 // result type refer to it by its full nested name.
                 this.AttachBackingFieldToSelectColumnsOnRightClickBehaviour();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClickBehaviour", true, typeof(global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectColumnsOnRightClickBehaviourGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectColumnsOnRightClickBehaviourGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour result;
                 if (this.___callBase) {
@@ -505,14 +505,14 @@ namespace SolviRenSoftware.Fakes {
                 // Color is a value type, so the fallback behaviour must supply a Color, not null.
                 this.AttachBackingFieldToSelectedColumnTint();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedColumnTint", true, typeof(global::System.Drawing.Color))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectedColumnTintGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectedColumnTintGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Drawing.Color result;
                 if (this.___callBase) {
@@ -553,14 +553,14 @@ namespace SolviRenSoftware.Fakes {
                 // with no range check in the stub.
                 this.AttachBackingFieldToSelectedIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> propertyValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> handler;
                 if ((observer != null)) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedIndex", true, typeof(global::System.Int32))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
                 }
-                propertyValue = this.SelectedIndexGet;
-                if ((propertyValue != null)) {
-                    return propertyValue();
+                handler = this.SelectedIndexGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 global::System.Int32 result;
                 if (this.___callBase) {

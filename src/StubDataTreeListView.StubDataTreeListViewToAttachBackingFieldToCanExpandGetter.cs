@@ -47,11 +47,11 @@ namespace SolviRenSoftware.Fakes
                     // delegate, the base property or the default behaviour throws afterwards.
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> ms = this.AdditionalFilterGet;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> handler = this.AdditionalFilterGet;
                 // A test delegate always wins, even when call-base is on, so a test can override
                 // one property and leave the rest real.
-                if (ms != null)
-                    return ms();
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AdditionalFilter;
                 // The name "get_AdditionalFilter" is the CLR accessor name, which lets the
@@ -74,9 +74,9 @@ namespace SolviRenSoftware.Fakes
                 // The setter is checked on its own. A stub that has only a getter delegate sends
                 // writes to the real control or to the default behaviour, and later reads still
                 // come from the getter delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> ms = this.AdditionalFilterSetIModelFilter;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> handler = this.AdditionalFilterSetIModelFilter;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.AdditionalFilter = value;
                 else
@@ -99,9 +99,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "AllColumns", true, typeof(global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> ms = this.AllColumnsGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> handler = this.AllColumnsGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AllColumns;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>(this, "get_AllColumns");
@@ -115,9 +115,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>>), this, typeof(global::SolviRenSoftware.ObjectListView), "AllColumns", false, typeof(global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> ms = this.AllColumnsSetListOfOLVColumn;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::SolviRenSoftware.OLVColumn>> handler = this.AllColumnsSetListOfOLVColumn;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.AllColumns = value;
                 else
@@ -141,9 +141,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "AllowDrop", true, typeof(bool));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ms = this.AllowDropGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.AllowDropGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AllowDrop;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, bool>(this, "get_AllowDrop");
@@ -157,9 +157,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Windows.Forms.Control), "AllowDrop", false, typeof(bool));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ms = this.AllowDropSetBoolean;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.AllowDropSetBoolean;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.AllowDrop = value;
                 else
@@ -183,9 +183,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "AlternateRowBackColorOrDefault", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ms = this.AlternateRowBackColorOrDefaultGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.AlternateRowBackColorOrDefaultGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AlternateRowBackColorOrDefault;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, global::System.Drawing.Color>(this, "get_AlternateRowBackColorOrDefault");
@@ -206,9 +206,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "AlwaysGroupByColumn", true, typeof(global::SolviRenSoftware.OLVColumn));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> ms = this.AlwaysGroupByColumnGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> handler = this.AlwaysGroupByColumnGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AlwaysGroupByColumn;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, global::SolviRenSoftware.OLVColumn>(this, "get_AlwaysGroupByColumn");
@@ -222,9 +222,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "AlwaysGroupByColumn", false, typeof(global::SolviRenSoftware.OLVColumn));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> ms = this.AlwaysGroupByColumnSetOLVColumn;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> handler = this.AlwaysGroupByColumnSetOLVColumn;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.AlwaysGroupByColumn = value;
                 else
@@ -247,9 +247,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "AlwaysGroupBySortOrder", true, typeof(global::System.Windows.Forms.SortOrder));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> ms = this.AlwaysGroupBySortOrderGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> handler = this.AlwaysGroupBySortOrderGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.AlwaysGroupBySortOrder;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, global::System.Windows.Forms.SortOrder>(this, "get_AlwaysGroupBySortOrder");
@@ -263,9 +263,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "AlwaysGroupBySortOrder", false, typeof(global::System.Windows.Forms.SortOrder));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> ms = this.AlwaysGroupBySortOrderSetSortOrder;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> handler = this.AlwaysGroupBySortOrderSetSortOrder;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.AlwaysGroupBySortOrder = value;
                 else
@@ -288,9 +288,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AnchorStyles> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AnchorStyles>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AnchorStyles>), this, typeof(global::System.Windows.Forms.Control), "Anchor", true, typeof(global::System.Windows.Forms.AnchorStyles));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AnchorStyles> ms = this.AnchorGet;
-                if (ms != null)
-                    return ms();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AnchorStyles> handler = this.AnchorGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.Anchor;
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubDataTreeListView, global::System.Windows.Forms.AnchorStyles>(this, "get_Anchor");
@@ -304,9 +304,9 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.AnchorStyles> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.AnchorStyles>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.AnchorStyles>), this, typeof(global::System.Windows.Forms.Control), "Anchor", false, typeof(global::System.Windows.Forms.AnchorStyles));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.AnchorStyles> ms = this.AnchorSetAnchorStyles;
-                if (ms != null)
-                    ms(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.AnchorStyles> handler = this.AnchorSetAnchorStyles;
+                if (handler != null)
+                    handler(value);
                 else if (this.___callBase)
                     base.Anchor = value;
                 else
