@@ -12,7 +12,7 @@ namespace SolviRenSoftware.Fakes
         {
             // The behaviour is read from the stub's IStub view, so the value comes from whatever
             // behaviour the test set on this instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCellEditActivation = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.ObjectListView.CellEditActivateMode firstInstanceOfCellEditActivation;
             // The holder is attached only when four things are all true: no getter delegate is
             // set, no setter delegate is set, calls are not passed through to the real control,
@@ -20,7 +20,7 @@ namespace SolviRenSoftware.Fakes
             // delegate is kept and nothing is replaced. Calling this method a second time finds
             // the getter set by the first call, so it does nothing. The order of the checks
             // matters: TryGetValue runs last and only when the other three pass.
-            if (this.CellEditActivationGet == null && this.CellEditActivationSetObjectListViewCellEditActivateMode == null && (!this.___callBase) && haveCellEditActivation.TryGetValue(this, out firstInstanceOfCellEditActivation))
+            if (this.CellEditActivationGet == null && this.CellEditActivationSetObjectListViewCellEditActivateMode == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCellEditActivation))
             {
                 // The holder starts with the value the behaviour supplied. CellEditActivateMode is
                 // an enum, so the holder keeps its own copy, and later sets do not reach the
@@ -42,12 +42,12 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellEditEnterChangesRows()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCellEditEnterChangesRows = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Boolean firstInstanceOfCellEditEnterChangesRows;
             // The same four conditions apply here: both delegates are null, calls are not passed
             // to the base control, and the behaviour supplies a bool. If any one fails, the
             // property keeps its current handling.
-            if (this.CellEditEnterChangesRowsGet == null && this.CellEditEnterChangesRowsSetBoolean == null && (!this.___callBase) && haveCellEditEnterChangesRows.TryGetValue(this, out firstInstanceOfCellEditEnterChangesRows))
+            if (this.CellEditEnterChangesRowsGet == null && this.CellEditEnterChangesRowsSetBoolean == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCellEditEnterChangesRows))
             {
                 // The bool is copied into the holder, so later sets change only the holder.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> cellEditEnterChangesRowsValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(firstInstanceOfCellEditEnterChangesRows);
@@ -63,11 +63,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellEditTabChangesRows()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCellEditTabChangesRows = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Boolean firstInstanceOfCellEditTabChangesRows;
             // The holder is attached only when neither delegate is set, base calls are off, and
             // the behaviour yields a value. A handler set earlier by the test is never replaced.
-            if (this.CellEditTabChangesRowsGet == null && this.CellEditTabChangesRowsSetBoolean == null && (!this.___callBase) && haveCellEditTabChangesRows.TryGetValue(this, out firstInstanceOfCellEditTabChangesRows))
+            if (this.CellEditTabChangesRowsGet == null && this.CellEditTabChangesRowsSetBoolean == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCellEditTabChangesRows))
             {
                 // The holder starts from the behaviour's bool. From then on it alone stores the
                 // property's value for this stub instance.
@@ -82,12 +82,12 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellToolTipGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCellToolTipGetter = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CellToolTipGetterDelegate firstInstanceOfCellToolTipGetter;
             // The property's type is a delegate, so the stored value is a delegate reference,
             // which may be null if that is what the behaviour supplied. Both stub delegates must
             // still be null for the holder to be attached.
-            if (this.CellToolTipGetterGet == null && this.CellToolTipGetterSetCellToolTipGetterDelegate == null && (!this.___callBase) && haveCellToolTipGetter.TryGetValue(this, out firstInstanceOfCellToolTipGetter))
+            if (this.CellToolTipGetterGet == null && this.CellToolTipGetterSetCellToolTipGetterDelegate == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCellToolTipGetter))
             {
                 // The holder stores the delegate reference the behaviour returned. A later set
                 // replaces the reference the getter returns.
@@ -102,11 +102,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellVerticalAlignment()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCellVerticalAlignment = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.StringAlignment firstInstanceOfCellVerticalAlignment;
             // StringAlignment is an enum, so the holder keeps its own copy, and reads and writes
             // go through that copy.
-            if (this.CellVerticalAlignmentGet == null && this.CellVerticalAlignmentSetStringAlignment == null && (!this.___callBase) && haveCellVerticalAlignment.TryGetValue(this, out firstInstanceOfCellVerticalAlignment))
+            if (this.CellVerticalAlignmentGet == null && this.CellVerticalAlignmentSetStringAlignment == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCellVerticalAlignment))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.StringAlignment> cellVerticalAlignmentValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.StringAlignment>(firstInstanceOfCellVerticalAlignment);
                 this.CellVerticalAlignmentGet = cellVerticalAlignmentValue.GetGetter();
@@ -119,11 +119,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckStateGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckStateGetter = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStateGetterDelegate firstInstanceOfCheckStateGetter;
             // The attach conditions are the same as for the other properties. The stored value is
             // a CheckStateGetterDelegate reference, and null is kept as null.
-            if (this.CheckStateGetterGet == null && this.CheckStateGetterSetCheckStateGetterDelegate == null && (!this.___callBase) && haveCheckStateGetter.TryGetValue(this, out firstInstanceOfCheckStateGetter))
+            if (this.CheckStateGetterGet == null && this.CheckStateGetterSetCheckStateGetterDelegate == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckStateGetter))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate> checkStateGetterValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(firstInstanceOfCheckStateGetter);
                 this.CheckStateGetterGet = checkStateGetterValue.GetGetter();
@@ -136,11 +136,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckStatePutter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckStatePutter = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStatePutterDelegate firstInstanceOfCheckStatePutter;
             // The holder is attached only when both CheckStatePutter delegates are unset and base
             // calls are off. Once it is attached, this method does nothing on later calls.
-            if (this.CheckStatePutterGet == null && this.CheckStatePutterSetCheckStatePutterDelegate == null && (!this.___callBase) && haveCheckStatePutter.TryGetValue(this, out firstInstanceOfCheckStatePutter))
+            if (this.CheckStatePutterGet == null && this.CheckStatePutterSetCheckStatePutterDelegate == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckStatePutter))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate> checkStatePutterValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(firstInstanceOfCheckStatePutter);
                 this.CheckStatePutterGet = checkStatePutterValue.GetGetter();
@@ -153,11 +153,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedAspectName()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckedAspectName = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.String firstInstanceOfCheckedAspectName;
             // The value is a string, so a null or empty value from the behaviour is stored as it
             // is and returned unchanged by the getter.
-            if (this.CheckedAspectNameGet == null && this.CheckedAspectNameSetString == null && (!this.___callBase) && haveCheckedAspectName.TryGetValue(this, out firstInstanceOfCheckedAspectName))
+            if (this.CheckedAspectNameGet == null && this.CheckedAspectNameSetString == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckedAspectName))
             {
                 // The holder keeps the string reference the behaviour returned. A set replaces it.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> checkedAspectNameValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(firstInstanceOfCheckedAspectName);
@@ -171,11 +171,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObject()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckedObject = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Object firstInstanceOfCheckedObject;
             // The stored value is typed as object, so any instance or null the behaviour returns
             // is held as it is.
-            if (this.CheckedObjectGet == null && this.CheckedObjectSetObject == null && (!this.___callBase) && haveCheckedObject.TryGetValue(this, out firstInstanceOfCheckedObject))
+            if (this.CheckedObjectGet == null && this.CheckedObjectSetObject == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckedObject))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Object> checkedObjectValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Object>(firstInstanceOfCheckedObject);
                 this.CheckedObjectGet = checkedObjectValue.GetGetter();
@@ -188,11 +188,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObjects()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckedObjects = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Collections.IList firstInstanceOfCheckedObjects;
             // The holder keeps the IList reference as given. A set replaces the reference rather
             // than changing the list's contents.
-            if (this.CheckedObjectsGet == null && this.CheckedObjectsSetIList == null && (!this.___callBase) && haveCheckedObjects.TryGetValue(this, out firstInstanceOfCheckedObjects))
+            if (this.CheckedObjectsGet == null && this.CheckedObjectsSetIList == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckedObjects))
             {
                 // Because only the reference is held, changes a test makes to the list it supplied
                 // can be seen through the getter.
@@ -207,11 +207,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObjectsEnumerable()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCheckedObjectsEnumerable = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Collections.IEnumerable firstInstanceOfCheckedObjectsEnumerable;
             // The IEnumerable reference is stored without being enumerated, so no items are read
             // when the holder is attached.
-            if (this.CheckedObjectsEnumerableGet == null && this.CheckedObjectsEnumerableSetIEnumerable == null && (!this.___callBase) && haveCheckedObjectsEnumerable.TryGetValue(this, out firstInstanceOfCheckedObjectsEnumerable))
+            if (this.CheckedObjectsEnumerableGet == null && this.CheckedObjectsEnumerableSetIEnumerable == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCheckedObjectsEnumerable))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IEnumerable> checkedObjectsEnumerableValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IEnumerable>(firstInstanceOfCheckedObjectsEnumerable);
                 this.CheckedObjectsEnumerableGet = checkedObjectsEnumerableValue.GetGetter();
@@ -224,11 +224,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToContextMenu()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveContextMenu = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenu firstInstanceOfContextMenu;
             // The value is a Windows Forms ContextMenu reference, stored without touching the real
             // control.
-            if (this.ContextMenuGet == null && this.ContextMenuSetContextMenu == null && (!this.___callBase) && haveContextMenu.TryGetValue(this, out firstInstanceOfContextMenu))
+            if (this.ContextMenuGet == null && this.ContextMenuSetContextMenu == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfContextMenu))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenu> contextMenuValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenu>(firstInstanceOfContextMenu);
                 this.ContextMenuGet = contextMenuValue.GetGetter();
@@ -241,11 +241,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToContextMenuStrip()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveContextMenuStrip = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenuStrip firstInstanceOfContextMenuStrip;
             // The value is a ContextMenuStrip reference, held only in the stub. The base control's
             // property is not set.
-            if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && (!this.___callBase) && haveContextMenuStrip.TryGetValue(this, out firstInstanceOfContextMenuStrip))
+            if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfContextMenuStrip))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip> contextMenuStripValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(firstInstanceOfContextMenuStrip);
                 this.ContextMenuStripGet = contextMenuStripValue.GetGetter();
@@ -258,11 +258,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCopySelectionOnControlC()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCopySelectionOnControlC = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Boolean firstInstanceOfCopySelectionOnControlC;
             // The holder is attached only when neither delegate is set, base calls are off, and
             // the behaviour supplies a bool.
-            if (this.CopySelectionOnControlCGet == null && this.CopySelectionOnControlCSetBoolean == null && (!this.___callBase) && haveCopySelectionOnControlC.TryGetValue(this, out firstInstanceOfCopySelectionOnControlC))
+            if (this.CopySelectionOnControlCGet == null && this.CopySelectionOnControlCSetBoolean == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCopySelectionOnControlC))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> copySelectionOnControlCValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(firstInstanceOfCopySelectionOnControlC);
                 this.CopySelectionOnControlCGet = copySelectionOnControlCValue.GetGetter();
@@ -275,11 +275,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCursor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCursor = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.Cursor firstInstanceOfCursor;
             // The Cursor reference is stored as given, and the real control's cursor is left as it
             // is.
-            if (this.CursorGet == null && this.CursorSetCursor == null && (!this.___callBase) && haveCursor.TryGetValue(this, out firstInstanceOfCursor))
+            if (this.CursorGet == null && this.CursorSetCursor == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCursor))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor> cursorValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(firstInstanceOfCursor);
                 this.CursorGet = cursorValue.GetGetter();
@@ -292,11 +292,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCustomSorter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveCustomSorter = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.SortDelegate firstInstanceOfCustomSorter;
             // The SortDelegate reference is held in the stub, and a null from the behaviour is
             // kept as null.
-            if (this.CustomSorterGet == null && this.CustomSorterSetSortDelegate == null && (!this.___callBase) && haveCustomSorter.TryGetValue(this, out firstInstanceOfCustomSorter))
+            if (this.CustomSorterGet == null && this.CustomSorterSetSortDelegate == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfCustomSorter))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.SortDelegate> customSorterValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.SortDelegate>(firstInstanceOfCustomSorter);
                 this.CustomSorterGet = customSorterValue.GetGetter();
@@ -309,11 +309,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDataMember()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveDataMember = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.String firstInstanceOfDataMember;
             // The DataMember string is stored by itself in the holder. Setting it here does not
             // reach the base control's binding code.
-            if (this.DataMemberGet == null && this.DataMemberSetString == null && (!this.___callBase) && haveDataMember.TryGetValue(this, out firstInstanceOfDataMember))
+            if (this.DataMemberGet == null && this.DataMemberSetString == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfDataMember))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> dataMemberValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(firstInstanceOfDataMember);
                 this.DataMemberGet = dataMemberValue.GetGetter();
@@ -326,11 +326,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDataSource()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveDataSource = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Object firstInstanceOfDataSource;
             // The DataSource object is held only in the stub, so setting it does not run the base
             // control's data binding.
-            if (this.DataSourceGet == null && this.DataSourceSetObject == null && (!this.___callBase) && haveDataSource.TryGetValue(this, out firstInstanceOfDataSource))
+            if (this.DataSourceGet == null && this.DataSourceSetObject == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfDataSource))
             {
                 // Getter and setter share this holder, so a source set by the test is the one read
                 // back.
@@ -345,10 +345,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDock()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveDock = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.DockStyle firstInstanceOfDock;
             // DockStyle is an enum, so its value is copied into the holder.
-            if (this.DockGet == null && this.DockSetDockStyle == null && (!this.___callBase) && haveDock.TryGetValue(this, out firstInstanceOfDock))
+            if (this.DockGet == null && this.DockSetDockStyle == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfDock))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle> dockValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(firstInstanceOfDock);
                 this.DockGet = dockValue.GetGetter();
@@ -361,11 +361,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDoubleBuffered()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveDoubleBuffered = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Boolean firstInstanceOfDoubleBuffered;
             // The DoubleBuffered bool is stored in the holder, and the control's own buffering
             // setting is not changed.
-            if (this.DoubleBufferedGet == null && this.DoubleBufferedSetBoolean == null && (!this.___callBase) && haveDoubleBuffered.TryGetValue(this, out firstInstanceOfDoubleBuffered))
+            if (this.DoubleBufferedGet == null && this.DoubleBufferedSetBoolean == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfDoubleBuffered))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> doubleBufferedValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(firstInstanceOfDoubleBuffered);
                 this.DoubleBufferedGet = doubleBufferedValue.GetGetter();
@@ -378,11 +378,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsg()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveEmptyListMsg = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.String firstInstanceOfEmptyListMsg;
             // The EmptyListMsg string is kept as given, and null or empty values are returned
             // unchanged.
-            if (this.EmptyListMsgGet == null && this.EmptyListMsgSetString == null && (!this.___callBase) && haveEmptyListMsg.TryGetValue(this, out firstInstanceOfEmptyListMsg))
+            if (this.EmptyListMsgGet == null && this.EmptyListMsgSetString == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfEmptyListMsg))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> emptyListMsgValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(firstInstanceOfEmptyListMsg);
                 this.EmptyListMsgGet = emptyListMsgValue.GetGetter();
@@ -395,10 +395,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsgFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveEmptyListMsgFont = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Font firstInstanceOfEmptyListMsgFont;
             // The Font reference is held in the stub, and the font object is not copied.
-            if (this.EmptyListMsgFontGet == null && this.EmptyListMsgFontSetFont == null && (!this.___callBase) && haveEmptyListMsgFont.TryGetValue(this, out firstInstanceOfEmptyListMsgFont))
+            if (this.EmptyListMsgFontGet == null && this.EmptyListMsgFontSetFont == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfEmptyListMsgFont))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> emptyListMsgFontValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(firstInstanceOfEmptyListMsgFont);
                 this.EmptyListMsgFontGet = emptyListMsgFontValue.GetGetter();
@@ -411,10 +411,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsgOverlay()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveEmptyListMsgOverlay = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.IOverlay firstInstanceOfEmptyListMsgOverlay;
             // The IOverlay reference is stored as given, and null is kept as null.
-            if (this.EmptyListMsgOverlayGet == null && this.EmptyListMsgOverlaySetIOverlay == null && (!this.___callBase) && haveEmptyListMsgOverlay.TryGetValue(this, out firstInstanceOfEmptyListMsgOverlay))
+            if (this.EmptyListMsgOverlayGet == null && this.EmptyListMsgOverlaySetIOverlay == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfEmptyListMsgOverlay))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay> emptyListMsgOverlayValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(firstInstanceOfEmptyListMsgOverlay);
                 this.EmptyListMsgOverlayGet = emptyListMsgOverlayValue.GetGetter();
@@ -427,11 +427,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveFont = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Font firstInstanceOfFont;
             // The attach conditions are the same as for EmptyListMsgFont, but this Font is kept in
             // a separate holder, so the two properties never share a value.
-            if (this.FontGet == null && this.FontSetFont == null && (!this.___callBase) && haveFont.TryGetValue(this, out firstInstanceOfFont))
+            if (this.FontGet == null && this.FontSetFont == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfFont))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> fontValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(firstInstanceOfFont);
                 this.FontGet = fontValue.GetGetter();
@@ -444,10 +444,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToForeColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveForeColor = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color firstInstanceOfForeColor;
             // Color is a struct, so the holder keeps its own copy of the value.
-            if (this.ForeColorGet == null && this.ForeColorSetColor == null && (!this.___callBase) && haveForeColor.TryGetValue(this, out firstInstanceOfForeColor))
+            if (this.ForeColorGet == null && this.ForeColorSetColor == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfForeColor))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> foreColorValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(firstInstanceOfForeColor);
                 this.ForeColorGet = foreColorValue.GetGetter();
@@ -460,11 +460,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToFrozen()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveFrozen = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Boolean firstInstanceOfFrozen;
             // The Frozen bool lives only in the holder, so setting it does not reach the base
             // control.
-            if (this.FrozenGet == null && this.FrozenSetBoolean == null && (!this.___callBase) && haveFrozen.TryGetValue(this, out firstInstanceOfFrozen))
+            if (this.FrozenGet == null && this.FrozenSetBoolean == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfFrozen))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> frozenValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(firstInstanceOfFrozen);
                 this.FrozenGet = frozenValue.GetGetter();
@@ -477,10 +477,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToGroupWithItemCountFormat()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveGroupWithItemCountFormat = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.String firstInstanceOfGroupWithItemCountFormat;
             // The format string is stored as given, and it is not checked as a format pattern.
-            if (this.GroupWithItemCountFormatGet == null && this.GroupWithItemCountFormatSetString == null && (!this.___callBase) && haveGroupWithItemCountFormat.TryGetValue(this, out firstInstanceOfGroupWithItemCountFormat))
+            if (this.GroupWithItemCountFormatGet == null && this.GroupWithItemCountFormatSetString == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfGroupWithItemCountFormat))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> groupWithItemCountFormatValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(firstInstanceOfGroupWithItemCountFormat);
                 this.GroupWithItemCountFormatGet = groupWithItemCountFormatValue.GetGetter();
@@ -493,10 +493,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToGroupWithItemCountSingularFormat()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveGroupWithItemCountSingularFormat = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.String firstInstanceOfGroupWithItemCountSingularFormat;
             // This format string has its own holder, separate from GroupWithItemCountFormat.
-            if (this.GroupWithItemCountSingularFormatGet == null && this.GroupWithItemCountSingularFormatSetString == null && (!this.___callBase) && haveGroupWithItemCountSingularFormat.TryGetValue(this, out firstInstanceOfGroupWithItemCountSingularFormat))
+            if (this.GroupWithItemCountSingularFormatGet == null && this.GroupWithItemCountSingularFormatSetString == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfGroupWithItemCountSingularFormat))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> groupWithItemCountSingularFormatValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(firstInstanceOfGroupWithItemCountSingularFormat);
                 this.GroupWithItemCountSingularFormatGet = groupWithItemCountSingularFormatValue.GetGetter();
@@ -509,10 +509,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHeaderToolTipGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHeaderToolTipGetter = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HeaderToolTipGetterDelegate firstInstanceOfHeaderToolTipGetter;
             // The HeaderToolTipGetterDelegate reference is held as given.
-            if (this.HeaderToolTipGetterGet == null && this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null && (!this.___callBase) && haveHeaderToolTipGetter.TryGetValue(this, out firstInstanceOfHeaderToolTipGetter))
+            if (this.HeaderToolTipGetterGet == null && this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHeaderToolTipGetter))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate> headerToolTipGetterValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(firstInstanceOfHeaderToolTipGetter);
                 this.HeaderToolTipGetterGet = headerToolTipGetterValue.GetGetter();
@@ -525,10 +525,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHighlightBackgroundColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHighlightBackgroundColor = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color firstInstanceOfHighlightBackgroundColor;
             // The Color struct is copied into its own holder, separate from the foreground colour.
-            if (this.HighlightBackgroundColorGet == null && this.HighlightBackgroundColorSetColor == null && (!this.___callBase) && haveHighlightBackgroundColor.TryGetValue(this, out firstInstanceOfHighlightBackgroundColor))
+            if (this.HighlightBackgroundColorGet == null && this.HighlightBackgroundColorSetColor == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHighlightBackgroundColor))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> highlightBackgroundColorValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(firstInstanceOfHighlightBackgroundColor);
                 this.HighlightBackgroundColorGet = highlightBackgroundColorValue.GetGetter();
@@ -541,11 +541,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHighlightForegroundColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHighlightForegroundColor = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color firstInstanceOfHighlightForegroundColor;
             // The foreground colour has its own holder, so setting it leaves the background colour
             // unchanged.
-            if (this.HighlightForegroundColorGet == null && this.HighlightForegroundColorSetColor == null && (!this.___callBase) && haveHighlightForegroundColor.TryGetValue(this, out firstInstanceOfHighlightForegroundColor))
+            if (this.HighlightForegroundColorGet == null && this.HighlightForegroundColorSetColor == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHighlightForegroundColor))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> highlightForegroundColorValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(firstInstanceOfHighlightForegroundColor);
                 this.HighlightForegroundColorGet = highlightForegroundColorValue.GetGetter();
@@ -558,10 +558,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotCellHitLocation()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHotCellHitLocation = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HitTestLocation firstInstanceOfHotCellHitLocation;
             // HitTestLocation is stored in the holder, and the getter returns the last value set.
-            if (this.HotCellHitLocationGet == null && this.HotCellHitLocationSetHitTestLocation == null && (!this.___callBase) && haveHotCellHitLocation.TryGetValue(this, out firstInstanceOfHotCellHitLocation))
+            if (this.HotCellHitLocationGet == null && this.HotCellHitLocationSetHitTestLocation == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHotCellHitLocation))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation> hotCellHitLocationValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(firstInstanceOfHotCellHitLocation);
                 this.HotCellHitLocationGet = hotCellHitLocationValue.GetGetter();
@@ -574,11 +574,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotCellHitLocationEx()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHotCellHitLocationEx = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HitTestLocationEx firstInstanceOfHotCellHitLocationEx;
             // HitTestLocationEx has its own holder, separate from HotCellHitLocation, so the two
             // values are not kept in step.
-            if (this.HotCellHitLocationExGet == null && this.HotCellHitLocationExSetHitTestLocationEx == null && (!this.___callBase) && haveHotCellHitLocationEx.TryGetValue(this, out firstInstanceOfHotCellHitLocationEx))
+            if (this.HotCellHitLocationExGet == null && this.HotCellHitLocationExSetHitTestLocationEx == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHotCellHitLocationEx))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx> hotCellHitLocationExValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(firstInstanceOfHotCellHitLocationEx);
                 this.HotCellHitLocationExGet = hotCellHitLocationExValue.GetGetter();
@@ -591,10 +591,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotColumnIndex()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHotColumnIndex = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Int32 firstInstanceOfHotColumnIndex;
             // Any Int32 is stored, including negative values, since nothing here checks the range.
-            if (this.HotColumnIndexGet == null && this.HotColumnIndexSetInt32 == null && (!this.___callBase) && haveHotColumnIndex.TryGetValue(this, out firstInstanceOfHotColumnIndex))
+            if (this.HotColumnIndexGet == null && this.HotColumnIndexSetInt32 == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHotColumnIndex))
             {
                 // The Int32 is copied into the holder, and for example a set of 3 makes the next
                 // get return 3.
@@ -609,11 +609,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotItemStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHotItemStyle = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HotItemStyle firstInstanceOfHotItemStyle;
             // The HotItemStyle value is held as given, and null is kept if the type is a reference
             // type.
-            if (this.HotItemStyleGet == null && this.HotItemStyleSetHotItemStyle == null && (!this.___callBase) && haveHotItemStyle.TryGetValue(this, out firstInstanceOfHotItemStyle))
+            if (this.HotItemStyleGet == null && this.HotItemStyleSetHotItemStyle == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHotItemStyle))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HotItemStyle> hotItemStyleValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HotItemStyle>(firstInstanceOfHotItemStyle);
                 this.HotItemStyleGet = hotItemStyleValue.GetGetter();
@@ -626,11 +626,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotRowIndex()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHotRowIndex = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Int32 firstInstanceOfHotRowIndex;
             // The row index has its own holder, separate from HotColumnIndex, and its range is not
             // checked here.
-            if (this.HotRowIndexGet == null && this.HotRowIndexSetInt32 == null && (!this.___callBase) && haveHotRowIndex.TryGetValue(this, out firstInstanceOfHotRowIndex))
+            if (this.HotRowIndexGet == null && this.HotRowIndexSetInt32 == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHotRowIndex))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> hotRowIndexValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(firstInstanceOfHotRowIndex);
                 this.HotRowIndexGet = hotRowIndexValue.GetGetter();
@@ -643,10 +643,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHyperlinkStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveHyperlinkStyle = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HyperlinkStyle firstInstanceOfHyperlinkStyle;
             // The HyperlinkStyle value is stored as given, under the same four attach conditions.
-            if (this.HyperlinkStyleGet == null && this.HyperlinkStyleSetHyperlinkStyle == null && (!this.___callBase) && haveHyperlinkStyle.TryGetValue(this, out firstInstanceOfHyperlinkStyle))
+            if (this.HyperlinkStyleGet == null && this.HyperlinkStyleSetHyperlinkStyle == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfHyperlinkStyle))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HyperlinkStyle> hyperlinkStyleValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(firstInstanceOfHyperlinkStyle);
                 this.HyperlinkStyleGet = hyperlinkStyleValue.GetGetter();
@@ -659,11 +659,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToImeModeBase()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior haveImeModeBase = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ImeMode firstInstanceOfImeModeBase;
             // ImeMode is an enum, copied into the holder. The base control's IME setting is not
             // changed.
-            if (this.ImeModeBaseGet == null && this.ImeModeBaseSetImeMode == null && (!this.___callBase) && haveImeModeBase.TryGetValue(this, out firstInstanceOfImeModeBase))
+            if (this.ImeModeBaseGet == null && this.ImeModeBaseSetImeMode == null && (!this.___callBase) && instanceBehavior.TryGetValue(this, out firstInstanceOfImeModeBase))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ImeMode> imeModeBaseValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ImeMode>(firstInstanceOfImeModeBase);
                 this.ImeModeBaseGet = imeModeBaseValue.GetGetter();

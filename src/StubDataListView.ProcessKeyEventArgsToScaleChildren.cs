@@ -55,15 +55,15 @@ namespace SolviRenSoftware.Fakes {
             }
             // Only the last fallback reads the behaviour, so its configuration matters only for
             // members with neither a delegate nor call-base.
-            IStubBehavior behavior1;
-            behavior1 = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior;
+            behavior = ((IStub)(this)).InstanceBehavior;
             // Before asking for a result, m is offered to the behaviour by reference under the key
             // "ProcessKeyEventArgs.m". This lets the behaviour read or replace the value the
             // caller gets back in m.
-            behavior1.ValueAtEnterAndReturn(this, "ProcessKeyEventArgs.m", ref m);
+            behavior.ValueAtEnterAndReturn(this, "ProcessKeyEventArgs.m", ref m);
             // The bool comes from the behaviour, keyed by the plain method name. Which value that
             // is depends only on the behaviour assigned to this instance.
-            return behavior1.Result<StubDataListView, bool>(this, "ProcessKeyEventArgs");
+            return behavior.Result<StubDataListView, bool>(this, "ProcessKeyEventArgs");
         }
         
         /// <summary>
@@ -84,13 +84,13 @@ namespace SolviRenSoftware.Fakes {
             if (this.___callBase) {
                 return base.ProcessKeyMessage(ref m);
             }
-            IStubBehavior behavior1;
-            behavior1 = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior;
+            behavior = ((IStub)(this)).InstanceBehavior;
             // The ref-parameter key follows the pattern method name, dot, parameter name. It
             // differs from the result key "ProcessKeyMessage", and a behaviour sees both within
             // one call.
-            behavior1.ValueAtEnterAndReturn(this, "ProcessKeyMessage.m", ref m);
-            return behavior1.Result<StubDataListView, bool>(this, "ProcessKeyMessage");
+            behavior.ValueAtEnterAndReturn(this, "ProcessKeyMessage.m", ref m);
+            return behavior.Result<StubDataListView, bool>(this, "ProcessKeyMessage");
         }
         
         /// <summary>
@@ -111,10 +111,10 @@ namespace SolviRenSoftware.Fakes {
             if (this.___callBase) {
                 return base.ProcessKeyPreview(ref m);
             }
-            IStubBehavior behavior1;
-            behavior1 = ((IStub)(this)).InstanceBehavior;
-            behavior1.ValueAtEnterAndReturn(this, "ProcessKeyPreview.m", ref m);
-            return behavior1.Result<StubDataListView, bool>(this, "ProcessKeyPreview");
+            IStubBehavior behavior;
+            behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn(this, "ProcessKeyPreview.m", ref m);
+            return behavior.Result<StubDataListView, bool>(this, "ProcessKeyPreview");
         }
         
         /// <summary>

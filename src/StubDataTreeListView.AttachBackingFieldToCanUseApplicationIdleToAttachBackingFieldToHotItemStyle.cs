@@ -17,7 +17,7 @@ namespace SolviRenSoftware.Fakes
             // The instance behavior decides whether this property gets a stored value at all. It
             // is read once, when this method is called, so a behavior swapped in later has no
             // effect on a field that is already attached.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             // Attach only when the test has set neither delegate. If either one is already set,
             // the method does nothing, so a hand-written getter or setter is never paired with a
@@ -28,7 +28,7 @@ namespace SolviRenSoftware.Fakes
                 if ((this.___callBase == false)) {
                     // If the behavior supplies no value, both delegates stay null and the property
                     // keeps its unstubbed behavior.
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // One holder backs both delegates. A value written through the setter is
                         // what the getter then returns, starting from the value the behavior
                         // supplied.
@@ -47,11 +47,11 @@ namespace SolviRenSoftware.Fakes
         {
             // Same rules as the other attach methods. No field is attached if a delegate is
             // already set, if calls go to the real control, or if the behavior supplies no value.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.ObjectListView.CellEditActivateMode p0;
             if ((this.CellEditActivationGet == null && this.CellEditActivationSetObjectListViewCellEditActivateMode == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The enum value is stored as given, with no range check, so a value
                         // outside the defined members round-trips unchanged.
                         StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> backingField = new StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>(p0);
@@ -69,11 +69,11 @@ namespace SolviRenSoftware.Fakes
         {
             // Calling this twice is harmless. After the first call attaches a field, both
             // delegates are non-null and the guard skips the second call.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.CellEditEnterChangesRowsGet == null && this.CellEditEnterChangesRowsSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The getter and setter are made from the same holder, so writes are seen
                         // by reads.
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
@@ -91,11 +91,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This property is independent of CellEditEnterChangesRows, and each needs its own
             // attach call.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.CellEditTabChangesRowsGet == null && this.CellEditTabChangesRowsSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The stored bool begins as whatever the behavior supplied, which may be
                         // false.
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
@@ -113,11 +113,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The stored value is a delegate. The getter hands back the delegate that was stored,
             // including null if the behavior supplied null, and never invokes it.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CellToolTipGetterDelegate p0;
             if ((this.CellToolTipGetterGet == null && this.CellToolTipGetterSetCellToolTipGetterDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // Setting a different delegate replaces it in the holder. Delegates are
                         // not combined.
                         StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(p0);
@@ -135,11 +135,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The stored value is a StringAlignment. Any enum value, including an undefined one,
             // is kept and returned as it was set.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.StringAlignment p0;
             if ((this.CellVerticalAlignmentGet == null && this.CellVerticalAlignmentSetStringAlignment == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.StringAlignment> backingField = new StubValueHolder<global::System.Drawing.StringAlignment>(p0);
                         this.CellVerticalAlignmentGet = backingField.GetGetter();
                         this.CellVerticalAlignmentSetStringAlignment = backingField.GetSetter();
@@ -155,11 +155,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The stored value is a delegate. Storing it here does not run it, so tests that need
             // check states computed must invoke the getter's result themselves.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStateGetterDelegate p0;
             if ((this.CheckStateGetterGet == null && this.CheckStateGetterSetCheckStateGetterDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The getter and setter share this holder. Replacing the delegate through
                         // the setter affects later reads only.
                         StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(p0);
@@ -177,11 +177,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This is the companion of CheckStateGetter, and its attach call is separate.
             // Attaching one does not attach the other.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStatePutterDelegate p0;
             if ((this.CheckStatePutterGet == null && this.CheckStatePutterSetCheckStatePutterDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(p0);
                         this.CheckStatePutterGet = backingField.GetGetter();
                         this.CheckStatePutterSetCheckStatePutterDelegate = backingField.GetSetter();
@@ -197,11 +197,11 @@ namespace SolviRenSoftware.Fakes
         {
             // Null is accepted and stored like any other string. Nothing here checks the name
             // against the data.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string p0;
             if ((this.CheckedAspectNameGet == null && this.CheckedAspectNameSetString == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The holder keeps the string reference, and reads return the same
                         // reference.
                         StubValueHolder<string> backingField = new StubValueHolder<string>(p0);
@@ -219,11 +219,11 @@ namespace SolviRenSoftware.Fakes
         {
             // Only the object reference is held, so changes made to the object after it is set
             // show through the getter.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             object p0;
             if ((this.CheckedObjectGet == null && this.CheckedObjectSetObject == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // Null may be stored, and null is returned.
                         StubValueHolder<object> backingField = new StubValueHolder<object>(p0);
                         this.CheckedObjectGet = backingField.GetGetter();
@@ -240,11 +240,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The list is held by reference, so items added to it after it is set are visible
             // through the getter.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Collections.IList p0;
             if ((this.CheckedObjectsGet == null && this.CheckedObjectsSetIList == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // Reads return the stored list itself, so a test that mutates the result
                         // mutates the stored value.
                         StubValueHolder<global::System.Collections.IList> backingField = new StubValueHolder<global::System.Collections.IList>(p0);
@@ -261,11 +261,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckedObjectsEnumerable()
         {
             // This is stored apart from CheckedObjects. Setting one does not update the other.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Collections.IEnumerable p0;
             if ((this.CheckedObjectsEnumerableGet == null && this.CheckedObjectsEnumerableSetIEnumerable == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The enumerable is held, not enumerated, so a lazy sequence is evaluated
                         // only when a caller enumerates it.
                         StubValueHolder<global::System.Collections.IEnumerable> backingField = new StubValueHolder<global::System.Collections.IEnumerable>(p0);
@@ -282,11 +282,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToChildrenGetter()
         {
             // The children delegate is only stored. Nothing here calls it to build the tree.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate p0;
             if ((this.ChildrenGetterGet == null && this.ChildrenGetterSetTreeListViewChildrenGetterDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // If null is supplied, it is stored and returned as null.
                         StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>(p0);
                         this.ChildrenGetterGet = backingField.GetGetter();
@@ -303,11 +303,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The menu instance is held by reference. It is not disposed by this holder when it is
             // replaced.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenu p0;
             if ((this.ContextMenuGet == null && this.ContextMenuSetContextMenu == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The getter returns the same ContextMenu instance that was last set.
                         StubValueHolder<global::System.Windows.Forms.ContextMenu> backingField = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(p0);
                         this.ContextMenuGet = backingField.GetGetter();
@@ -323,11 +323,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToContextMenuStrip()
         {
             // This is stored separately from ContextMenu. Setting one leaves the other unchanged.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenuStrip p0;
             if ((this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The getter returns the same strip instance that was last set.
                         StubValueHolder<global::System.Windows.Forms.ContextMenuStrip> backingField = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(p0);
                         this.ContextMenuStripGet = backingField.GetGetter();
@@ -343,11 +343,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCopySelectionOnControlC()
         {
             // The flag is only stored. Key handling is not driven by it here.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.CopySelectionOnControlCGet == null && this.CopySelectionOnControlCSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
                         this.CopySelectionOnControlCGet = backingField.GetGetter();
                         this.CopySelectionOnControlCSetBoolean = backingField.GetSetter();
@@ -362,11 +362,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCursor()
         {
             // The Cursor reference is held, and replacing it does not dispose the previous one.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.Cursor p0;
             if ((this.CursorGet == null && this.CursorSetCursor == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Windows.Forms.Cursor> backingField = new StubValueHolder<global::System.Windows.Forms.Cursor>(p0);
                         this.CursorGet = backingField.GetGetter();
                         this.CursorSetCursor = backingField.GetSetter();
@@ -381,11 +381,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCustomSorter()
         {
             // The sort delegate is stored but not run. Setting it performs no sort.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.SortDelegate p0;
             if ((this.CustomSorterGet == null && this.CustomSorterSetSortDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // The getter returns the delegate last stored, or null.
                         StubValueHolder<global::SolviRenSoftware.SortDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.SortDelegate>(p0);
                         this.CustomSorterGet = backingField.GetGetter();
@@ -402,11 +402,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This is stored separately from DataSource. Neither value is checked against the
             // other.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string p0;
             if ((this.DataMemberGet == null && this.DataMemberSetString == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<string> backingField = new StubValueHolder<string>(p0);
                         this.DataMemberGet = backingField.GetGetter();
                         this.DataMemberSetString = backingField.GetSetter();
@@ -421,11 +421,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToDataSource()
         {
             // Any object, or null, can be stored. No binding takes place when the value is set.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             object p0;
             if ((this.DataSourceGet == null && this.DataSourceSetObject == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         // Reads return the same reference that was set, so the data source is
                         // shared, not copied.
                         StubValueHolder<object> backingField = new StubValueHolder<object>(p0);
@@ -443,11 +443,11 @@ namespace SolviRenSoftware.Fakes
         {
             // A DockStyle held here does not change layout. The value is only recorded and
             // returned.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.DockStyle p0;
             if ((this.DockGet == null && this.DockSetDockStyle == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Windows.Forms.DockStyle> backingField = new StubValueHolder<global::System.Windows.Forms.DockStyle>(p0);
                         this.DockGet = backingField.GetGetter();
                         this.DockSetDockStyle = backingField.GetSetter();
@@ -462,11 +462,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToDoubleBuffered()
         {
             // When this field is attached, the flag is only stored and read back.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.DoubleBufferedGet == null && this.DoubleBufferedSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
                         this.DoubleBufferedGet = backingField.GetGetter();
                         this.DoubleBufferedSetBoolean = backingField.GetSetter();
@@ -481,11 +481,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsg()
         {
             // An empty string and null are both kept as given.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string p0;
             if ((this.EmptyListMsgGet == null && this.EmptyListMsgSetString == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<string> backingField = new StubValueHolder<string>(p0);
                         this.EmptyListMsgGet = backingField.GetGetter();
                         this.EmptyListMsgSetString = backingField.GetSetter();
@@ -500,11 +500,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsgFont()
         {
             // The Font reference is held. Replacing it does not dispose the earlier font.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Font p0;
             if ((this.EmptyListMsgFontGet == null && this.EmptyListMsgFontSetFont == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.Font> backingField = new StubValueHolder<global::System.Drawing.Font>(p0);
                         this.EmptyListMsgFontGet = backingField.GetGetter();
                         this.EmptyListMsgFontSetFont = backingField.GetSetter();
@@ -519,11 +519,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsgOverlay()
         {
             // The overlay is held by reference and is not drawn by this holder.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.IOverlay p0;
             if ((this.EmptyListMsgOverlayGet == null && this.EmptyListMsgOverlaySetIOverlay == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.IOverlay> backingField = new StubValueHolder<global::SolviRenSoftware.IOverlay>(p0);
                         this.EmptyListMsgOverlayGet = backingField.GetGetter();
                         this.EmptyListMsgOverlaySetIOverlay = backingField.GetSetter();
@@ -539,11 +539,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This is separate from EmptyListMsgFont. Setting Font does not change the message
             // font.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Font p0;
             if ((this.FontGet == null && this.FontSetFont == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.Font> backingField = new StubValueHolder<global::System.Drawing.Font>(p0);
                         this.FontGet = backingField.GetGetter();
                         this.FontSetFont = backingField.GetSetter();
@@ -558,11 +558,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToForeColor()
         {
             // Color is a struct, so the stored value is a copy. Reads return that copy.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color p0;
             if ((this.ForeColorGet == null && this.ForeColorSetColor == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.Color> backingField = new StubValueHolder<global::System.Drawing.Color>(p0);
                         this.ForeColorGet = backingField.GetGetter();
                         this.ForeColorSetColor = backingField.GetSetter();
@@ -577,11 +577,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToFrozen()
         {
             // The flag is only stored. Setting it does not freeze or unfreeze anything here.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.FrozenGet == null && this.FrozenSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
                         this.FrozenGet = backingField.GetGetter();
                         this.FrozenSetBoolean = backingField.GetSetter();
@@ -596,11 +596,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToGroupWithItemCountFormat()
         {
             // The format string is stored as given. It is not checked for placeholders.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string p0;
             if ((this.GroupWithItemCountFormatGet == null && this.GroupWithItemCountFormatSetString == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<string> backingField = new StubValueHolder<string>(p0);
                         this.GroupWithItemCountFormatGet = backingField.GetGetter();
                         this.GroupWithItemCountFormatSetString = backingField.GetSetter();
@@ -616,11 +616,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This is stored apart from GroupWithItemCountFormat, and each needs its own attach
             // call.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string p0;
             if ((this.GroupWithItemCountSingularFormatGet == null && this.GroupWithItemCountSingularFormatSetString == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<string> backingField = new StubValueHolder<string>(p0);
                         this.GroupWithItemCountSingularFormatGet = backingField.GetGetter();
                         this.GroupWithItemCountSingularFormatSetString = backingField.GetSetter();
@@ -635,11 +635,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHeaderToolTipGetter()
         {
             // The header tooltip delegate is stored, not invoked.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HeaderToolTipGetterDelegate p0;
             if ((this.HeaderToolTipGetterGet == null && this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate> backingField = new StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(p0);
                         this.HeaderToolTipGetterGet = backingField.GetGetter();
                         this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate = backingField.GetSetter();
@@ -654,11 +654,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHierarchicalCheckboxes()
         {
             // The flag is held only. Existing check states are not recomputed when it changes.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool p0;
             if ((this.HierarchicalCheckboxesGet == null && this.HierarchicalCheckboxesSetBoolean == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<bool> backingField = new StubValueHolder<bool>(p0);
                         this.HierarchicalCheckboxesGet = backingField.GetGetter();
                         this.HierarchicalCheckboxesSetBoolean = backingField.GetSetter();
@@ -673,11 +673,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHighlightBackgroundColor()
         {
             // This holds the background colour only. The foreground colour is attached separately.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color p0;
             if ((this.HighlightBackgroundColorGet == null && this.HighlightBackgroundColorSetColor == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.Color> backingField = new StubValueHolder<global::System.Drawing.Color>(p0);
                         this.HighlightBackgroundColorGet = backingField.GetGetter();
                         this.HighlightBackgroundColorSetColor = backingField.GetSetter();
@@ -693,11 +693,11 @@ namespace SolviRenSoftware.Fakes
         {
             // This pairs with HighlightBackgroundColor, and both must be attached if a test reads
             // both.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color p0;
             if ((this.HighlightForegroundColorGet == null && this.HighlightForegroundColorSetColor == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::System.Drawing.Color> backingField = new StubValueHolder<global::System.Drawing.Color>(p0);
                         this.HighlightForegroundColorGet = backingField.GetGetter();
                         this.HighlightForegroundColorSetColor = backingField.GetSetter();
@@ -712,11 +712,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotCellHitLocation()
         {
             // The enum value is stored as given. Nothing here performs a hit test to derive it.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HitTestLocation p0;
             if ((this.HotCellHitLocationGet == null && this.HotCellHitLocationSetHitTestLocation == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.HitTestLocation> backingField = new StubValueHolder<global::SolviRenSoftware.HitTestLocation>(p0);
                         this.HotCellHitLocationGet = backingField.GetGetter();
                         this.HotCellHitLocationSetHitTestLocation = backingField.GetSetter();
@@ -731,11 +731,11 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotCellHitLocationEx()
         {
             // This is stored separately from HotCellHitLocation. The two are not kept consistent.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HitTestLocationEx p0;
             if ((this.HotCellHitLocationExGet == null && this.HotCellHitLocationExSetHitTestLocationEx == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.HitTestLocationEx> backingField = new StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(p0);
                         this.HotCellHitLocationExGet = backingField.GetGetter();
                         this.HotCellHitLocationExSetHitTestLocationEx = backingField.GetSetter();
@@ -751,11 +751,11 @@ namespace SolviRenSoftware.Fakes
         {
             // Any int is accepted and returned, including -1 or values past the column count. No
             // range check is made.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int p0;
             if ((this.HotColumnIndexGet == null && this.HotColumnIndexSetInt32 == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<int> backingField = new StubValueHolder<int>(p0);
                         this.HotColumnIndexGet = backingField.GetGetter();
                         this.HotColumnIndexSetInt32 = backingField.GetSetter();
@@ -771,11 +771,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The style object is held by reference, so changes to its members show through the
             // getter.
-            IStubBehavior backingInstance = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HotItemStyle p0;
             if ((this.HotItemStyleGet == null && this.HotItemStyleSetHotItemStyle == null)) {
                 if ((this.___callBase == false)) {
-                    if (backingInstance.TryGetValue(this, out p0)) {
+                    if (behavior.TryGetValue(this, out p0)) {
                         StubValueHolder<global::SolviRenSoftware.HotItemStyle> backingField = new StubValueHolder<global::SolviRenSoftware.HotItemStyle>(p0);
                         this.HotItemStyleGet = backingField.GetGetter();
                         this.HotItemStyleSetHotItemStyle = backingField.GetSetter();
