@@ -4,7 +4,6 @@ namespace SolviRenSoftware.Fakes
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Text;
-    using global::System.Collections.Generic;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Windows.Forms;
