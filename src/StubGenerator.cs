@@ -85,14 +85,14 @@ namespace SolviRenSoftware.Fakes {
             // delegate if one is set, then the base member if CallBase is true, and otherwise the
             // instance behaviour. The observer hears of the call before any of those paths runs,
             // so the call is recorded even if the chosen path throws.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // This delegate is bound to this member and passed as its identity, so the
                 // observer can tell which member was entered. The arguments follow in declaration
                 // order.
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Type>)this.ConfigurePossibleBooleanColumn;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, column, propertyType);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn, global::System.Type>)this.ConfigurePossibleBooleanColumn;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, column, propertyType);
             }
             // The field is read into a local once, so a test that reassigns or clears it between
             // the null check and the call cannot cause a call through null.
@@ -127,11 +127,11 @@ namespace SolviRenSoftware.Fakes {
         {
             // Being protected, this member is reached only through calls from within the Generator
             // hierarchy, which virtual dispatch routes to this override.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>)this.DisplayNameToColumnTitle;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, displayName);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>)this.DisplayNameToColumnTitle;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, displayName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> DisplayNameToColumnTitleStringFake = this.DisplayNameToColumnTitleString;
             if (DisplayNameToColumnTitleStringFake != null)
@@ -162,11 +162,11 @@ namespace SolviRenSoftware.Fakes {
         {
             // Being public, this member can be called directly by a test as well as by other code
             // holding a Generator.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Type, bool>)this.GenerateAndReplaceColumns;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, olv, type, allProperties);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Type, bool>)this.GenerateAndReplaceColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, olv, type, allProperties);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Type, bool> GenerateAndReplaceColumnsObjectListViewTypeBooleanFake = this.GenerateAndReplaceColumnsObjectListViewTypeBoolean;
             if (GenerateAndReplaceColumnsObjectListViewTypeBooleanFake != null)
@@ -199,11 +199,11 @@ namespace SolviRenSoftware.Fakes {
         {
             // Being protected, this member is reached only through calls made inside the Generator
             // hierarchy.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Reflection.PropertyInfo>)this.GenerateChildrenDelegates;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, tlv, pinfo);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Reflection.PropertyInfo>)this.GenerateChildrenDelegates;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, tlv, pinfo);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Reflection.PropertyInfo> GenerateChildrenDelegatesTreeListViewPropertyInfoFake = this.GenerateChildrenDelegatesTreeListViewPropertyInfo;
             if (GenerateChildrenDelegatesTreeListViewPropertyInfoFake != null)
@@ -268,13 +268,13 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.MakeColumn(String aspectName, String title, OLVColumnAttribute attr)</summary>
         protected override global::SolviRenSoftware.OLVColumn MakeColumn(string aspectName, string title, global::SolviRenSoftware.OLVColumnAttribute attr)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to the three-parameter signature selects this overload out of the two
                 // MakeColumn members.
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumn;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, aspectName, title, attr);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumn;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, aspectName, title, attr);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn> MakeColumnStringStringOLVColumnAttributeFake = this.MakeColumnStringStringOLVColumnAttribute;
             if (MakeColumnStringStringOLVColumnAttributeFake != null)
@@ -301,13 +301,13 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.MakeColumn(String aspectName, String title, Boolean editable, Type propertyType, OLVColumnAttribute attr)</summary>
         protected override global::SolviRenSoftware.OLVColumn MakeColumn(string aspectName, string title, bool editable, global::System.Type propertyType, global::SolviRenSoftware.OLVColumnAttribute attr)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to the five-parameter signature selects this overload from the
                 // MakeColumn method group. Without the cast, the conversion would be ambiguous.
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Type, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumn;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, aspectName, title, editable, propertyType, attr);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Type, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumn;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, aspectName, title, editable, propertyType, attr);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Type, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn> MakeColumnStringStringBooleanTypeOLVColumnAttributeFake = this.MakeColumnStringStringBooleanTypeOLVColumnAttribute;
             if (MakeColumnStringStringBooleanTypeOLVColumnAttributeFake != null)
@@ -335,11 +335,11 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.MakeColumnFromAttribute(PropertyInfo pinfo, OLVColumnAttribute attr)</summary>
         protected override global::SolviRenSoftware.OLVColumn MakeColumnFromAttribute(global::System.Reflection.PropertyInfo pinfo, global::SolviRenSoftware.OLVColumnAttribute attr)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromAttribute;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, pinfo, attr);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromAttribute;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, pinfo, attr);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumnAttribute, global::SolviRenSoftware.OLVColumn> MakeColumnFromAttributePropertyInfoOLVColumnAttributeFake = this.MakeColumnFromAttributePropertyInfoOLVColumnAttribute;
             if (MakeColumnFromAttributePropertyInfoOLVColumnAttributeFake != null)
@@ -365,11 +365,11 @@ namespace SolviRenSoftware.Fakes {
         {
             // Being public, this member can be called directly by a test, not only through the
             // generation steps.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.PropertyDescriptor, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromPropertyDescriptor;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, pd);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.PropertyDescriptor, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromPropertyDescriptor;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, pd);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.PropertyDescriptor, global::SolviRenSoftware.OLVColumn> MakeColumnFromPropertyDescriptorPropertyDescriptorFake = this.MakeColumnFromPropertyDescriptorPropertyDescriptor;
             if (MakeColumnFromPropertyDescriptorPropertyDescriptorFake != null)
@@ -395,11 +395,11 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.MakeColumnFromPropertyInfo(PropertyInfo pinfo)</summary>
         protected override global::SolviRenSoftware.OLVColumn MakeColumnFromPropertyInfo(global::System.Reflection.PropertyInfo pinfo)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromPropertyInfo;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, pinfo);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumn>)this.MakeColumnFromPropertyInfo;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, pinfo);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.PropertyInfo, global::SolviRenSoftware.OLVColumn> MakeColumnFromPropertyInfoPropertyInfoFake = this.MakeColumnFromPropertyInfoPropertyInfo;
             if (MakeColumnFromPropertyInfoPropertyInfoFake != null)
@@ -423,13 +423,13 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.PostCreateColumns(ObjectListView olv)</summary>
         public override void PostCreateColumns(global::SolviRenSoftware.ObjectListView olv)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Being public, this member can be invoked directly, and the observer still
                 // records the call.
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView>)this.PostCreateColumns;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, olv);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView>)this.PostCreateColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, olv);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView> PostCreateColumnsObjectListViewFake = this.PostCreateColumnsObjectListView;
             if (PostCreateColumnsObjectListViewFake != null)
@@ -456,11 +456,11 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.ReplaceColumns(ObjectListView olv, IList&lt;OLVColumn&gt; columns)</summary>
         protected override void ReplaceColumns(global::SolviRenSoftware.ObjectListView olv, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVColumn> columns)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVColumn>>)this.ReplaceColumns;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, olv, columns);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVColumn>>)this.ReplaceColumns;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, olv, columns);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVColumn>> ReplaceColumnsObjectListViewIListOfOLVColumnFake = this.ReplaceColumnsObjectListViewIListOfOLVColumn;
             if (ReplaceColumnsObjectListViewIListOfOLVColumnFake != null)
@@ -489,13 +489,13 @@ namespace SolviRenSoftware.Fakes {
         /// <summary>Sets the stub of Generator.TryGenerateChildrenDelegates(TreeListView tlv, Type type)</summary>
         protected override void TryGenerateChildrenDelegates(global::SolviRenSoftware.TreeListView tlv, global::System.Type type)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Being protected, this member is reached only through calls made within the
                 // Generator hierarchy.
-                global::System.Delegate observerDelHandler1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Type>)this.TryGenerateChildrenDelegates;
-                observer1.Enter(typeof(global::SolviRenSoftware.Generator), observerDelHandler1, tlv, type);
+                global::System.Delegate observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Type>)this.TryGenerateChildrenDelegates;
+                observer.Enter(typeof(global::SolviRenSoftware.Generator), observedDelegate, tlv, type);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeListView, global::System.Type> TryGenerateChildrenDelegatesTreeListViewTypeFake = this.TryGenerateChildrenDelegatesTreeListViewType;
             if (TryGenerateChildrenDelegatesTreeListViewTypeFake != null)
