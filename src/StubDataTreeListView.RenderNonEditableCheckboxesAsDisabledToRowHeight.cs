@@ -29,26 +29,26 @@ namespace SolviRenSoftware.Fakes
                 // set path, so whatever it attaches is in place whichever branch later handles the
                 // access.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The true argument binds the getter. The setter below passes false for the
                     // same property name, so the observer receives a different delegate for each
                     // accessor.
-                    FakesDelegates.Func<bool> observer2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
+                    FakesDelegates.Func<bool> observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
                     // The observer is given ObjectListView, the type that declares the property,
                     // not StubDataTreeListView, so recorded calls are keyed by the declaring
                     // class.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
                 // The delegate field is read into a local once, so clearing it from another thread
                 // between the null check and the call cannot cause a NullReferenceException.
-                FakesDelegates.Func<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledGet;
-                if (behavior != null)
+                FakesDelegates.Func<bool> handler = this.RenderNonEditableCheckboxesAsDisabledGet;
+                if (handler != null)
                 {
                     // An assigned delegate takes precedence over ___callBase; the base getter is
                     // never consulted while one is set, even if ___callBase is true.
-                    return behavior();
+                    return handler();
                 }
                 // Reached only when no get delegate is assigned.
                 if (this.___callBase)
@@ -65,21 +65,21 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
+                    FakesDelegates.Action<bool> observedDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
                     // The new value is boxed to object for the observer, so a bool arrives as a
                     // boxed Boolean rather than as a typed argument.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<bool> behavior = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
-                if (behavior != null)
+                FakesDelegates.Action<bool> handler = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
+                if (handler != null)
                 {
                     // With a set delegate assigned, the base setter never runs and the real
                     // control keeps its previous value. A later get with ___callBase set and no
                     // get delegate therefore still returns that old value.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -103,23 +103,23 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetBackColor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate wraps this virtual method, so it dispatches to this override.
                 // Invoking it runs the whole stub again, observer step included, rather than going
                 // straight to Control.ResetBackColor.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetBackColor);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetBackColor);
                 // Reset methods report Control as the declaring type, since that is where they are
                 // introduced.
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetBackColor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetBackColor01;
+            if (handler != null)
             {
                 // With a delegate assigned, the base reset is skipped entirely, so the back colour
                 // stays as it was.
-                behavior();
+                handler();
             }
             else
             {
@@ -142,19 +142,19 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetCursor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // As with ResetBackColor, this delegate re-enters this override when invoked, not
                 // the base Control method.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetCursor);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetCursor);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetCursor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetCursor01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the cursor is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -176,19 +176,19 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetFont()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override through virtual dispatch, so invoking it
                 // repeats the observer notification.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetFont);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetFont);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetFont01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetFont01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the font is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -210,19 +210,19 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetForeColor()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetForeColor.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetForeColor);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetForeColor);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetForeColor01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetForeColor01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the fore colour is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -244,20 +244,20 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetRightToLeft()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetRightToLeft.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetRightToLeft);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetRightToLeft);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetRightToLeft01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetRightToLeft01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset. A later RightToLeft get that falls
                 // through to the base still reports the unreset value.
-                behavior();
+                handler();
             }
             else
             {
@@ -279,19 +279,19 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetText()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate binds to this override, so invoking it re-enters the stub rather
                 // than Control.ResetText.
-                FakesDelegates.Action observer2 = new FakesDelegates.Action(this.ResetText);
-                observer1.Enter(typeof(Control), (Delegate)observer2);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.ResetText);
+                observer.Enter(typeof(Control), (Delegate)observedDelegate);
             }
-            FakesDelegates.Action behavior = this.ResetText01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.ResetText01;
+            if (handler != null)
             {
                 // An assigned delegate replaces the base reset; the text is left unchanged.
-                behavior();
+                handler();
             }
             else
             {
@@ -316,20 +316,20 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under Control, which declares RightToLeft, even though the stub
                     // derives from DataTreeListView.
-                    FakesDelegates.Func<RightToLeft> observer2 = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
-                    observer1.Enter(typeof(Control), (Delegate)observer2);
+                    FakesDelegates.Func<RightToLeft> observedDelegate = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), (Delegate)observedDelegate);
                 }
                 // This is independent of the set delegate. Assigning only
                 // RightToLeftSetRightToLeft does not change what this getter returns.
-                FakesDelegates.Func<RightToLeft> behavior = this.RightToLeftGet;
-                if (behavior != null)
+                FakesDelegates.Func<RightToLeft> handler = this.RightToLeftGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -343,19 +343,19 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The enum value is boxed for the observer. An integer cast to RightToLeft
                     // outside its defined members passes through unchanged, because the stub does
                     // no validation on any path.
-                    FakesDelegates.Action<RightToLeft> observer2 = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
-                    observer1.Enter(typeof(Control), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RightToLeft> observedDelegate = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft));
+                    observer.Enter(typeof(Control), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RightToLeft> behavior = this.RightToLeftSetRightToLeft;
-                if (behavior != null)
+                FakesDelegates.Action<RightToLeft> handler = this.RightToLeftSetRightToLeft;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -383,20 +383,20 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under ListView, the type that declares RightToLeftLayout, not under
                     // ObjectListView.
-                    FakesDelegates.Func<bool> observer2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer1.Enter(typeof(ListView), (Delegate)observer2);
+                    FakesDelegates.Func<bool> observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
+                    observer.Enter(typeof(ListView), (Delegate)observedDelegate);
                 }
                 // The get and set delegates are separate fields, so a test that wants a consistent
                 // round trip has to assign both.
-                FakesDelegates.Func<bool> behavior = this.RightToLeftLayoutGet;
-                if (behavior != null)
+                FakesDelegates.Func<bool> handler = this.RightToLeftLayoutGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -410,18 +410,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<bool> observer2 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer1.Enter(typeof(ListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<bool> observedDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
+                    observer.Enter(typeof(ListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<bool> behavior = this.RightToLeftLayoutSetBoolean;
-                if (behavior != null)
+                FakesDelegates.Action<bool> handler = this.RightToLeftLayoutSetBoolean;
+                if (handler != null)
                 {
                     // With a delegate assigned the base setter is skipped, so the layout of the
                     // real control does not change.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -447,19 +447,19 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRootKeyValue();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValue.
-                    FakesDelegates.Func<object> observer2 = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<object> observedDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataTreeListView), "RootKeyValue", true, typeof(object));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<object> behavior = this.RootKeyValueGet;
-                if (behavior != null)
+                FakesDelegates.Func<object> handler = this.RootKeyValueGet;
+                if (handler != null)
                 {
                     // Whatever the delegate returns, including null, is handed to the caller
                     // unchanged.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -473,18 +473,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRootKeyValue();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<object> observer2 = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<object> observedDelegate = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataTreeListView), "RootKeyValue", false, typeof(object));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<object> behavior = this.RootKeyValueSetObject;
-                if (behavior != null)
+                FakesDelegates.Action<object> handler = this.RootKeyValueSetObject;
+                if (handler != null)
                 {
                     // A null value is forwarded as given. None of the three branches adds a null
                     // check of its own.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -510,17 +510,17 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRootKeyValueString();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under DataTreeListView, which declares RootKeyValueString.
-                    FakesDelegates.Func<string> observer2 = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<string> observedDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataTreeListView), "RootKeyValueString", true, typeof(string));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<string> behavior = this.RootKeyValueStringGet;
-                if (behavior != null)
+                FakesDelegates.Func<string> handler = this.RootKeyValueStringGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -534,18 +534,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRootKeyValueString();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<string> observer2 = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
-                    observer1.Enter(typeof(DataTreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<string> observedDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataTreeListView), "RootKeyValueString", false, typeof(string));
+                    observer.Enter(typeof(DataTreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<string> behavior = this.RootKeyValueStringSetString;
-                if (behavior != null)
+                FakesDelegates.Action<string> handler = this.RootKeyValueStringSetString;
+                if (handler != null)
                 {
                     // Null and empty strings are forwarded exactly as given; the stub neither
                     // converts nor rejects either one.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -573,20 +573,20 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRoots();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under TreeListView, which declares Roots, two levels above this
                     // stub's base class.
-                    FakesDelegates.Func<IEnumerable> observer2 = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
-                    observer1.Enter(typeof(TreeListView), (Delegate)observer2);
+                    FakesDelegates.Func<IEnumerable> observedDelegate = (FakesDelegates.Func<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable>), this, typeof(TreeListView), "Roots", true, typeof(IEnumerable));
+                    observer.Enter(typeof(TreeListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<IEnumerable> behavior = this.RootsGet;
-                if (behavior != null)
+                FakesDelegates.Func<IEnumerable> handler = this.RootsGet;
+                if (handler != null)
                 {
                     // The returned sequence is passed on as is; the stub neither enumerates it nor
                     // copies it.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -600,19 +600,19 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRoots();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer gets the same IEnumerable reference that the delegate or base
                     // later receives, so a lazily evaluated sequence is first enumerated by
                     // whichever of them reads it.
-                    FakesDelegates.Action<IEnumerable> observer2 = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
-                    observer1.Enter(typeof(TreeListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<IEnumerable> observedDelegate = (FakesDelegates.Action<IEnumerable>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable>), this, typeof(TreeListView), "Roots", false, typeof(IEnumerable));
+                    observer.Enter(typeof(TreeListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<IEnumerable> behavior = this.RootsSetIEnumerable;
-                if (behavior != null)
+                FakesDelegates.Action<IEnumerable> handler = this.RootsSetIEnumerable;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -640,20 +640,20 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The property's own type is a delegate, so the observer gets a Func that
                     // returns a RowFormatterDelegate, not the formatter itself.
-                    FakesDelegates.Func<RowFormatterDelegate> observer2 = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<RowFormatterDelegate> observedDelegate = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<RowFormatterDelegate> behavior = this.RowFormatterGet;
-                if (behavior != null)
+                FakesDelegates.Func<RowFormatterDelegate> handler = this.RowFormatterGet;
+                if (handler != null)
                 {
-                    // A null formatter returned by the behavior delegate reaches the caller
+                    // A null formatter returned by the handler delegate reaches the caller
                     // unchanged.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -667,18 +667,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowFormatter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<RowFormatterDelegate> observer2 = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RowFormatterDelegate> observedDelegate = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RowFormatterDelegate> behavior = this.RowFormatterSetRowFormatterDelegate;
-                if (behavior != null)
+                FakesDelegates.Action<RowFormatterDelegate> handler = this.RowFormatterSetRowFormatterDelegate;
+                if (handler != null)
                 {
                     // The formatter is passed to the test delegate without being invoked; nothing
                     // here calls it.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -704,18 +704,18 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowGetter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Reported under VirtualObjectListView, which declares RowGetter, rather than
                     // under any of the tree list types.
-                    FakesDelegates.Func<RowGetterDelegate> observer2 = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
-                    observer1.Enter(typeof(VirtualObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<RowGetterDelegate> observedDelegate = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<RowGetterDelegate> behavior = this.RowGetterGet;
-                if (behavior != null)
+                FakesDelegates.Func<RowGetterDelegate> handler = this.RowGetterGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -729,18 +729,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowGetter();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<RowGetterDelegate> observer2 = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
-                    observer1.Enter(typeof(VirtualObjectListView), (Delegate)observer2, (object)value);
+                    FakesDelegates.Action<RowGetterDelegate> observedDelegate = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
+                    observer.Enter(typeof(VirtualObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<RowGetterDelegate> behavior = this.RowGetterSetRowGetterDelegate;
-                if (behavior != null)
+                FakesDelegates.Action<RowGetterDelegate> handler = this.RowGetterSetRowGetterDelegate;
+                if (handler != null)
                 {
-                    // The getter delegate is forwarded without being called; with a behavior
+                    // The getter delegate is forwarded without being called; with a handler
                     // assigned, the real control never receives it.
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
@@ -766,16 +766,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<int> observer2 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2);
+                    FakesDelegates.Func<int> observedDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "RowHeight", true, typeof(int));
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate);
                 }
-                FakesDelegates.Func<int> behavior = this.RowHeightGet;
-                if (behavior != null)
+                FakesDelegates.Func<int> handler = this.RowHeightGet;
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -789,18 +789,18 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToRowHeight();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<int> observer2 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int));
+                    FakesDelegates.Action<int> observedDelegate = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "RowHeight", false, typeof(int));
                     // The int is boxed for the observer. Zero and negative heights reach the
                     // delegate and base unchanged, with no range check in the stub.
-                    observer1.Enter(typeof(ObjectListView), (Delegate)observer2, (object)value);
+                    observer.Enter(typeof(ObjectListView), (Delegate)observedDelegate, (object)value);
                 }
-                FakesDelegates.Action<int> behavior = this.RowHeightSetInt32;
-                if (behavior != null)
+                FakesDelegates.Action<int> handler = this.RowHeightSetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                 }
                 else
                 {
