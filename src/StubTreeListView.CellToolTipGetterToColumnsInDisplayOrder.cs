@@ -13,7 +13,7 @@ namespace SolviRenSoftware.Fakes {
     /// <summary>Stub type of SolviRenSoftware.TreeListView </summary>
     public partial class StubTreeListView : global::SolviRenSoftware.TreeListView, IStub<global::SolviRenSoftware.TreeListView>, IStub, IStubObservable, IPartialStub {
         
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.11.cs, src/StubTreeListView.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.InstanceBehaviorToMaximumSize.cs, src/StubTreeListView.cs
         /// <summary>
         /// Each public delegate field below, when non-null, replaces the matching member outright.
         /// It takes priority over both the base control and InstanceBehavior, and setting one back

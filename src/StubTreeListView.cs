@@ -680,7 +680,7 @@ namespace SolviRenSoftware.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Drawing.Point, bool> ShowHeaderRightClickMenuInt32Point;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowImagesOnSubItemsGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowImagesOnSubItemsSetBoolean;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowItemCountOnGroupsGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowItemCountOnGroupsSetBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowKeyboardCuesGet;
@@ -688,7 +688,7 @@ namespace SolviRenSoftware.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ShowOverlays01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ShowSortIndicator01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> ShowSortIndicatorOLVColumnSortOrder;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowSortIndicatorsGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowSortIndicatorsSetBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> SiteGet;
@@ -702,14 +702,14 @@ namespace SolviRenSoftware.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> SortOLVColumn;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder> SortOLVColumnSortOrder;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SortString;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SpaceBetweenGroupsGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SpaceBetweenGroupsSetInt32;
 #endif
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HyperlinkClickedEventArgs> StandardHyperlinkClickedProcessingHyperlinkClickedEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVListItem, int> StartCellEditOLVListItemInt32;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action TakeOwnershipOfObjects01;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> TintSortColumnGet;
@@ -717,11 +717,11 @@ namespace SolviRenSoftware.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
 #endif
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ToggleCheckObjectObject;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ToggleExpansionObject;
 #endif
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, SolviRenSoftware.OLVColumn> ToggleSubItemCheckBoxObjectOLVColumn;
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.20.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubTreeListView.ShowItemCountOnGroupsToTreeColumnRenderer.cs
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TopItemIndexGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> TopItemIndexSetInt32;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TreeListView.TreeRenderer> TreeColumnRendererGet;
