@@ -39,7 +39,7 @@ namespace SolviRenSoftware.Fakes
                     // Passing true binds the getter; the setter below passes false for the same
                     // property. The delegate is bound to this instance, and the observer receives
                     // it with the call.
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The type recorded is Control, where ContextMenu is declared, not
                     // StubTreeListView. Code that filters observed calls by type must use Control
@@ -50,7 +50,7 @@ namespace SolviRenSoftware.Fakes
                 // ___callBase, then the instance behavior. With both a delegate and ___callBase
                 // set, the base getter never runs.
                 FakesDelegates.Func<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.ContextMenu>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's result is returned unchanged. No part of the real getter runs
                     // on this path.
@@ -76,14 +76,14 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Passing false binds the setter rather than the getter.
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The incoming value is handed to the observer as object. A null menu is
                     // recorded as null.
                     observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuSetContextMenu;
-                if (((FakesDelegates.Action<System.Windows.Forms.ContextMenu>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate replaces the base setter entirely. The real control keeps its
                     // previous menu unless the delegate stores the value itself.
@@ -119,7 +119,7 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // This is recorded under Control, the declaring type, like ContextMenu.
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
@@ -127,7 +127,7 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripGet;
                 // A set delegate shadows ___callBase, so the base ContextMenuStrip is not read
                 // while one is assigned.
-                if (((FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)behavior) != null)
+                if (behavior != null)
                 {
                     return behavior();
                 }
@@ -145,14 +145,14 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // The new strip, possibly null, is passed to the observer before any path
                     // applies it.
                     observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripSetContextMenuStrip;
-                if (((FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)behavior) != null)
+                if (behavior != null)
                 {
                     // Only the delegate sees the value on this path; the base property is left as
                     // it was.
@@ -189,14 +189,14 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The property is bound on ObjectListView, the class that declares
                     // CopySelectionOnControlC, not on Control.
-                    FakesDelegates.Func<global::System.Boolean> value = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<global::System.Boolean> value = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, new Type[] {
                             typeof(global::System.Boolean)});
                     // Observers see this call under ObjectListView. The menu and cursor members
                     // are recorded under Control.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
                 }
                 FakesDelegates.Func<global::System.Boolean> behavior = this.CopySelectionOnControlCGet;
-                if (((FakesDelegates.Func<global::System.Boolean>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's bool is returned as is. With a delegate set, the base flag is
                     // never consulted.
@@ -216,14 +216,14 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::System.Boolean> behaviorValue = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<global::System.Boolean> behaviorValue = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, new Type[] {
                             typeof(global::System.Boolean)});
                     // The bool is boxed to object for the observer. The recorded value is a copy
                     // taken at entry.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
                 }
                 FakesDelegates.Action<global::System.Boolean> behavior = this.CopySelectionOnControlCSetBoolean;
-                if (((FakesDelegates.Action<global::System.Boolean>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate alone handles the write, so the real control's copy shortcut
                     // setting stays unchanged unless the delegate sets it.
@@ -268,7 +268,7 @@ namespace SolviRenSoftware.Fakes
             // A delegate stored in CreateAccessibilityInstance01 replaces the base factory. The
             // accessible object the control uses is whatever it returns.
             FakesDelegates.Func<System.Windows.Forms.AccessibleObject> behavior = this.CreateAccessibilityInstance01;
-            if (((FakesDelegates.Func<System.Windows.Forms.AccessibleObject>)behavior) != null)
+            if (behavior != null)
             {
                 return behavior();
             }
@@ -305,7 +305,7 @@ namespace SolviRenSoftware.Fakes
                 observer.Enter(typeof(System.Windows.Forms.Control), value);
             }
             FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> behavior = this.CreateControlsInstance01;
-            if (((FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>)behavior) != null)
+            if (behavior != null)
             {
                 // The collection returned here is the one handed back to the caller of
                 // CreateControlsInstance. The base collection is never built on this path.
@@ -345,7 +345,7 @@ namespace SolviRenSoftware.Fakes
                 observer.Enter(typeof(System.Windows.Forms.ListView), value);
             }
             FakesDelegates.Action behavior = this.CreateHandle01;
-            if (((FakesDelegates.Action)behavior) != null)
+            if (behavior != null)
             {
                 // When a delegate is set, the base CreateHandle does not run. Unless the delegate
                 // calls it, no native window is created by this call.
@@ -383,12 +383,12 @@ namespace SolviRenSoftware.Fakes
                 {
                     // CreateParams is read-only, so only a getter is bound and no setter delegate
                     // exists. It is recorded under ListView.
-                    FakesDelegates.Func<System.Windows.Forms.CreateParams> value = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.CreateParams> value = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", true, new Type[] {
                             typeof(System.Windows.Forms.CreateParams)});
                     observer.Enter(typeof(System.Windows.Forms.ListView), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.CreateParams> behavior = this.CreateParamsGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.CreateParams>)behavior) != null)
+                if (behavior != null)
                 {
                     // The CreateParams returned by the delegate is used in place of the base one,
                     // with no merging with base values.
@@ -422,13 +422,13 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, the declaring type of Cursor.
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.CursorGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Cursor>)behavior) != null)
+                if (behavior != null)
                 {
                     // A set delegate decides the cursor returned, ahead of ___callBase.
                     return behavior();
@@ -445,12 +445,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.Cursor> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.Cursor> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", false, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.Cursor> behavior = this.CursorSetCursor;
-                if (((FakesDelegates.Action<System.Windows.Forms.Cursor>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate replaces the base setter. The real control's cursor changes
                     // only if the delegate sets it.
@@ -485,12 +485,12 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // The property is bound on ObjectListView, which declares CustomSorter.
-                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> value = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> value = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", true, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
                 }
                 FakesDelegates.Func<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterGet;
-                if (((FakesDelegates.Func<SolviRenSoftware.SortDelegate>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's SortDelegate, which may be null, is returned without
                     // consulting the base.
@@ -510,14 +510,14 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> behaviorValue = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> behaviorValue = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", false, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
                     // The sorter is passed to the observer as object before it is applied. A null
                     // sorter is recorded as null.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
                 }
                 FakesDelegates.Action<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterSetSortDelegate;
-                if (((FakesDelegates.Action<SolviRenSoftware.SortDelegate>)behavior) != null)
+                if (behavior != null)
                 {
                     // Only the delegate receives the sorter on this path; the base property keeps
                     // its previous sorter.
@@ -564,7 +564,7 @@ namespace SolviRenSoftware.Fakes
             }
             // The stub delegate for DefWndProc is held in DefWndProcMessageRef.
             FakesDelegates.RefAction<System.Windows.Forms.Message> behavior = this.DefWndProcMessageRef;
-            if (((FakesDelegates.RefAction<System.Windows.Forms.Message>)behavior) != null)
+            if (behavior != null)
             {
                 // The delegate gets m by reference. Any change it makes, such as to Result, flows
                 // back to the caller.
@@ -609,13 +609,13 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, where DefaultCursor is declared.
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.DefaultCursorGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Cursor>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's cursor replaces the base default entirely.
                     return behavior();
@@ -649,12 +649,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ImeMode> value = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ImeMode> value = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, new Type[] {
                             typeof(System.Windows.Forms.ImeMode)});
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.ImeMode> behavior = this.DefaultImeModeGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.ImeMode>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's ImeMode is returned as is, including values the base would
                     // not produce.
@@ -688,12 +688,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultMarginGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Padding>)behavior) != null)
+                if (behavior != null)
                 {
                     // Padding is a struct, so the caller receives a copy of the delegate's result.
                     return behavior();
@@ -725,12 +725,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMaximumSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                if (behavior != null)
                 {
                     // Size is a struct, so the value returned here is a copy.
                     return behavior();
@@ -763,12 +763,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMinimumSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's Size is returned without combining it with the base minimum.
                     return behavior();
@@ -799,12 +799,12 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
                     observer.Enter(typeof(System.Windows.Forms.Control), value);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultPaddingGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Padding>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's Padding replaces the base default padding outright.
                     return behavior();
@@ -837,12 +837,12 @@ namespace SolviRenSoftware.Fakes
                 {
                     // DefaultSize is recorded under ListView. DefaultMargin, DefaultPadding and
                     // the other default sizes use Control.
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.ListView), value);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                if (behavior != null)
                 {
                     // The delegate's Size is returned as is; the base ListView default is not
                     // read.

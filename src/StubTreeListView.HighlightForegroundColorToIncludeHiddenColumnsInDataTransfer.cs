@@ -100,7 +100,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // While a delegate is set, the base setter is skipped. The control's own
                     // colour keeps its previous value unless the delegate assigns it.
-                    body((global::System.Drawing.Color)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -204,7 +204,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Taking this branch leaves the base hit location unchanged, so a later get
                     // without a getter delegate still returns the old base value.
-                    body((global::SolviRenSoftware.HitTestLocation)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -268,7 +268,7 @@ namespace SolviRenSoftware.Fakes
                     // A setter delegate here stops the base from storing the extended location.
                     // Getter and setter delegates usually need to be supplied together to keep
                     // reads consistent.
-                    body((global::SolviRenSoftware.HitTestLocationEx)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -332,7 +332,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The base index is not updated on this path, so any base code that reads its
                     // own stored column index sees the previous value.
-                    body((int)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -434,7 +434,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The base style is not changed on this path, so reads without a getter
                     // delegate keep returning the earlier style.
-                    body((global::SolviRenSoftware.HotItemStyle)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -496,7 +496,7 @@ namespace SolviRenSoftware.Fakes
                 var body = HotRowIndexSetInt32;
                 if ((object)body != null)
                 {
-                    body((int)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -562,7 +562,7 @@ namespace SolviRenSoftware.Fakes
                 if ((object)body != null)
                 {
                     // The base keeps its previous hyperlink style while a setter delegate is set.
-                    body((global::SolviRenSoftware.HyperlinkStyle)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -632,7 +632,7 @@ namespace SolviRenSoftware.Fakes
                 var body = ImeModeBaseSetImeMode;
                 if ((object)body != null)
                 {
-                    body((global::System.Windows.Forms.ImeMode)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -701,7 +701,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // With a delegate set, the base flag keeps its prior value, so any base-class
                     // code that reads its own field does not see this assignment.
-                    body((bool)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {
@@ -768,7 +768,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Supplying this delegate without a matching getter delegate lets reads fall
                     // through to the base, which still holds the old value.
-                    body((bool)value);
+                    body(value);
                 }
                 else if (___callBase)
                 {

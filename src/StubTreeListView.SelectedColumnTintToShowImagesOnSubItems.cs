@@ -47,11 +47,11 @@ namespace SolviRenSoftware.Fakes
                 // With ___callBase set and no delegate, the real ObjectListView getter runs, with
                 // all of its side effects on the live control.
                 if (this.___callBase)
-                    return (global::System.Drawing.Color)(base.SelectedColumnTint);
+                    return base.SelectedColumnTint;
                 // The name passed here follows the "get_" accessor convention and must match the
                 // property. The instance behaviour uses it to report which member had no handler,
                 // or to pick a value for it.
-                return ((global::System.Drawing.Color)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::System.Drawing.Color>(this, "get_SelectedColumnTint"));
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::System.Drawing.Color>(this, "get_SelectedColumnTint");
             }
             set
             {
@@ -101,8 +101,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (int)(base.SelectedIndex);
-                return ((int)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, int>(this, "get_SelectedIndex"));
+                    return base.SelectedIndex;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, int>(this, "get_SelectedIndex");
             }
             set
             {
@@ -141,8 +141,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (global::SolviRenSoftware.OLVListItem)(base.SelectedItem);
-                return ((global::SolviRenSoftware.OLVListItem)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::SolviRenSoftware.OLVListItem>(this, "get_SelectedItem"));
+                    return base.SelectedItem;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::SolviRenSoftware.OLVListItem>(this, "get_SelectedItem");
             }
             set
             {
@@ -220,8 +220,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (global::System.Collections.IList)(base.SelectedObjects);
-                return ((global::System.Collections.IList)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::System.Collections.IList>(this, "get_SelectedObjects"));
+                    return base.SelectedObjects;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::System.Collections.IList>(this, "get_SelectedObjects");
             }
             set
             {
@@ -260,8 +260,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (global::SolviRenSoftware.IDecoration)(base.SelectedRowDecoration);
-                return ((global::SolviRenSoftware.IDecoration)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::SolviRenSoftware.IDecoration>(this, "get_SelectedRowDecoration"));
+                    return base.SelectedRowDecoration;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, global::SolviRenSoftware.IDecoration>(this, "get_SelectedRowDecoration");
             }
             set
             {
@@ -368,8 +368,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (bool)(base.ShowCommandMenuOnRightClick);
-                return ((bool)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowCommandMenuOnRightClick"));
+                    return base.ShowCommandMenuOnRightClick;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowCommandMenuOnRightClick");
             }
             set
             {
@@ -405,8 +405,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (bool)(base.ShowFocusCues);
-                return ((bool)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowFocusCues"));
+                    return base.ShowFocusCues;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowFocusCues");
             }
         }
 
@@ -427,8 +427,8 @@ namespace SolviRenSoftware.Fakes
                 // The base call goes to the VirtualObjectListView version of ShowGroups, not the
                 // ObjectListView one.
                 if (this.___callBase)
-                    return (bool)(base.ShowGroups);
-                return ((bool)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowGroups"));
+                    return base.ShowGroups;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowGroups");
             }
             set
             {
@@ -465,8 +465,8 @@ namespace SolviRenSoftware.Fakes
                 if (callDelegate != null)
                     return callDelegate();
                 if (this.___callBase)
-                    return (bool)(base.ShowImagesOnSubItems);
-                return ((bool)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowImagesOnSubItems"));
+                    return base.ShowImagesOnSubItems;
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubTreeListView, bool>(this, "get_ShowImagesOnSubItems");
             }
             set
             {

@@ -49,7 +49,7 @@ namespace SolviRenSoftware.Fakes
                 // This is the last resort. The value comes from the instance behaviour, keyed by
                 // the CLR accessor name "get_TriStateCheckBoxes". The string must be renamed along
                 // with the property, or the key no longer matches the accessor.
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_TriStateCheckBoxes");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_TriStateCheckBoxes");
             }
             set
             {
@@ -76,7 +76,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.TriStateCheckBoxes = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_TriStateCheckBoxes");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_TriStateCheckBoxes");
             }
         }
 
@@ -102,7 +102,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UnfocusedHighlightBackgroundColor;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, Color>((StubTreeListView) this, "get_UnfocusedHighlightBackgroundColor");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, Color>(this, "get_UnfocusedHighlightBackgroundColor");
             }
             set
             {
@@ -119,7 +119,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UnfocusedHighlightBackgroundColor = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UnfocusedHighlightBackgroundColor");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UnfocusedHighlightBackgroundColor");
             }
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace SolviRenSoftware.Fakes
                 // on the non-default colour property have no effect on this result.
                 if (this.___callBase)
                     return base.UnfocusedHighlightBackgroundColorOrDefault;
-                return ((IStub)this).InstanceBehavior.Result<StubTreeListView, Color>((StubTreeListView)this, "get_UnfocusedHighlightBackgroundColorOrDefault");
+                return ((IStub)this).InstanceBehavior.Result<StubTreeListView, Color>(this, "get_UnfocusedHighlightBackgroundColorOrDefault");
             }
         }
 
@@ -169,7 +169,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UnfocusedHighlightForegroundColor;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, Color>((StubTreeListView) this, "get_UnfocusedHighlightForegroundColor");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, Color>(this, "get_UnfocusedHighlightForegroundColor");
             }
             set
             {
@@ -186,7 +186,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UnfocusedHighlightForegroundColor = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UnfocusedHighlightForegroundColor");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UnfocusedHighlightForegroundColor");
             }
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UnfocusedHighlightForegroundColorOrDefault;
-                return ((IStub)this).InstanceBehavior.Result<StubTreeListView, Color>((StubTreeListView)this, "get_UnfocusedHighlightForegroundColorOrDefault");
+                return ((IStub)this).InstanceBehavior.Result<StubTreeListView, Color>(this, "get_UnfocusedHighlightForegroundColorOrDefault");
             }
         }
 
@@ -232,7 +232,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UpdateSpaceFillingColumnsWhenDraggingColumnDivider;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
             }
             set
             {
@@ -249,7 +249,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UpdateSpaceFillingColumnsWhenDraggingColumnDivider = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UpdateSpaceFillingColumnsWhenDraggingColumnDivider");
             }
         }
 
@@ -272,7 +272,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UseAlternatingBackColors;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_UseAlternatingBackColors");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_UseAlternatingBackColors");
             }
             set
             {
@@ -289,7 +289,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UseAlternatingBackColors = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UseAlternatingBackColors");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UseAlternatingBackColors");
             }
         }
 
@@ -312,7 +312,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UseFilterIndicator;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_UseFilterIndicator");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_UseFilterIndicator");
             }
             set
             {
@@ -329,7 +329,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UseFilterIndicator = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UseFilterIndicator");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UseFilterIndicator");
             }
         }
 
@@ -352,7 +352,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UseFiltering;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_UseFiltering");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_UseFiltering");
             }
             set
             {
@@ -369,7 +369,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UseFiltering = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UseFiltering");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UseFiltering");
             }
         }
 
@@ -397,7 +397,7 @@ namespace SolviRenSoftware.Fakes
                     return func1();
                 if (this.___callBase)
                     return base.UseWaitCursorWhenExpanding;
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>((StubTreeListView) this, "get_UseWaitCursorWhenExpanding");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, bool>(this, "get_UseWaitCursorWhenExpanding");
             }
             set
             {
@@ -414,7 +414,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.UseWaitCursorWhenExpanding = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_UseWaitCursorWhenExpanding");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_UseWaitCursorWhenExpanding");
             }
         }
 
@@ -443,7 +443,7 @@ namespace SolviRenSoftware.Fakes
                     return base.VirtualListDataSource;
                 // With neither a delegate nor ___callBase, the data source returned is whatever
                 // the instance behaviour produces for "get_VirtualListDataSource".
-                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, IVirtualListDataSource>((StubTreeListView) this, "get_VirtualListDataSource");
+                return ((IStub) this).InstanceBehavior.Result<StubTreeListView, IVirtualListDataSource>(this, "get_VirtualListDataSource");
             }
             set
             {
@@ -464,7 +464,7 @@ namespace SolviRenSoftware.Fakes
                 else if (this.___callBase)
                     base.VirtualListDataSource = value;
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>((StubTreeListView) this, "set_VirtualListDataSource");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubTreeListView>(this, "set_VirtualListDataSource");
             }
         }
     }

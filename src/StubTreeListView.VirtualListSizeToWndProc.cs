@@ -81,7 +81,7 @@ namespace SolviRenSoftware.Fakes
                 // Message is a struct, so the observer receives a boxed copy of m as it was on
                 // entry. Changes made later by the delegate, the base method or the behaviour do
                 // not show in that record.
-                FakesDelegates.RefAction<System.Windows.Forms.Message> fd = ((FakesDelegates.RefAction<System.Windows.Forms.Message>)(new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.WndProc)));
+                FakesDelegates.RefAction<System.Windows.Forms.Message> fd = new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.WndProc);
                 observer.Enter(typeof(ObjectListView), fd, m);
             }
             FakesDelegates.RefAction<System.Windows.Forms.Message> d = this.WndProcMessageRef;

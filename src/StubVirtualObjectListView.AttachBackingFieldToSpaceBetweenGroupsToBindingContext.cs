@@ -328,7 +328,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The base property is read only on this path, after the observer has already
                     // been told of the call.
-                    return (global::System.Drawing.Point)base.AutoScrollOffset;
+                    return base.AutoScrollOffset;
                 }
                 // Reached only when there is no delegate and ___callBase is false. The behavior
                 // receives the accessor name get_AutoScrollOffset and decides the Point to return.
@@ -355,7 +355,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // With a delegate set, the value goes only to the delegate; the real control's
                     // AutoScrollOffset is not changed, whatever ___callBase is.
-                    action((global::System.Drawing.Point)value);
+                    action(value);
                 }
                 else
                 {
@@ -364,7 +364,7 @@ namespace SolviRenSoftware.Fakes
                     // set_AutoScrollOffset.
                     if (___callBase)
                     {
-                        base.AutoScrollOffset = ((global::System.Drawing.Point)value);
+                        base.AutoScrollOffset = value;
                         // The return ends the setter, so a write forwarded to the base is not also
                         // reported to the behavior.
                         return;
@@ -402,7 +402,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (___callBase)
                 {
-                    return (bool)base.AutoSize;
+                    return base.AutoSize;
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, bool>(this, "get_AutoSize");
             }
@@ -422,7 +422,7 @@ namespace SolviRenSoftware.Fakes
                 if (action != null)
                 {
                     // Routing the write to the delegate skips the base setter entirely.
-                    action((bool)value);
+                    action(value);
                 }
                 else
                 {
@@ -431,7 +431,7 @@ namespace SolviRenSoftware.Fakes
                     // where later writes go.
                     if (___callBase)
                     {
-                        base.AutoSize = ((bool)value);
+                        base.AutoSize = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_AutoSize");
@@ -466,7 +466,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // With ___callBase true, the colour read from the real control is returned and
                     // the behavior is not asked.
-                    return (global::System.Drawing.Color)base.BackColor;
+                    return base.BackColor;
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, global::System.Drawing.Color>(this, "get_BackColor");
             }
@@ -487,13 +487,13 @@ namespace SolviRenSoftware.Fakes
                 action = BackColorSetColor;
                 if (action != null)
                 {
-                    action((global::System.Drawing.Color)value);
+                    action(value);
                 }
                 else
                 {
                     if (___callBase)
                     {
-                        base.BackColor = ((global::System.Drawing.Color)value);
+                        base.BackColor = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_BackColor");
@@ -526,7 +526,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (___callBase)
                 {
-                    return (global::System.Drawing.Image)base.BackgroundImage;
+                    return base.BackgroundImage;
                 }
                 // With no delegate and no base call, the Image comes from the behavior for
                 // get_BackgroundImage.
@@ -547,13 +547,13 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The Image reference passed to the setter goes to the delegate unchanged, and
                     // this code never disposes it.
-                    action((global::System.Drawing.Image)value);
+                    action(value);
                 }
                 else
                 {
                     if (___callBase)
                     {
-                        base.BackgroundImage = ((global::System.Drawing.Image)value);
+                        base.BackgroundImage = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_BackgroundImage");
@@ -588,7 +588,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (___callBase)
                 {
-                    return (global::System.Windows.Forms.ImageLayout)base.BackgroundImageLayout;
+                    return base.BackgroundImageLayout;
                 }
                 // An ImageLayout value comes from the behavior when neither a delegate nor
                 // ___callBase applies.
@@ -607,7 +607,7 @@ namespace SolviRenSoftware.Fakes
                 action = BackgroundImageLayoutSetImageLayout;
                 if (action != null)
                 {
-                    action((global::System.Windows.Forms.ImageLayout)value);
+                    action(value);
                 }
                 else
                 {
@@ -615,7 +615,7 @@ namespace SolviRenSoftware.Fakes
                     {
                         // Forwarding to the base sets the real control's layout to the same
                         // ImageLayout value.
-                        base.BackgroundImageLayout = ((global::System.Windows.Forms.ImageLayout)value);
+                        base.BackgroundImageLayout = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_BackgroundImageLayout");
@@ -648,7 +648,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (___callBase)
                 {
-                    return (global::System.Windows.Forms.ImageList)base.BaseSmallImageList;
+                    return base.BaseSmallImageList;
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, global::System.Windows.Forms.ImageList>(this, "get_BaseSmallImageList");
             }
@@ -669,7 +669,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // A null ImageList is passed to the delegate like any other value; this setter
                     // does not test it.
-                    action((global::System.Windows.Forms.ImageList)value);
+                    action(value);
                 }
                 else
                 {
@@ -677,7 +677,7 @@ namespace SolviRenSoftware.Fakes
                     // the real setter and the behavior's VoidResult.
                     if (___callBase)
                     {
-                        base.BaseSmallImageList = ((global::System.Windows.Forms.ImageList)value);
+                        base.BaseSmallImageList = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_BaseSmallImageList");
@@ -710,7 +710,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The base getter's result is returned when the stub calls the base and no
                     // BindingContextGet is set.
-                    return (global::System.Windows.Forms.BindingContext)base.BindingContext;
+                    return base.BindingContext;
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, global::System.Windows.Forms.BindingContext>(this, "get_BindingContext");
             }
@@ -731,7 +731,7 @@ namespace SolviRenSoftware.Fakes
                 {
                     // A delegate set by the test receives the BindingContext, and the real
                     // control's BindingContext stays as it was.
-                    action((global::System.Windows.Forms.BindingContext)value);
+                    action(value);
                 }
                 else
                 {
@@ -739,7 +739,7 @@ namespace SolviRenSoftware.Fakes
                     {
                         // Only this branch changes the real control's BindingContext; the return
                         // after it keeps set_BindingContext from also going to the behavior.
-                        base.BindingContext = ((global::System.Windows.Forms.BindingContext)value);
+                        base.BindingContext = value;
                         return;
                     }
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubVirtualObjectListView>(this, "set_BindingContext");

@@ -52,7 +52,7 @@ namespace SolviRenSoftware.Fakes {
                 // The last resort when there is no delegate and no base call: the instance
                 // behavior decides the value for the name "get_HyperlinkStyle", using this stub as
                 // context.
-                return ((global::SolviRenSoftware.HyperlinkStyle)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::SolviRenSoftware.HyperlinkStyle>(this, "get_HyperlinkStyle")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::SolviRenSoftware.HyperlinkStyle>(this, "get_HyperlinkStyle");
             }
             set {
                 // The setter repeats the getter's steps. The observer receives the incoming value
@@ -110,7 +110,7 @@ namespace SolviRenSoftware.Fakes {
                 }
                 // The behavior is asked under the accessor name "get_ImeModeBase", the property's
                 // name with the get_ prefix, matching the names used by the other members.
-                return ((global::System.Windows.Forms.ImeMode)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::System.Windows.Forms.ImeMode>(this, "get_ImeModeBase")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::System.Windows.Forms.ImeMode>(this, "get_ImeModeBase");
             }
             set {
                 this.AttachBackingFieldToImeModeBase();
@@ -157,7 +157,7 @@ namespace SolviRenSoftware.Fakes {
                 }
                 // The value comes from the instance behavior only when both the getter delegate is
                 // null and ___callBase is false.
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IncludeColumnHeadersInCopy")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IncludeColumnHeadersInCopy");
             }
             set {
                 this.AttachBackingFieldToIncludeColumnHeadersInCopy();
@@ -204,7 +204,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IncludeHiddenColumnsInDataTransfer;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IncludeHiddenColumnsInDataTransfer")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IncludeHiddenColumnsInDataTransfer");
             }
             set {
                 this.AttachBackingFieldToIncludeHiddenColumnsInDataTransfer();
@@ -307,7 +307,7 @@ namespace SolviRenSoftware.Fakes {
                 }
                 // With no delegate and no base call, "get_IsCellEditing" is what the behavior
                 // receives.
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsCellEditing")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsCellEditing");
             }
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IsDesignMode;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsDesignMode")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsDesignMode");
             }
         }
         /// <summary>
@@ -353,7 +353,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IsFiltering;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsFiltering")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsFiltering");
             }
         }
         /// <summary>
@@ -378,7 +378,7 @@ namespace SolviRenSoftware.Fakes {
             }
             // Methods are reported to the behavior under their plain name, "IsInputChar", while
             // properties use get_ and set_ names.
-            return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "IsInputChar")));
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "IsInputChar");
         }
         /// <summary>
         /// IsInputKey is recorded against ListView, where this override is declared, and keyData is
@@ -400,7 +400,7 @@ namespace SolviRenSoftware.Fakes {
             if (___callBase) {
                 return base.IsInputKey(keyData);
             }
-            return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "IsInputKey")));
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "IsInputKey");
         }
         /// <summary>
         /// IsSearchOnSortColumn is a settable ObjectListView bool property with the same
@@ -423,7 +423,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IsSearchOnSortColumn;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSearchOnSortColumn")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSearchOnSortColumn");
             }
             set {
                 this.AttachBackingFieldToIsSearchOnSortColumn();
@@ -465,7 +465,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IsSimpleDragSource;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSimpleDragSource")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSimpleDragSource");
             }
             set {
                 this.AttachBackingFieldToIsSimpleDragSource();
@@ -508,7 +508,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.IsSimpleDropSink;
                 }
-                return ((bool)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSimpleDropSink")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, bool>(this, "get_IsSimpleDropSink");
             }
             set {
                 this.AttachBackingFieldToIsSimpleDropSink();
@@ -552,7 +552,7 @@ namespace SolviRenSoftware.Fakes {
                 if (___callBase) {
                     return base.LastSortColumn;
                 }
-                return ((global::SolviRenSoftware.OLVColumn)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::SolviRenSoftware.OLVColumn>(this, "get_LastSortColumn")));
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubVirtualObjectListView, global::SolviRenSoftware.OLVColumn>(this, "get_LastSortColumn");
             }
             set {
                 this.AttachBackingFieldToLastSortColumn();

@@ -31,7 +31,7 @@ namespace SolviRenSoftware.Fakes
                 // The observer is read fresh on each call, so setting or clearing it during a test
                 // takes effect on the next access without any other step.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     // The true argument binds the getter of LastSortOrder, and the type passed is
                     // ObjectListView, where the property is declared, not the stub's direct base
@@ -66,7 +66,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToLastSortOrder();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     // The false argument binds the setter rather than the getter of the same
                     // property, so the observer can tell a read from a write.
@@ -106,7 +106,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Layout.LayoutEngine> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Layout.LayoutEngine>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Layout.LayoutEngine>), this, typeof(global::System.Windows.Forms.Control), "LayoutEngine", true, typeof(global::System.Windows.Forms.Layout.LayoutEngine))));
                     // The type passed is Control, where LayoutEngine is declared, even though the
@@ -139,7 +139,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToListFilter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IListFilter> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IListFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IListFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ListFilter", true, typeof(global::SolviRenSoftware.IListFilter))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
@@ -163,7 +163,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToListFilter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IListFilter> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IListFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IListFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ListFilter", false, typeof(global::SolviRenSoftware.IListFilter))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback, value);
@@ -193,7 +193,7 @@ namespace SolviRenSoftware.Fakes
             // Item creation for one row index goes through the same steps as the properties, but
             // the observer gets a delegate to this method instead of a bound property.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 // The callback points at this override, not at the base method, so invoking it
                 // from an observer runs this whole sequence again, including a second call to
@@ -234,7 +234,7 @@ namespace SolviRenSoftware.Fakes
                 // here that has one.
                 this.AttachBackingFieldToMaximumSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MaximumSize", true, typeof(global::System.Drawing.Size))));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callback);
@@ -261,7 +261,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToMaximumSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MaximumSize", false, typeof(global::System.Drawing.Size))));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callback, value);
@@ -293,7 +293,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToMinimumSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MinimumSize", true, typeof(global::System.Drawing.Size))));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callback);
@@ -317,7 +317,7 @@ namespace SolviRenSoftware.Fakes
                 // happens even when a hook then takes the write.
                 this.AttachBackingFieldToMinimumSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(global::System.Windows.Forms.Control), "MinimumSize", false, typeof(global::System.Drawing.Size))));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), callback, value);
@@ -347,7 +347,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToModelFilter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     // The getter is bound on ObjectListView, the type that declares ModelFilter,
                     // which is how the observer tells this call apart from ListFilter.
@@ -369,7 +369,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToModelFilter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ModelFilter", false, typeof(global::SolviRenSoftware.IModelFilter))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback, value);
@@ -398,7 +398,7 @@ namespace SolviRenSoftware.Fakes
             // Invalidation notices pass the affected rectangle through the same steps, so a test
             // can record or absorb every repaint request the control makes.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 // Like MakeListViewItem, the callback refers to this override, so an observer that
                 // invokes it goes through this method again.
@@ -432,7 +432,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToObjects();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "Objects", true, typeof(global::System.Collections.IEnumerable))));
                     observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), callback);
@@ -458,7 +458,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToObjects();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "Objects", false, typeof(global::System.Collections.IEnumerable))));
                     observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), callback, value);
@@ -489,7 +489,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.ObjectListView), "ObjectsForClustering", true, typeof(global::System.Collections.IEnumerable))));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback);
@@ -515,7 +515,7 @@ namespace SolviRenSoftware.Fakes
             // This and the following On methods are event raisers; each can be watched, replaced
             // by a hook that takes the same event arguments, or sent to the base.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs>(this.OnAfterLabelEdit);
                 // The type passed is ListView, where OnAfterLabelEdit is declared; the event
@@ -545,7 +545,7 @@ namespace SolviRenSoftware.Fakes
         {
             // The auto-size change notice goes through the same steps, reported under Control.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnAutoSizeChanged);
                 observer.Enter(typeof(global::System.Windows.Forms.Control), callback, e);
@@ -572,7 +572,7 @@ namespace SolviRenSoftware.Fakes
             // Back color changes are routed like auto-size changes, with their own
             // OnBackColorChangedEventArgs hook.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnBackColorChanged);
                 observer.Enter(typeof(global::System.Windows.Forms.Control), callback, e);
@@ -598,7 +598,7 @@ namespace SolviRenSoftware.Fakes
             // Background image changes are reported under ListView, where this override is
             // declared, not under Control.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnBackgroundImageChanged);
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), callback, e);
@@ -624,7 +624,7 @@ namespace SolviRenSoftware.Fakes
             // Background image layout changes are reported under Control, unlike the image change
             // above, because that is the declaring type here.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnBackgroundImageLayoutChanged);
                 observer.Enter(typeof(global::System.Windows.Forms.Control), callback, e);
@@ -651,7 +651,7 @@ namespace SolviRenSoftware.Fakes
             // The start of a label edit is routed like the end, with its own
             // OnBeforeLabelEditLabelEditEventArgs hook and the "OnBeforeLabelEdit" fallback name.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs>(this.OnBeforeLabelEdit);
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), callback, e);
@@ -678,7 +678,7 @@ namespace SolviRenSoftware.Fakes
             // Binding context changes take the same steps; the fallback behavior is looked up
             // under "OnBindingContextChanged".
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(observer)) != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnBindingContextChanged);
                 observer.Enter(typeof(global::System.Windows.Forms.Control), callback, e);

@@ -43,10 +43,10 @@ namespace SolviRenSoftware.Fakes
                 if (callback_ != null) return callback_();
                 // Reached only when no getter delegate is set. It forwards to the real control's
                 // implementation.
-                if (___callBase) return (SolviRenSoftware.IModelFilter)base.AdditionalFilter;
+                if (___callBase) return base.AdditionalFilter;
                 // Fallback when neither a delegate nor forwarding applies. The instance behavior
                 // decides the result, keyed by the accessor name.
-                return (SolviRenSoftware.IModelFilter)((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, SolviRenSoftware.IModelFilter>(this, "get_AdditionalFilter");
+                return ((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, SolviRenSoftware.IModelFilter>(this, "get_AdditionalFilter");
             }
             set
             {
@@ -133,7 +133,7 @@ namespace SolviRenSoftware.Fakes
                 // Forwarding uses the base calculation of the alternate row colour, including
                 // whatever default it substitutes.
                 if (___callBase) return base.AlternateRowBackColorOrDefault;
-                return (Color)((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, Color>(this, "get_AlternateRowBackColorOrDefault");
+                return ((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, Color>(this, "get_AlternateRowBackColorOrDefault");
             }
         }
         /// <summary>Sets the stub of ObjectListView.get_AlwaysGroupByColumn()</summary>
@@ -147,7 +147,7 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<OLVColumn> callback_ = AlwaysGroupByColumnGet;
                 if (callback_ != null) return callback_();
                 if (___callBase) return base.AlwaysGroupByColumn;
-                return (OLVColumn)((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, OLVColumn>(this, "get_AlwaysGroupByColumn");
+                return ((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, OLVColumn>(this, "get_AlwaysGroupByColumn");
             }
             set
             {
@@ -171,7 +171,7 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<SortOrder> callback_ = AlwaysGroupBySortOrderGet;
                 if (callback_ != null) return callback_();
                 if (___callBase) return base.AlwaysGroupBySortOrder;
-                return (SortOrder)((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, SortOrder>(this, "get_AlwaysGroupBySortOrder");
+                return ((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, SortOrder>(this, "get_AlwaysGroupBySortOrder");
             }
             set
             {
@@ -195,7 +195,7 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<AnchorStyles> callback_ = AnchorGet;
                 if (callback_ != null) return callback_();
                 if (___callBase) return base.Anchor;
-                return (AnchorStyles)((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, AnchorStyles>(this, "get_Anchor");
+                return ((IStub)this).InstanceBehavior.Result<StubVirtualObjectListView, AnchorStyles>(this, "get_Anchor");
             }
             set
             {
