@@ -1,7 +1,3 @@
-using System;
-using System.Collections;
-using System.Windows.Forms;
-using SolviRenSoftware;
 namespace SolviRenSoftware.Fakes {
 using System;
 using System.Collections;

@@ -7,7 +7,6 @@
  * always wins over ___callBase. Property accessors first call their AttachBackingFieldTo method,
  * and the two ref Message methods let the behavior write back into msg.
  */
-using System;
 using System.Windows.Forms;
 using SolviRenSoftware;
 using System.ComponentModel;
