@@ -28,14 +28,14 @@ namespace SolviRenSoftware.Fakes
         {
             // The observer is read once into a local, so the same instance is used for both the
             // null check and the Enter call.
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // echo0 is bound to this.ProcessDialogChar, which is virtual. Invoking it from the
                 // observer therefore dispatches back into this override and runs the whole chain
                 // again, including a second observer entry.
                 FakesDelegates.Func<char,bool> echo0 = this.ProcessDialogChar;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, charCode);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, charCode);
             }
             // The delegate field is copied to a local before the null test. If the field is
             // cleared between the test and the call, the invocation still uses the copy and cannot
@@ -59,13 +59,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessDialogKey(global::System.Windows.Forms.Keys keyData)
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<global::System.Windows.Forms.Keys,bool> echo0 = this.ProcessDialogKey;
                 // Unlike the other key handlers here, this entry names ObjectListView as the
                 // declaring type rather than Control.
-                observer0.Enter(typeof(ObjectListView), echo0, keyData);
+                observer.Enter(typeof(ObjectListView), echo0, keyData);
             }
             // A test assigns ProcessDialogKeyKeys to decide the result directly. In Windows Forms,
             // returning true reports the key as processed, so the control does no further handling
@@ -85,8 +85,8 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessKeyEventArgs(ref global::System.Windows.Forms.Message m)
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // RefFunc is used rather than Func because the parameter is by ref. The echo
                 // delegate keeps that signature so the observer can replay it against this
@@ -95,7 +95,7 @@ namespace SolviRenSoftware.Fakes
                 // Message is a struct, so the observer receives a boxed copy taken before any
                 // route runs. Later changes made to m by the delegate, the base or the behaviour
                 // do not reach that recorded argument.
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
             }
             FakesDelegates.RefFunc<global::System.Windows.Forms.Message,bool> func0 = this.ProcessKeyEventArgsMessageRef;
             // The delegate receives m by ref, so any assignment it makes to the message flows back
@@ -121,11 +121,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessKeyMessage(ref global::System.Windows.Forms.Message m)
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.RefFunc<global::System.Windows.Forms.Message,bool> echo0 = this.ProcessKeyMessage;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
             }
             FakesDelegates.RefFunc<global::System.Windows.Forms.Message,bool> func0 = this.ProcessKeyMessageMessageRef;
             if (func0 != null)
@@ -146,11 +146,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessKeyPreview(ref global::System.Windows.Forms.Message m)
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.RefFunc<global::System.Windows.Forms.Message,bool> echo0 = this.ProcessKeyPreview;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, m);
             }
             FakesDelegates.RefFunc<global::System.Windows.Forms.Message,bool> func0 = this.ProcessKeyPreviewMessageRef;
             if (func0 != null)
@@ -171,11 +171,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessMnemonic(char charCode)
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<char,bool> echo0 = this.ProcessMnemonic;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, charCode);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, charCode);
             }
             FakesDelegates.Func<char,bool> func0 = this.ProcessMnemonicChar;
             if (func0 != null)
@@ -194,13 +194,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Refresh()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The echo is a plain Action bound to the virtual Refresh, so replaying it
                 // re-enters this override.
                 FakesDelegates.Action echo0 = this.Refresh;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.Refresh01;
             if (func0 != null)
@@ -235,14 +235,14 @@ namespace SolviRenSoftware.Fakes
                 // get and set, before the observer and before any route is chosen. It therefore
                 // executes even when a delegate answers.
                 AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty builds the echo for the accessor. The true argument goes with
                     // Func<bool> for the getter, while the setter below passes false with
                     // Action<bool>.
                     FakesDelegates.Func<bool> echo0 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
-                    observer0.Enter(typeof(ObjectListView), echo0);
+                    observer.Enter(typeof(ObjectListView), echo0);
                 }
                 FakesDelegates.Func<bool> func0 = this.RenderNonEditableCheckboxesAsDisabledGet;
                 if (func0 != null)
@@ -258,11 +258,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The setter repeats the attach step before the observer is told of the new value.
                 AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<bool> echo0 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
-                    observer0.Enter(typeof(ObjectListView), echo0, value);
+                    observer.Enter(typeof(ObjectListView), echo0, value);
                 }
                 FakesDelegates.Action<bool> func0 = this.RenderNonEditableCheckboxesAsDisabledSetBoolean;
                 if (func0 != null)
@@ -290,11 +290,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetBackColor()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetBackColor;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             // The delegate is copied to a local first, as in the other members, so the null test
             // and the call use the same delegate.
@@ -319,11 +319,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetCursor()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetCursor;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.ResetCursor01;
             if (func0 != null)
@@ -346,11 +346,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetFont()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetFont;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.ResetFont01;
             if (func0 != null)
@@ -372,11 +372,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetForeColor()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetForeColor;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.ResetForeColor01;
             if (func0 != null)
@@ -399,11 +399,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetRightToLeft()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetRightToLeft;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.ResetRightToLeft01;
             if (func0 != null)
@@ -426,11 +426,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetText()
         {
-            IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (observer0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action echo0 = this.ResetText;
-                observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
             }
             FakesDelegates.Action func0 = this.ResetText01;
             if (func0 != null)
@@ -458,13 +458,13 @@ namespace SolviRenSoftware.Fakes
                 // The attach step runs before the observer on both accessors, matching the other
                 // stubbed properties.
                 AttachBackingFieldToRightToLeft();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The echo is bound to Control's RightToLeft with true to select the getter.
                     // Its Func type matches the enum return type.
                     FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> echo0 = (FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), echo0);
                 }
                 FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> func0 = this.RightToLeftGet;
                 if (func0 != null)
@@ -478,11 +478,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 AttachBackingFieldToRightToLeft();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> echo0 = (FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), echo0, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), echo0, value);
                 }
                 // A delegate in RightToLeftSetRightToLeft takes the value in place of the
                 // inherited setter.
@@ -511,13 +511,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty with true and Func<bool> yields a getter echo for ListView's
                     // RightToLeftLayout.
                     FakesDelegates.Func<bool> echo0 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer0.Enter(typeof(global::System.Windows.Forms.ListView), echo0);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), echo0);
                 }
                 FakesDelegates.Func<bool> func0 = this.RightToLeftLayoutGet;
                 if (func0 != null)
@@ -531,11 +531,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 AttachBackingFieldToRightToLeftLayout();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<bool> echo0 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::System.Windows.Forms.ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer0.Enter(typeof(global::System.Windows.Forms.ListView), echo0, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), echo0, value);
                 }
                 // RightToLeftLayoutSetBoolean receives the value when set. The inherited layout
                 // setter then never runs for this assignment.
@@ -565,13 +565,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 AttachBackingFieldToRowFormatter();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The echo is bound to ObjectListView's RowFormatter, since that type declares
                     // the property.
                     FakesDelegates.Func<RowFormatterDelegate> echo0 = (FakesDelegates.Func<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", true, typeof(RowFormatterDelegate));
-                    observer0.Enter(typeof(ObjectListView), echo0);
+                    observer.Enter(typeof(ObjectListView), echo0);
                 }
                 FakesDelegates.Func<RowFormatterDelegate> func0 = this.RowFormatterGet;
                 if (func0 != null)
@@ -585,11 +585,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 AttachBackingFieldToRowFormatter();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<RowFormatterDelegate> echo0 = (FakesDelegates.Action<RowFormatterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowFormatterDelegate>), this, typeof(ObjectListView), "RowFormatter", false, typeof(RowFormatterDelegate));
-                    observer0.Enter(typeof(ObjectListView), echo0, value);
+                    observer.Enter(typeof(ObjectListView), echo0, value);
                 }
                 // A delegate in RowFormatterSetRowFormatterDelegate takes the assigned formatter,
                 // so the base control does not store it.
@@ -619,11 +619,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach step for RowGetter runs first, as in every stubbed accessor.
                 AttachBackingFieldToRowGetter();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<RowGetterDelegate> echo0 = (FakesDelegates.Func<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", true, typeof(RowGetterDelegate));
-                    observer0.Enter(typeof(VirtualObjectListView), echo0);
+                    observer.Enter(typeof(VirtualObjectListView), echo0);
                 }
                 // RowGetterGet lets a test return its own row fetcher, or null, without touching
                 // the base property.
@@ -638,11 +638,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 AttachBackingFieldToRowGetter();
-                IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (observer0 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<RowGetterDelegate> echo0 = (FakesDelegates.Action<RowGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RowGetterDelegate>), this, typeof(VirtualObjectListView), "RowGetter", false, typeof(RowGetterDelegate));
-                    observer0.Enter(typeof(VirtualObjectListView), echo0, value);
+                    observer.Enter(typeof(VirtualObjectListView), echo0, value);
                 }
                 // When RowGetterSetRowGetterDelegate is null, the assignment falls through to
                 // ___callBase or the behaviour.

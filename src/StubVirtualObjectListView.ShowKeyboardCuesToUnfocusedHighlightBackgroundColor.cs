@@ -33,8 +33,8 @@ namespace SolviRenSoftware.Fakes
                 // The observer is read from the instance on every call rather than cached. A test
                 // can therefore attach or detach one between calls, and a null observer simply
                 // skips notification without changing the result.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // BindProperty builds a delegate for the getter of ShowKeyboardCues on
                     // Control; the true flag selects the getter, and the setters below pass false.
@@ -44,7 +44,7 @@ namespace SolviRenSoftware.Fakes
                     // Notification happens before any behaviour runs. The call is therefore
                     // recorded even when the test delegate, the base getter or the fallback
                     // behaviour throws afterwards.
-                    observer1.Enter(typeof(global::System.Windows.Forms.Control), d1);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), d1);
                 }
                 // Copying the field into a local means that the null check and the invocation use
                 // the same reference. A test delegate always takes priority: when one is set,
@@ -84,13 +84,13 @@ namespace SolviRenSoftware.Fakes
                 // branch is chosen. It therefore also runs when a test delegate or the behaviour
                 // supplies the value.
                 this.AttachBackingFieldToShowSortIndicators();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // The true flag binds the getter; the setter below binds the same property
                     // name with false.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", true, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // For example, if ShowSortIndicatorsGet is set to a delegate returning false,
                 // every read returns false even when ___callBase is true and the base control
@@ -118,15 +118,15 @@ namespace SolviRenSoftware.Fakes
                 // The setter runs the same attach step as the getter, before notification, so
                 // either accessor may be the first to touch this property.
                 this.AttachBackingFieldToShowSortIndicators();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // The false flag selects the setter, so the observer receives an
                     // Action<Boolean> rather than a Func.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", false, typeof(System.Boolean)));
                     // The incoming value is forwarded to the observer, so a recorded call carries
                     // the argument the caller tried to set.
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 // The delegate field name carries the parameter type as a suffix (SetBoolean),
                 // which distinguishes it from the getter field ShowSortIndicatorsGet.
@@ -163,13 +163,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // Runs on every read of Site, ahead of the observer notification.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // The getter is bound against Control rather than ObjectListView, matching the
                     // type passed to Enter on the next line.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", true, typeof(global::System.ComponentModel.ISite)));
-                    observer1.Enter(typeof(global::System.Windows.Forms.Control), d1);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), d1);
                 }
                 // A test can return any ISite from SiteGet, including null, and that value is
                 // returned as-is.
@@ -193,13 +193,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // Same attach step as the getter, executed before notification.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", false, typeof(global::System.ComponentModel.ISite)));
                     // The site being assigned is handed to the observer along with the bound
                     // setter delegate.
-                    observer1.Enter(typeof(global::System.Windows.Forms.Control), d1, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), d1, value);
                 }
                 // SiteSetISite takes precedence over ___callBase, exactly as in the other setters.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> d = this.SiteSetISite;
@@ -232,15 +232,15 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override global::System.Drawing.Size SizeFromClientSize(global::System.Drawing.Size clientSize)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // The delegate targets this override, not the base method. Invoking it from the
                 // observer would run this whole dispatch again, including notification.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> d1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.SizeFromClientSize);
                 // The observer is told that the method belongs to Control and receives the client
                 // size argument.
-                observer1.Enter(typeof(global::System.Windows.Forms.Control), d1, clientSize);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), d1, clientSize);
             }
             // The field name adds the parameter type to the method name, giving
             // SizeFromClientSizeSize. For example, with a delegate that returns its argument, a
@@ -271,13 +271,13 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound as a getter of ObjectListView.SmallImageSize, with the flag set to
                     // true.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(global::SolviRenSoftware.ObjectListView), "SmallImageSize", true, typeof(global::System.Drawing.Size)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // A value set through SmallImageSizeGet wins over both the base control and the
                 // behaviour.
@@ -309,12 +309,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach step runs before the observer on every read.
                 this.AttachBackingFieldToSortGroupItemsByPrimaryColumn();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // The getter is bound with the true flag against ObjectListView.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "SortGroupItemsByPrimaryColumn", true, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // A test delegate is preferred, even when ___callBase is also set.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d = this.SortGroupItemsByPrimaryColumnGet;
@@ -336,13 +336,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // Setter counterpart of the attach step above.
                 this.AttachBackingFieldToSortGroupItemsByPrimaryColumn();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound with false, so the observer sees the setter and the value that
                     // follows.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "SortGroupItemsByPrimaryColumn", false, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d = this.SortGroupItemsByPrimaryColumnSetBoolean;
                 if ((d != null))
@@ -378,12 +378,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before notification on every read.
                 this.AttachBackingFieldToSpaceBetweenGroups();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // The observer receives a Func<Int32> bound to the getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "SpaceBetweenGroups", true, typeof(System.Int32)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // For example, a SpaceBetweenGroupsGet delegate returning 12 makes every read
                 // return 12, whatever the base control holds.
@@ -407,13 +407,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step for the setter, matching the getter.
                 this.AttachBackingFieldToSpaceBetweenGroups();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "SpaceBetweenGroups", false, typeof(System.Int32)));
                     // The int being assigned is forwarded to the observer together with the bound
                     // setter.
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 // The field name ends in Int32, after the parameter type of the setter.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> d = this.SpaceBetweenGroupsSetInt32;
@@ -446,12 +446,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before notification.
                 this.AttachBackingFieldToText();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound as the getter of ListView.Text.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::System.Windows.Forms.ListView), "Text", true, typeof(global::System.String)));
-                    observer1.Enter(typeof(global::System.Windows.Forms.ListView), d1);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), d1);
                 }
                 // A delegate that returns null makes Text return null; this code performs no
                 // substitution.
@@ -475,12 +475,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Same attach step as the getter.
                 this.AttachBackingFieldToText();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>), this, typeof(global::System.Windows.Forms.ListView), "Text", false, typeof(global::System.String)));
                     // The assigned string, which may be null, is passed to the observer as-is.
-                    observer1.Enter(typeof(global::System.Windows.Forms.ListView), d1, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.ListView), d1, value);
                 }
                 // TextSetString replaces the setter entirely when it is present.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> d = this.TextSetString;
@@ -514,12 +514,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before the observer on every read.
                 this.AttachBackingFieldToTintSortColumn();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound with the true flag as the getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "TintSortColumn", true, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // A delegate here overrides both the base value and the behaviour.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d = this.TintSortColumnGet;
@@ -541,12 +541,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Setter attach step, run ahead of notification.
                 this.AttachBackingFieldToTintSortColumn();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound with false as the setter of ObjectListView.TintSortColumn.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "TintSortColumn", false, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d = this.TintSortColumnSetBoolean;
                 if ((d != null))
@@ -575,13 +575,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override global::System.String ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // As with SizeFromClientSize, the observer's delegate points back at this
                 // override, so invoking it repeats the dispatch.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> d1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>(this.ToString);
-                observer1.Enter(typeof(global::System.Windows.Forms.ListView), d1);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), d1);
             }
             // A ToString01 delegate lets a test fix the text returned, regardless of the control's
             // state.
@@ -613,12 +613,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before notification on every read.
                 this.AttachBackingFieldToTopItemIndex();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound as the getter of ObjectListView.TopItemIndex.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "TopItemIndex", true, typeof(System.Int32)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // For example, a TopItemIndexGet returning 0 makes every read report 0, even after
                 // the list has been scrolled.
@@ -642,12 +642,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Setter attach step, matching the getter.
                 this.AttachBackingFieldToTopItemIndex();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), this, typeof(global::SolviRenSoftware.ObjectListView), "TopItemIndex", false, typeof(System.Int32)));
                     // The requested index is forwarded to the observer.
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 // TopItemIndexSetInt32 takes the requested index instead of the control.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> d = this.TopItemIndexSetInt32;
@@ -681,12 +681,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before the observer on every read.
                 this.AttachBackingFieldToTriStateCheckBoxes();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound with the true flag as the getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "TriStateCheckBoxes", true, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // A delegate set here wins over ___callBase.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> d = this.TriStateCheckBoxesGet;
@@ -708,12 +708,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Setter attach step, matching the getter.
                 this.AttachBackingFieldToTriStateCheckBoxes();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound with false as the setter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::SolviRenSoftware.ObjectListView), "TriStateCheckBoxes", false, typeof(System.Boolean)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d = this.TriStateCheckBoxesSetBoolean;
                 if ((d != null))
@@ -746,12 +746,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step, run before notification on every read.
                 this.AttachBackingFieldToUnfocusedHighlightBackgroundColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // Bound as the getter, producing a Func<Color> for the observer.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", true, typeof(global::System.Drawing.Color)));
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1);
                 }
                 // A delegate here fixes the colour that is reported, regardless of the base
                 // control.
@@ -775,12 +775,12 @@ namespace SolviRenSoftware.Fakes
             {
                 // Setter attach step, matching the getter.
                 this.AttachBackingFieldToUnfocusedHighlightBackgroundColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> d1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", false, typeof(global::System.Drawing.Color)));
                     // The colour being assigned is forwarded to the observer.
-                    observer1.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), d1, value);
                 }
                 // The field name ends in Color, after the setter's parameter type.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> d = this.UnfocusedHighlightBackgroundColorSetColor;
