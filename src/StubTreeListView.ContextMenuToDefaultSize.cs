@@ -39,12 +39,12 @@ namespace SolviRenSoftware.Fakes
                     // Passing true binds the getter; the setter below passes false for the same
                     // property. The delegate is bound to this instance, and the observer receives
                     // it with the call.
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The type recorded is Control, where ContextMenu is declared, not
                     // StubTreeListView. Code that filters observed calls by type must use Control
                     // here.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 // The three outcomes have a fixed priority: a test-set delegate first, then
                 // ___callBase, then the instance behavior. With both a delegate and ___callBase
@@ -76,11 +76,11 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Passing false binds the setter rather than the getter.
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The incoming value is handed to the observer as object. A null menu is
                     // recorded as null.
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuSetContextMenu;
                 if (behavior != null)
@@ -119,10 +119,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // This is recorded under Control, the declaring type, like ContextMenu.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripGet;
                 // A set delegate shadows ___callBase, so the base ContextMenuStrip is not read
@@ -145,11 +145,11 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // The new strip, possibly null, is passed to the observer before any path
                     // applies it.
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripSetContextMenuStrip;
                 if (behavior != null)
@@ -189,11 +189,11 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The property is bound on ObjectListView, the class that declares
                     // CopySelectionOnControlC, not on Control.
-                    FakesDelegates.Func<global::System.Boolean> value = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, new Type[] {
+                    FakesDelegates.Func<global::System.Boolean> observedDelegate = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, new Type[] {
                             typeof(global::System.Boolean)});
                     // Observers see this call under ObjectListView. The menu and cursor members
                     // are recorded under Control.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<global::System.Boolean> behavior = this.CopySelectionOnControlCGet;
                 if (behavior != null)
@@ -216,11 +216,11 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::System.Boolean> behaviorValue = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, new Type[] {
+                    FakesDelegates.Action<global::System.Boolean> observedDelegate = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, new Type[] {
                             typeof(global::System.Boolean)});
                     // The bool is boxed to object for the observer. The recorded value is a copy
                     // taken at entry.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
                 FakesDelegates.Action<global::System.Boolean> behavior = this.CopySelectionOnControlCSetBoolean;
                 if (behavior != null)
@@ -262,8 +262,8 @@ namespace SolviRenSoftware.Fakes
                 // The delegate is created from this.CreateAccessibilityInstance, a virtual method
                 // on this instance. Invoking it later re-enters this override, running the
                 // observer and delegate again rather than calling the base directly.
-                FakesDelegates.Func<System.Windows.Forms.AccessibleObject> value = new FakesDelegates.Func<System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
-                observer.Enter(typeof(System.Windows.Forms.Control), value);
+                FakesDelegates.Func<System.Windows.Forms.AccessibleObject> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             // A delegate stored in CreateAccessibilityInstance01 replaces the base factory. The
             // accessible object the control uses is whatever it returns.
@@ -301,8 +301,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate targets this override through virtual dispatch, so replaying it
                 // goes through the stub again.
-                FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> value = new FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
-                observer.Enter(typeof(System.Windows.Forms.Control), value);
+                FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> behavior = this.CreateControlsInstance01;
             if (behavior != null)
@@ -340,9 +340,9 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is bound to this override. Invoking it from an observer runs the
                 // full dispatch below again.
-                FakesDelegates.Action value = new FakesDelegates.Action(this.CreateHandle);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.CreateHandle);
                 // CreateHandle is recorded under ListView, not Control.
-                observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
             }
             FakesDelegates.Action behavior = this.CreateHandle01;
             if (behavior != null)
@@ -383,9 +383,9 @@ namespace SolviRenSoftware.Fakes
                 {
                     // CreateParams is read-only, so only a getter is bound and no setter delegate
                     // exists. It is recorded under ListView.
-                    FakesDelegates.Func<System.Windows.Forms.CreateParams> value = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.CreateParams> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", true, new Type[] {
                             typeof(System.Windows.Forms.CreateParams)});
-                    observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.CreateParams> behavior = this.CreateParamsGet;
                 if (behavior != null)
@@ -422,10 +422,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, the declaring type of Cursor.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.CursorGet;
                 if (behavior != null)
@@ -445,9 +445,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.Cursor> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", false, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
                 FakesDelegates.Action<System.Windows.Forms.Cursor> behavior = this.CursorSetCursor;
                 if (behavior != null)
@@ -485,9 +485,9 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // The property is bound on ObjectListView, which declares CustomSorter.
-                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> value = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", true, new Type[] {
+                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> observedDelegate = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", true, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 FakesDelegates.Func<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterGet;
                 if (behavior != null)
@@ -510,11 +510,11 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> behaviorValue = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", false, new Type[] {
+                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> observedDelegate = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", false, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
                     // The sorter is passed to the observer as object before it is applied. A null
                     // sorter is recorded as null.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
                 FakesDelegates.Action<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterSetSortDelegate;
                 if (behavior != null)
@@ -556,11 +556,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is a RefAction bound to this override, matching the by-ref
                 // parameter of DefWndProc.
-                FakesDelegates.RefAction<System.Windows.Forms.Message> value = new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.DefWndProc);
+                FakesDelegates.RefAction<System.Windows.Forms.Message> observedDelegate = new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.DefWndProc);
                 // Message is a struct, so the cast to object boxes a copy. The observer sees the
                 // message as it was on entry, and later changes made through ref m do not show in
                 // that copy.
-                observer.Enter(typeof(System.Windows.Forms.Control), value, (object)m);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, (object)m);
             }
             // The stub delegate for DefWndProc is held in DefWndProcMessageRef.
             FakesDelegates.RefAction<System.Windows.Forms.Message> behavior = this.DefWndProcMessageRef;
@@ -609,10 +609,10 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, where DefaultCursor is declared.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.DefaultCursorGet;
                 if (behavior != null)
@@ -649,9 +649,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ImeMode> value = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ImeMode> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, new Type[] {
                             typeof(System.Windows.Forms.ImeMode)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.ImeMode> behavior = this.DefaultImeModeGet;
                 if (behavior != null)
@@ -688,9 +688,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultMarginGet;
                 if (behavior != null)
@@ -725,9 +725,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMaximumSizeGet;
                 if (behavior != null)
@@ -763,9 +763,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMinimumSizeGet;
                 if (behavior != null)
@@ -799,9 +799,9 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultPaddingGet;
                 if (behavior != null)
@@ -837,9 +837,9 @@ namespace SolviRenSoftware.Fakes
                 {
                     // DefaultSize is recorded under ListView. DefaultMargin, DefaultPadding and
                     // the other default sizes use Control.
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultSizeGet;
                 if (behavior != null)

@@ -28,11 +28,11 @@ namespace SolviRenSoftware.Fakes
                 // The observer receives a delegate bound to this override, not to the base method,
                 // so a replayed call goes back through the stub and is routed again by the current
                 // delegate and call-base settings.
-                FakesDelegates.Action<MouseEventArgs> value = new FakesDelegates.Action<MouseEventArgs>(this.OnMouseUp);
+                FakesDelegates.Action<MouseEventArgs> observedDelegate = new FakesDelegates.Action<MouseEventArgs>(this.OnMouseUp);
                 // The declaring type passed here is ObjectListView, the class that declares the
                 // overridden OnMouseUp, not TreeListView; an observer matching on type must look
                 // for ObjectListView.
-                stubObserver.Enter(typeof(ObjectListView), value, e);
+                stubObserver.Enter(typeof(ObjectListView), observedDelegate, e);
             }
             // The delegate is read once into a local, so a test that clears or replaces it while
             // the call is running cannot make this call see a null between the check and the
@@ -69,10 +69,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<MouseEventArgs> value = new FakesDelegates.Action<MouseEventArgs>(this.OnMouseWheel);
+                FakesDelegates.Action<MouseEventArgs> observedDelegate = new FakesDelegates.Action<MouseEventArgs>(this.OnMouseWheel);
                 // OnMouseWheel is reported with Control as its declaring type, since this override
                 // stands in for Control.OnMouseWheel rather than an ObjectListView method.
-                stubObserver.Enter(typeof(Control), value, e);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<MouseEventArgs> action = this.OnMouseWheelMouseEventArgs;
             if ((action != null))
@@ -98,8 +98,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnMove);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnMove);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnMoveEventArgs;
             if ((action != null))
@@ -125,9 +125,9 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<Message> value = new FakesDelegates.Action<Message>(this.OnNotifyMessage);
+                FakesDelegates.Action<Message> observedDelegate = new FakesDelegates.Action<Message>(this.OnNotifyMessage);
                 // The message is handed to the observer as a boxed copy of the struct.
-                stubObserver.Enter(typeof(Control), value, m);
+                stubObserver.Enter(typeof(Control), observedDelegate, m);
             }
             FakesDelegates.Action<Message> action = this.OnNotifyMessageMessage;
             if ((action != null))
@@ -151,8 +151,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnPaddingChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnPaddingChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnPaddingChangedEventArgs;
             if ((action != null))
@@ -178,10 +178,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<PaintEventArgs> value = new FakesDelegates.Action<PaintEventArgs>(this.OnPaint);
+                FakesDelegates.Action<PaintEventArgs> observedDelegate = new FakesDelegates.Action<PaintEventArgs>(this.OnPaint);
                 // The observer records the paint call with the same PaintEventArgs the delegate or
                 // base method will then receive.
-                stubObserver.Enter(typeof(Control), value, e);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<PaintEventArgs> action = this.OnPaintPaintEventArgs;
             if ((action != null))
@@ -207,10 +207,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<PaintEventArgs> value = new FakesDelegates.Action<PaintEventArgs>(this.OnPaintBackground);
+                FakesDelegates.Action<PaintEventArgs> observedDelegate = new FakesDelegates.Action<PaintEventArgs>(this.OnPaintBackground);
                 // OnPaintBackground is reported under Control, the type whose method this override
                 // replaces.
-                stubObserver.Enter(typeof(Control), value, pevent);
+                stubObserver.Enter(typeof(Control), observedDelegate, pevent);
             }
             FakesDelegates.Action<PaintEventArgs> action = this.OnPaintBackgroundPaintEventArgs;
             if ((action != null))
@@ -234,8 +234,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentBackColorChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentBackColorChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentBackColorChangedEventArgs;
             if ((action != null))
@@ -259,8 +259,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentBackgroundImageChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentBackgroundImageChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentBackgroundImageChangedEventArgs;
             if ((action != null))
@@ -284,8 +284,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentBindingContextChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentBindingContextChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentBindingContextChangedEventArgs;
             if ((action != null))
@@ -311,10 +311,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentChanged);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentChanged);
                 // ListView is the declaring type recorded for this call, unlike the other
                 // parent-change handlers, which record Control.
-                stubObserver.Enter(typeof(ListView), value, e);
+                stubObserver.Enter(typeof(ListView), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentChangedEventArgs;
             if ((action != null))
@@ -338,8 +338,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentCursorChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentCursorChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentCursorChangedEventArgs;
             if ((action != null))
@@ -363,8 +363,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentEnabledChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentEnabledChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentEnabledChangedEventArgs;
             if ((action != null))
@@ -388,8 +388,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentFontChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentFontChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentFontChangedEventArgs;
             if ((action != null))
@@ -413,8 +413,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentForeColorChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentForeColorChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentForeColorChangedEventArgs;
             if ((action != null))
@@ -438,8 +438,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentRightToLeftChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentRightToLeftChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentRightToLeftChangedEventArgs;
             if ((action != null))
@@ -463,8 +463,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnParentVisibleChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnParentVisibleChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnParentVisibleChangedEventArgs;
             if ((action != null))
@@ -491,8 +491,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<PreviewKeyDownEventArgs> value = new FakesDelegates.Action<PreviewKeyDownEventArgs>(this.OnPreviewKeyDown);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<PreviewKeyDownEventArgs> observedDelegate = new FakesDelegates.Action<PreviewKeyDownEventArgs>(this.OnPreviewKeyDown);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<PreviewKeyDownEventArgs> action = this.OnPreviewKeyDownPreviewKeyDownEventArgs;
             if ((action != null))
@@ -518,8 +518,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<PaintEventArgs> value = new FakesDelegates.Action<PaintEventArgs>(this.OnPrint);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<PaintEventArgs> observedDelegate = new FakesDelegates.Action<PaintEventArgs>(this.OnPrint);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<PaintEventArgs> action = this.OnPrintPaintEventArgs;
             if ((action != null))
@@ -545,10 +545,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<QueryContinueDragEventArgs> value = new FakesDelegates.Action<QueryContinueDragEventArgs>(this.OnQueryContinueDrag);
+                FakesDelegates.Action<QueryContinueDragEventArgs> observedDelegate = new FakesDelegates.Action<QueryContinueDragEventArgs>(this.OnQueryContinueDrag);
                 // The argument name args follows the ObjectListView signature; the observer
                 // receives the same object the delegate or base call will get.
-                stubObserver.Enter(typeof(ObjectListView), value, args);
+                stubObserver.Enter(typeof(ObjectListView), observedDelegate, args);
             }
             FakesDelegates.Action<QueryContinueDragEventArgs> action = this.OnQueryContinueDragQueryContinueDragEventArgs;
             if ((action != null))
@@ -575,8 +575,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnRegionChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnRegionChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnRegionChangedEventArgs;
             if ((action != null))
@@ -601,8 +601,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnResize);
-                stubObserver.Enter(typeof(ListView), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnResize);
+                stubObserver.Enter(typeof(ListView), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnResizeEventArgs;
             if ((action != null))
@@ -628,10 +628,10 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<RetrieveVirtualItemEventArgs> value = new FakesDelegates.Action<RetrieveVirtualItemEventArgs>(this.OnRetrieveVirtualItem);
+                FakesDelegates.Action<RetrieveVirtualItemEventArgs> observedDelegate = new FakesDelegates.Action<RetrieveVirtualItemEventArgs>(this.OnRetrieveVirtualItem);
                 // The retrieval request is reported under ListView, the type this override
                 // replaces.
-                stubObserver.Enter(typeof(ListView), value, e);
+                stubObserver.Enter(typeof(ListView), observedDelegate, e);
             }
             FakesDelegates.Action<RetrieveVirtualItemEventArgs> action = this.OnRetrieveVirtualItemRetrieveVirtualItemEventArgs;
             if ((action != null))
@@ -657,8 +657,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnRightToLeftChanged);
-                stubObserver.Enter(typeof(Control), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnRightToLeftChanged);
+                stubObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnRightToLeftChangedEventArgs;
             if ((action != null))
@@ -684,8 +684,8 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<EventArgs> value = new FakesDelegates.Action<EventArgs>(this.OnRightToLeftLayoutChanged);
-                stubObserver.Enter(typeof(ListView), value, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnRightToLeftLayoutChanged);
+                stubObserver.Enter(typeof(ListView), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnRightToLeftLayoutChangedEventArgs;
             if ((action != null))
@@ -711,9 +711,9 @@ namespace SolviRenSoftware.Fakes
             var stubObserver = ((IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                FakesDelegates.Action<SearchForVirtualItemEventArgs> value = new FakesDelegates.Action<SearchForVirtualItemEventArgs>(this.OnSearchForVirtualItem);
+                FakesDelegates.Action<SearchForVirtualItemEventArgs> observedDelegate = new FakesDelegates.Action<SearchForVirtualItemEventArgs>(this.OnSearchForVirtualItem);
                 // The search call is reported under ListView, the type that declares this method.
-                stubObserver.Enter(typeof(ListView), value, e);
+                stubObserver.Enter(typeof(ListView), observedDelegate, e);
             }
             FakesDelegates.Action<SearchForVirtualItemEventArgs> action = this.OnSearchForVirtualItemSearchForVirtualItemEventArgs;
             if ((action != null))

@@ -107,11 +107,11 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                // Despite its name, @base is bound to this override, not to the base method.
+                // observedDelegate is bound to this override, not to the base method.
                 // Because it points to a virtual method on this instance, invoking it later goes
                 // back through this stub's dispatch.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.EnsureNthGroupVisible);
-                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), @base, groupIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.EnsureNthGroupVisible);
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, groupIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> setter = this.EnsureNthGroupVisibleInt32;
             if ((setter != null))
@@ -398,8 +398,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // A delegate over this override rather than the base, so replaying it re-enters
                 // this dispatch.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject>(this.GetAccessibilityObjectById);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), @base, objectId);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject>(this.GetAccessibilityObjectById);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, objectId);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> getter = this.GetAccessibilityObjectByIdInt32;
             if ((getter != null))
@@ -429,8 +429,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.GetPreferredSize);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), @base, proposedSize);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.GetPreferredSize);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, proposedSize);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> getter = this.GetPreferredSizeSize;
             if ((getter != null))
@@ -460,8 +460,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle>(this.GetScaledBounds);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), @base, bounds, factor, specified);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle>(this.GetScaledBounds);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, bounds, factor, specified);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> getter = this.GetScaledBoundsRectangleSizeFBoundsSpecified;
             if ((getter != null))
@@ -491,8 +491,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
-                observer.Enter(typeof(global::System.ComponentModel.Component), @base, service);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, service);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> getter = this.GetServiceType;
             if ((getter != null))
@@ -704,8 +704,8 @@ namespace SolviRenSoftware.Fakes
             if ((observer != null))
             {
                 // A delegate over this override, reported against VirtualObjectListView.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs> @base = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs>(this.HandleCacheVirtualItems);
-                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), @base, sender, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs>(this.HandleCacheVirtualItems);
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, sender, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.CacheVirtualItemsEventArgs> setter = this.HandleCacheVirtualItemsObjectCacheVirtualItemsEventArgs;
             if ((setter != null))

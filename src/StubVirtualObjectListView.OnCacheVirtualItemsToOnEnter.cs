@@ -33,11 +33,11 @@ namespace SolviRenSoftware.Fakes
                 // The delegate is bound to this instance's override, not to base. If the observer
                 // invokes it later, the call passes through this stub again, handler and all,
                 // rather than going straight to ListView's code.
-                var __callOriginal_07820d2f2f764b49a536666051cda737 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs>(this.OnCacheVirtualItems);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs>(this.OnCacheVirtualItems);
                 // Reporting happens before any handler or base call, so the observer sees the call
                 // even when what follows throws. typeof(ListView) names the class that declares
                 // the hooked method, not the stub's own type.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), __callOriginal_07820d2f2f764b49a536666051cda737, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // The field is copied to a local once, so the null test and the call use the same
             // delegate even if the field is reassigned in between, for instance by code the
@@ -63,11 +63,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_7901618fb93039e0d285335b09fe31ef = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnCausesValidationChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnCausesValidationChanged);
                 // For hooks declared on Control the first argument is typeof(Control). An observer
                 // that filters by declaring type therefore groups this call with the other Control
                 // hooks, not with the ListView ones.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_7901618fb93039e0d285335b09fe31ef, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnCausesValidationChangedEventArgs;
             // Setting a replacement suppresses the inherited implementation entirely. The stub
@@ -89,8 +89,8 @@ namespace SolviRenSoftware.Fakes
             if (observer != null) {
                 // The callOriginal local exists only to be handed to Enter and is not used again.
                 // When no observer is set, no delegate is allocated at all.
-                var __callOriginal_a1951154e4be49deb76ea57dd746f9da = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs>(this.OnChangeUICues);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_a1951154e4be49deb76ea57dd746f9da, e);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs>(this.OnChangeUICues);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnChangeUICuesUICuesEventArgs;
             // The UICuesEventArgs object the caller passed is the one the observer and the chosen
@@ -112,8 +112,8 @@ namespace SolviRenSoftware.Fakes
             // observer therefore takes effect on the next event without rebuilding the control.
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_9bbe8ffb36fa453eb30ae779f69eb103 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnClick);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_9bbe8ffb36fa453eb30ae779f69eb103, e);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnClick);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnClickEventArgs;
             // Trace, with a test that sets OnClickEventArgs and also turns ___callBase on: the
@@ -134,11 +134,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_a0e2e3f19ebd499bb65a9b7b8e04ecdd = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnClientSizeChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnClientSizeChanged);
                 // The event argument goes to Enter as a separate parameter beside the delegate.
                 // The observer thus receives both what was called and with what argument, which is
                 // everything needed to repeat the call.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_a0e2e3f19ebd499bb65a9b7b8e04ecdd, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnClientSizeChangedEventArgs;
             // With no handler and ___callBase false, a size change reaches VoidResult under the
@@ -159,11 +159,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_21cf731733e744918ad7e09721e3e6ee = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnClick);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs>(this.OnColumnClick);
                 // typeof(ListView) is reported here, while the drag and draw hooks further down
                 // report typeof(ObjectListView). The type follows where the hooked method is
                 // declared.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), __callOriginal_21cf731733e744918ad7e09721e3e6ee, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             var handler = this.OnColumnClickColumnClickEventArgs;
             // The ColumnClickEventArgs carries the clicked column index, and a replacement handler
@@ -184,10 +184,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_2b781e69e0d94e53aca30d50a17c6781 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs>(this.OnColumnReordered);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs>(this.OnColumnReordered);
                 // This hook is declared on ObjectListView, so the observer is given
                 // typeof(ObjectListView) rather than a Windows Forms type.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_2b781e69e0d94e53aca30d50a17c6781, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             var handler = this.OnColumnReorderedColumnReorderedEventArgs;
             // ColumnReorderedEventArgs can be cancelled by whoever handles it. The stub neither
@@ -209,11 +209,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_c0369699f63249b09454ff7d48bb5b14 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs>(this.OnColumnWidthChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs>(this.OnColumnWidthChanged);
                 // Only the start of the call is reported. Nothing after the handler or base call
                 // informs the observer, so it cannot learn from this method whether the call
                 // finished or threw.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), __callOriginal_c0369699f63249b09454ff7d48bb5b14, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             var handler = this.OnColumnWidthChangedColumnWidthChangedEventArgs;
             // Example: a test that only wants to count width changes can leave the handler null,
@@ -234,10 +234,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_155f4a271ef74698afc8e42c3b12b8fc = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs>(this.OnColumnWidthChanging);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs>(this.OnColumnWidthChanging);
                 // Width-changing and width-changed are hooked separately with separate fields. A
                 // test that replaces one leaves the other on its normal path.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), __callOriginal_155f4a271ef74698afc8e42c3b12b8fc, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             var handler = this.OnColumnWidthChangingColumnWidthChangingEventArgs;
             // ColumnWidthChangingEventArgs exposes Cancel and NewWidth. When a replacement handler
@@ -258,10 +258,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_753b6b678f37448fb5febf43ad01df3b = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnContextMenuChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnContextMenuChanged);
                 // This is typeof(Control) again: property-change hooks such as this one come from
                 // Control and are reported under that type.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_753b6b678f37448fb5febf43ad01df3b, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnContextMenuChangedEventArgs;
             // When neither a handler nor ___callBase is set, the string "OnContextMenuChanged" is
@@ -282,10 +282,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_2eecec312d7947449031329fcf5ded1f = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnContextMenuStripChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnContextMenuStripChanged);
                 // ContextMenuStripChanged is a separate hook from ContextMenuChanged above, each
                 // with its own delegate field. Replacing one does not affect the other.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_2eecec312d7947449031329fcf5ded1f, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnContextMenuStripChangedEventArgs;
             // The three branches are exclusive and checked in a fixed order: handler, then
@@ -305,11 +305,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_0959b27c25ba4e18ad84d6746c4885ec = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs>(this.OnControlAdded);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs>(this.OnControlAdded);
                 // ControlEventArgs names the child control being added. It reaches the observer
                 // before the handler, so the observer sees the child even if the handler is
                 // replaced with one that does nothing.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_0959b27c25ba4e18ad84d6746c4885ec, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnControlAddedControlEventArgs;
             // With a handler set, the inherited OnControlAdded is skipped, so nothing it would do
@@ -329,10 +329,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_41387bb6cc804c6cbc8e6256929f8c83 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs>(this.OnControlRemoved);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs>(this.OnControlRemoved);
                 // Removal mirrors OnControlAdded above: same declaring type, same argument type,
                 // separate delegate field.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_41387bb6cc804c6cbc8e6256929f8c83, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnControlRemovedControlEventArgs;
             // Trace: a test installs a handler on OnControlAddedControlEventArgs only. Adding a
@@ -355,10 +355,10 @@ namespace SolviRenSoftware.Fakes
             if (observer != null) {
                 // This hook takes no argument, so the non-generic Action is used and Enter below
                 // gets only the declaring type and the delegate.
-                var __callOriginal_d98c93fa45e14ad1968b43fc4fb3f3eb = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnCreateControl);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnCreateControl);
                 // No argument list is passed to Enter, so the observer receives this call with
                 // zero arguments.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_d98c93fa45e14ad1968b43fc4fb3f3eb);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             // The replacement field for this parameterless hook is OnCreateControl01, and it is
             // invoked with no argument.
@@ -381,10 +381,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_66cff96a500c4dbb87a44c5af5e51e39 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnCursorChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnCursorChanged);
                 // Plain EventArgs carries no data. The observer learns only that the
                 // cursor-changed hook ran, and on which instance through the delegate's target.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_66cff96a500c4dbb87a44c5af5e51e39, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnCursorChangedEventArgs;
             // When the default path is chosen, a cursor change produces no inherited handling at
@@ -404,10 +404,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_ae787ab4f0f54cc1a7b03ee21ac19eac = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDockChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDockChanged);
                 // Because the Enter call sits inside the null check, a control with no observer
                 // pays only for one cast and one comparison per event.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_ae787ab4f0f54cc1a7b03ee21ac19eac, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnDockChangedEventArgs;
             // Example: with ___callBase true and no handler, changing Dock reports to any observer
@@ -427,10 +427,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_9470711970534b34adb46e76b5a31f15 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDoubleClick);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDoubleClick);
                 // A double click is reported through its own hook. If the calling code also raises
                 // OnClick for the same gesture, each hook is reported separately.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_9470711970534b34adb46e76b5a31f15, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnDoubleClickEventArgs;
             // Replacing only OnClickEventArgs leaves this path untouched. A test that stubs clicks
@@ -450,11 +450,11 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_7989044d9eed438d9fc714cce2332d1d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragDrop);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragDrop);
                 // The drag hooks are declared on ObjectListView, so the observer receives
                 // typeof(ObjectListView) here. The parameter is named args rather than e, but it
                 // is forwarded the same way.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_7989044d9eed438d9fc714cce2332d1d, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             var handler = this.OnDragDropDragEventArgs;
             // When a replacement handler runs, the inherited ObjectListView drop logic is skipped
@@ -475,10 +475,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_4bf83e0b72b94835a558765d321a24ba = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragEnter);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragEnter);
                 // Each of the four drag hooks has its own delegate field. A test can replace entry
                 // alone and leave over, leave and drop on their inherited path.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_4bf83e0b72b94835a558765d321a24ba, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             var handler = this.OnDragEnterDragEventArgs;
             // Trace, with no handler and ___callBase false: a drag entering the control ends at
@@ -499,10 +499,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_36e44f54e9214f3eacdf9a878a16e749 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDragLeave);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnDragLeave);
                 // Unlike the other drag hooks, this one takes plain EventArgs. The observer gets
                 // no position or data, only the fact that the drag left.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_36e44f54e9214f3eacdf9a878a16e749, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             var handler = this.OnDragLeaveEventArgs;
             // Leaving is the counterpart of OnDragEnter above. Replacing one without the other
@@ -522,10 +522,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_dd7c32c3f2cd4032858c3f6f873e6ddf = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragOver);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.OnDragOver);
                 // This hook is hit repeatedly while a drag moves over the control, and each hit is
                 // reported to the observer once, before the handler.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_dd7c32c3f2cd4032858c3f6f873e6ddf, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
             var handler = this.OnDragOverDragEventArgs;
             // The handler receives the same args object the caller inspects afterwards. Setting
@@ -546,10 +546,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_b2c4b5af11084916a26142f8b89e8926 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs>(this.OnDrawColumnHeader);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs>(this.OnDrawColumnHeader);
                 // The three owner-draw hooks here are declared on ObjectListView and report
                 // typeof(ObjectListView).
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_b2c4b5af11084916a26142f8b89e8926, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             var handler = this.OnDrawColumnHeaderDrawListViewColumnHeaderEventArgs;
             // When a replacement handler runs, the inherited ObjectListView header drawing is
@@ -569,10 +569,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_ce1d6ca6fb9f4d1db2956a9509ddebaf = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewItemEventArgs>(this.OnDrawItem);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewItemEventArgs>(this.OnDrawItem);
                 // Draw hooks can fire once per visible row on a repaint, and an attached observer
                 // is entered once for each such call.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_ce1d6ca6fb9f4d1db2956a9509ddebaf, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             var handler = this.OnDrawItemDrawListViewItemEventArgs;
             // Example: if three visible rows each reach this hook during one repaint while a
@@ -592,10 +592,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_785ac7400bd545fdbe8e0532334a790e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewSubItemEventArgs>(this.OnDrawSubItem);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewSubItemEventArgs>(this.OnDrawSubItem);
                 // Sub-item drawing is hooked separately from the row-level OnDrawItem above, with
                 // its own field, so rows and cells can be stubbed independently.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), __callOriginal_785ac7400bd545fdbe8e0532334a790e, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             var handler = this.OnDrawSubItemDrawListViewSubItemEventArgs;
             // Trace, with ___callBase true and no handler: each cell that reaches this hook is
@@ -615,10 +615,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_ffb40737dd3c4ed5ae9dc5c9bdb65943 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnEnabledChanged);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnEnabledChanged);
                 // Toggling Enabled from a test reaches here. With an observer attached, the call
                 // is reported with its plain EventArgs before any branch runs.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_ffb40737dd3c4ed5ae9dc5c9bdb65943, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnEnabledChangedEventArgs;
             // If the default branch is taken, the inherited enabled-change handling is skipped.
@@ -639,10 +639,10 @@ namespace SolviRenSoftware.Fakes
         {
             var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver;
             if (observer != null) {
-                var __callOriginal_7f16c791e4d045eb93682439c59baa3a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnEnter);
+                var observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnEnter);
                 // The observer's Enter method is its entry notification and is unrelated to this
                 // focus hook beyond the shared name.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), __callOriginal_7f16c791e4d045eb93682439c59baa3a, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             var handler = this.OnEnterEventArgs;
             // This hook follows the same pattern as all the others. A handler set in
