@@ -49,12 +49,12 @@ namespace SolviRenSoftware.Fakes
                 // The three outcomes have a fixed priority: a test-set delegate first, then
                 // ___callBase, then the instance behavior. With both a delegate and ___callBase
                 // set, the base getter never runs.
-                FakesDelegates.Func<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.ContextMenu> handler = this.ContextMenuGet;
+                if (handler != null)
                 {
                     // The delegate's result is returned unchanged. No part of the real getter runs
                     // on this path.
-                    return behavior();
+                    return handler();
                 }
                 // This is reached only when no delegate is set. When true, the call goes to the
                 // real TreeListView behaviour.
@@ -82,12 +82,12 @@ namespace SolviRenSoftware.Fakes
                     // recorded as null.
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuSetContextMenu;
-                if (behavior != null)
+                FakesDelegates.Action<System.Windows.Forms.ContextMenu> handler = this.ContextMenuSetContextMenu;
+                if (handler != null)
                 {
                     // The delegate replaces the base setter entirely. The real control keeps its
                     // previous menu unless the delegate stores the value itself.
-                    behavior(value);
+                    handler(value);
                     // Returning here stops the call-base branch from also applying the value.
                     return;
                 }
@@ -124,12 +124,12 @@ namespace SolviRenSoftware.Fakes
                     // This is recorded under Control, the declaring type, like ContextMenu.
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripGet;
+                FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> handler = this.ContextMenuStripGet;
                 // A set delegate shadows ___callBase, so the base ContextMenuStrip is not read
                 // while one is assigned.
-                if (behavior != null)
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -151,12 +151,12 @@ namespace SolviRenSoftware.Fakes
                     // applies it.
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripSetContextMenuStrip;
-                if (behavior != null)
+                FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> handler = this.ContextMenuStripSetContextMenuStrip;
+                if (handler != null)
                 {
                     // Only the delegate sees the value on this path; the base property is left as
                     // it was.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -195,12 +195,12 @@ namespace SolviRenSoftware.Fakes
                     // are recorded under Control.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                FakesDelegates.Func<global::System.Boolean> behavior = this.CopySelectionOnControlCGet;
-                if (behavior != null)
+                FakesDelegates.Func<global::System.Boolean> handler = this.CopySelectionOnControlCGet;
+                if (handler != null)
                 {
                     // The delegate's bool is returned as is. With a delegate set, the base flag is
                     // never consulted.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -222,12 +222,12 @@ namespace SolviRenSoftware.Fakes
                     // taken at entry.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<global::System.Boolean> behavior = this.CopySelectionOnControlCSetBoolean;
-                if (behavior != null)
+                FakesDelegates.Action<global::System.Boolean> handler = this.CopySelectionOnControlCSetBoolean;
+                if (handler != null)
                 {
                     // The delegate alone handles the write, so the real control's copy shortcut
                     // setting stays unchanged unless the delegate sets it.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -267,10 +267,10 @@ namespace SolviRenSoftware.Fakes
             }
             // A delegate stored in CreateAccessibilityInstance01 replaces the base factory. The
             // accessible object the control uses is whatever it returns.
-            FakesDelegates.Func<System.Windows.Forms.AccessibleObject> behavior = this.CreateAccessibilityInstance01;
-            if (behavior != null)
+            FakesDelegates.Func<System.Windows.Forms.AccessibleObject> handler = this.CreateAccessibilityInstance01;
+            if (handler != null)
             {
-                return behavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -304,12 +304,12 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
                 observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
-            FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> behavior = this.CreateControlsInstance01;
-            if (behavior != null)
+            FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> handler = this.CreateControlsInstance01;
+            if (handler != null)
             {
                 // The collection returned here is the one handed back to the caller of
                 // CreateControlsInstance. The base collection is never built on this path.
-                return behavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -344,12 +344,12 @@ namespace SolviRenSoftware.Fakes
                 // CreateHandle is recorded under ListView, not Control.
                 observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
             }
-            FakesDelegates.Action behavior = this.CreateHandle01;
-            if (behavior != null)
+            FakesDelegates.Action handler = this.CreateHandle01;
+            if (handler != null)
             {
                 // When a delegate is set, the base CreateHandle does not run. Unless the delegate
                 // calls it, no native window is created by this call.
-                behavior();
+                handler();
                 // Returning here keeps the call-base branch from creating a second handle after
                 // the delegate.
                 return;
@@ -387,12 +387,12 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Windows.Forms.CreateParams)});
                     observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.CreateParams> behavior = this.CreateParamsGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.CreateParams> handler = this.CreateParamsGet;
+                if (handler != null)
                 {
                     // The CreateParams returned by the delegate is used in place of the base one,
                     // with no merging with base values.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -427,11 +427,11 @@ namespace SolviRenSoftware.Fakes
                     // This is recorded under Control, the declaring type of Cursor.
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.CursorGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.Cursor> handler = this.CursorGet;
+                if (handler != null)
                 {
                     // A set delegate decides the cursor returned, ahead of ___callBase.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -449,12 +449,12 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Windows.Forms.Cursor)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.Cursor> behavior = this.CursorSetCursor;
-                if (behavior != null)
+                FakesDelegates.Action<System.Windows.Forms.Cursor> handler = this.CursorSetCursor;
+                if (handler != null)
                 {
                     // The delegate replaces the base setter. The real control's cursor changes
                     // only if the delegate sets it.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -489,12 +489,12 @@ namespace SolviRenSoftware.Fakes
                             typeof(SolviRenSoftware.SortDelegate)});
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                FakesDelegates.Func<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterGet;
-                if (behavior != null)
+                FakesDelegates.Func<SolviRenSoftware.SortDelegate> handler = this.CustomSorterGet;
+                if (handler != null)
                 {
                     // The delegate's SortDelegate, which may be null, is returned without
                     // consulting the base.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -516,12 +516,12 @@ namespace SolviRenSoftware.Fakes
                     // sorter is recorded as null.
                     observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterSetSortDelegate;
-                if (behavior != null)
+                FakesDelegates.Action<SolviRenSoftware.SortDelegate> handler = this.CustomSorterSetSortDelegate;
+                if (handler != null)
                 {
                     // Only the delegate receives the sorter on this path; the base property keeps
                     // its previous sorter.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -563,12 +563,12 @@ namespace SolviRenSoftware.Fakes
                 observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, (object)m);
             }
             // The stub delegate for DefWndProc is held in DefWndProcMessageRef.
-            FakesDelegates.RefAction<System.Windows.Forms.Message> behavior = this.DefWndProcMessageRef;
-            if (behavior != null)
+            FakesDelegates.RefAction<System.Windows.Forms.Message> handler = this.DefWndProcMessageRef;
+            if (handler != null)
             {
                 // The delegate gets m by reference. Any change it makes, such as to Result, flows
                 // back to the caller.
-                behavior(ref m);
+                handler(ref m);
                 // Returning here keeps the base DefWndProc from also processing the same message.
                 return;
             }
@@ -614,11 +614,11 @@ namespace SolviRenSoftware.Fakes
                     // This is recorded under Control, where DefaultCursor is declared.
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.DefaultCursorGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.Cursor> handler = this.DefaultCursorGet;
+                if (handler != null)
                 {
                     // The delegate's cursor replaces the base default entirely.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -653,12 +653,12 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Windows.Forms.ImeMode)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.ImeMode> behavior = this.DefaultImeModeGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.ImeMode> handler = this.DefaultImeModeGet;
+                if (handler != null)
                 {
                     // The delegate's ImeMode is returned as is, including values the base would
                     // not produce.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -692,11 +692,11 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Windows.Forms.Padding)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultMarginGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler = this.DefaultMarginGet;
+                if (handler != null)
                 {
                     // Padding is a struct, so the caller receives a copy of the delegate's result.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -729,11 +729,11 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMaximumSizeGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultMaximumSizeGet;
+                if (handler != null)
                 {
                     // Size is a struct, so the value returned here is a copy.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -767,11 +767,11 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMinimumSizeGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultMinimumSizeGet;
+                if (handler != null)
                 {
                     // The delegate's Size is returned without combining it with the base minimum.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -803,11 +803,11 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Windows.Forms.Padding)});
                     observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultPaddingGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler = this.DefaultPaddingGet;
+                if (handler != null)
                 {
                     // The delegate's Padding replaces the base default padding outright.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -841,12 +841,12 @@ namespace SolviRenSoftware.Fakes
                             typeof(System.Drawing.Size)});
                     observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultSizeGet;
-                if (behavior != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultSizeGet;
+                if (handler != null)
                 {
                     // The delegate's Size is returned as is; the base ListView default is not
                     // read.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {

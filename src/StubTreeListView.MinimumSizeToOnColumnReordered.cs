@@ -26,7 +26,7 @@ namespace SolviRenSoftware.Fakes
                 // happens on every read, whichever path supplies the value.
                 this.AttachBackingFieldToMinimumSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> handler;
                 if (observer != null)
                 {
                     // The true flag binds the getter, so the result is cast to a Func returning
@@ -41,14 +41,14 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The delegate field is read once into a local, so the null test and the call use
                 // the same instance even if a test replaces or clears the field in between.
-                callBase = MinimumSizeGet;
+                handler = MinimumSizeGet;
                 // The cast to object makes this a plain reference comparison, so no equality
                 // operator on the delegate type takes part in the null test.
-                if ((object)callBase != null)
+                if ((object)handler != null)
                 {
                     // A delegate takes precedence over ___callBase. When both are set, the real
                     // MinimumSize getter is never reached.
-                    return callBase();
+                    return handler();
                 }
                 // ___callBase is consulted only after the delegate check, so clearing the delegate
                 // is enough to return to the real getter while ___callBase is set.
@@ -77,12 +77,12 @@ namespace SolviRenSoftware.Fakes
                     // the argument is recorded even if the delegate or base later throws.
                     observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> callBase = MinimumSizeSetSize;
-                if ((object)callBase != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> handler = MinimumSizeSetSize;
+                if ((object)handler != null)
                 {
                     // Once the delegate runs, the method returns and base.MinimumSize is not
                     // assigned.
-                    callBase(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -104,7 +104,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToModelFilter();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> handler;
                 if (observer != null)
                 {
                     // This is reported against ObjectListView because that class declares
@@ -112,12 +112,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter> bindDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IModelFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ModelFilter", true, typeof(global::SolviRenSoftware.IModelFilter));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), bindDelegate);
                 }
-                callBase = ModelFilterGet;
-                if ((object)callBase != null)
+                handler = ModelFilterGet;
+                if ((object)handler != null)
                 {
                     // With a getter delegate set, a filter assigned through the real setter is not
                     // returned unless the delegate itself returns it.
-                    return callBase();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -134,12 +134,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> bindDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter>), this, typeof(global::SolviRenSoftware.ObjectListView), "ModelFilter", false, typeof(global::SolviRenSoftware.IModelFilter));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), bindDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> callBase = ModelFilterSetIModelFilter;
-                if ((object)callBase != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter> handler = ModelFilterSetIModelFilter;
+                if ((object)handler != null)
                 {
                     // The setter delegate receives the value exactly as passed, null included, and
                     // base.ModelFilter is not assigned.
-                    callBase(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -168,12 +168,12 @@ namespace SolviRenSoftware.Fakes
                 // which rectangle was invalidated.
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, invalidatedArea);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> callBase = NotifyInvalidateRectangle;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> handler = NotifyInvalidateRectangle;
+            if ((object)handler != null)
             {
                 // A delegate here keeps Control.NotifyInvalidate from running, so the Invalidated
                 // event is not raised through this path for this area.
-                callBase(invalidatedArea);
+                handler(invalidatedArea);
                 return;
             }
             if (this.___callBase)
@@ -192,7 +192,7 @@ namespace SolviRenSoftware.Fakes
             {
                 this.AttachBackingFieldToObjects();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> handler;
                 if (observer != null)
                 {
                     // This is reported against TreeListView, which declares this Objects override,
@@ -200,12 +200,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> bindDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.TreeListView), "Objects", true, typeof(global::System.Collections.IEnumerable));
                     observer.Enter(typeof(global::SolviRenSoftware.TreeListView), bindDelegate);
                 }
-                callBase = ObjectsGet;
-                if ((object)callBase != null)
+                handler = ObjectsGet;
+                if ((object)handler != null)
                 {
                     // A getter delegate hides the real collection. Reads return whatever the
                     // delegate yields, which need not match what was last assigned.
-                    return callBase();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -222,12 +222,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> bindDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.TreeListView), "Objects", false, typeof(global::System.Collections.IEnumerable));
                     observer.Enter(typeof(global::SolviRenSoftware.TreeListView), bindDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> callBase = ObjectsSetIEnumerable;
-                if ((object)callBase != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IEnumerable> handler = ObjectsSetIEnumerable;
+                if ((object)handler != null)
                 {
                     // With a setter delegate in place the collection goes only to the delegate,
                     // and base.Objects is not assigned.
-                    callBase(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -248,16 +248,16 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> handler;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable> bindDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable>), this, typeof(global::SolviRenSoftware.TreeListView), "ObjectsForClustering", true, typeof(global::System.Collections.IEnumerable));
                     observer.Enter(typeof(global::SolviRenSoftware.TreeListView), bindDelegate);
                 }
-                callBase = ObjectsForClusteringGet;
-                if ((object)callBase != null)
+                handler = ObjectsForClusteringGet;
+                if ((object)handler != null)
                 {
-                    return callBase();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -276,13 +276,13 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> bindDelegate = OnAfterLabelEdit;
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callBase = OnAfterLabelEditLabelEditEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> handler = OnAfterLabelEditLabelEditEventArgs;
+            if ((object)handler != null)
             {
                 // The delegate receives the same LabelEditEventArgs instance the caller passed, so
                 // a change it makes to CancelEdit is visible to the caller afterwards. The base
                 // hook is skipped entirely.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -302,10 +302,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnAutoSizeChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnAutoSizeChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnAutoSizeChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -325,10 +325,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnBackColorChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnBackColorChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnBackColorChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -348,10 +348,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnBackgroundImageChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnBackgroundImageChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnBackgroundImageChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -371,10 +371,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnBackgroundImageLayoutChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnBackgroundImageLayoutChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnBackgroundImageLayoutChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -394,12 +394,12 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> bindDelegate = OnBeforeLabelEdit;
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> callBase = OnBeforeLabelEditLabelEditEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LabelEditEventArgs> handler = OnBeforeLabelEditLabelEditEventArgs;
+            if ((object)handler != null)
             {
                 // Setting CancelEdit on e inside the delegate is seen by the caller, because e is
                 // the caller's own object.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -419,10 +419,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnBindingContextChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnBindingContextChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnBindingContextChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -442,12 +442,12 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> bindDelegate = OnCacheVirtualItems;
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> callBase = OnCacheVirtualItemsCacheVirtualItemsEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.CacheVirtualItemsEventArgs> handler = OnCacheVirtualItemsCacheVirtualItemsEventArgs;
+            if ((object)handler != null)
             {
                 // The delegate takes over the cache request entirely; the base never sees the
                 // requested index range in e.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -467,10 +467,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnCausesValidationChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnCausesValidationChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnCausesValidationChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -490,10 +490,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs> bindDelegate = OnChangeUICues;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs> callBase = OnChangeUICuesUICuesEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.UICuesEventArgs> handler = OnChangeUICuesUICuesEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -513,12 +513,12 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnClick;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnClickEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnClickEventArgs;
+            if ((object)handler != null)
             {
                 // While a delegate is set, the base OnClick chain does not run, so handlers
                 // attached to the control's Click event are not invoked from this hook.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -538,10 +538,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> bindDelegate = OnClientSizeChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> callBase = OnClientSizeChangedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = OnClientSizeChangedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -561,13 +561,13 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsedEventArgs> bindDelegate = OnCollapsed;
                 observer.Enter(typeof(global::SolviRenSoftware.TreeListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsedEventArgs> callBase = OnCollapsedTreeBranchCollapsedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsedEventArgs> handler = OnCollapsedTreeBranchCollapsedEventArgs;
+            if ((object)handler != null)
             {
                 // With a delegate set, no base handling runs. A test that both stubs this hook and
                 // subscribes to the control's collapse notifications receives nothing from this
                 // path.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -587,12 +587,12 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsingEventArgs> bindDelegate = OnCollapsing;
                 observer.Enter(typeof(global::SolviRenSoftware.TreeListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsingEventArgs> callBase = OnCollapsingTreeBranchCollapsingEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.TreeBranchCollapsingEventArgs> handler = OnCollapsingTreeBranchCollapsingEventArgs;
+            if ((object)handler != null)
             {
                 // The delegate gets the caller's TreeBranchCollapsingEventArgs instance, so any
                 // change it makes to e is what the caller reads after this returns.
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -612,10 +612,10 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> bindDelegate = OnColumnClick;
                 observer.Enter(typeof(global::System.Windows.Forms.ListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> callBase = OnColumnClickColumnClickEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> handler = OnColumnClickColumnClickEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -638,10 +638,10 @@ namespace SolviRenSoftware.Fakes
                 // must not assume one type for all hooks.
                 observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), bindDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> callBase = OnColumnReorderedColumnReorderedEventArgs;
-            if ((object)callBase != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> handler = OnColumnReorderedColumnReorderedEventArgs;
+            if ((object)handler != null)
             {
-                callBase(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
