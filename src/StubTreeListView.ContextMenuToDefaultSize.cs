@@ -579,14 +579,14 @@ namespace SolviRenSoftware.Fakes
                 return;
             }
             // The instance behavior is read once and used for both steps below.
-            IStubBehavior behaviors = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate and no call-base, the instance behavior may rewrite m through ref
             // before the call completes. The key "DefWndProc.m" names the parameter, not the
             // method.
-            behaviors.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubTreeListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
+            behavior.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubTreeListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
             // The void result is produced after the parameter step, so a rewritten m is already in
             // place when the call returns.
-            behaviors.VoidResult<global::SolviRenSoftware.Fakes.StubTreeListView>(this, "DefWndProc");
+            behavior.VoidResult<global::SolviRenSoftware.Fakes.StubTreeListView>(this, "DefWndProc");
         }
 
         #endregion

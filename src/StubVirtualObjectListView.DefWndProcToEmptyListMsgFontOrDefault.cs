@@ -49,14 +49,14 @@ namespace SolviRenSoftware.Fakes {
             }
             // When neither a delegate nor the base answers, the instance behavior decides the
             // outcome.
-            IStubBehavior behavior01 = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // Passing m by reference under the name "DefWndProc.m" lets the behavior read the
             // incoming message and assign a value back to it before the method returns.
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
             // The void result is requested after the message has been handled, so a behavior that
             // reacts to it, for example by throwing, does so only once the by-ref value step is
             // complete.
-            behavior01.VoidResult<StubVirtualObjectListView>(this, "DefWndProc");
+            behavior.VoidResult<StubVirtualObjectListView>(this, "DefWndProc");
         }
         
         /// <summary>

@@ -106,12 +106,12 @@ namespace SolviRenSoftware.Fakes
                 return base.ProcessKeyEventArgs(ref m);
             // The behaviour is fetched once and used twice: first for the by-ref parameter, then
             // for the return value.
-            IStubBehavior behav0 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The message is handed to the behaviour under the key ProcessKeyEventArgs.m, which
             // lets it set the outgoing value of m. Only after that is the result requested, so the
             // parameter is settled before the method returns.
-            behav0.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyEventArgs.m", ref m);
-            return behav0.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyEventArgs");
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyEventArgs.m", ref m);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyEventArgs");
         }
         #endregion
         #region Stubbed ProcessKeyMessage(System.Windows.Forms.Message&)
@@ -132,11 +132,11 @@ namespace SolviRenSoftware.Fakes
                 return func0.Invoke(ref m);
             if (___callBase)
                 return base.ProcessKeyMessage(ref m);
-            IStubBehavior behav0 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The behaviour key joins the method name with the parameter name, keeping this
             // message value separate from the one for ProcessKeyEventArgs.
-            behav0.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyMessage.m", ref m);
-            return behav0.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyMessage");
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyMessage.m", ref m);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyMessage");
         }
         #endregion
         #region Stubbed ProcessKeyPreview(System.Windows.Forms.Message&)
@@ -157,11 +157,11 @@ namespace SolviRenSoftware.Fakes
                 return func0.Invoke(ref m);
             if (___callBase)
                 return base.ProcessKeyPreview(ref m);
-            IStubBehavior behav0 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The message is offered to the behaviour under ProcessKeyPreview.m before the bool
             // result is requested, matching the order used by the other message handlers.
-            behav0.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyPreview.m", ref m);
-            return behav0.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyPreview");
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyPreview.m", ref m);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "ProcessKeyPreview");
         }
         #endregion
         #region Stubbed ProcessMnemonic(System.Char)

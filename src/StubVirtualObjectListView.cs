@@ -2675,9 +2675,9 @@ namespace SolviRenSoftware.Fakes {
                 return base.GetItemAt(value, value2, out olvColumn);
             }
             olvColumn = default(SolviRenSoftware.OLVColumn);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, SolviRenSoftware.OLVColumn>(this, "GetItemAt.olvColumn", ref olvColumn);
-            return behavior01.Result<StubVirtualObjectListView, SolviRenSoftware.OLVListItem>(this, "GetItemAt");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, SolviRenSoftware.OLVColumn>(this, "GetItemAt.olvColumn", ref olvColumn);
+            return behavior.Result<StubVirtualObjectListView, SolviRenSoftware.OLVListItem>(this, "GetItemAt");
         }
 
         /// <summary>Sets the stub of VirtualObjectListView.GetItemCount()</summary>
@@ -2919,9 +2919,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleBeginScroll(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleBeginScroll.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleBeginScroll");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleBeginScroll.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleBeginScroll");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleCellToolTipShowing(Object model, ToolTipShowingEventArgs toolTipShowingEventArgs)</summary>
@@ -2957,9 +2957,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleChar(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleChar.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleChar");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleChar.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleChar");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleColumnClick(Object model, ColumnClickEventArgs columnClickEventArgs)</summary>
@@ -3033,9 +3033,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleContextMenu(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleContextMenu.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleContextMenu");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleContextMenu.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleContextMenu");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleCustomDraw(ref Message message)</summary>
@@ -3052,9 +3052,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleCustomDraw(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleCustomDraw.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleCustomDraw");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleCustomDraw.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleCustomDraw");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleDestroy(ref Message message)</summary>
@@ -3071,9 +3071,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleDestroy(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleDestroy.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleDestroy");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleDestroy.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleDestroy");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleEndScroll(ref Message message)</summary>
@@ -3090,9 +3090,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleEndScroll(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleEndScroll.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleEndScroll");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleEndScroll.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleEndScroll");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleFindItem(ref Message message)</summary>
@@ -3109,9 +3109,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleFindItem(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleFindItem.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleFindItem");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleFindItem.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleFindItem");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleGroupInfo(ref Message message)</summary>
@@ -3128,9 +3128,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleGroupInfo(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleGroupInfo.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleGroupInfo");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleGroupInfo.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleGroupInfo");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleHeaderRightClick()</summary>
@@ -3200,9 +3200,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleHitTest(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleHitTest.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleHitTest");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleHitTest.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleHitTest");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleKeyDown(ref Message message)</summary>
@@ -3219,9 +3219,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleKeyDown(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleKeyDown.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleKeyDown");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleKeyDown.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleKeyDown");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleLButtonDoubleClick(ref Message message)</summary>
@@ -3238,9 +3238,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleLButtonDoubleClick(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonDoubleClick.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonDoubleClick");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonDoubleClick.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonDoubleClick");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleLButtonDown(ref Message message)</summary>
@@ -3257,9 +3257,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleLButtonDown(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonDown.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonDown");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonDown.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonDown");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleLButtonUp(ref Message message)</summary>
@@ -3276,9 +3276,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleLButtonUp(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonUp.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonUp");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLButtonUp.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleLButtonUp");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleLayout(Object model, LayoutEventArgs layoutEventArgs)</summary>
@@ -3314,9 +3314,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleLinkClick(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLinkClick.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleLinkClick");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleLinkClick.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleLinkClick");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleMouseMove(ref Message message)</summary>
@@ -3333,9 +3333,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleMouseMove(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleMouseMove.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleMouseMove");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleMouseMove.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleMouseMove");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandlePaint(ref Message message)</summary>
@@ -3352,9 +3352,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandlePaint(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandlePaint.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandlePaint");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandlePaint.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandlePaint");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandlePostPaint()</summary>
@@ -3409,9 +3409,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleRButtonDoubleClick(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleRButtonDoubleClick.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleRButtonDoubleClick");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleRButtonDoubleClick.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleRButtonDoubleClick");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleRButtonDown(ref Message message)</summary>
@@ -3428,9 +3428,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleRButtonDown(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleRButtonDown.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleRButtonDown");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleRButtonDown.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleRButtonDown");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleReflectNotify(ref Message message)</summary>
@@ -3447,9 +3447,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleReflectNotify(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleReflectNotify.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleReflectNotify");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleReflectNotify.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleReflectNotify");
         }
 
         /// <summary>Sets the stub of ObjectListView.HandleWindowPosChanging(ref Message message)</summary>
@@ -3466,9 +3466,9 @@ namespace SolviRenSoftware.Fakes {
             if ((this.___callBase == true)) {
                 return base.HandleWindowPosChanging(ref message);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            behavior01.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleWindowPosChanging.message", ref message);
-            return behavior01.Result<StubVirtualObjectListView, bool>(this, "HandleWindowPosChanging");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.ValueAtEnterAndReturn<StubVirtualObjectListView, System.Windows.Forms.Message>(this, "HandleWindowPosChanging.message", ref message);
+            return behavior.Result<StubVirtualObjectListView, bool>(this, "HandleWindowPosChanging");
         }
 
         /// <summary>Sets the stub of ObjectListView.HasDecoration(IDecoration decoration)</summary>
