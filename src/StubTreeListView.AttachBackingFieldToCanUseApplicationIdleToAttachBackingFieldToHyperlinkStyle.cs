@@ -20,9 +20,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (CanUseApplicationIdleGet == null && CanUseApplicationIdleSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                CanUseApplicationIdleGet = baseHolder.GetGetter();
-                CanUseApplicationIdleSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                CanUseApplicationIdleGet = holder.GetGetter();
+                CanUseApplicationIdleSetBoolean = holder.GetSetter();
             }
         }
         
@@ -33,9 +33,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.ObjectListView.CellEditActivateMode value;
             if (CellEditActivationGet == null && CellEditActivationSetObjectListViewCellEditActivateMode == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> baseHolder = new StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>(value);
-                CellEditActivationGet = baseHolder.GetGetter();
-                CellEditActivationSetObjectListViewCellEditActivateMode = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> holder = new StubValueHolder<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>(value);
+                CellEditActivationGet = holder.GetGetter();
+                CellEditActivationSetObjectListViewCellEditActivateMode = holder.GetSetter();
             }
         }
         
@@ -46,9 +46,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (CellEditEnterChangesRowsGet == null && CellEditEnterChangesRowsSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                CellEditEnterChangesRowsGet = baseHolder.GetGetter();
-                CellEditEnterChangesRowsSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                CellEditEnterChangesRowsGet = holder.GetGetter();
+                CellEditEnterChangesRowsSetBoolean = holder.GetSetter();
             }
         }
         
@@ -59,9 +59,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (CellEditTabChangesRowsGet == null && CellEditTabChangesRowsSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                CellEditTabChangesRowsGet = baseHolder.GetGetter();
-                CellEditTabChangesRowsSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                CellEditTabChangesRowsGet = holder.GetGetter();
+                CellEditTabChangesRowsSetBoolean = holder.GetSetter();
             }
         }
         
@@ -72,9 +72,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.CellToolTipGetterDelegate value;
             if (CellToolTipGetterGet == null && CellToolTipGetterSetCellToolTipGetterDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(value);
-                CellToolTipGetterGet = baseHolder.GetGetter();
-                CellToolTipGetterSetCellToolTipGetterDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate> holder = new StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(value);
+                CellToolTipGetterGet = holder.GetGetter();
+                CellToolTipGetterSetCellToolTipGetterDelegate = holder.GetSetter();
             }
         }
         
@@ -85,9 +85,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.StringAlignment value;
             if (CellVerticalAlignmentGet == null && CellVerticalAlignmentSetStringAlignment == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.StringAlignment> baseHolder = new StubValueHolder<global::System.Drawing.StringAlignment>(value);
-                CellVerticalAlignmentGet = baseHolder.GetGetter();
-                CellVerticalAlignmentSetStringAlignment = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.StringAlignment> holder = new StubValueHolder<global::System.Drawing.StringAlignment>(value);
+                CellVerticalAlignmentGet = holder.GetGetter();
+                CellVerticalAlignmentSetStringAlignment = holder.GetSetter();
             }
         }
         
@@ -98,9 +98,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.CheckStateGetterDelegate value;
             if (CheckStateGetterGet == null && CheckStateGetterSetCheckStateGetterDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(value);
-                CheckStateGetterGet = baseHolder.GetGetter();
-                CheckStateGetterSetCheckStateGetterDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate> holder = new StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(value);
+                CheckStateGetterGet = holder.GetGetter();
+                CheckStateGetterSetCheckStateGetterDelegate = holder.GetSetter();
             }
         }
         
@@ -111,9 +111,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.CheckStatePutterDelegate value;
             if (CheckStatePutterGet == null && CheckStatePutterSetCheckStatePutterDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(value);
-                CheckStatePutterGet = baseHolder.GetGetter();
-                CheckStatePutterSetCheckStatePutterDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate> holder = new StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(value);
+                CheckStatePutterGet = holder.GetGetter();
+                CheckStatePutterSetCheckStatePutterDelegate = holder.GetSetter();
             }
         }
         
@@ -124,9 +124,9 @@ namespace SolviRenSoftware.Fakes
             string value;
             if (CheckedAspectNameGet == null && CheckedAspectNameSetString == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<string> baseHolder = new StubValueHolder<string>(value);
-                CheckedAspectNameGet = baseHolder.GetGetter();
-                CheckedAspectNameSetString = baseHolder.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                CheckedAspectNameGet = holder.GetGetter();
+                CheckedAspectNameSetString = holder.GetSetter();
             }
         }
         
@@ -137,9 +137,9 @@ namespace SolviRenSoftware.Fakes
             object value;
             if (CheckedObjectGet == null && CheckedObjectSetObject == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<object> baseHolder = new StubValueHolder<object>(value);
-                CheckedObjectGet = baseHolder.GetGetter();
-                CheckedObjectSetObject = baseHolder.GetSetter();
+                StubValueHolder<object> holder = new StubValueHolder<object>(value);
+                CheckedObjectGet = holder.GetGetter();
+                CheckedObjectSetObject = holder.GetSetter();
             }
         }
         
@@ -150,9 +150,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Collections.IList value;
             if (CheckedObjectsGet == null && CheckedObjectsSetIList == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Collections.IList> baseHolder = new StubValueHolder<global::System.Collections.IList>(value);
-                CheckedObjectsGet = baseHolder.GetGetter();
-                CheckedObjectsSetIList = baseHolder.GetSetter();
+                StubValueHolder<global::System.Collections.IList> holder = new StubValueHolder<global::System.Collections.IList>(value);
+                CheckedObjectsGet = holder.GetGetter();
+                CheckedObjectsSetIList = holder.GetSetter();
             }
         }
         
@@ -163,9 +163,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Collections.IEnumerable value;
             if (CheckedObjectsEnumerableGet == null && CheckedObjectsEnumerableSetIEnumerable == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Collections.IEnumerable> baseHolder = new StubValueHolder<global::System.Collections.IEnumerable>(value);
-                CheckedObjectsEnumerableGet = baseHolder.GetGetter();
-                CheckedObjectsEnumerableSetIEnumerable = baseHolder.GetSetter();
+                StubValueHolder<global::System.Collections.IEnumerable> holder = new StubValueHolder<global::System.Collections.IEnumerable>(value);
+                CheckedObjectsEnumerableGet = holder.GetGetter();
+                CheckedObjectsEnumerableSetIEnumerable = holder.GetSetter();
             }
         }
         
@@ -176,9 +176,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate value;
             if (ChildrenGetterGet == null && ChildrenGetterSetTreeListViewChildrenGetterDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>(value);
-                ChildrenGetterGet = baseHolder.GetGetter();
-                ChildrenGetterSetTreeListViewChildrenGetterDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate> holder = new StubValueHolder<global::SolviRenSoftware.TreeListView.ChildrenGetterDelegate>(value);
+                ChildrenGetterGet = holder.GetGetter();
+                ChildrenGetterSetTreeListViewChildrenGetterDelegate = holder.GetSetter();
             }
         }
         
@@ -189,9 +189,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Windows.Forms.ContextMenu value;
             if (ContextMenuGet == null && ContextMenuSetContextMenu == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Windows.Forms.ContextMenu> baseHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(value);
-                ContextMenuGet = baseHolder.GetGetter();
-                ContextMenuSetContextMenu = baseHolder.GetSetter();
+                StubValueHolder<global::System.Windows.Forms.ContextMenu> holder = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(value);
+                ContextMenuGet = holder.GetGetter();
+                ContextMenuSetContextMenu = holder.GetSetter();
             }
         }
         
@@ -202,9 +202,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Windows.Forms.ContextMenuStrip value;
             if (ContextMenuStripGet == null && ContextMenuStripSetContextMenuStrip == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Windows.Forms.ContextMenuStrip> baseHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(value);
-                ContextMenuStripGet = baseHolder.GetGetter();
-                ContextMenuStripSetContextMenuStrip = baseHolder.GetSetter();
+                StubValueHolder<global::System.Windows.Forms.ContextMenuStrip> holder = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(value);
+                ContextMenuStripGet = holder.GetGetter();
+                ContextMenuStripSetContextMenuStrip = holder.GetSetter();
             }
         }
         
@@ -215,9 +215,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (CopySelectionOnControlCGet == null && CopySelectionOnControlCSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                CopySelectionOnControlCGet = baseHolder.GetGetter();
-                CopySelectionOnControlCSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                CopySelectionOnControlCGet = holder.GetGetter();
+                CopySelectionOnControlCSetBoolean = holder.GetSetter();
             }
         }
         
@@ -228,9 +228,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Windows.Forms.Cursor value;
             if (CursorGet == null && CursorSetCursor == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Windows.Forms.Cursor> baseHolder = new StubValueHolder<global::System.Windows.Forms.Cursor>(value);
-                CursorGet = baseHolder.GetGetter();
-                CursorSetCursor = baseHolder.GetSetter();
+                StubValueHolder<global::System.Windows.Forms.Cursor> holder = new StubValueHolder<global::System.Windows.Forms.Cursor>(value);
+                CursorGet = holder.GetGetter();
+                CursorSetCursor = holder.GetSetter();
             }
         }
         
@@ -241,9 +241,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.SortDelegate value;
             if (CustomSorterGet == null && CustomSorterSetSortDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.SortDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.SortDelegate>(value);
-                CustomSorterGet = baseHolder.GetGetter();
-                CustomSorterSetSortDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.SortDelegate> holder = new StubValueHolder<global::SolviRenSoftware.SortDelegate>(value);
+                CustomSorterGet = holder.GetGetter();
+                CustomSorterSetSortDelegate = holder.GetSetter();
             }
         }
         
@@ -254,9 +254,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Windows.Forms.DockStyle value;
             if (DockGet == null && DockSetDockStyle == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Windows.Forms.DockStyle> baseHolder = new StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
-                DockGet = baseHolder.GetGetter();
-                DockSetDockStyle = baseHolder.GetSetter();
+                StubValueHolder<global::System.Windows.Forms.DockStyle> holder = new StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
+                DockGet = holder.GetGetter();
+                DockSetDockStyle = holder.GetSetter();
             }
         }
         
@@ -267,9 +267,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (DoubleBufferedGet == null && DoubleBufferedSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                DoubleBufferedGet = baseHolder.GetGetter();
-                DoubleBufferedSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                DoubleBufferedGet = holder.GetGetter();
+                DoubleBufferedSetBoolean = holder.GetSetter();
             }
         }
         
@@ -280,9 +280,9 @@ namespace SolviRenSoftware.Fakes
             string value;
             if (EmptyListMsgGet == null && EmptyListMsgSetString == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<string> baseHolder = new StubValueHolder<string>(value);
-                EmptyListMsgGet = baseHolder.GetGetter();
-                EmptyListMsgSetString = baseHolder.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                EmptyListMsgGet = holder.GetGetter();
+                EmptyListMsgSetString = holder.GetSetter();
             }
         }
         
@@ -293,9 +293,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.Font value;
             if (EmptyListMsgFontGet == null && EmptyListMsgFontSetFont == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.Font> baseHolder = new StubValueHolder<global::System.Drawing.Font>(value);
-                EmptyListMsgFontGet = baseHolder.GetGetter();
-                EmptyListMsgFontSetFont = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.Font> holder = new StubValueHolder<global::System.Drawing.Font>(value);
+                EmptyListMsgFontGet = holder.GetGetter();
+                EmptyListMsgFontSetFont = holder.GetSetter();
             }
         }
         
@@ -306,9 +306,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.IOverlay value;
             if (EmptyListMsgOverlayGet == null && EmptyListMsgOverlaySetIOverlay == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.IOverlay> baseHolder = new StubValueHolder<global::SolviRenSoftware.IOverlay>(value);
-                EmptyListMsgOverlayGet = baseHolder.GetGetter();
-                EmptyListMsgOverlaySetIOverlay = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.IOverlay> holder = new StubValueHolder<global::SolviRenSoftware.IOverlay>(value);
+                EmptyListMsgOverlayGet = holder.GetGetter();
+                EmptyListMsgOverlaySetIOverlay = holder.GetSetter();
             }
         }
         
@@ -319,9 +319,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.Font value;
             if (FontGet == null && FontSetFont == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.Font> baseHolder = new StubValueHolder<global::System.Drawing.Font>(value);
-                FontGet = baseHolder.GetGetter();
-                FontSetFont = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.Font> holder = new StubValueHolder<global::System.Drawing.Font>(value);
+                FontGet = holder.GetGetter();
+                FontSetFont = holder.GetSetter();
             }
         }
         
@@ -332,9 +332,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.Color value;
             if (ForeColorGet == null && ForeColorSetColor == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.Color> baseHolder = new StubValueHolder<global::System.Drawing.Color>(value);
-                ForeColorGet = baseHolder.GetGetter();
-                ForeColorSetColor = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.Color> holder = new StubValueHolder<global::System.Drawing.Color>(value);
+                ForeColorGet = holder.GetGetter();
+                ForeColorSetColor = holder.GetSetter();
             }
         }
         
@@ -345,9 +345,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (FrozenGet == null && FrozenSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                FrozenGet = baseHolder.GetGetter();
-                FrozenSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                FrozenGet = holder.GetGetter();
+                FrozenSetBoolean = holder.GetSetter();
             }
         }
         
@@ -358,9 +358,9 @@ namespace SolviRenSoftware.Fakes
             string value;
             if (GroupWithItemCountFormatGet == null && GroupWithItemCountFormatSetString == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<string> baseHolder = new StubValueHolder<string>(value);
-                GroupWithItemCountFormatGet = baseHolder.GetGetter();
-                GroupWithItemCountFormatSetString = baseHolder.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                GroupWithItemCountFormatGet = holder.GetGetter();
+                GroupWithItemCountFormatSetString = holder.GetSetter();
             }
         }
         
@@ -371,9 +371,9 @@ namespace SolviRenSoftware.Fakes
             string value;
             if (GroupWithItemCountSingularFormatGet == null && GroupWithItemCountSingularFormatSetString == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<string> baseHolder = new StubValueHolder<string>(value);
-                GroupWithItemCountSingularFormatGet = baseHolder.GetGetter();
-                GroupWithItemCountSingularFormatSetString = baseHolder.GetSetter();
+                StubValueHolder<string> holder = new StubValueHolder<string>(value);
+                GroupWithItemCountSingularFormatGet = holder.GetGetter();
+                GroupWithItemCountSingularFormatSetString = holder.GetSetter();
             }
         }
         
@@ -384,9 +384,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.HeaderToolTipGetterDelegate value;
             if (HeaderToolTipGetterGet == null && HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate> baseHolder = new StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(value);
-                HeaderToolTipGetterGet = baseHolder.GetGetter();
-                HeaderToolTipGetterSetHeaderToolTipGetterDelegate = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate> holder = new StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(value);
+                HeaderToolTipGetterGet = holder.GetGetter();
+                HeaderToolTipGetterSetHeaderToolTipGetterDelegate = holder.GetSetter();
             }
         }
         
@@ -397,9 +397,9 @@ namespace SolviRenSoftware.Fakes
             bool value;
             if (HierarchicalCheckboxesGet == null && HierarchicalCheckboxesSetBoolean == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> baseHolder = new StubValueHolder<bool>(value);
-                HierarchicalCheckboxesGet = baseHolder.GetGetter();
-                HierarchicalCheckboxesSetBoolean = baseHolder.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                HierarchicalCheckboxesGet = holder.GetGetter();
+                HierarchicalCheckboxesSetBoolean = holder.GetSetter();
             }
         }
         
@@ -410,9 +410,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.Color value;
             if (HighlightBackgroundColorGet == null && HighlightBackgroundColorSetColor == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.Color> baseHolder = new StubValueHolder<global::System.Drawing.Color>(value);
-                HighlightBackgroundColorGet = baseHolder.GetGetter();
-                HighlightBackgroundColorSetColor = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.Color> holder = new StubValueHolder<global::System.Drawing.Color>(value);
+                HighlightBackgroundColorGet = holder.GetGetter();
+                HighlightBackgroundColorSetColor = holder.GetSetter();
             }
         }
         
@@ -423,9 +423,9 @@ namespace SolviRenSoftware.Fakes
             global::System.Drawing.Color value;
             if (HighlightForegroundColorGet == null && HighlightForegroundColorSetColor == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::System.Drawing.Color> baseHolder = new StubValueHolder<global::System.Drawing.Color>(value);
-                HighlightForegroundColorGet = baseHolder.GetGetter();
-                HighlightForegroundColorSetColor = baseHolder.GetSetter();
+                StubValueHolder<global::System.Drawing.Color> holder = new StubValueHolder<global::System.Drawing.Color>(value);
+                HighlightForegroundColorGet = holder.GetGetter();
+                HighlightForegroundColorSetColor = holder.GetSetter();
             }
         }
         
@@ -436,9 +436,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.HitTestLocation value;
             if (HotCellHitLocationGet == null && HotCellHitLocationSetHitTestLocation == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.HitTestLocation> baseHolder = new StubValueHolder<global::SolviRenSoftware.HitTestLocation>(value);
-                HotCellHitLocationGet = baseHolder.GetGetter();
-                HotCellHitLocationSetHitTestLocation = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.HitTestLocation> holder = new StubValueHolder<global::SolviRenSoftware.HitTestLocation>(value);
+                HotCellHitLocationGet = holder.GetGetter();
+                HotCellHitLocationSetHitTestLocation = holder.GetSetter();
             }
         }
         
@@ -449,9 +449,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.HitTestLocationEx value;
             if (HotCellHitLocationExGet == null && HotCellHitLocationExSetHitTestLocationEx == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.HitTestLocationEx> baseHolder = new StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(value);
-                HotCellHitLocationExGet = baseHolder.GetGetter();
-                HotCellHitLocationExSetHitTestLocationEx = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.HitTestLocationEx> holder = new StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(value);
+                HotCellHitLocationExGet = holder.GetGetter();
+                HotCellHitLocationExSetHitTestLocationEx = holder.GetSetter();
             }
         }
         
@@ -462,9 +462,9 @@ namespace SolviRenSoftware.Fakes
             int value;
             if (HotColumnIndexGet == null && HotColumnIndexSetInt32 == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<int> baseHolder = new StubValueHolder<int>(value);
-                HotColumnIndexGet = baseHolder.GetGetter();
-                HotColumnIndexSetInt32 = baseHolder.GetSetter();
+                StubValueHolder<int> holder = new StubValueHolder<int>(value);
+                HotColumnIndexGet = holder.GetGetter();
+                HotColumnIndexSetInt32 = holder.GetSetter();
             }
         }
         
@@ -475,9 +475,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.HotItemStyle value;
             if (HotItemStyleGet == null && HotItemStyleSetHotItemStyle == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.HotItemStyle> baseHolder = new StubValueHolder<global::SolviRenSoftware.HotItemStyle>(value);
-                HotItemStyleGet = baseHolder.GetGetter();
-                HotItemStyleSetHotItemStyle = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.HotItemStyle> holder = new StubValueHolder<global::SolviRenSoftware.HotItemStyle>(value);
+                HotItemStyleGet = holder.GetGetter();
+                HotItemStyleSetHotItemStyle = holder.GetSetter();
             }
         }
         
@@ -488,9 +488,9 @@ namespace SolviRenSoftware.Fakes
             int value;
             if (HotRowIndexGet == null && HotRowIndexSetInt32 == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<int> baseHolder = new StubValueHolder<int>(value);
-                HotRowIndexGet = baseHolder.GetGetter();
-                HotRowIndexSetInt32 = baseHolder.GetSetter();
+                StubValueHolder<int> holder = new StubValueHolder<int>(value);
+                HotRowIndexGet = holder.GetGetter();
+                HotRowIndexSetInt32 = holder.GetSetter();
             }
         }
         
@@ -501,9 +501,9 @@ namespace SolviRenSoftware.Fakes
             global::SolviRenSoftware.HyperlinkStyle value;
             if (HyperlinkStyleGet == null && HyperlinkStyleSetHyperlinkStyle == null && !this.___callBase && stubBehavior.TryGetValue(this, out value))
             {
-                StubValueHolder<global::SolviRenSoftware.HyperlinkStyle> baseHolder = new StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(value);
-                HyperlinkStyleGet = baseHolder.GetGetter();
-                HyperlinkStyleSetHyperlinkStyle = baseHolder.GetSetter();
+                StubValueHolder<global::SolviRenSoftware.HyperlinkStyle> holder = new StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(value);
+                HyperlinkStyleGet = holder.GetGetter();
+                HyperlinkStyleSetHyperlinkStyle = holder.GetSetter();
             }
         }
         #endregion
