@@ -39,22 +39,22 @@ namespace SolviRenSoftware.Fakes
                     // Passing true binds the getter; the setter below passes false for the same
                     // property. The delegate is bound to this instance, and the observer receives
                     // it with the call.
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenu> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The type recorded is Control, where ContextMenu is declared, not
                     // StubTreeListView. Code that filters observed calls by type must use Control
                     // here.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 // The three outcomes have a fixed priority: a test-set delegate first, then
                 // ___callBase, then the instance behavior. With both a delegate and ___callBase
                 // set, the base getter never runs.
-                FakesDelegates.Func<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.ContextMenu>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.ContextMenu> handler = this.ContextMenuGet;
+                if (handler != null)
                 {
                     // The delegate's result is returned unchanged. No part of the real getter runs
                     // on this path.
-                    return behavior();
+                    return handler();
                 }
                 // This is reached only when no delegate is set. When true, the call goes to the
                 // real TreeListView behaviour.
@@ -76,18 +76,18 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Passing false binds the setter rather than the getter.
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenu> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenu>), this, typeof(System.Windows.Forms.Control), "ContextMenu", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenu)});
                     // The incoming value is handed to the observer as object. A null menu is
                     // recorded as null.
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.ContextMenu> behavior = this.ContextMenuSetContextMenu;
-                if (((FakesDelegates.Action<System.Windows.Forms.ContextMenu>)behavior) != null)
+                FakesDelegates.Action<System.Windows.Forms.ContextMenu> handler = this.ContextMenuSetContextMenu;
+                if (handler != null)
                 {
                     // The delegate replaces the base setter entirely. The real control keeps its
                     // previous menu unless the delegate stores the value itself.
-                    behavior(value);
+                    handler(value);
                     // Returning here stops the call-base branch from also applying the value.
                     return;
                 }
@@ -119,17 +119,17 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> value = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", true, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // This is recorded under Control, the declaring type, like ContextMenu.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripGet;
+                FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip> handler = this.ContextMenuStripGet;
                 // A set delegate shadows ___callBase, so the base ContextMenuStrip is not read
                 // while one is assigned.
-                if (((FakesDelegates.Func<System.Windows.Forms.ContextMenuStrip>)behavior) != null)
+                if (handler != null)
                 {
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -145,18 +145,18 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>), this, typeof(System.Windows.Forms.Control), "ContextMenuStrip", false, new Type[] {
                             typeof(System.Windows.Forms.ContextMenuStrip)});
                     // The new strip, possibly null, is passed to the observer before any path
                     // applies it.
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> behavior = this.ContextMenuStripSetContextMenuStrip;
-                if (((FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip>)behavior) != null)
+                FakesDelegates.Action<System.Windows.Forms.ContextMenuStrip> handler = this.ContextMenuStripSetContextMenuStrip;
+                if (handler != null)
                 {
                     // Only the delegate sees the value on this path; the base property is left as
                     // it was.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -189,18 +189,18 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The property is bound on ObjectListView, the class that declares
                     // CopySelectionOnControlC, not on Control.
-                    FakesDelegates.Func<global::System.Boolean> value = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<global::System.Boolean> observedDelegate = (FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", true, new Type[] {
                             typeof(global::System.Boolean)});
                     // Observers see this call under ObjectListView. The menu and cursor members
                     // are recorded under Control.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                FakesDelegates.Func<global::System.Boolean> behavior = this.CopySelectionOnControlCGet;
-                if (((FakesDelegates.Func<global::System.Boolean>)behavior) != null)
+                FakesDelegates.Func<global::System.Boolean> handler = this.CopySelectionOnControlCGet;
+                if (handler != null)
                 {
                     // The delegate's bool is returned as is. With a delegate set, the base flag is
                     // never consulted.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -216,18 +216,18 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<global::System.Boolean> behaviorValue = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<global::System.Boolean> observedDelegate = (FakesDelegates.Action<global::System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Boolean>), this, typeof(SolviRenSoftware.ObjectListView), "CopySelectionOnControlC", false, new Type[] {
                             typeof(global::System.Boolean)});
                     // The bool is boxed to object for the observer. The recorded value is a copy
                     // taken at entry.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<global::System.Boolean> behavior = this.CopySelectionOnControlCSetBoolean;
-                if (((FakesDelegates.Action<global::System.Boolean>)behavior) != null)
+                FakesDelegates.Action<global::System.Boolean> handler = this.CopySelectionOnControlCSetBoolean;
+                if (handler != null)
                 {
                     // The delegate alone handles the write, so the real control's copy shortcut
                     // setting stays unchanged unless the delegate sets it.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -262,15 +262,15 @@ namespace SolviRenSoftware.Fakes
                 // The delegate is created from this.CreateAccessibilityInstance, a virtual method
                 // on this instance. Invoking it later re-enters this override, running the
                 // observer and delegate again rather than calling the base directly.
-                FakesDelegates.Func<System.Windows.Forms.AccessibleObject> value = new FakesDelegates.Func<System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
-                observer.Enter(typeof(System.Windows.Forms.Control), value);
+                FakesDelegates.Func<System.Windows.Forms.AccessibleObject> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             // A delegate stored in CreateAccessibilityInstance01 replaces the base factory. The
             // accessible object the control uses is whatever it returns.
-            FakesDelegates.Func<System.Windows.Forms.AccessibleObject> behavior = this.CreateAccessibilityInstance01;
-            if (((FakesDelegates.Func<System.Windows.Forms.AccessibleObject>)behavior) != null)
+            FakesDelegates.Func<System.Windows.Forms.AccessibleObject> handler = this.CreateAccessibilityInstance01;
+            if (handler != null)
             {
-                return behavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -301,15 +301,15 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate targets this override through virtual dispatch, so replaying it
                 // goes through the stub again.
-                FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> value = new FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
-                observer.Enter(typeof(System.Windows.Forms.Control), value);
+                FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
-            FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> behavior = this.CreateControlsInstance01;
-            if (((FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection>)behavior) != null)
+            FakesDelegates.Func<System.Windows.Forms.Control.ControlCollection> handler = this.CreateControlsInstance01;
+            if (handler != null)
             {
                 // The collection returned here is the one handed back to the caller of
                 // CreateControlsInstance. The base collection is never built on this path.
-                return behavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -340,16 +340,16 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is bound to this override. Invoking it from an observer runs the
                 // full dispatch below again.
-                FakesDelegates.Action value = new FakesDelegates.Action(this.CreateHandle);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.CreateHandle);
                 // CreateHandle is recorded under ListView, not Control.
-                observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
             }
-            FakesDelegates.Action behavior = this.CreateHandle01;
-            if (((FakesDelegates.Action)behavior) != null)
+            FakesDelegates.Action handler = this.CreateHandle01;
+            if (handler != null)
             {
                 // When a delegate is set, the base CreateHandle does not run. Unless the delegate
                 // calls it, no native window is created by this call.
-                behavior();
+                handler();
                 // Returning here keeps the call-base branch from creating a second handle after
                 // the delegate.
                 return;
@@ -383,16 +383,16 @@ namespace SolviRenSoftware.Fakes
                 {
                     // CreateParams is read-only, so only a getter is bound and no setter delegate
                     // exists. It is recorded under ListView.
-                    FakesDelegates.Func<System.Windows.Forms.CreateParams> value = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.CreateParams> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.CreateParams>), this, typeof(System.Windows.Forms.ListView), "CreateParams", true, new Type[] {
                             typeof(System.Windows.Forms.CreateParams)});
-                    observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.CreateParams> behavior = this.CreateParamsGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.CreateParams>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.CreateParams> handler = this.CreateParamsGet;
+                if (handler != null)
                 {
                     // The CreateParams returned by the delegate is used in place of the base one,
                     // with no merging with base values.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -422,16 +422,16 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, the declaring type of Cursor.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.CursorGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Cursor>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.Cursor> handler = this.CursorGet;
+                if (handler != null)
                 {
                     // A set delegate decides the cursor returned, ahead of ___callBase.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -445,16 +445,16 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.Cursor> behaviorValue = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Action<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "Cursor", false, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<System.Windows.Forms.Cursor> behavior = this.CursorSetCursor;
-                if (((FakesDelegates.Action<System.Windows.Forms.Cursor>)behavior) != null)
+                FakesDelegates.Action<System.Windows.Forms.Cursor> handler = this.CursorSetCursor;
+                if (handler != null)
                 {
                     // The delegate replaces the base setter. The real control's cursor changes
                     // only if the delegate sets it.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -485,16 +485,16 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // The property is bound on ObjectListView, which declares CustomSorter.
-                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> value = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<SolviRenSoftware.SortDelegate> observedDelegate = (FakesDelegates.Func<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", true, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                FakesDelegates.Func<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterGet;
-                if (((FakesDelegates.Func<SolviRenSoftware.SortDelegate>)behavior) != null)
+                FakesDelegates.Func<SolviRenSoftware.SortDelegate> handler = this.CustomSorterGet;
+                if (handler != null)
                 {
                     // The delegate's SortDelegate, which may be null, is returned without
                     // consulting the base.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -510,18 +510,18 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> behaviorValue = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", (global::System.Boolean)false, new Type[] {
+                    FakesDelegates.Action<SolviRenSoftware.SortDelegate> observedDelegate = (FakesDelegates.Action<SolviRenSoftware.SortDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SolviRenSoftware.SortDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "CustomSorter", false, new Type[] {
                             typeof(SolviRenSoftware.SortDelegate)});
                     // The sorter is passed to the observer as object before it is applied. A null
                     // sorter is recorded as null.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), behaviorValue, ((object)(value)));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, ((object)(value)));
                 }
-                FakesDelegates.Action<SolviRenSoftware.SortDelegate> behavior = this.CustomSorterSetSortDelegate;
-                if (((FakesDelegates.Action<SolviRenSoftware.SortDelegate>)behavior) != null)
+                FakesDelegates.Action<SolviRenSoftware.SortDelegate> handler = this.CustomSorterSetSortDelegate;
+                if (handler != null)
                 {
                     // Only the delegate receives the sorter on this path; the base property keeps
                     // its previous sorter.
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -556,19 +556,19 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is a RefAction bound to this override, matching the by-ref
                 // parameter of DefWndProc.
-                FakesDelegates.RefAction<System.Windows.Forms.Message> value = new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.DefWndProc);
+                FakesDelegates.RefAction<System.Windows.Forms.Message> observedDelegate = new FakesDelegates.RefAction<System.Windows.Forms.Message>(this.DefWndProc);
                 // Message is a struct, so the cast to object boxes a copy. The observer sees the
                 // message as it was on entry, and later changes made through ref m do not show in
                 // that copy.
-                observer.Enter(typeof(System.Windows.Forms.Control), value, (object)m);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, (object)m);
             }
             // The stub delegate for DefWndProc is held in DefWndProcMessageRef.
-            FakesDelegates.RefAction<System.Windows.Forms.Message> behavior = this.DefWndProcMessageRef;
-            if (((FakesDelegates.RefAction<System.Windows.Forms.Message>)behavior) != null)
+            FakesDelegates.RefAction<System.Windows.Forms.Message> handler = this.DefWndProcMessageRef;
+            if (handler != null)
             {
                 // The delegate gets m by reference. Any change it makes, such as to Result, flows
                 // back to the caller.
-                behavior(ref m);
+                handler(ref m);
                 // Returning here keeps the base DefWndProc from also processing the same message.
                 return;
             }
@@ -579,14 +579,14 @@ namespace SolviRenSoftware.Fakes
                 return;
             }
             // The instance behavior is read once and used for both steps below.
-            IStubBehavior behaviors = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate and no call-base, the instance behavior may rewrite m through ref
             // before the call completes. The key "DefWndProc.m" names the parameter, not the
             // method.
-            behaviors.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubTreeListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
+            behavior.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubTreeListView, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
             // The void result is produced after the parameter step, so a rewritten m is already in
             // place when the call returns.
-            behaviors.VoidResult<global::SolviRenSoftware.Fakes.StubTreeListView>(this, "DefWndProc");
+            behavior.VoidResult<global::SolviRenSoftware.Fakes.StubTreeListView>(this, "DefWndProc");
         }
 
         #endregion
@@ -609,16 +609,16 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Cursor> value = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Cursor> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, new Type[] {
                             typeof(System.Windows.Forms.Cursor)});
                     // This is recorded under Control, where DefaultCursor is declared.
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Cursor> behavior = this.DefaultCursorGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Cursor>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.Cursor> handler = this.DefaultCursorGet;
+                if (handler != null)
                 {
                     // The delegate's cursor replaces the base default entirely.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -649,16 +649,16 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.ImeMode> value = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.ImeMode> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, new Type[] {
                             typeof(System.Windows.Forms.ImeMode)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.ImeMode> behavior = this.DefaultImeModeGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.ImeMode>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.ImeMode> handler = this.DefaultImeModeGet;
+                if (handler != null)
                 {
                     // The delegate's ImeMode is returned as is, including values the base would
                     // not produce.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -688,15 +688,15 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultMarginGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Padding>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler = this.DefaultMarginGet;
+                if (handler != null)
                 {
                     // Padding is a struct, so the caller receives a copy of the delegate's result.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -725,15 +725,15 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMaximumSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultMaximumSizeGet;
+                if (handler != null)
                 {
                     // Size is a struct, so the value returned here is a copy.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -763,15 +763,15 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultMinimumSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultMinimumSizeGet;
+                if (handler != null)
                 {
                     // The delegate's Size is returned without combining it with the base minimum.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -799,15 +799,15 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Padding> value = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Windows.Forms.Padding> observedDelegate = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, new Type[] {
                             typeof(System.Windows.Forms.Padding)});
-                    observer.Enter(typeof(System.Windows.Forms.Control), value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Padding> behavior = this.DefaultPaddingGet;
-                if (((FakesDelegates.Func<System.Windows.Forms.Padding>)behavior) != null)
+                FakesDelegates.Func<System.Windows.Forms.Padding> handler = this.DefaultPaddingGet;
+                if (handler != null)
                 {
                     // The delegate's Padding replaces the base default padding outright.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -837,16 +837,16 @@ namespace SolviRenSoftware.Fakes
                 {
                     // DefaultSize is recorded under ListView. DefaultMargin, DefaultPadding and
                     // the other default sizes use Control.
-                    FakesDelegates.Func<System.Drawing.Size> value = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", (global::System.Boolean)true, new Type[] {
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.ListView), "DefaultSize", true, new Type[] {
                             typeof(System.Drawing.Size)});
-                    observer.Enter(typeof(System.Windows.Forms.ListView), value);
+                    observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Size> behavior = this.DefaultSizeGet;
-                if (((FakesDelegates.Func<System.Drawing.Size>)behavior) != null)
+                FakesDelegates.Func<System.Drawing.Size> handler = this.DefaultSizeGet;
+                if (handler != null)
                 {
                     // The delegate's Size is returned as is; the base ListView default is not
                     // read.
-                    return behavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
