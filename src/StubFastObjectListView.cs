@@ -1988,7 +1988,7 @@ namespace SolviRenSoftware.Fakes
                 ___callBase = value;
             }
         }
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/ObjectListView.Fakes.19.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubFastObjectListView.ImeModeBaseToLastSortOrder.cs
 
         /// <summary>Gets or sets the instance behavior.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
