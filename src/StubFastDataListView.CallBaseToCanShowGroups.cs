@@ -44,8 +44,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The observer is fetched through the IStubObservable interface on every call, so
                 // a test can attach or remove it between accesses and the change applies at once.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty receives the declaring type ObjectListView, the property name
                     // and false, which selects the setter. The observer therefore gets an Action
@@ -53,7 +53,7 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStateGetter", false, typeof(global::SolviRenSoftware.BooleanCheckStateGetterDelegate));
                     // Enter is called with the incoming value before any behaviour runs, so the
                     // access is recorded even if the delegate or the base setter then throws.
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // Copying the field into a local means the null check and the invocation use the
                 // same delegate reference, even if the test reassigns the field in between.
@@ -87,14 +87,14 @@ namespace SolviRenSoftware.Fakes
             // to the observer.
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The false argument picks the setter, so the observer records an Action
                     // taking a BooleanCheckStatePutterDelegate together with the value passed on
                     // the next line.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStatePutter", false, typeof(global::SolviRenSoftware.BooleanCheckStatePutterDelegate));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // The field consulted is the setter-specific delegate; no getter delegate exists
                 // for this property in this class.
@@ -130,14 +130,14 @@ namespace SolviRenSoftware.Fakes
                 // observer, delegate and base steps. Whatever it does is therefore in place
                 // whichever of those paths then serves the call.
                 this.AttachBackingFieldToCanUseApplicationIdle();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // Passing true to BindProperty selects the getter; the callback is a
                     // parameterless Func<bool>, which is why Enter below receives no value
                     // argument.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanUseApplicationIdleGet;
                 if (behavior0 != null)
@@ -163,11 +163,11 @@ namespace SolviRenSoftware.Fakes
                 // The setter makes the same AttachBackingFieldTo call as the getter, so reads and
                 // writes stay consistent in what has been set up before either runs.
                 this.AttachBackingFieldToCanUseApplicationIdle();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", false, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // A setter delegate alone does not change what later reads return. Unless
                 // CanUseApplicationIdleGet is also set, or CallBase routes reads to the base, a
@@ -203,13 +203,13 @@ namespace SolviRenSoftware.Fakes
                 // The AttachBackingFieldTo call runs before any observer report, exactly as in the
                 // other read-write properties.
                 this.AttachBackingFieldToCellEditActivation();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer callback is a Func returning CellEditActivateMode and is bound
                     // with true, so it targets the getter of this instance.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> behavior0 = this.CellEditActivationGet;
                 if (behavior0 != null)
@@ -229,13 +229,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCellEditActivation();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The setter is bound with false, so the observer receives an Action that
                     // takes the enum value, and the new mode is passed along to Enter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", false, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // The setter delegate is looked up by its own field, separate from
                 // CellEditActivationGet. A test may replace reads, writes or both independently.
@@ -269,11 +269,11 @@ namespace SolviRenSoftware.Fakes
                 // Runs before the observer check, so even an access served entirely by a delegate
                 // still triggers the attach call.
                 this.AttachBackingFieldToCellEditEnterChangesRows();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", true, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 // Null here means the test has not replaced the getter; control then falls through
                 // to CallBase and, failing that, to InstanceBehavior.
@@ -295,11 +295,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCellEditEnterChangesRows();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", false, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // When this delegate is set, the inherited setter is skipped even with CallBase
                 // true, so the base control keeps its previous value.
@@ -329,13 +329,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToCellEditTabChangesRows();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // Bound with true to the ObjectListView getter, so the observer records a
                     // parameterless Func<bool>.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CellEditTabChangesRowsGet;
                 if (behavior0 != null)
@@ -357,13 +357,13 @@ namespace SolviRenSoftware.Fakes
                 // The attach call precedes the observer in the setter too, so it runs on every
                 // write as well as every read.
                 this.AttachBackingFieldToCellEditTabChangesRows();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The incoming bool goes to Enter together with a setter-bound Action, so the
                     // observer sees both the call and its argument.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior0 = this.CellEditTabChangesRowsSetBoolean;
                 if (behavior0 != null)
@@ -394,13 +394,13 @@ namespace SolviRenSoftware.Fakes
                 // As with the other read-write properties, the attach call comes before every
                 // other step.
                 this.AttachBackingFieldToCellToolTipGetter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The getter is bound with true, so the observer's callback returns a
                     // CellToolTipGetterDelegate when invoked.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> behavior0 = this.CellToolTipGetterGet;
                 if (behavior0 != null)
@@ -423,11 +423,11 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCellToolTipGetter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", false, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 // The setter delegate receives the assigned CellToolTipGetterDelegate itself,
                 // which lets a test capture it and invoke it directly.
@@ -456,13 +456,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToCellVerticalAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer's getter callback is typed to return StringAlignment, matching
                     // the property type.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentGet;
                 if (behavior0 != null)
@@ -484,13 +484,13 @@ namespace SolviRenSoftware.Fakes
                 // The setter also calls the attach method first, keeping the same order as the
                 // getter.
                 this.AttachBackingFieldToCellVerticalAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // Bound with false, so the observer records an Action that takes a
                     // StringAlignment, followed by the new alignment value.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentSetStringAlignment;
                 if (behavior0 != null)
@@ -518,13 +518,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToCheckStateGetter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The getter callback is bound with true and returns a
                     // CheckStateGetterDelegate.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterGet;
                 if (behavior0 != null)
@@ -545,13 +545,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach call runs before the observer on writes too, mirroring the getter.
                 this.AttachBackingFieldToCheckStateGetter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer receives a setter-bound Action plus the assigned
                     // CheckStateGetterDelegate.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer0.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterSetCheckStateGetterDelegate;
                 if (behavior0 != null)
@@ -579,13 +579,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToBindingContext();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty is given Control as the declaring type, with true selecting the
                     // getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextGet;
                 if (behavior0 != null)
@@ -605,13 +605,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToBindingContext();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer receives Control as the declaring type together with the
                     // assigned BindingContext.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), callback0, value);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextSetBindingContext;
                 if (behavior0 != null)
@@ -640,13 +640,13 @@ namespace SolviRenSoftware.Fakes
             // through CanEnableImeGet or CallBase.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // Bound with true to Control's getter. This getter makes no
                     // AttachBackingFieldTo call, so the observer step comes first.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanEnableImeGet;
                 if (behavior0 != null)
@@ -674,13 +674,13 @@ namespace SolviRenSoftware.Fakes
             // code that reads it virtually lands here.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer is told Control as the declaring type, with a getter-bound
                     // Func<bool>.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
-                    observer0.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanRaiseEventsGet;
                 if (behavior0 != null)
@@ -709,13 +709,13 @@ namespace SolviRenSoftware.Fakes
             // told that type instead of ObjectListView or Control.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if (observer0 != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if (observer != null)
                 {
                     // Bound with true to the VirtualObjectListView getter; there is no setter to
                     // observe for this property.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "CanShowGroups", true, typeof(bool));
-                    observer0.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), callback0);
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), callback0);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanShowGroupsGet;
                 if (behavior0 != null)

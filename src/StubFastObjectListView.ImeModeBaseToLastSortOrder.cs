@@ -40,8 +40,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToImeModeBase();
                 // Read once through the IStubObservable interface; a null result means no observer
                 // is attached, and the read goes straight to dispatch without being recorded.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // BindProperty builds a getter delegate for ImeModeBase as declared on
                     // Control. The true argument selects the get accessor, and the last argument
@@ -50,7 +50,7 @@ namespace SolviRenSoftware.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", true, typeof(System.Windows.Forms.ImeMode))));
                     // Control is passed as the declaring type because that is the type named for
                     // ImeModeBase in the binding above; a getter has no arguments to record.
-                    instanceObserverRet0.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0);
                 }
                 // Copied into a local, so the null test and the call use the same delegate even if
                 // the field is reassigned in between.
@@ -89,15 +89,15 @@ namespace SolviRenSoftware.Fakes
                 // The attach step also runs on writes, so reads and writes go through the same
                 // preparation before dispatch.
                 this.AttachBackingFieldToImeModeBase();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // Here false selects the set accessor, so the observed delegate is an Action
                     // that takes the new ImeMode.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", false, typeof(System.Windows.Forms.ImeMode))));
                     // The value is passed to Enter, so an observer can check what a test wrote.
                     // For example, a write of ImeMode.On is recorded together with On.
-                    instanceObserverRet0.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0, value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0, value);
                 }
                 // The setter delegate is a separate field from the getter delegate. Replacing only
                 // ImeModeBaseGet leaves writes on the ___callBase or behavior path.
@@ -138,13 +138,13 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach step comes first here as well, before the observer is read.
                 this.AttachBackingFieldToIncludeColumnHeadersInCopy();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The binding names ObjectListView and the bool type, so the delegate the
                     // observer receives reads this flag through that declaration.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 // If IncludeColumnHeadersInCopyGet is unset and ___callBase is false, a read
                 // returns whatever the behavior yields for "get_IncludeColumnHeadersInCopy", not
@@ -173,13 +173,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToIncludeColumnHeadersInCopy();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The binding differs from the getter's only in the false flag and the
                     // Action<bool> shape, which together pick the set accessor.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", false, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 // The setter delegate receives the new bool. For example, a write of true passes
                 // true to IncludeColumnHeadersInCopySetBoolean, and the control's flag stays as it
@@ -219,11 +219,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach step runs before observation on every read of this flag.
                 this.AttachBackingFieldToIncludeHiddenColumnsInDataTransfer();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 // When a test replaces only this getter, reads are faked while writes still follow
                 // ___callBase or the behavior.
@@ -252,11 +252,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The attach step also runs before a write is observed or dispatched.
                 this.AttachBackingFieldToIncludeHiddenColumnsInDataTransfer();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", false, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 // A setter delegate here sees each write. For example, two writes of false then
                 // true call it twice, in that order.
@@ -288,14 +288,14 @@ namespace SolviRenSoftware.Fakes
         {
             // Methods are observed differently from properties: the observer receives a delegate
             // bound directly to this.InitLayout, not one built by BindProperty.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instanceObserver01 != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // InitLayout is virtual and the delegate targets this, so invoking it calls this
                 // override again and runs the whole dispatch a second time, rather than the
                 // control's own layout code.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitLayout);
-                instanceObserver01.Enter(typeof(System.Windows.Forms.Control), observedDelegate01);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate01);
             }
             // The replacement for this method is kept in InitLayout01. When it is set, it takes
             // the place of the layout step, and the base layout does not run on that call.
@@ -382,13 +382,13 @@ namespace SolviRenSoftware.Fakes
             // be replaced, through IsCellEditingGet.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // Only true is passed to BindProperty, because there is no set accessor to
                     // bind.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsCellEditing", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsCellEditingGet;
                 if ((instanceGet != null))
@@ -423,11 +423,11 @@ namespace SolviRenSoftware.Fakes
             // the process runs.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsDesignMode", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsDesignModeGet;
                 if ((instanceGet != null))
@@ -462,13 +462,13 @@ namespace SolviRenSoftware.Fakes
             // which name ObjectListView.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "IsFiltering", true, typeof(bool))));
                     // The declaring type passed to Enter matches the one given to BindProperty
                     // above, so the observer records the member under a single type.
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsFilteringGet;
                 if ((instanceGet != null))
@@ -504,13 +504,13 @@ namespace SolviRenSoftware.Fakes
         {
             // The character is passed unchanged to whichever branch runs, and the observer
             // receives it too.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instanceObserver01 != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 // A delegate bound to the override itself; invoking it from the observer runs this
                 // dispatch again rather than going straight to the base code.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.IsInputChar);
-                instanceObserver01.Enter(typeof(System.Windows.Forms.Control), observedDelegate01, charCode);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate01, charCode);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> instance01 = this.IsInputCharChar;
             if ((instance01 != null))
@@ -544,12 +544,12 @@ namespace SolviRenSoftware.Fakes
         protected override bool IsInputKey(System.Windows.Forms.Keys keyData)
         {
             // This member is observed with ListView as the declaring type.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver01 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instanceObserver01 != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool> observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool>(this.IsInputKey);
                 // keyData is passed to Enter, so modifier flags are recorded along with the key.
-                instanceObserver01.Enter(typeof(System.Windows.Forms.ListView), observedDelegate01, keyData);
+                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate01, keyData);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool> instance01 = this.IsInputKeyKeys;
             if ((instance01 != null))
@@ -584,11 +584,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach first, as for the other read/write flags.
                 this.AttachBackingFieldToIsSearchOnSortColumn();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSearchOnSortColumnGet;
                 if ((instanceGet != null))
@@ -613,13 +613,13 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToIsSearchOnSortColumn();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The observed setter delegate is bound to ObjectListView's declaration and
                     // takes the bool being written.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", false, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSearchOnSortColumnSetBoolean;
                 if ((instanceSet != null))
@@ -655,11 +655,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach runs before observation.
                 this.AttachBackingFieldToIsSimpleDragSource();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSimpleDragSourceGet;
                 if ((instanceGet != null))
@@ -684,11 +684,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach runs on writes too.
                 this.AttachBackingFieldToIsSimpleDragSource();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", false, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSimpleDragSourceSetBoolean;
                 if ((instanceSet != null))
@@ -723,11 +723,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step before the observer.
                 this.AttachBackingFieldToIsSimpleDropSink();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", true, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSimpleDropSinkGet;
                 if ((instanceGet != null))
@@ -753,11 +753,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step before a write.
                 this.AttachBackingFieldToIsSimpleDropSink();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", false, typeof(bool))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSimpleDropSinkSetBoolean;
                 if ((instanceSet != null))
@@ -791,11 +791,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach step before dispatch.
                 this.AttachBackingFieldToLastSortColumn();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", true, typeof(SolviRenSoftware.OLVColumn))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn> instanceGet = this.LastSortColumnGet;
                 if ((instanceGet != null))
@@ -822,11 +822,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // The write path also attaches first.
                 this.AttachBackingFieldToLastSortColumn();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", false, typeof(SolviRenSoftware.OLVColumn))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 // The setter delegate is named LastSortColumnSetOLVColumn and receives the column
                 // being assigned.
@@ -862,11 +862,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach before reading the observer.
                 this.AttachBackingFieldToLastSortOrder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", true, typeof(System.Windows.Forms.SortOrder))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder> instanceGet = this.LastSortOrderGet;
                 if ((instanceGet != null))
@@ -893,11 +893,11 @@ namespace SolviRenSoftware.Fakes
             {
                 // Attach before a write.
                 this.AttachBackingFieldToLastSortOrder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRet0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instanceObserverRet0 != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", false, typeof(System.Windows.Forms.SortOrder))));
-                    instanceObserverRet0.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder> instanceSet = this.LastSortOrderSetSortOrder;
                 if ((instanceSet != null))

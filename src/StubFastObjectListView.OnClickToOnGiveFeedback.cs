@@ -26,11 +26,11 @@ namespace SolviRenSoftware.Fakes
         {
             // The observer is read once into a local, so the null test and the Enter call below
             // both use the same reference for this call.
-            var callback = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
             // Casting to object makes this a plain reference comparison, so no == operator
             // declared on the observer's type takes part; with no observer attached, nothing is
             // reported and dispatch simply continues below.
-            if ((object)callback != null)
+            if ((object)observer != null)
             {
                 // The method group this.OnClick binds to a virtual method, so the delegate
                 // dispatches to this override, or a further derived one, rather than to Control's
@@ -40,7 +40,7 @@ namespace SolviRenSoftware.Fakes
                 // typeof(Control) names the class whose method is being stood in for, and e is
                 // passed on unchanged; the report always comes before the branches below, so an
                 // observer sees the call even when a test delegate replaces the behaviour.
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // OnClickEventArgs is the per-instance delegate a test assigns to replace this method;
@@ -72,11 +72,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnClientSizeChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnClientSizeChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // Each override reads only its own delegate field, so setting OnClickEventArgs leaves
@@ -105,14 +105,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnColumnClick(global::System.Windows.Forms.ColumnClickEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> runOriginal = this.OnColumnClick;
                 // Unlike the Control-level methods, this reports typeof(ListView), because
                 // OnColumnClick is the ListView method being stood in for; the type passed always
                 // matches the class named in the summary, not the argument type.
-                callback.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
             }
 
             // The field name joins the method name and the argument type name, OnColumnClick plus
@@ -140,14 +140,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnColumnReordered(global::System.Windows.Forms.ColumnReorderedEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> runOriginal = this.OnColumnReordered;
                 // typeof(ObjectListView) is reported here, since the stubbed method is
                 // ObjectListView's override of OnColumnReordered, which sits above this class's
                 // direct base in the inheritance chain.
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> handler = this.OnColumnReorderedColumnReorderedEventArgs;
@@ -175,13 +175,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnColumnWidthChanged(global::System.Windows.Forms.ColumnWidthChangedEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The delegate is built only inside the observer check, so with no observer
                 // attached this override allocates nothing before dispatch.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> runOriginal = this.OnColumnWidthChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> handler = this.OnColumnWidthChangedColumnWidthChangedEventArgs;
@@ -209,11 +209,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnColumnWidthChanging(global::System.Windows.Forms.ColumnWidthChangingEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> runOriginal = this.OnColumnWidthChanging;
-                callback.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> handler = this.OnColumnWidthChangingColumnWidthChangingEventArgs;
@@ -242,11 +242,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnContextMenuChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnContextMenuChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnContextMenuChangedEventArgs;
@@ -272,11 +272,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnContextMenuStripChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnContextMenuStripChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // This method and OnContextMenuChanged share a delegate type but have separate fields,
@@ -303,11 +303,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnControlAdded(global::System.Windows.Forms.ControlEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> runOriginal = this.OnControlAdded;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> handler = this.OnControlAddedControlEventArgs;
@@ -335,11 +335,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnControlRemoved(global::System.Windows.Forms.ControlEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> runOriginal = this.OnControlRemoved;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // The removal counterpart of OnControlAddedControlEventArgs; the two fields are
@@ -366,13 +366,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnCreateControl()
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // OnCreateControl takes no argument, so the non-generic Action delegate is used
                 // and Enter below receives only the declaring type and the delegate.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action runOriginal = this.OnCreateControl;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal);
             }
 
             // The parameterless field OnCreateControl01 replaces this method; unlike the other
@@ -400,13 +400,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnCursorChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnCursorChanged;
                 // Like every Control-level method here, the report names typeof(Control) even
                 // though the call arrives on a FastObjectListView stub.
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnCursorChangedEventArgs;
@@ -431,11 +431,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDockChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDockChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // Assigning this field intercepts dock changes only; the Dock property itself is set
@@ -461,11 +461,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDoubleClick(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDoubleClick;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // The delegate fields for OnClick and OnDoubleClick are separate, so intercepting
@@ -492,13 +492,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDragDrop(global::System.Windows.Forms.DragEventArgs args)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The drag methods name their parameter args, and that one object is what Enter,
                 // the test delegate and the base call all receive.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragDrop;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> handler = this.OnDragDropDragEventArgs;
@@ -524,11 +524,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDragEnter(global::System.Windows.Forms.DragEventArgs args)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragEnter;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
             }
 
             // The delegate type takes DragEventArgs, matching the override's parameter, so a test
@@ -556,14 +556,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDragLeave(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // Though the stubbed method is ObjectListView's, its argument is plain EventArgs,
                 // so it shares a delegate type with the Control-level methods while reporting
                 // typeof(ObjectListView).
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDragLeave;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnDragLeaveEventArgs;
@@ -588,11 +588,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDragOver(global::System.Windows.Forms.DragEventArgs args)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragOver;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
             }
 
             // Drag-over calls can come many times during one drag; each one repeats the observer
@@ -619,11 +619,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDrawColumnHeader(global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs> runOriginal = this.OnDrawColumnHeader;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
             }
 
             // The event arguments carry the Graphics and bounds for the header; a test delegate
@@ -650,11 +650,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDrawItem(global::System.Windows.Forms.DrawListViewItemEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewItemEventArgs> runOriginal = this.OnDrawItem;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
             }
 
             // DrawListViewItemEventArgs holds the item and its bounds; the delegate gets the same
@@ -680,11 +680,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDrawSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewSubItemEventArgs> runOriginal = this.OnDrawSubItem;
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
             }
 
             // Sub-item drawing has its own field, so replacing item drawing through
@@ -710,11 +710,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnEnabledChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnEnabledChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // Intercepts the notification of an Enabled change; the property value is already set
@@ -741,13 +741,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnEnter(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // Here runOriginal refers to OnEnter, the focus handler, not to the observer's
                 // Enter method called on the next line; the two share only the name.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnEnter;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnEnterEventArgs;
@@ -771,14 +771,14 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnFontChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnFontChanged;
                 // Reports typeof(ListView) although the argument is plain EventArgs, because the
                 // stubbed override is ListView's OnFontChanged; the declaring type follows the
                 // summary, not the argument.
-                callback.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnFontChangedEventArgs;
@@ -803,11 +803,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnForeColorChanged(global::System.EventArgs e)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnForeColorChanged;
-                callback.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
             }
 
             // Foreground colour changes reach a test through this field alone; it is read fresh on
@@ -833,13 +833,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnGiveFeedback(global::System.Windows.Forms.GiveFeedbackEventArgs args)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> runOriginal = this.OnGiveFeedback;
                 // Reports typeof(ObjectListView) with args, matching the other drag-related
                 // methods.
-                callback.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
             }
 
             // GiveFeedbackEventArgs has a settable UseDefaultCursors flag, so a test delegate can

@@ -26,8 +26,8 @@ namespace SolviRenSoftware.Fakes
             // The observer is fetched fresh on every call, so attaching or detaching it between
             // calls takes effect immediately. When it is null, no recording happens and dispatch
             // continues unchanged.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer4 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The observer receives a delegate bound to this same override. Because the call
                 // goes through the virtual member on this, invoking it would re-enter this
                 // dispatch rather than go straight to the base control.
@@ -35,7 +35,7 @@ namespace SolviRenSoftware.Fakes
                 // Message is a struct passed here without ref, so the observer gets a copy of the
                 // message as it was on entry. Changes a delegate or the base makes to m later are
                 // not reflected in what the observer recorded.
-                observer4.Enter(typeof(Control), observer6_Ref1, m);
+                observer.Enter(typeof(Control), observer6_Ref1, m);
             }
             // The delegate is read into a local once, so the null check and the invocation use the
             // same instance even if the member is reassigned in between.
@@ -72,12 +72,12 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessKeyPreview(ref System.Windows.Forms.Message m)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer7 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer7 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> observer9_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyPreview);
                 // As with ProcessKeyMessage, the observer gets a by-value copy of the message
                 // taken before any handler runs.
-                observer7.Enter(typeof(Control), observer9_Ref1, m);
+                observer.Enter(typeof(Control), observer9_Ref1, m);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> processKeyPreviewMessageRef = this.ProcessKeyPreviewMessageRef;
             // A delegate set here fully replaces key preview handling. The base preview logic is
@@ -104,11 +104,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ProcessMnemonic(char charCode)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer10 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer10 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observer11_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.ProcessMnemonic);
                 // The character is handed to the observer as its single argument.
-                observer10.Enter(typeof(Control), observer11_Ref1, charCode);
+                observer.Enter(typeof(Control), observer11_Ref1, charCode);
             }
             // The delegate member for this override is ProcessMnemonicChar, a Func from char to
             // bool. Assigning it makes every mnemonic call return whatever the test function
@@ -134,12 +134,12 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Refresh()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer12 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer12 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer13_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Refresh);
                 // Refresh takes no arguments, so the observer is given only the declaring type and
                 // the bound delegate.
-                observer12.Enter(typeof(Control), observer13_Ref1);
+                observer.Enter(typeof(Control), observer13_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action refresh01 = this.Refresh01;
             if (refresh01 != null) {
@@ -166,15 +166,15 @@ namespace SolviRenSoftware.Fakes
                 // Called before the observer on every read, so whatever it does happens even when
                 // a test delegate answers the get.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer14 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer14 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // BindProperty builds a delegate for the named property as declared on
                     // ObjectListView. Passing true selects the getter, while the setter below
                     // passes false for the same property.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observer16_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
                     // The declaring type reported here is ObjectListView, not Control as in the
                     // method overrides above.
-                    observer14.Enter(typeof(SolviRenSoftware.ObjectListView), observer16_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer16_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> renderNonEditableCheckboxesAsDisabledGetBoolean = this.RenderNonEditableCheckboxesAsDisabledGet;
                 if (renderNonEditableCheckboxesAsDisabledGetBoolean != null) {
@@ -196,12 +196,12 @@ namespace SolviRenSoftware.Fakes
                 // The attach call runs on writes as well, before the new value is reported or
                 // stored.
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer17 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer17 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observer19_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
                     // The value being assigned is passed to the observer before any delegate or
                     // base setter sees it.
-                    observer17.Enter(typeof(SolviRenSoftware.ObjectListView), observer19_Set, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer19_Set, value);
                 }
                 // The setter delegate carries a type suffix in its name, while the getter delegate
                 // does not.
@@ -228,10 +228,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetBackColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer20 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer20 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer21_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetBackColor);
-                observer20.Enter(typeof(Control), observer21_Ref1);
+                observer.Enter(typeof(Control), observer21_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetBackColor01 = this.ResetBackColor01;
             if (resetBackColor01 != null) {
@@ -253,10 +253,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetCursor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer22 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer22 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer23_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetCursor);
-                observer22.Enter(typeof(Control), observer23_Ref1);
+                observer.Enter(typeof(Control), observer23_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetCursor01 = this.ResetCursor01;
             if (resetCursor01 != null) {
@@ -278,10 +278,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer24 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer24 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer25_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetFont);
-                observer24.Enter(typeof(Control), observer25_Ref1);
+                observer.Enter(typeof(Control), observer25_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetFont01 = this.ResetFont01;
             if (resetFont01 != null) {
@@ -302,10 +302,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetForeColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer26 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer26 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer27_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetForeColor);
-                observer26.Enter(typeof(Control), observer27_Ref1);
+                observer.Enter(typeof(Control), observer27_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetForeColor01 = this.ResetForeColor01;
             if (resetForeColor01 != null) {
@@ -326,10 +326,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetRightToLeft()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer28 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer28 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer29_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetRightToLeft);
-                observer28.Enter(typeof(Control), observer29_Ref1);
+                observer.Enter(typeof(Control), observer29_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetRightToLeft01 = this.ResetRightToLeft01;
             if (resetRightToLeft01 != null) {
@@ -351,10 +351,10 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void ResetText()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer30 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer30 != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer31_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetText);
-                observer30.Enter(typeof(Control), observer31_Ref1);
+                observer.Enter(typeof(Control), observer31_Ref1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetText01 = this.ResetText01;
             if (resetText01 != null) {
@@ -379,12 +379,12 @@ namespace SolviRenSoftware.Fakes
             get {
                 // The attach call precedes observation on every read of RightToLeft.
                 this.AttachBackingFieldToRightToLeft();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer32 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer32 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // The getter is bound against Control with true meaning the read accessor,
                     // matching the Control type passed to Enter below.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> observer34_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
-                    observer32.Enter(typeof(Control), observer34_Get);
+                    observer.Enter(typeof(Control), observer34_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> rightToLeftGetRightToLeft = this.RightToLeftGet;
                 if (rightToLeftGetRightToLeft != null) {
@@ -403,11 +403,11 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRightToLeft();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer35 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer35 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> observer37_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
                     // The new RightToLeft value is recorded before it is applied anywhere.
-                    observer35.Enter(typeof(Control), observer37_Set, value);
+                    observer.Enter(typeof(Control), observer37_Set, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> rightToLeftSetRightToLeft = this.RightToLeftSetRightToLeft;
                 if (rightToLeftSetRightToLeft != null) {
@@ -434,12 +434,12 @@ namespace SolviRenSoftware.Fakes
         {
             get {
                 this.AttachBackingFieldToRightToLeftLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer38 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer38 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // Bound against ListView with true selecting the getter. The observer below is
                     // given the same declaring type.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observer40_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer38.Enter(typeof(ListView), observer40_Get);
+                    observer.Enter(typeof(ListView), observer40_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> rightToLeftLayoutGetBoolean = this.RightToLeftLayoutGet;
                 if (rightToLeftLayoutGetBoolean != null) {
@@ -456,10 +456,10 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRightToLeftLayout();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer41 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer41 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observer43_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer41.Enter(typeof(ListView), observer43_Set, value);
+                    observer.Enter(typeof(ListView), observer43_Set, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> rightToLeftLayoutSetBoolean = this.RightToLeftLayoutSetBoolean;
                 if (rightToLeftLayoutSetBoolean != null) {
@@ -484,11 +484,11 @@ namespace SolviRenSoftware.Fakes
         {
             get {
                 this.AttachBackingFieldToRowFormatter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer44 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer44 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // Bound as a property of ObjectListView, with true selecting the getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> observer46_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", true, typeof(global::SolviRenSoftware.RowFormatterDelegate));
-                    observer44.Enter(typeof(SolviRenSoftware.ObjectListView), observer46_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer46_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> rowFormatterGetRowFormatterDelegate = this.RowFormatterGet;
                 if (rowFormatterGetRowFormatterDelegate != null) {
@@ -508,10 +508,10 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRowFormatter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer47 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer47 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> observer49_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", false, typeof(global::SolviRenSoftware.RowFormatterDelegate));
-                    observer47.Enter(typeof(SolviRenSoftware.ObjectListView), observer49_Set, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer49_Set, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> rowFormatterSetRowFormatterDelegate = this.RowFormatterSetRowFormatterDelegate;
                 if (rowFormatterSetRowFormatterDelegate != null) {
@@ -538,12 +538,12 @@ namespace SolviRenSoftware.Fakes
         {
             get {
                 this.AttachBackingFieldToRowGetter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer50 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer50 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // True selects the getter. The declaring type matches the
                     // VirtualObjectListView passed to the observer below.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> observer52_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", true, typeof(global::SolviRenSoftware.RowGetterDelegate));
-                    observer50.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer52_Get);
+                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer52_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> rowGetterGetRowGetterDelegate = this.RowGetterGet;
                 if (rowGetterGetRowGetterDelegate != null) {
@@ -562,10 +562,10 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRowGetter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer53 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer53 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> observer55_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", false, typeof(global::SolviRenSoftware.RowGetterDelegate));
-                    observer53.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer55_Set, value);
+                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer55_Set, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> rowGetterSetRowGetterDelegate = this.RowGetterSetRowGetterDelegate;
                 if (rowGetterSetRowGetterDelegate != null) {
@@ -591,10 +591,10 @@ namespace SolviRenSoftware.Fakes
         {
             get {
                 this.AttachBackingFieldToRowHeight();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer56 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer56 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer58_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
-                    observer56.Enter(typeof(SolviRenSoftware.ObjectListView), observer58_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer58_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowHeightGetInt = this.RowHeightGet;
                 if (rowHeightGetInt != null) {
@@ -613,10 +613,10 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRowHeight();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer59 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer59 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observer61_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", false, typeof(int));
-                    observer59.Enter(typeof(SolviRenSoftware.ObjectListView), observer61_Set, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer61_Set, value);
                 }
                 // The setter delegate is named RowHeightSetInt32, while the getter delegate is
                 // named RowHeightGet.
@@ -644,10 +644,10 @@ namespace SolviRenSoftware.Fakes
         public override int RowHeightEffective
         {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer62 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer62 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer64_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeightEffective", true, typeof(int));
-                    observer62.Enter(typeof(SolviRenSoftware.ObjectListView), observer64_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer64_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowHeightEffectiveGetInt = this.RowHeightEffectiveGet;
                 if (rowHeightEffectiveGetInt != null) {
@@ -673,10 +673,10 @@ namespace SolviRenSoftware.Fakes
         public override int RowsPerPage
         {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer65 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (observer65 != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer67_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
-                    observer65.Enter(typeof(SolviRenSoftware.ObjectListView), observer67_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer67_Get);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowsPerPageGetInt = this.RowsPerPageGet;
                 if (rowsPerPageGetInt != null) {
