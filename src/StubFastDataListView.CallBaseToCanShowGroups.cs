@@ -50,10 +50,10 @@ namespace SolviRenSoftware.Fakes
                     // BindProperty receives the declaring type ObjectListView, the property name
                     // and false, which selects the setter. The observer therefore gets an Action
                     // bound to this instance's setter, whose single argument is the delegate type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStateGetter", false, typeof(global::SolviRenSoftware.BooleanCheckStateGetterDelegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStateGetter", false, typeof(global::SolviRenSoftware.BooleanCheckStateGetterDelegate));
                     // Enter is called with the incoming value before any behaviour runs, so the
                     // access is recorded even if the delegate or the base setter then throws.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // Copying the field into a local means the null check and the invocation use the
                 // same delegate reference, even if the test reassigns the field in between.
@@ -93,8 +93,8 @@ namespace SolviRenSoftware.Fakes
                     // The false argument picks the setter, so the observer records an Action
                     // taking a BooleanCheckStatePutterDelegate together with the value passed on
                     // the next line.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStatePutter", false, typeof(global::SolviRenSoftware.BooleanCheckStatePutterDelegate));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "BooleanCheckStatePutter", false, typeof(global::SolviRenSoftware.BooleanCheckStatePutterDelegate));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The field consulted is the setter-specific delegate; no getter delegate exists
                 // for this property in this class.
@@ -136,8 +136,8 @@ namespace SolviRenSoftware.Fakes
                     // Passing true to BindProperty selects the getter; the callback is a
                     // parameterless Func<bool>, which is why Enter below receives no value
                     // argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanUseApplicationIdleGet;
                 if (behavior0 != null)
@@ -166,8 +166,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // A setter delegate alone does not change what later reads return. Unless
                 // CanUseApplicationIdleGet is also set, or CallBase routes reads to the base, a
@@ -208,8 +208,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer callback is a Func returning CellEditActivateMode and is bound
                     // with true, so it targets the getter of this instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> behavior0 = this.CellEditActivationGet;
                 if (behavior0 != null)
@@ -234,8 +234,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The setter is bound with false, so the observer receives an Action that
                     // takes the enum value, and the new mode is passed along to Enter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", false, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", false, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate is looked up by its own field, separate from
                 // CellEditActivationGet. A test may replace reads, writes or both independently.
@@ -272,8 +272,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // Null here means the test has not replaced the getter; control then falls through
                 // to CallBase and, failing that, to InstanceBehavior.
@@ -298,8 +298,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditEnterChangesRows", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // When this delegate is set, the inherited setter is skipped even with CallBase
                 // true, so the base control keeps its previous value.
@@ -334,8 +334,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Bound with true to the ObjectListView getter, so the observer records a
                     // parameterless Func<bool>.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CellEditTabChangesRowsGet;
                 if (behavior0 != null)
@@ -362,8 +362,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The incoming bool goes to Enter together with a setter-bound Action, so the
                     // observer sees both the call and its argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior0 = this.CellEditTabChangesRowsSetBoolean;
                 if (behavior0 != null)
@@ -399,8 +399,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter is bound with true, so the observer's callback returns a
                     // CellToolTipGetterDelegate when invoked.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> behavior0 = this.CellToolTipGetterGet;
                 if (behavior0 != null)
@@ -426,8 +426,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", false, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", false, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate receives the assigned CellToolTipGetterDelegate itself,
                 // which lets a test capture it and invoke it directly.
@@ -461,8 +461,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer's getter callback is typed to return StringAlignment, matching
                     // the property type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentGet;
                 if (behavior0 != null)
@@ -489,8 +489,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Bound with false, so the observer records an Action that takes a
                     // StringAlignment, followed by the new alignment value.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentSetStringAlignment;
                 if (behavior0 != null)
@@ -523,8 +523,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter callback is bound with true and returns a
                     // CheckStateGetterDelegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterGet;
                 if (behavior0 != null)
@@ -550,8 +550,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer receives a setter-bound Action plus the assigned
                     // CheckStateGetterDelegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterSetCheckStateGetterDelegate;
                 if (behavior0 != null)
@@ -584,8 +584,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // BindProperty is given Control as the declaring type, with true selecting the
                     // getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextGet;
                 if (behavior0 != null)
@@ -610,8 +610,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer receives Control as the declaring type together with the
                     // assigned BindingContext.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextSetBindingContext;
                 if (behavior0 != null)
@@ -645,8 +645,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Bound with true to Control's getter. This getter makes no
                     // AttachBackingFieldTo call, so the observer step comes first.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanEnableImeGet;
                 if (behavior0 != null)
@@ -679,8 +679,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer is told Control as the declaring type, with a getter-bound
                     // Func<bool>.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanRaiseEventsGet;
                 if (behavior0 != null)
@@ -714,8 +714,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Bound with true to the VirtualObjectListView getter; there is no setter to
                     // observe for this property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "CanShowGroups", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), callback0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "CanShowGroups", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanShowGroupsGet;
                 if (behavior0 != null)

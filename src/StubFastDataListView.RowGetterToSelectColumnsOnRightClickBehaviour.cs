@@ -43,10 +43,10 @@ namespace SolviRenSoftware.Fakes
                     // declared on VirtualObjectListView; the true argument picks the getter, and
                     // the trailing type argument gives the property type so the matching accessor
                     // is found.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "RowGetter", true, typeof(global::SolviRenSoftware.RowGetterDelegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "RowGetter", true, typeof(global::SolviRenSoftware.RowGetterDelegate));
                     // The observer is told of the call before any result is decided, so the read
                     // is reported even when the delegate or the behaviour below throws.
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), notEnteredDelegate);
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 // Copied into a local so the null test and the call use one delegate even if the
                 // field is reassigned in between.
@@ -82,10 +82,10 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Same binding as the getter except for false, which makes the observer
                     // receive a delegate to the setter instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "RowGetter", false, typeof(global::SolviRenSoftware.RowGetterDelegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "RowGetter", false, typeof(global::SolviRenSoftware.RowGetterDelegate));
                     // The incoming value is passed along so the observer sees the argument of the
                     // set as well as the call.
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), notEnteredDelegate, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, value);
                 }
                 // The setter reads this field, not RowGetterGet, so stubbing only the getter
                 // leaves sets falling through to base or behaviour.
@@ -123,8 +123,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Binds a Func<int> to the RowHeight getter so the observer can reach the real
                     // accessor for this instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // Setting RowHeightGet to () => 30 makes every read return 30 whatever ___callBase
                 // holds, until the field is set back to null.
@@ -156,8 +156,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The false argument binds the setter, letting the observer receive an
                     // Action<int> for the property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeight", false, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeight", false, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // Named RowHeightSetInt32 because int is System.Int32; no range check happens
                 // here, so zero or negative heights reach the delegate, base or behaviour
@@ -192,8 +192,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeightEffective", true, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowHeightEffective", true, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // RowHeightEffectiveGet is a separate field from RowHeightGet, so a test stubbing
                 // one height does not get the other stubbed along with it.
@@ -230,8 +230,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The getter is bound against ObjectListView so the observer's delegate
                     // reaches that class's RowsPerPage accessor for this instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // Setting RowsPerPageGet to () => 10 makes every read on this instance return 10,
                 // whatever the control's size and whatever ___callBase holds.
@@ -267,8 +267,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // BindProperty here targets Control's ScaleChildren getter; true again selects
                     // the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inDelegate = ScaleChildrenGet;
                 if (inDelegate != null)
@@ -300,10 +300,10 @@ namespace SolviRenSoftware.Fakes
             {
                 // The Action<SizeF, BoundsSpecified> type fixes which ScaleControl overload is
                 // bound, and virtual dispatch makes it this instance's override.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SizeF, BoundsSpecified> notEnteredDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SizeF, BoundsSpecified>(this.ScaleControl);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SizeF, BoundsSpecified> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SizeF, BoundsSpecified>(this.ScaleControl);
                 // factor and specified are reported in parameter order, so an observer sees them
                 // as the caller passed them.
-                observer.Enter(typeof(Control), notEnteredDelegate, factor, specified);
+                observer.Enter(typeof(Control), observedDelegate, factor, specified);
             }
             // The field name ScaleControlSizeFBoundsSpecified joins the method name with its
             // parameter type names, which keeps overloads with different parameters apart.
@@ -336,9 +336,9 @@ namespace SolviRenSoftware.Fakes
             {
                 // Action<float, float> pins the overload, so this delegate refers to this
                 // ScaleCore override.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> notEnteredDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.ScaleCore);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.ScaleCore);
                 // dx and dy are reported in that order.
-                observer.Enter(typeof(Control), notEnteredDelegate, dx, dy);
+                observer.Enter(typeof(Control), observedDelegate, dx, dy);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> inDelegate = ScaleCoreSingleSingle;
             if (inDelegate != null)
@@ -374,8 +374,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Binds a Func<OLVColumn> to ObjectListView's SecondarySortColumn getter on
                     // this instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", true, typeof(global::SolviRenSoftware.OLVColumn));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", true, typeof(global::SolviRenSoftware.OLVColumn));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVColumn> inDelegate = SecondarySortColumnGet;
                 if (inDelegate != null)
@@ -405,8 +405,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The false argument binds the setter so the observer's delegate can assign
                     // the column.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", false, typeof(global::SolviRenSoftware.OLVColumn));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortColumn", false, typeof(global::SolviRenSoftware.OLVColumn));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OLVColumn> inDelegate = SecondarySortColumnSetOLVColumn;
                 if (inDelegate != null)
@@ -443,8 +443,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Binds a Func<SortOrder> to the getter as declared on ObjectListView.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", true, typeof(global::System.Windows.Forms.SortOrder));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", true, typeof(global::System.Windows.Forms.SortOrder));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.SortOrder> inDelegate = SecondarySortOrderGet;
                 if (inDelegate != null)
@@ -472,8 +472,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", false, typeof(global::System.Windows.Forms.SortOrder));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "SecondarySortOrder", false, typeof(global::System.Windows.Forms.SortOrder));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The field name SecondarySortOrderSetSortOrder ends in the value's type name,
                 // matching the pattern of the other setter delegates.
@@ -505,8 +505,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Action<bool, bool> selects the two-bool Select overload, so this delegate refers
                 // to this override rather than another Select.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> notEnteredDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool>(this.Select);
-                observer.Enter(typeof(Control), notEnteredDelegate, directed, forward);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool>(this.Select);
+                observer.Enter(typeof(Control), observedDelegate, directed, forward);
             }
             // The field name SelectBooleanBoolean lists both bool parameters after the method
             // name.
@@ -541,8 +541,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Binds the getter on ObjectListView so the observer receives a Func<bool>.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inDelegate = SelectAllOnControlAGet;
                 if (inDelegate != null)
@@ -570,8 +570,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectAllOnControlA", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter reads SelectAllOnControlASetBoolean, so stubbing the getter alone
                 // leaves sets on the base or behaviour path.
@@ -607,8 +607,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observer's delegate is bound to this property's getter on
                     // ObjectListView.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsMenuStaysOpen", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsMenuStaysOpen", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inDelegate = SelectColumnsMenuStaysOpenGet;
                 if (inDelegate != null)
@@ -634,8 +634,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsMenuStaysOpen", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsMenuStaysOpen", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // A separate setter delegate, SelectColumnsMenuStaysOpenSetBoolean, so gets and
                 // sets can be stubbed on their own.
@@ -669,8 +669,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null)
                 {
                     // Bound as a getter on ObjectListView; true selects the get accessor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClick", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClick", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inDelegate = SelectColumnsOnRightClickGet;
                 if (inDelegate != null)
@@ -696,8 +696,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClick", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClick", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // Reads SelectColumnsOnRightClickSetBoolean; if it is null, the set goes to the
                 // base or the behaviour.
@@ -733,8 +733,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The binding names the nested enum as the property type so the matching
                     // getter is resolved.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClickBehaviour", true, typeof(global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClickBehaviour", true, typeof(global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> inDelegate = SelectColumnsOnRightClickBehaviourGet;
                 if (inDelegate != null)
@@ -760,8 +760,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> notEnteredDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClickBehaviour", false, typeof(global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), notEnteredDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectColumnsOnRightClickBehaviour", false, typeof(global::SolviRenSoftware.ObjectListView.ColumnSelectBehaviour));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate's name spells out the nested type as
                 // ObjectListViewColumnSelectBehaviour, joining the outer and inner type names.

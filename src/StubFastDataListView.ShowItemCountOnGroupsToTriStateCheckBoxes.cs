@@ -39,11 +39,11 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // BindProperty yields a getter delegate for this property as declared on
                     // ObjectListView; true picks the getter, while the setter below passes false.
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "ShowItemCountOnGroups", true, typeof(bool))));
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "ShowItemCountOnGroups", true, typeof(bool))));
                     // Enter gets the declaring type and the bound getter, with no arguments,
                     // because a getter takes none; this happens before the delegate or the base
                     // runs, so the call is reported even if they throw.
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 // Reading the delegate once into a local means the null check and the call use the
@@ -71,8 +71,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // The setter is bound with false, and Enter receives the new value as the
                     // call's argument so the observer can record what was assigned.
-                    FakesDelegates.Action<bool> callback0 = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "ShowItemCountOnGroups", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "ShowItemCountOnGroups", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // Setter delegates carry the parameter type in their name, here Boolean, which
@@ -111,8 +111,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // The bound getter names Control as the declaring type, matching the Enter
                     // call below.
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowKeyboardCues", true, typeof(bool))));
-                    observer.Enter(typeof(Control), callback0);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowKeyboardCues", true, typeof(bool))));
+                    observer.Enter(typeof(Control), observedDelegate);
                 }
                 
                 // Once ShowKeyboardCuesGet is assigned, it alone decides whether keyboard cues are
@@ -143,8 +143,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToShowSortIndicators();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "ShowSortIndicators", true, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "ShowSortIndicators", true, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 var fh = this.ShowSortIndicatorsGet;
@@ -164,8 +164,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToShowSortIndicators();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<bool> callback0 = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "ShowSortIndicators", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "ShowSortIndicators", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // A test can capture the assigned value through ShowSortIndicatorsSetBoolean
@@ -198,8 +198,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<global::System.ComponentModel.ISite> callback0 = ((FakesDelegates.Func<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(Control), "Site", true, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(Control), callback0);
+                    FakesDelegates.Func<global::System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Func<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(Control), "Site", true, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(Control), observedDelegate);
                 }
                 
                 // A null site returned by SiteGet is passed straight back to the caller; nothing
@@ -221,8 +221,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<global::System.ComponentModel.ISite> callback0 = ((FakesDelegates.Action<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(Control), "Site", false, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(Control), callback0, value);
+                    FakesDelegates.Action<global::System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Action<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(Control), "Site", false, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 
                 // The delegate name ends with the parameter type ISite, following the same naming
@@ -257,9 +257,9 @@ namespace SolviRenSoftware.Fakes
                 // The callback is created directly from this override rather than through
                 // BindProperty. Invoking it through the observer would run this whole chain again,
                 // including another observer call.
-                FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> callback0 = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.SizeFromClientSize);
+                FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> observedDelegate = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.SizeFromClientSize);
                 // The incoming clientSize is passed as the call's single argument.
-                observer.Enter(typeof(Control), callback0, clientSize);
+                observer.Enter(typeof(Control), observedDelegate, clientSize);
             }
             
             // SizeFromClientSizeSize takes the client size and returns the whole control size. For
@@ -291,8 +291,8 @@ namespace SolviRenSoftware.Fakes
                
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<global::System.Drawing.Size> callback0 = ((FakesDelegates.Func<global::System.Drawing.Size>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(ObjectListView), "SmallImageSize", true, typeof(global::System.Drawing.Size))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<global::System.Drawing.Size> observedDelegate = ((FakesDelegates.Func<global::System.Drawing.Size>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(ObjectListView), "SmallImageSize", true, typeof(global::System.Drawing.Size))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 var fh = this.SmallImageSizeGet;
@@ -322,8 +322,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSortGroupItemsByPrimaryColumn();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "SortGroupItemsByPrimaryColumn", true, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "SortGroupItemsByPrimaryColumn", true, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 var fh = this.SortGroupItemsByPrimaryColumnGet;
@@ -341,8 +341,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSortGroupItemsByPrimaryColumn();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<bool> callback0 = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "SortGroupItemsByPrimaryColumn", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "SortGroupItemsByPrimaryColumn", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // An assigned SortGroupItemsByPrimaryColumnSetBoolean receives the value, and the
@@ -374,8 +374,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSpaceBetweenGroups();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<int> callback0 = ((FakesDelegates.Func<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "SpaceBetweenGroups", true, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<int> observedDelegate = ((FakesDelegates.Func<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "SpaceBetweenGroups", true, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 var fh = this.SpaceBetweenGroupsGet;
@@ -394,8 +394,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSpaceBetweenGroups();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<int> callback0 = ((FakesDelegates.Action<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "SpaceBetweenGroups", false, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<int> observedDelegate = ((FakesDelegates.Action<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "SpaceBetweenGroups", false, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // The setter delegate is suffixed Int32. If it is assigned, setting 10 calls it
@@ -432,8 +432,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // The bound getter also names ListView, keeping the observer's type and
                     // callback consistent.
-                    FakesDelegates.Func<string> callback0 = ((FakesDelegates.Func<string>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ListView), "Text", true, typeof(string))));
-                    observer.Enter(typeof(ListView), callback0);
+                    FakesDelegates.Func<string> observedDelegate = ((FakesDelegates.Func<string>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ListView), "Text", true, typeof(string))));
+                    observer.Enter(typeof(ListView), observedDelegate);
                 }
                 
                 var fh = this.TextGet;
@@ -455,8 +455,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToText();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<string> callback0 = ((FakesDelegates.Action<string>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ListView), "Text", false, typeof(string))));
-                    observer.Enter(typeof(ListView), callback0, value);
+                    FakesDelegates.Action<string> observedDelegate = ((FakesDelegates.Action<string>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ListView), "Text", false, typeof(string))));
+                    observer.Enter(typeof(ListView), observedDelegate, value);
                 }
                 
                 // TextSetString takes the new text; when it is set, the base Text is not changed.
@@ -488,8 +488,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTintSortColumn();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "TintSortColumn", true, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "TintSortColumn", true, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 // TintSortColumnGet alone decides the value once assigned.
@@ -508,8 +508,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTintSortColumn();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<bool> callback0 = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "TintSortColumn", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "TintSortColumn", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // When TintSortColumnSetBoolean is assigned, the real tint setting stays as it
@@ -545,8 +545,8 @@ namespace SolviRenSoftware.Fakes
             if (observer != null) {
                 // As with SizeFromClientSize, the callback points back at this override, so
                 // invoking it repeats the full chain.
-                FakesDelegates.Func<string> callback0 = new FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(ListView), callback0);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(ListView), observedDelegate);
             }
             
             // The delegate for ToString is the field ToString01.
@@ -575,8 +575,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTopItemIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<int> callback0 = ((FakesDelegates.Func<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "TopItemIndex", true, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<int> observedDelegate = ((FakesDelegates.Func<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "TopItemIndex", true, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 // A test can fix the first visible row through TopItemIndexGet without any rows
@@ -597,8 +597,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTopItemIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<int> callback0 = ((FakesDelegates.Action<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "TopItemIndex", false, typeof(int))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<int> observedDelegate = ((FakesDelegates.Action<int>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "TopItemIndex", false, typeof(int))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // TopItemIndexSetInt32 receives the requested index, and the base property is then
@@ -633,8 +633,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTriStateCheckBoxes();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callback0 = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "TriStateCheckBoxes", true, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "TriStateCheckBoxes", true, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate);
                 }
                 
                 // TriStateCheckBoxesGet, when set, decides the reported value regardless of
@@ -655,8 +655,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToTriStateCheckBoxes();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) (this)).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Action<bool> callback0 = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "TriStateCheckBoxes", false, typeof(bool))));
-                    observer.Enter(typeof(ObjectListView), callback0, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "TriStateCheckBoxes", false, typeof(bool))));
+                    observer.Enter(typeof(ObjectListView), observedDelegate, value);
                 }
                 
                 // An assigned TriStateCheckBoxesSetBoolean takes the value, and the base property

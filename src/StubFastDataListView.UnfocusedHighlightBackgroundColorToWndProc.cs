@@ -36,10 +36,10 @@ namespace SolviRenSoftware.Fakes {
                     // and names ObjectListView as the declaring type. The observer therefore
                     // reports this read against ObjectListView rather than against
                     // FastDataListView or the stub.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", true, typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", true, typeof(global::System.Drawing.Color));
                     // A getter is entered with no arguments. The setter below passes the assigned
                     // value as well, so a test can tell reads from writes in the record.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // The delegate field is copied into a local before it is tested and invoked. A
                 // test that clears the field between the check and the call therefore cannot cause
@@ -67,11 +67,11 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUnfocusedHighlightBackgroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", false, typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColor", false, typeof(global::System.Drawing.Color));
                     // The observer receives the value before any delegate sees it. The record
                     // therefore holds what the caller assigned, even if the delegate then ignores
                     // it.
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> behaviorDelegate = UnfocusedHighlightBackgroundColorSetColor;
                 if (behaviorDelegate != null) {
@@ -104,8 +104,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColorOrDefault", true, typeof(global::System.Drawing.Color));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightBackgroundColorOrDefault", true, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorDelegate = UnfocusedHighlightBackgroundColorOrDefaultGet;
                 if (behaviorDelegate != null) {
@@ -133,8 +133,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUnfocusedHighlightForegroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColor", true, typeof(global::System.Drawing.Color));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColor", true, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorDelegate = UnfocusedHighlightForegroundColorGet;
                 if (behaviorDelegate != null) {
@@ -151,8 +151,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUnfocusedHighlightForegroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColor", false, typeof(global::System.Drawing.Color));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColor", false, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> behaviorDelegate = UnfocusedHighlightForegroundColorSetColor;
                 if (behaviorDelegate != null) {
@@ -177,8 +177,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColorOrDefault", true, typeof(global::System.Drawing.Color));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SolviRenSoftware.ObjectListView), "UnfocusedHighlightForegroundColorOrDefault", true, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorDelegate = UnfocusedHighlightForegroundColorOrDefaultGet;
                 if (behaviorDelegate != null) {
@@ -201,8 +201,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorDelegate = UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet;
                 if (behaviorDelegate != null) {
@@ -219,8 +219,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UpdateSpaceFillingColumnsWhenDraggingColumnDivider", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaviorDelegate = UpdateSpaceFillingColumnsWhenDraggingColumnDividerSetBoolean;
                 if (behaviorDelegate != null) {
@@ -247,8 +247,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseAlternatingBackColors();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseAlternatingBackColors", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseAlternatingBackColors", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorDelegate = UseAlternatingBackColorsGet;
                 if (behaviorDelegate != null) {
@@ -265,8 +265,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseAlternatingBackColors();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseAlternatingBackColors", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseAlternatingBackColors", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaviorDelegate = UseAlternatingBackColorsSetBoolean;
                 if (behaviorDelegate != null) {
@@ -292,8 +292,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseFilterIndicator();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFilterIndicator", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFilterIndicator", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorDelegate = UseFilterIndicatorGet;
                 if (behaviorDelegate != null) {
@@ -310,8 +310,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseFilterIndicator();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFilterIndicator", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFilterIndicator", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaviorDelegate = UseFilterIndicatorSetBoolean;
                 if (behaviorDelegate != null) {
@@ -336,8 +336,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseFiltering();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFiltering", true, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFiltering", true, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaviorDelegate = UseFilteringGet;
                 if (behaviorDelegate != null) {
@@ -354,8 +354,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToUseFiltering();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFiltering", false, typeof(bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "UseFiltering", false, typeof(bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaviorDelegate = UseFilteringSetBoolean;
                 if (behaviorDelegate != null) {
@@ -385,8 +385,8 @@ namespace SolviRenSoftware.Fakes {
                     // VirtualObjectListView is passed as the declaring type here, so a test
                     // filtering recorded calls by type must look under that class for this
                     // property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListDataSource", true, typeof(global::SolviRenSoftware.IVirtualListDataSource));
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListDataSource", true, typeof(global::SolviRenSoftware.IVirtualListDataSource));
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IVirtualListDataSource> behaviorDelegate = VirtualListDataSourceGet;
                 if (behaviorDelegate != null) {
@@ -403,8 +403,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToVirtualListDataSource();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListDataSource", false, typeof(global::SolviRenSoftware.IVirtualListDataSource));
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListDataSource", false, typeof(global::SolviRenSoftware.IVirtualListDataSource));
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IVirtualListDataSource> behaviorDelegate = VirtualListDataSourceSetIVirtualListDataSource;
                 if (behaviorDelegate != null) {
@@ -432,8 +432,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToVirtualListSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListSize", true, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), f1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListSize", true, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaviorDelegate = VirtualListSizeGet;
                 if (behaviorDelegate != null) {
@@ -452,8 +452,8 @@ namespace SolviRenSoftware.Fakes {
                 AttachBackingFieldToVirtualListSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> f1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListSize", false, typeof(int));
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), f1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "VirtualListSize", false, typeof(int));
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaviorDelegate = VirtualListSizeSetInt32;
                 if (behaviorDelegate != null) {
@@ -482,10 +482,10 @@ namespace SolviRenSoftware.Fakes {
                 // Unlike the properties, the observer's delegate is created from this.WndProc,
                 // which by virtual dispatch is this override. The call is reported against
                 // ObjectListView.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> f1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
                 // Message is a struct, so the observer receives a copy of m as it stood on entry.
                 // Changes made later by the delegate or the behaviour do not appear in the record.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), f1, m);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, m);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> behaviorDelegate = WndProcMessageRef;
             if (behaviorDelegate != null) {

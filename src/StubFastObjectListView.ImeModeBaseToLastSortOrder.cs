@@ -47,10 +47,10 @@ namespace SolviRenSoftware.Fakes
                     // Control. The true argument selects the get accessor, and the last argument
                     // is the property type, so the observer gets a callable whose shape matches
                     // the accessor it watched.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", true, typeof(System.Windows.Forms.ImeMode))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", true, typeof(System.Windows.Forms.ImeMode))));
                     // Control is passed as the declaring type because that is the type named for
                     // ImeModeBase in the binding above; a getter has no arguments to record.
-                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
                 }
                 // Copied into a local, so the null test and the call use the same delegate even if
                 // the field is reassigned in between.
@@ -94,10 +94,10 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Here false selects the set accessor, so the observed delegate is an Action
                     // that takes the new ImeMode.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", false, typeof(System.Windows.Forms.ImeMode))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "ImeModeBase", false, typeof(System.Windows.Forms.ImeMode))));
                     // The value is passed to Enter, so an observer can check what a test wrote.
                     // For example, a write of ImeMode.On is recorded together with On.
-                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegateRet0, value);
+                    observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, value);
                 }
                 // The setter delegate is a separate field from the getter delegate. Replacing only
                 // ImeModeBaseGet leaves writes on the ___callBase or behavior path.
@@ -143,8 +143,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The binding names ObjectListView and the bool type, so the delegate the
                     // observer receives reads this flag through that declaration.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // If IncludeColumnHeadersInCopyGet is unset and ___callBase is false, a read
                 // returns whatever the behavior yields for "get_IncludeColumnHeadersInCopy", not
@@ -178,8 +178,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The binding differs from the getter's only in the false flag and the
                     // Action<bool> shape, which together pick the set accessor.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", false, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeColumnHeadersInCopy", false, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate receives the new bool. For example, a write of true passes
                 // true to IncludeColumnHeadersInCopySetBoolean, and the control's flag stays as it
@@ -222,8 +222,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 // When a test replaces only this getter, reads are faked while writes still follow
                 // ___callBase or the behavior.
@@ -255,8 +255,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", false, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IncludeHiddenColumnsInDataTransfer", false, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // A setter delegate here sees each write. For example, two writes of false then
                 // true call it twice, in that order.
@@ -294,8 +294,8 @@ namespace SolviRenSoftware.Fakes
                 // InitLayout is virtual and the delegate targets this, so invoking it calls this
                 // override again and runs the whole dispatch a second time, rather than the
                 // control's own layout code.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitLayout);
-                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitLayout);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate);
             }
             // The replacement for this method is kept in InitLayout01. When it is set, it takes
             // the place of the layout step, and the base layout does not run on that call.
@@ -387,8 +387,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Only true is passed to BindProperty, because there is no set accessor to
                     // bind.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsCellEditing", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsCellEditing", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsCellEditingGet;
                 if ((instanceGet != null))
@@ -426,8 +426,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsDesignMode", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsDesignMode", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsDesignModeGet;
                 if ((instanceGet != null))
@@ -465,10 +465,10 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "IsFiltering", true, typeof(bool))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "IsFiltering", true, typeof(bool))));
                     // The declaring type passed to Enter matches the one given to BindProperty
                     // above, so the observer records the member under a single type.
-                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegateRet0);
+                    observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsFilteringGet;
                 if ((instanceGet != null))
@@ -509,8 +509,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // A delegate bound to the override itself; invoking it from the observer runs this
                 // dispatch again rather than going straight to the base code.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.IsInputChar);
-                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate01, charCode);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.IsInputChar);
+                observer.Enter(typeof(System.Windows.Forms.Control), observedDelegate, charCode);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> instance01 = this.IsInputCharChar;
             if ((instance01 != null))
@@ -547,9 +547,9 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool> observedDelegate01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool>(this.IsInputKey);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool>(this.IsInputKey);
                 // keyData is passed to Enter, so modifier flags are recorded along with the key.
-                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate01, keyData);
+                observer.Enter(typeof(System.Windows.Forms.ListView), observedDelegate, keyData);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Keys, bool> instance01 = this.IsInputKeyKeys;
             if ((instance01 != null))
@@ -587,8 +587,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSearchOnSortColumnGet;
                 if ((instanceGet != null))
@@ -618,8 +618,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The observed setter delegate is bound to ObjectListView's declaration and
                     // takes the bool being written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", false, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSearchOnSortColumn", false, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSearchOnSortColumnSetBoolean;
                 if ((instanceSet != null))
@@ -658,8 +658,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSimpleDragSourceGet;
                 if ((instanceGet != null))
@@ -687,8 +687,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", false, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDragSource", false, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSimpleDragSourceSetBoolean;
                 if ((instanceSet != null))
@@ -726,8 +726,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", true, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", true, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> instanceGet = this.IsSimpleDropSinkGet;
                 if ((instanceGet != null))
@@ -756,8 +756,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", false, typeof(bool))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "IsSimpleDropSink", false, typeof(bool))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> instanceSet = this.IsSimpleDropSinkSetBoolean;
                 if ((instanceSet != null))
@@ -794,8 +794,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", true, typeof(SolviRenSoftware.OLVColumn))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", true, typeof(SolviRenSoftware.OLVColumn))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVColumn> instanceGet = this.LastSortColumnGet;
                 if ((instanceGet != null))
@@ -825,8 +825,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", false, typeof(SolviRenSoftware.OLVColumn))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortColumn", false, typeof(SolviRenSoftware.OLVColumn))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate is named LastSortColumnSetOLVColumn and receives the column
                 // being assigned.
@@ -865,8 +865,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", true, typeof(System.Windows.Forms.SortOrder))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", true, typeof(System.Windows.Forms.SortOrder))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.SortOrder> instanceGet = this.LastSortOrderGet;
                 if ((instanceGet != null))
@@ -896,8 +896,8 @@ namespace SolviRenSoftware.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder> observedDelegateRet0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", false, typeof(System.Windows.Forms.SortOrder))));
-                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegateRet0, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder>), this, typeof(global::SolviRenSoftware.ObjectListView), "LastSortOrder", false, typeof(System.Windows.Forms.SortOrder))));
+                    observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.SortOrder> instanceSet = this.LastSortOrderSetSortOrder;
                 if ((instanceSet != null))

@@ -36,11 +36,11 @@ namespace SolviRenSoftware.Fakes
                 // dispatches to this override, or a further derived one, rather than to Control's
                 // body; invoking it later runs this whole stub path again, observer report
                 // included.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnClick;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnClick;
                 // typeof(Control) names the class whose method is being stood in for, and e is
                 // passed on unchanged; the report always comes before the branches below, so an
                 // observer sees the call even when a test delegate replaces the behaviour.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // OnClickEventArgs is the per-instance delegate a test assigns to replace this method;
@@ -75,8 +75,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnClientSizeChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnClientSizeChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // Each override reads only its own delegate field, so setting OnClickEventArgs leaves
@@ -108,11 +108,11 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> runOriginal = this.OnColumnClick;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnClickEventArgs> observedDelegate = this.OnColumnClick;
                 // Unlike the Control-level methods, this reports typeof(ListView), because
                 // OnColumnClick is the ListView method being stood in for; the type passed always
                 // matches the class named in the summary, not the argument type.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
 
             // The field name joins the method name and the argument type name, OnColumnClick plus
@@ -143,11 +143,11 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> runOriginal = this.OnColumnReordered;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> observedDelegate = this.OnColumnReordered;
                 // typeof(ObjectListView) is reported here, since the stubbed method is
                 // ObjectListView's override of OnColumnReordered, which sits above this class's
                 // direct base in the inheritance chain.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnReorderedEventArgs> handler = this.OnColumnReorderedColumnReorderedEventArgs;
@@ -180,8 +180,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate is built only inside the observer check, so with no observer
                 // attached this override allocates nothing before dispatch.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> runOriginal = this.OnColumnWidthChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> observedDelegate = this.OnColumnWidthChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangedEventArgs> handler = this.OnColumnWidthChangedColumnWidthChangedEventArgs;
@@ -212,8 +212,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> runOriginal = this.OnColumnWidthChanging;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> observedDelegate = this.OnColumnWidthChanging;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ColumnWidthChangingEventArgs> handler = this.OnColumnWidthChangingColumnWidthChangingEventArgs;
@@ -245,8 +245,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnContextMenuChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnContextMenuChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnContextMenuChangedEventArgs;
@@ -275,8 +275,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnContextMenuStripChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnContextMenuStripChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // This method and OnContextMenuChanged share a delegate type but have separate fields,
@@ -306,8 +306,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> runOriginal = this.OnControlAdded;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> observedDelegate = this.OnControlAdded;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> handler = this.OnControlAddedControlEventArgs;
@@ -338,8 +338,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> runOriginal = this.OnControlRemoved;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ControlEventArgs> observedDelegate = this.OnControlRemoved;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // The removal counterpart of OnControlAddedControlEventArgs; the two fields are
@@ -371,8 +371,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // OnCreateControl takes no argument, so the non-generic Action delegate is used
                 // and Enter below receives only the declaring type and the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action runOriginal = this.OnCreateControl;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = this.OnCreateControl;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
 
             // The parameterless field OnCreateControl01 replaces this method; unlike the other
@@ -403,10 +403,10 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnCursorChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnCursorChanged;
                 // Like every Control-level method here, the report names typeof(Control) even
                 // though the call arrives on a FastObjectListView stub.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnCursorChangedEventArgs;
@@ -434,8 +434,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDockChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnDockChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // Assigning this field intercepts dock changes only; the Dock property itself is set
@@ -464,8 +464,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDoubleClick;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnDoubleClick;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // The delegate fields for OnClick and OnDoubleClick are separate, so intercepting
@@ -497,8 +497,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The drag methods name their parameter args, and that one object is what Enter,
                 // the test delegate and the base call all receive.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragDrop;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = this.OnDragDrop;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> handler = this.OnDragDropDragEventArgs;
@@ -527,8 +527,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragEnter;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = this.OnDragEnter;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
 
             // The delegate type takes DragEventArgs, matching the override's parameter, so a test
@@ -562,8 +562,8 @@ namespace SolviRenSoftware.Fakes
                 // Though the stubbed method is ObjectListView's, its argument is plain EventArgs,
                 // so it shares a delegate type with the Control-level methods while reporting
                 // typeof(ObjectListView).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnDragLeave;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnDragLeave;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnDragLeaveEventArgs;
@@ -591,8 +591,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> runOriginal = this.OnDragOver;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = this.OnDragOver;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
 
             // Drag-over calls can come many times during one drag; each one repeats the observer
@@ -622,8 +622,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs> runOriginal = this.OnDrawColumnHeader;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewColumnHeaderEventArgs> observedDelegate = this.OnDrawColumnHeader;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
 
             // The event arguments carry the Graphics and bounds for the header; a test delegate
@@ -653,8 +653,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewItemEventArgs> runOriginal = this.OnDrawItem;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewItemEventArgs> observedDelegate = this.OnDrawItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
 
             // DrawListViewItemEventArgs holds the item and its bounds; the delegate gets the same
@@ -683,8 +683,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewSubItemEventArgs> runOriginal = this.OnDrawSubItem;
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DrawListViewSubItemEventArgs> observedDelegate = this.OnDrawSubItem;
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
 
             // Sub-item drawing has its own field, so replacing item drawing through
@@ -713,8 +713,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnEnabledChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnEnabledChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // Intercepts the notification of an Enabled change; the property value is already set
@@ -744,10 +744,10 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                // Here runOriginal refers to OnEnter, the focus handler, not to the observer's
+                // Here observedDelegate refers to OnEnter, the focus handler, not to the observer's
                 // Enter method called on the next line; the two share only the name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnEnter;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnEnter;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnEnterEventArgs;
@@ -774,11 +774,11 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnFontChanged;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnFontChanged;
                 // Reports typeof(ListView) although the argument is plain EventArgs, because the
                 // stubbed override is ListView's OnFontChanged; the declaring type follows the
                 // summary, not the argument.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), runOriginal, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
 
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> handler = this.OnFontChangedEventArgs;
@@ -806,8 +806,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> runOriginal = this.OnForeColorChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), runOriginal, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnForeColorChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
 
             // Foreground colour changes reach a test through this field alone; it is read fresh on
@@ -836,10 +836,10 @@ namespace SolviRenSoftware.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> runOriginal = this.OnGiveFeedback;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> observedDelegate = this.OnGiveFeedback;
                 // Reports typeof(ObjectListView) with args, matching the other drag-related
                 // methods.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), runOriginal, args);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, args);
             }
 
             // GiveFeedbackEventArgs has a settable UseDefaultCursors flag, so a test delegate can

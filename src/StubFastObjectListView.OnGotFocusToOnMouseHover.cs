@@ -28,11 +28,11 @@ namespace SolviRenSoftware.Fakes
                 // Converting the method group gives a delegate bound to this instance. Because
                 // OnGotFocus is virtual, invoking that delegate later runs this override again,
                 // observer step included, rather than the Control implementation.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnGotFocus;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnGotFocus;
                 // The observer receives the type that declares the overridden member, here
                 // Control, plus the argument. This happens before any stub or inherited code runs,
                 // so the call is recorded even if what follows throws or returns early.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // The delegate is copied into a local before the null test so the check and the call
             // use the same reference. Clearing the property from another thread between them
@@ -70,11 +70,11 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnHandleCreated;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnHandleCreated;
                 // The declaring type reported here is ObjectListView, not Control, because that
                 // class supplies the OnHandleCreated being overridden. Tests that filter observed
                 // calls by type must match it.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), enterAction1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onHandleCreatedEventArgs = this.OnHandleCreatedEventArgs;
             // A delegate here means the inherited handle-creation code never runs for this
@@ -105,10 +105,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnHandleDestroyed;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnHandleDestroyed;
                 // Reported against ListView, the class named as owner of the overridden
                 // OnHandleDestroyed.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onHandleDestroyedEventArgs = this.OnHandleDestroyedEventArgs;
             // When this delegate is set, the return skips the inherited teardown code, and the
@@ -141,8 +141,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Here the argument is named hevent. The observer, the delegate and the inherited
                 // handler all receive that same HelpEventArgs object.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs> enterAction1 = this.OnHelpRequested;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, hevent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs> observedDelegate = this.OnHelpRequested;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, hevent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs> onHelpRequestedHelpEventArgs = this.OnHelpRequestedHelpEventArgs;
             // The object is shared by reference, so a delegate that sets Handled on hevent changes
@@ -173,10 +173,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnImeModeChanged;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnImeModeChanged;
                 // Reported against Control. The argument is plain EventArgs with no data, so
                 // observers can only count or order these calls.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onImeModeChangedEventArgs = this.OnImeModeChangedEventArgs;
             // Setting this delegate stops the ImeModeChanged event from being raised by the
@@ -206,8 +206,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.InvalidateEventArgs> enterAction1 = this.OnInvalidated;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.InvalidateEventArgs> observedDelegate = this.OnInvalidated;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             // The InvalidateEventArgs handed to the delegate carries the rectangle that was
             // invalidated, so a stub can inspect which area would be repainted.
@@ -238,11 +238,11 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnItemActivate;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnItemActivate;
                 // Reported against ListView, the owner of OnItemActivate, so an observer can tell
                 // item activation from the Control-level mouse and key calls that may accompany
                 // it.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onItemActivateEventArgs = this.OnItemActivateEventArgs;
             // A delegate replaces the activation handling entirely. The ItemActivate event is not
@@ -274,8 +274,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The argument is named ice and, like the others, is passed unchanged to the
                 // observer, the delegate and the base call.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckEventArgs> enterAction1 = this.OnItemCheck;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, ice);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckEventArgs> observedDelegate = this.OnItemCheck;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, ice);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckEventArgs> onItemCheckItemCheckEventArgs = this.OnItemCheckItemCheckEventArgs;
             // ItemCheckEventArgs is shared by reference. A delegate can change its NewValue and
@@ -309,8 +309,8 @@ namespace SolviRenSoftware.Fakes
                 // OnItemChecked is a separate stub from OnItemCheck, with its own delegate
                 // property. A test watching both sees two distinct entries, each reported against
                 // ListView.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckedEventArgs> enterAction1 = this.OnItemChecked;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckedEventArgs> observedDelegate = this.OnItemChecked;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemCheckedEventArgs> onItemCheckedItemCheckedEventArgs = this.OnItemCheckedItemCheckedEventArgs;
             // With this delegate set, the ItemChecked event is not raised, but the OnItemCheck
@@ -340,11 +340,11 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemDragEventArgs> enterAction1 = this.OnItemDrag;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemDragEventArgs> observedDelegate = this.OnItemDrag;
                 // Reported against ObjectListView because that class provides the overridden
                 // OnItemDrag. The inherited drag handling therefore includes its logic when
                 // called.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), enterAction1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ItemDragEventArgs> onItemDragItemDragEventArgs = this.OnItemDragItemDragEventArgs;
             // A delegate here takes over drag start completely. The ItemDragEventArgs it receives
@@ -377,8 +377,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The observer gets a delegate to this override, not to ListView.OnItemMouseHover.
                 // Replaying it goes through the stub's routing again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItemMouseHoverEventArgs> enterAction1 = this.OnItemMouseHover;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItemMouseHoverEventArgs> observedDelegate = this.OnItemMouseHover;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             // Each delegate property is named after the method followed by its argument type, here
             // OnItemMouseHover plus ListViewItemMouseHoverEventArgs. A test sets that property
@@ -411,8 +411,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Selection changes can fire once per item whose state changes, and each firing
                 // passes through this observer step separately.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItemSelectionChangedEventArgs> enterAction1 = this.OnItemSelectionChanged;
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItemSelectionChangedEventArgs> observedDelegate = this.OnItemSelectionChanged;
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ListViewItemSelectionChangedEventArgs> onItemSelectionChangedListViewItemSelectionChangedEventArgs = this.OnItemSelectionChangedListViewItemSelectionChangedEventArgs;
             // A delegate receives the ListViewItemSelectionChangedEventArgs with the item, its
@@ -445,8 +445,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Key handlers report Control as the declaring type, since neither ListView nor
                 // ObjectListView is named as owner of these overrides.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> enterAction1 = this.OnKeyDown;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> observedDelegate = this.OnKeyDown;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> onKeyDownKeyEventArgs = this.OnKeyDownKeyEventArgs;
             // KeyEventArgs is shared by reference, so a delegate that sets Handled or
@@ -480,8 +480,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // KeyPress carries a character rather than a key code, and the KeyPressEventArgs
                 // passed to the observer is the same object the delegate and base later receive.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs> enterAction1 = this.OnKeyPress;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs> observedDelegate = this.OnKeyPress;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs> onKeyPressKeyPressEventArgs = this.OnKeyPressKeyPressEventArgs;
             // A delegate may set Handled or change KeyChar on the shared argument. The inherited
@@ -512,10 +512,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> enterAction1 = this.OnKeyUp;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> observedDelegate = this.OnKeyUp;
                 // Key release is recorded independently of key down. An observer can pair the two
                 // only by inspecting the KeyEventArgs each one received.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> onKeyUpKeyEventArgs = this.OnKeyUpKeyEventArgs;
             // With a delegate set, the KeyUp event is not raised, regardless of whether OnKeyDown
@@ -545,8 +545,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The argument is named levent. The observer, delegate and base receive the same
                 // LayoutEventArgs, which names the affected control and property.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs> enterAction1 = this.OnLayout;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, levent);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs> observedDelegate = this.OnLayout;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, levent);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs> onLayoutLayoutEventArgs = this.OnLayoutLayoutEventArgs;
             // Layout can be requested repeatedly during sizing. Setting this delegate stops the
@@ -580,8 +580,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // OnLeave and OnLostFocus are separate overrides with separate delegates. Stubbing
                 // one leaves the other to follow its own route.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnLeave;
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnLeave;
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onLeaveEventArgs = this.OnLeaveEventArgs;
             // A delegate here suppresses the inherited handling and the Leave event for this call
@@ -609,10 +609,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnLocationChanged;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnLocationChanged;
                 // Reported against Control. The plain EventArgs carries no new position, so a stub
                 // that needs it must read Location from the control itself.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onLocationChangedEventArgs = this.OnLocationChangedEventArgs;
             // With this delegate set, moving the control no longer raises LocationChanged from the
@@ -640,11 +640,11 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnLostFocus;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnLostFocus;
                 // Focus loss is reported against Control, like OnGotFocus. A test can attach
                 // delegates to both to watch a full focus round trip without the inherited code
                 // running.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onLostFocusEventArgs = this.OnLostFocusEventArgs;
             // Returning after the delegate means the LostFocus event is not raised while the
@@ -674,10 +674,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnMarginChanged;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnMarginChanged;
                 // Margin changes arrive with plain EventArgs, so the observer records only that
                 // the call happened and its position in the call order.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onMarginChangedEventArgs = this.OnMarginChangedEventArgs;
             // A delegate here replaces the inherited margin handling and suppresses MarginChanged
@@ -705,10 +705,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnMouseCaptureChanged;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnMouseCaptureChanged;
                 // Mouse capture changes are reported against Control. The plain EventArgs does not
                 // say which control gained capture.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onMouseCaptureChangedEventArgs = this.OnMouseCaptureChangedEventArgs;
             // Setting this delegate stops the inherited capture handling, so MouseCaptureChanged
@@ -736,10 +736,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterAction1 = this.OnMouseClick;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> observedDelegate = this.OnMouseClick;
                 // Clicks are reported against Control. The MouseEventArgs passed along holds the
                 // button, click count and position.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> onMouseClickMouseEventArgs = this.OnMouseClickMouseEventArgs;
             // When a delegate is set, MouseClick is not raised and the inherited click handling is
@@ -767,10 +767,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterAction1 = this.OnMouseDoubleClick;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> observedDelegate = this.OnMouseDoubleClick;
                 // A double click has its own override and delegate, separate from OnMouseClick.
                 // Recording both tells a test whether a single or double click was routed.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> onMouseDoubleClickMouseEventArgs = this.OnMouseDoubleClickMouseEventArgs;
             // A delegate here suppresses the inherited double-click handling and the
@@ -798,10 +798,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterAction1 = this.OnMouseDown;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> observedDelegate = this.OnMouseDown;
                 // Reported against ObjectListView, which supplies the overridden OnMouseDown.
                 // Unlike the other mouse handlers here, its base call runs list-specific code.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), enterAction1, e);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> onMouseDownMouseEventArgs = this.OnMouseDownMouseEventArgs;
             // Taking over mouse down with a delegate means the ObjectListView override never runs,
@@ -831,10 +831,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnMouseEnter;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnMouseEnter;
                 // Reported against Control. The pointer's arrival carries no position in its plain
                 // EventArgs.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onMouseEnterEventArgs = this.OnMouseEnterEventArgs;
             // A delegate here replaces the inherited handling, so the MouseEnter event is not
@@ -862,10 +862,10 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> enterAction1 = this.OnMouseHover;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observedDelegate = this.OnMouseHover;
                 // Unlike OnItemMouseHover, this handler takes plain EventArgs with no item. It is
                 // reported against ListView, which is named as the owner of the override.
-                observer.Enter(typeof(global::System.Windows.Forms.ListView), enterAction1, e);
+                observer.Enter(typeof(global::System.Windows.Forms.ListView), observedDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> onMouseHoverEventArgs = this.OnMouseHoverEventArgs;
             // The delegate, if set, is the last thing run for a hover. The inherited ListView

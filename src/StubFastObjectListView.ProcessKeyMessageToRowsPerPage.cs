@@ -31,11 +31,11 @@ namespace SolviRenSoftware.Fakes
                 // The observer receives a delegate bound to this same override. Because the call
                 // goes through the virtual member on this, invoking it would re-enter this
                 // dispatch rather than go straight to the base control.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> observer6_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyMessage);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyMessage);
                 // Message is a struct passed here without ref, so the observer gets a copy of the
                 // message as it was on entry. Changes a delegate or the base makes to m later are
                 // not reflected in what the observer recorded.
-                observer.Enter(typeof(Control), observer6_Ref1, m);
+                observer.Enter(typeof(Control), observedDelegate, m);
             }
             // The delegate is read into a local once, so the null check and the invocation use the
             // same instance even if the member is reassigned in between.
@@ -74,10 +74,10 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> observer9_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyPreview);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyPreview);
                 // As with ProcessKeyMessage, the observer gets a by-value copy of the message
                 // taken before any handler runs.
-                observer.Enter(typeof(Control), observer9_Ref1, m);
+                observer.Enter(typeof(Control), observedDelegate, m);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> processKeyPreviewMessageRef = this.ProcessKeyPreviewMessageRef;
             // A delegate set here fully replaces key preview handling. The base preview logic is
@@ -106,9 +106,9 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observer11_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.ProcessMnemonic);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.ProcessMnemonic);
                 // The character is handed to the observer as its single argument.
-                observer.Enter(typeof(Control), observer11_Ref1, charCode);
+                observer.Enter(typeof(Control), observedDelegate, charCode);
             }
             // The delegate member for this override is ProcessMnemonicChar, a Func from char to
             // bool. Assigning it makes every mnemonic call return whatever the test function
@@ -136,10 +136,10 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer13_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Refresh);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Refresh);
                 // Refresh takes no arguments, so the observer is given only the declaring type and
                 // the bound delegate.
-                observer.Enter(typeof(Control), observer13_Ref1);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action refresh01 = this.Refresh01;
             if (refresh01 != null) {
@@ -171,10 +171,10 @@ namespace SolviRenSoftware.Fakes
                     // BindProperty builds a delegate for the named property as declared on
                     // ObjectListView. Passing true selects the getter, while the setter below
                     // passes false for the same property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observer16_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", true, typeof(bool));
                     // The declaring type reported here is ObjectListView, not Control as in the
                     // method overrides above.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer16_Get);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> renderNonEditableCheckboxesAsDisabledGetBoolean = this.RenderNonEditableCheckboxesAsDisabledGet;
                 if (renderNonEditableCheckboxesAsDisabledGetBoolean != null) {
@@ -198,10 +198,10 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRenderNonEditableCheckboxesAsDisabled();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observer19_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(SolviRenSoftware.ObjectListView), "RenderNonEditableCheckboxesAsDisabled", false, typeof(bool));
                     // The value being assigned is passed to the observer before any delegate or
                     // base setter sees it.
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer19_Set, value);
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate carries a type suffix in its name, while the getter delegate
                 // does not.
@@ -230,8 +230,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer21_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetBackColor);
-                observer.Enter(typeof(Control), observer21_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetBackColor);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetBackColor01 = this.ResetBackColor01;
             if (resetBackColor01 != null) {
@@ -255,8 +255,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer23_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetCursor);
-                observer.Enter(typeof(Control), observer23_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetCursor);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetCursor01 = this.ResetCursor01;
             if (resetCursor01 != null) {
@@ -280,8 +280,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer25_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetFont);
-                observer.Enter(typeof(Control), observer25_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetFont);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetFont01 = this.ResetFont01;
             if (resetFont01 != null) {
@@ -304,8 +304,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer27_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetForeColor);
-                observer.Enter(typeof(Control), observer27_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetForeColor);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetForeColor01 = this.ResetForeColor01;
             if (resetForeColor01 != null) {
@@ -328,8 +328,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer29_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetRightToLeft);
-                observer.Enter(typeof(Control), observer29_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetRightToLeft);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetRightToLeft01 = this.ResetRightToLeft01;
             if (resetRightToLeft01 != null) {
@@ -353,8 +353,8 @@ namespace SolviRenSoftware.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observer31_Ref1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetText);
-                observer.Enter(typeof(Control), observer31_Ref1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetText);
+                observer.Enter(typeof(Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetText01 = this.ResetText01;
             if (resetText01 != null) {
@@ -383,8 +383,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // The getter is bound against Control with true meaning the read accessor,
                     // matching the Control type passed to Enter below.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> observer34_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
-                    observer.Enter(typeof(Control), observer34_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
+                    observer.Enter(typeof(Control), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> rightToLeftGetRightToLeft = this.RightToLeftGet;
                 if (rightToLeftGetRightToLeft != null) {
@@ -405,9 +405,9 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRightToLeft();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> observer37_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
                     // The new RightToLeft value is recorded before it is applied anywhere.
-                    observer.Enter(typeof(Control), observer37_Set, value);
+                    observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> rightToLeftSetRightToLeft = this.RightToLeftSetRightToLeft;
                 if (rightToLeftSetRightToLeft != null) {
@@ -438,8 +438,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // Bound against ListView with true selecting the getter. The observer below is
                     // given the same declaring type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observer40_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
-                    observer.Enter(typeof(ListView), observer40_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ListView), "RightToLeftLayout", true, typeof(bool));
+                    observer.Enter(typeof(ListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> rightToLeftLayoutGetBoolean = this.RightToLeftLayoutGet;
                 if (rightToLeftLayoutGetBoolean != null) {
@@ -458,8 +458,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRightToLeftLayout();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observer43_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
-                    observer.Enter(typeof(ListView), observer43_Set, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ListView), "RightToLeftLayout", false, typeof(bool));
+                    observer.Enter(typeof(ListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> rightToLeftLayoutSetBoolean = this.RightToLeftLayoutSetBoolean;
                 if (rightToLeftLayoutSetBoolean != null) {
@@ -487,8 +487,8 @@ namespace SolviRenSoftware.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
                     // Bound as a property of ObjectListView, with true selecting the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> observer46_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", true, typeof(global::SolviRenSoftware.RowFormatterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer46_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", true, typeof(global::SolviRenSoftware.RowFormatterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowFormatterDelegate> rowFormatterGetRowFormatterDelegate = this.RowFormatterGet;
                 if (rowFormatterGetRowFormatterDelegate != null) {
@@ -510,8 +510,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRowFormatter();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> observer49_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", false, typeof(global::SolviRenSoftware.RowFormatterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer49_Set, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate>), this, typeof(SolviRenSoftware.ObjectListView), "RowFormatter", false, typeof(global::SolviRenSoftware.RowFormatterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowFormatterDelegate> rowFormatterSetRowFormatterDelegate = this.RowFormatterSetRowFormatterDelegate;
                 if (rowFormatterSetRowFormatterDelegate != null) {
@@ -542,8 +542,8 @@ namespace SolviRenSoftware.Fakes
                 if (observer != null) {
                     // True selects the getter. The declaring type matches the
                     // VirtualObjectListView passed to the observer below.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> observer52_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", true, typeof(global::SolviRenSoftware.RowGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer52_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", true, typeof(global::SolviRenSoftware.RowGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.RowGetterDelegate> rowGetterGetRowGetterDelegate = this.RowGetterGet;
                 if (rowGetterGetRowGetterDelegate != null) {
@@ -564,8 +564,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRowGetter();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> observer55_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", false, typeof(global::SolviRenSoftware.RowGetterDelegate));
-                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observer55_Set, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate>), this, typeof(SolviRenSoftware.VirtualObjectListView), "RowGetter", false, typeof(global::SolviRenSoftware.RowGetterDelegate));
+                    observer.Enter(typeof(SolviRenSoftware.VirtualObjectListView), observedDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.RowGetterDelegate> rowGetterSetRowGetterDelegate = this.RowGetterSetRowGetterDelegate;
                 if (rowGetterSetRowGetterDelegate != null) {
@@ -593,8 +593,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRowHeight();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer58_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer58_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", true, typeof(int));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowHeightGetInt = this.RowHeightGet;
                 if (rowHeightGetInt != null) {
@@ -615,8 +615,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToRowHeight();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observer61_Set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", false, typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer61_Set, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeight", false, typeof(int));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
                 // The setter delegate is named RowHeightSetInt32, while the getter delegate is
                 // named RowHeightGet.
@@ -646,8 +646,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer64_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeightEffective", true, typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer64_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowHeightEffective", true, typeof(int));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowHeightEffectiveGetInt = this.RowHeightEffectiveGet;
                 if (rowHeightEffectiveGetInt != null) {
@@ -675,8 +675,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observer67_Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
-                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observer67_Get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(SolviRenSoftware.ObjectListView), "RowsPerPage", true, typeof(int));
+                    observer.Enter(typeof(SolviRenSoftware.ObjectListView), observedDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> rowsPerPageGetInt = this.RowsPerPageGet;
                 if (rowsPerPageGetInt != null) {

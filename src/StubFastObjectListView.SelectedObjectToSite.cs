@@ -27,13 +27,13 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                // The expectation is bound by name and declaring type, not to this override.
+                // The observed delegate is bound by name and declaring type, not to this override.
                 // "SelectedObject" must match the ObjectListView property exactly, or the observer
                 // records a call it cannot resolve.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObject", @get: true, @propertyType: typeof(object))));
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObject", @get: true, @propertyType: typeof(object))));
                 // Enter is called before the handler runs. A call is therefore recorded even if
                 // the handler, the base property or the instance behaviour then throws.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             // Dispatch order is fixed: a test delegate wins over call-base, and call-base wins
             // over the instance behaviour. Setting a delegate hides the real control's value even
@@ -68,10 +68,10 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObject", @get: false, @propertyType: typeof(object))));
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObject", @get: false, @propertyType: typeof(object))));
                 // The assigned value is passed to the observer, so recorded calls keep the
                 // argument even when no handler or base call follows.
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             // This delegate is separate from the getter delegate. Stubbing only the getter leaves
             // assignments on the call-base or behaviour path, so the two can disagree.
@@ -104,8 +104,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObjects", @get: true, @propertyType: typeof(global::System.Collections.IList))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObjects", @get: true, @propertyType: typeof(global::System.Collections.IList))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> handler = this.SelectedObjectsGet;
             if (handler != null)
@@ -128,8 +128,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObjects", @get: false, @propertyType: typeof(global::System.Collections.IList))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedObjects", @get: false, @propertyType: typeof(global::System.Collections.IList))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IList> handler = this.SelectedObjectsSetIList;
             if (handler != null)
@@ -158,8 +158,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedRowDecoration", @get: true, @propertyType: typeof(global::SolviRenSoftware.IDecoration))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedRowDecoration", @get: true, @propertyType: typeof(global::SolviRenSoftware.IDecoration))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.IDecoration> handler = this.SelectedRowDecorationGet;
             if (handler != null)
@@ -182,8 +182,8 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedRowDecoration", @get: false, @propertyType: typeof(global::SolviRenSoftware.IDecoration))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration>), this, typeof(global::SolviRenSoftware.ObjectListView), "SelectedRowDecoration", @get: false, @propertyType: typeof(global::SolviRenSoftware.IDecoration))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IDecoration> handler = this.SelectedRowDecorationSetIDecoration;
             if (handler != null)
@@ -209,16 +209,16 @@ namespace SolviRenSoftware.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                // Unlike the property stubs, this expectation is a delegate to this very override,
+                // Unlike the property stubs, this observed delegate is bound to this very override,
                 // not a name binding. Invoking it would re-enter the stub and record the call
                 // again.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32, System.Int32, System.Int32, System.Int32, global::System.Windows.Forms.BoundsSpecified>)this.SetBoundsCore);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32, System.Int32, System.Int32, System.Int32, global::System.Windows.Forms.BoundsSpecified>)this.SetBoundsCore);
 // The five arguments are packed into an array in declaration order. An observer reading them must
 // index them as x, y, width, height, specified.
 var parameters = new object[] {x, y, width, height, specified};
                 // The declaring type is Control, not the list-view classes, because SetBoundsCore
                 // is declared there.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation, parameters);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, parameters);
             }
             // The handler gets the raw arguments with no clamping. Negative or zero sizes reach it
             // unchanged.
@@ -247,11 +247,11 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                // As with SetBoundsCore, the expectation is a delegate to this override itself.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32, System.Int32>)this.SetClientSizeCore);
+                // As with SetBoundsCore, the observed delegate is bound to this override itself.
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32, System.Int32>)this.SetClientSizeCore);
                 // Here the two arguments are passed separately, not packed into an array as in
                 // SetBoundsCore. Observers must handle both shapes.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation, x, y);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, x, y);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32, System.Int32> handler = this.SetClientSizeCoreInt32Int32;
             if (handler != null)
@@ -278,9 +278,9 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                // The expectation is a delegate to this override, recorded against Control.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)this.SetVisibleCore);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation, value);
+                // The observed delegate is bound to this override, recorded against Control.
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)this.SetVisibleCore);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
             }
             // Because visibility goes through SetVisibleCore, a delegate set here takes over every
             // show or hide that reaches this method.
@@ -313,8 +313,8 @@ var parameters = new object[] {x, y, width, height, specified};
             {
                 // The property name string must match ObjectListView's member exactly for the
                 // observer binding.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowCommandMenuOnRightClick", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowCommandMenuOnRightClick", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowCommandMenuOnRightClickGet;
             if (handler != null)
@@ -339,8 +339,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowCommandMenuOnRightClick", @get: false, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowCommandMenuOnRightClick", @get: false, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShowCommandMenuOnRightClickSetBoolean;
             if (handler != null)
@@ -372,8 +372,8 @@ var parameters = new object[] {x, y, width, height, specified};
             if (observer != null)
             {
                 // This binding names Control, where ShowFocusCues is declared.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowFocusCuesGet;
             if (handler != null)
@@ -407,10 +407,10 @@ var parameters = new object[] {x, y, width, height, specified};
                 // ShowGroups is bound to VirtualObjectListView, not ObjectListView, because that
                 // is the override being replaced. Binding to the wrong declaring type would
                 // mismatch the observer record.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "ShowGroups", @get: true, @propertyType: typeof(bool))));
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "ShowGroups", @get: true, @propertyType: typeof(bool))));
                 // The observer gets VirtualObjectListView as the type, so recorded calls for this
                 // property differ in type from the other list properties.
-                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), expectation);
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowGroupsGet;
             if (handler != null)
@@ -433,8 +433,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "ShowGroups", @get: false, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "ShowGroups", @get: false, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShowGroupsSetBoolean;
             if (handler != null)
@@ -466,8 +466,8 @@ var parameters = new object[] {x, y, width, height, specified};
             {
                 // The name and declaring type must match ObjectListView.ShowImagesOnSubItems for
                 // the binding.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowImagesOnSubItems", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowImagesOnSubItems", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowImagesOnSubItemsGet;
             if (handler != null)
@@ -490,8 +490,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowImagesOnSubItems", @get: false, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowImagesOnSubItems", @get: false, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShowImagesOnSubItemsSetBoolean;
             if (handler != null)
@@ -522,8 +522,8 @@ var parameters = new object[] {x, y, width, height, specified};
             {
                 // The name and declaring type must match ObjectListView.ShowItemCountOnGroups for
                 // the binding.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowItemCountOnGroups", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowItemCountOnGroups", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowItemCountOnGroupsGet;
             if (handler != null)
@@ -546,8 +546,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowItemCountOnGroups", @get: false, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowItemCountOnGroups", @get: false, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShowItemCountOnGroupsSetBoolean;
             if (handler != null)
@@ -578,8 +578,8 @@ var parameters = new object[] {x, y, width, height, specified};
             if (observer != null)
             {
                 // This binding names Control, where ShowKeyboardCues is declared.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowKeyboardCuesGet;
             if (handler != null)
@@ -610,8 +610,8 @@ var parameters = new object[] {x, y, width, height, specified};
             {
                 // The name and declaring type must match ObjectListView.ShowSortIndicators for the
                 // binding.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", @get: true, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", @get: true, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ShowSortIndicatorsGet;
             if (handler != null)
@@ -634,8 +634,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", @get: false, @propertyType: typeof(bool))));
-                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "ShowSortIndicators", @get: false, @propertyType: typeof(bool))));
+                observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShowSortIndicatorsSetBoolean;
             if (handler != null)
@@ -667,8 +667,8 @@ var parameters = new object[] {x, y, width, height, specified};
             if (observer != null)
             {
                 // This binding names Control rather than the list-view classes.
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", @get: true, @propertyType: typeof(global::System.ComponentModel.ISite))));
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", @get: true, @propertyType: typeof(global::System.ComponentModel.ISite))));
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
             if (handler != null)
@@ -693,8 +693,8 @@ var parameters = new object[] {x, y, width, height, specified};
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
             if (observer != null)
             {
-                var expectation = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", @get: false, @propertyType: typeof(global::System.ComponentModel.ISite))));
-                observer.Enter(typeof(global::System.Windows.Forms.Control), expectation, value);
+                var observedDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>) (global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.Control), "Site", @get: false, @propertyType: typeof(global::System.ComponentModel.ISite))));
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
             }
             // A delegate set here takes every site assignment, and the base control never sees the
             // new site.
