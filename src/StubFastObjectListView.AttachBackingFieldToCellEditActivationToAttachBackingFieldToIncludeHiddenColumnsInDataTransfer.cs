@@ -22,13 +22,13 @@ namespace SolviRenSoftware.Fakes
         {
             // The behaviour is read through the IStub interface, so whatever behaviour is set on
             // this instance at call time decides the starting value.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             CellEditActivateMode fakesvalue1;
             // All three checks must pass before the behaviour is asked for a value, because &&
             // stops at the first false one. A test that has set only the getter or only the setter
             // keeps its own delegate, and its other half stays null. A stub that calls the real
             // control is never given a backing field here.
-            if ((((this.CellEditActivationGet == null) && (this.CellEditActivationSetObjectListViewCellEditActivateMode == null)) && (this.___callBase == false)) && instanceBehaviorField1.TryGetValue(this, out fakesvalue1))
+            if ((((this.CellEditActivationGet == null) && (this.CellEditActivationSetObjectListViewCellEditActivateMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue1))
             {
                 // One holder feeds both the getter and the setter, so a value written through the
                 // setter is the one the getter later returns. With two holders the two would drift
@@ -45,9 +45,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellEditEnterChangesRows()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue2;
-            if ((((this.CellEditEnterChangesRowsGet == null) && (this.CellEditEnterChangesRowsSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField2.TryGetValue(this, out fakesvalue2))
+            if ((((this.CellEditEnterChangesRowsGet == null) && (this.CellEditEnterChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue2))
             {
                 var __fakes__backingField2 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue2);
                 this.CellEditEnterChangesRowsGet = __fakes__backingField2.GetGetter();
@@ -61,9 +61,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellEditTabChangesRows()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue3;
-            if ((((this.CellEditTabChangesRowsGet == null) && (this.CellEditTabChangesRowsSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField3.TryGetValue(this, out fakesvalue3))
+            if ((((this.CellEditTabChangesRowsGet == null) && (this.CellEditTabChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue3))
             {
                 var __fakes__backingField3 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue3);
                 this.CellEditTabChangesRowsGet = __fakes__backingField3.GetGetter();
@@ -77,9 +77,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellToolTipGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CellToolTipGetterDelegate fakesvalue4;
-            if ((((this.CellToolTipGetterGet == null) && (this.CellToolTipGetterSetCellToolTipGetterDelegate == null)) && (this.___callBase == false)) && instanceBehaviorField4.TryGetValue(this, out fakesvalue4))
+            if ((((this.CellToolTipGetterGet == null) && (this.CellToolTipGetterSetCellToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue4))
             {
                 var __fakes__backingField4 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(fakesvalue4);
                 this.CellToolTipGetterGet = __fakes__backingField4.GetGetter();
@@ -93,9 +93,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellVerticalAlignment()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.StringAlignment fakesvalue5;
-            if ((((this.CellVerticalAlignmentGet == null) && (this.CellVerticalAlignmentSetStringAlignment == null)) && (this.___callBase == false)) && instanceBehaviorField5.TryGetValue(this, out fakesvalue5))
+            if ((((this.CellVerticalAlignmentGet == null) && (this.CellVerticalAlignmentSetStringAlignment == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue5))
             {
                 var __fakes__backingField5 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.StringAlignment>(fakesvalue5);
                 this.CellVerticalAlignmentGet = __fakes__backingField5.GetGetter();
@@ -108,9 +108,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckStateGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField6 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStateGetterDelegate fakesvalue6;
-            if ((((this.CheckStateGetterGet == null) && (this.CheckStateGetterSetCheckStateGetterDelegate == null)) && (this.___callBase == false)) && instanceBehaviorField6.TryGetValue(this, out fakesvalue6))
+            if ((((this.CheckStateGetterGet == null) && (this.CheckStateGetterSetCheckStateGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue6))
             {
                 var __fakes__backingField6 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(fakesvalue6);
                 this.CheckStateGetterGet = __fakes__backingField6.GetGetter();
@@ -123,9 +123,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckStatePutter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField7 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.CheckStatePutterDelegate fakesvalue7;
-            if ((((this.CheckStatePutterGet == null) && (this.CheckStatePutterSetCheckStatePutterDelegate == null)) && (this.___callBase == false)) && instanceBehaviorField7.TryGetValue(this, out fakesvalue7))
+            if ((((this.CheckStatePutterGet == null) && (this.CheckStatePutterSetCheckStatePutterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue7))
             {
                 var __fakes__backingField7 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(fakesvalue7);
                 this.CheckStatePutterGet = __fakes__backingField7.GetGetter();
@@ -139,9 +139,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedAspectName()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField8 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string fakesvalue8;
-            if ((((this.CheckedAspectNameGet == null) && (this.CheckedAspectNameSetString == null)) && (this.___callBase == false)) && instanceBehaviorField8.TryGetValue(this, out fakesvalue8))
+            if ((((this.CheckedAspectNameGet == null) && (this.CheckedAspectNameSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue8))
             {
                 var __fakes__backingField8 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue8);
                 this.CheckedAspectNameGet = __fakes__backingField8.GetGetter();
@@ -155,9 +155,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObject()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField9 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             object fakesvalue9;
-            if ((((this.CheckedObjectGet == null) && (this.CheckedObjectSetObject == null)) && (this.___callBase == false)) && instanceBehaviorField9.TryGetValue(this, out fakesvalue9))
+            if ((((this.CheckedObjectGet == null) && (this.CheckedObjectSetObject == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue9))
             {
                 var __fakes__backingField9 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(fakesvalue9);
                 this.CheckedObjectGet = __fakes__backingField9.GetGetter();
@@ -171,9 +171,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObjects()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField10 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             IList fakesvalue10;
-            if ((((this.CheckedObjectsGet == null) && (this.CheckedObjectsSetIList == null)) && (this.___callBase == false)) && instanceBehaviorField10.TryGetValue(this, out fakesvalue10))
+            if ((((this.CheckedObjectsGet == null) && (this.CheckedObjectsSetIList == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue10))
             {
                 var __fakes__backingField10 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IList>(fakesvalue10);
                 this.CheckedObjectsGet = __fakes__backingField10.GetGetter();
@@ -187,9 +187,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCheckedObjectsEnumerable()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField11 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             IEnumerable fakesvalue11;
-            if ((((this.CheckedObjectsEnumerableGet == null) && (this.CheckedObjectsEnumerableSetIEnumerable == null)) && (this.___callBase == false)) && instanceBehaviorField11.TryGetValue(this, out fakesvalue11))
+            if ((((this.CheckedObjectsEnumerableGet == null) && (this.CheckedObjectsEnumerableSetIEnumerable == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue11))
             {
                 var __fakes__backingField11 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IEnumerable>(fakesvalue11);
                 this.CheckedObjectsEnumerableGet = __fakes__backingField11.GetGetter();
@@ -202,9 +202,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToContextMenu()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField12 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenu fakesvalue12;
-            if ((((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (this.___callBase == false)) && instanceBehaviorField12.TryGetValue(this, out fakesvalue12))
+            if ((((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue12))
             {
                 var __fakes__backingField12 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenu>(fakesvalue12);
                 this.ContextMenuGet = __fakes__backingField12.GetGetter();
@@ -217,9 +217,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToContextMenuStrip()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField13 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenuStrip fakesvalue13;
-            if ((((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (this.___callBase == false)) && instanceBehaviorField13.TryGetValue(this, out fakesvalue13))
+            if ((((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue13))
             {
                 var __fakes__backingField13 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(fakesvalue13);
                 this.ContextMenuStripGet = __fakes__backingField13.GetGetter();
@@ -232,9 +232,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCopySelectionOnControlC()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField14 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue14;
-            if ((((this.CopySelectionOnControlCGet == null) && (this.CopySelectionOnControlCSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField14.TryGetValue(this, out fakesvalue14))
+            if ((((this.CopySelectionOnControlCGet == null) && (this.CopySelectionOnControlCSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue14))
             {
                 var __fakes__backingField14 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue14);
                 this.CopySelectionOnControlCGet = __fakes__backingField14.GetGetter();
@@ -247,9 +247,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCursor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField15 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Cursor fakesvalue15;
-            if ((((this.CursorGet == null) && (this.CursorSetCursor == null)) && (this.___callBase == false)) && instanceBehaviorField15.TryGetValue(this, out fakesvalue15))
+            if ((((this.CursorGet == null) && (this.CursorSetCursor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue15))
             {
                 var __fakes__backingField15 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(fakesvalue15);
                 this.CursorGet = __fakes__backingField15.GetGetter();
@@ -262,9 +262,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCustomSorter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField16 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.SortDelegate fakesvalue16;
-            if ((((this.CustomSorterGet == null) && (this.CustomSorterSetSortDelegate == null)) && (this.___callBase == false)) && instanceBehaviorField16.TryGetValue(this, out fakesvalue16))
+            if ((((this.CustomSorterGet == null) && (this.CustomSorterSetSortDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue16))
             {
                 var __fakes__backingField16 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.SortDelegate>(fakesvalue16);
                 this.CustomSorterGet = __fakes__backingField16.GetGetter();
@@ -277,9 +277,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDock()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField17 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.DockStyle fakesvalue17;
-            if ((((this.DockGet == null) && (this.DockSetDockStyle == null)) && (this.___callBase == false)) && instanceBehaviorField17.TryGetValue(this, out fakesvalue17))
+            if ((((this.DockGet == null) && (this.DockSetDockStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue17))
             {
                 var __fakes__backingField17 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(fakesvalue17);
                 this.DockGet = __fakes__backingField17.GetGetter();
@@ -292,9 +292,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToDoubleBuffered()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField18 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue18;
-            if ((((this.DoubleBufferedGet == null) && (this.DoubleBufferedSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField18.TryGetValue(this, out fakesvalue18))
+            if ((((this.DoubleBufferedGet == null) && (this.DoubleBufferedSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue18))
             {
                 var __fakes__backingField18 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue18);
                 this.DoubleBufferedGet = __fakes__backingField18.GetGetter();
@@ -307,9 +307,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsg()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField19 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string fakesvalue19;
-            if ((((this.EmptyListMsgGet == null) && (this.EmptyListMsgSetString == null)) && (this.___callBase == false)) && instanceBehaviorField19.TryGetValue(this, out fakesvalue19))
+            if ((((this.EmptyListMsgGet == null) && (this.EmptyListMsgSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue19))
             {
                 var __fakes__backingField19 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue19);
                 this.EmptyListMsgGet = __fakes__backingField19.GetGetter();
@@ -323,9 +323,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsgFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField20 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Font fakesvalue20;
-            if ((((this.EmptyListMsgFontGet == null) && (this.EmptyListMsgFontSetFont == null)) && (this.___callBase == false)) && instanceBehaviorField20.TryGetValue(this, out fakesvalue20))
+            if ((((this.EmptyListMsgFontGet == null) && (this.EmptyListMsgFontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue20))
             {
                 var __fakes__backingField20 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(fakesvalue20);
                 this.EmptyListMsgFontGet = __fakes__backingField20.GetGetter();
@@ -338,9 +338,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToEmptyListMsgOverlay()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField21 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.IOverlay fakesvalue21;
-            if ((((this.EmptyListMsgOverlayGet == null) && (this.EmptyListMsgOverlaySetIOverlay == null)) && (this.___callBase == false)) && instanceBehaviorField21.TryGetValue(this, out fakesvalue21))
+            if ((((this.EmptyListMsgOverlayGet == null) && (this.EmptyListMsgOverlaySetIOverlay == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue21))
             {
                 var __fakes__backingField21 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(fakesvalue21);
                 this.EmptyListMsgOverlayGet = __fakes__backingField21.GetGetter();
@@ -353,9 +353,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField22 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Font fakesvalue22;
-            if ((((this.FontGet == null) && (this.FontSetFont == null)) && (this.___callBase == false)) && instanceBehaviorField22.TryGetValue(this, out fakesvalue22))
+            if ((((this.FontGet == null) && (this.FontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue22))
             {
                 var __fakes__backingField22 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(fakesvalue22);
                 this.FontGet = __fakes__backingField22.GetGetter();
@@ -368,9 +368,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToForeColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField23 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color fakesvalue23;
-            if ((((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (this.___callBase == false)) && instanceBehaviorField23.TryGetValue(this, out fakesvalue23))
+            if ((((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue23))
             {
                 var __fakes__backingField23 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue23);
                 this.ForeColorGet = __fakes__backingField23.GetGetter();
@@ -383,9 +383,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToFrozen()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField24 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue24;
-            if ((((this.FrozenGet == null) && (this.FrozenSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField24.TryGetValue(this, out fakesvalue24))
+            if ((((this.FrozenGet == null) && (this.FrozenSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue24))
             {
                 var __fakes__backingField24 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue24);
                 this.FrozenGet = __fakes__backingField24.GetGetter();
@@ -398,9 +398,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToGroupWithItemCountFormat()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField25 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string fakesvalue25;
-            if ((((this.GroupWithItemCountFormatGet == null) && (this.GroupWithItemCountFormatSetString == null)) && (this.___callBase == false)) && instanceBehaviorField25.TryGetValue(this, out fakesvalue25))
+            if ((((this.GroupWithItemCountFormatGet == null) && (this.GroupWithItemCountFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue25))
             {
                 var __fakes__backingField25 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue25);
                 this.GroupWithItemCountFormatGet = __fakes__backingField25.GetGetter();
@@ -413,9 +413,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToGroupWithItemCountSingularFormat()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField26 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string fakesvalue26;
-            if ((((this.GroupWithItemCountSingularFormatGet == null) && (this.GroupWithItemCountSingularFormatSetString == null)) && (this.___callBase == false)) && instanceBehaviorField26.TryGetValue(this, out fakesvalue26))
+            if ((((this.GroupWithItemCountSingularFormatGet == null) && (this.GroupWithItemCountSingularFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue26))
             {
                 var __fakes__backingField26 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue26);
                 this.GroupWithItemCountSingularFormatGet = __fakes__backingField26.GetGetter();
@@ -428,9 +428,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHeaderToolTipGetter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField27 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::SolviRenSoftware.HeaderToolTipGetterDelegate fakesvalue27;
-            if ((((this.HeaderToolTipGetterGet == null) && (this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null)) && (this.___callBase == false)) && instanceBehaviorField27.TryGetValue(this, out fakesvalue27))
+            if ((((this.HeaderToolTipGetterGet == null) && (this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue27))
             {
                 var __fakes__backingField27 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(fakesvalue27);
                 this.HeaderToolTipGetterGet = __fakes__backingField27.GetGetter();
@@ -443,9 +443,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHighlightBackgroundColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField28 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color fakesvalue28;
-            if ((((this.HighlightBackgroundColorGet == null) && (this.HighlightBackgroundColorSetColor == null)) && (this.___callBase == false)) && instanceBehaviorField28.TryGetValue(this, out fakesvalue28))
+            if ((((this.HighlightBackgroundColorGet == null) && (this.HighlightBackgroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue28))
             {
                 var __fakes__backingField28 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue28);
                 this.HighlightBackgroundColorGet = __fakes__backingField28.GetGetter();
@@ -458,9 +458,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHighlightForegroundColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField29 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Color fakesvalue29;
-            if ((((this.HighlightForegroundColorGet == null) && (this.HighlightForegroundColorSetColor == null)) && (this.___callBase == false)) && instanceBehaviorField29.TryGetValue(this, out fakesvalue29))
+            if ((((this.HighlightForegroundColorGet == null) && (this.HighlightForegroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue29))
             {
                 var __fakes__backingField29 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue29);
                 this.HighlightForegroundColorGet = __fakes__backingField29.GetGetter();
@@ -474,9 +474,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotCellHitLocation()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField30 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             HitTestLocation fakesvalue30;
-            if ((((this.HotCellHitLocationGet == null) && (this.HotCellHitLocationSetHitTestLocation == null)) && (this.___callBase == false)) && instanceBehaviorField30.TryGetValue(this, out fakesvalue30))
+            if ((((this.HotCellHitLocationGet == null) && (this.HotCellHitLocationSetHitTestLocation == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue30))
             {
                 var __fakes__backingField30 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(fakesvalue30);
                 this.HotCellHitLocationGet = __fakes__backingField30.GetGetter();
@@ -489,9 +489,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotCellHitLocationEx()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField31 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             HitTestLocationEx fakesvalue31;
-            if ((((this.HotCellHitLocationExGet == null) && (this.HotCellHitLocationExSetHitTestLocationEx == null)) && (this.___callBase == false)) && instanceBehaviorField31.TryGetValue(this, out fakesvalue31))
+            if ((((this.HotCellHitLocationExGet == null) && (this.HotCellHitLocationExSetHitTestLocationEx == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue31))
             {
                 var __fakes__backingField31 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(fakesvalue31);
                 this.HotCellHitLocationExGet = __fakes__backingField31.GetGetter();
@@ -505,9 +505,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotColumnIndex()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField32 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             int fakesvalue32;
-            if ((((this.HotColumnIndexGet == null) && (this.HotColumnIndexSetInt32 == null)) && (this.___callBase == false)) && instanceBehaviorField32.TryGetValue(this, out fakesvalue32))
+            if ((((this.HotColumnIndexGet == null) && (this.HotColumnIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue32))
             {
                 var __fakes__backingField32 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(fakesvalue32);
                 this.HotColumnIndexGet = __fakes__backingField32.GetGetter();
@@ -520,9 +520,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotItemStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField33 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             HotItemStyle fakesvalue33;
-            if ((((this.HotItemStyleGet == null) && (this.HotItemStyleSetHotItemStyle == null)) && (this.___callBase == false)) && instanceBehaviorField33.TryGetValue(this, out fakesvalue33))
+            if ((((this.HotItemStyleGet == null) && (this.HotItemStyleSetHotItemStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue33))
             {
                 var __fakes__backingField33 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HotItemStyle>(fakesvalue33);
                 this.HotItemStyleGet = __fakes__backingField33.GetGetter();
@@ -535,9 +535,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHotRowIndex()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField34 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             int fakesvalue34;
-            if ((((this.HotRowIndexGet == null) && (this.HotRowIndexSetInt32 == null)) && (this.___callBase == false)) && instanceBehaviorField34.TryGetValue(this, out fakesvalue34))
+            if ((((this.HotRowIndexGet == null) && (this.HotRowIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue34))
             {
                 var __fakes__backingField34 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(fakesvalue34);
                 this.HotRowIndexGet = __fakes__backingField34.GetGetter();
@@ -550,9 +550,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToHyperlinkStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField35 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             HyperlinkStyle fakesvalue35;
-            if ((((this.HyperlinkStyleGet == null) && (this.HyperlinkStyleSetHyperlinkStyle == null)) && (this.___callBase == false)) && instanceBehaviorField35.TryGetValue(this, out fakesvalue35))
+            if ((((this.HyperlinkStyleGet == null) && (this.HyperlinkStyleSetHyperlinkStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue35))
             {
                 var __fakes__backingField35 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(fakesvalue35);
                 this.HyperlinkStyleGet = __fakes__backingField35.GetGetter();
@@ -565,9 +565,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToImeModeBase()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField36 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ImeMode fakesvalue36;
-            if ((((this.ImeModeBaseGet == null) && (this.ImeModeBaseSetImeMode == null)) && (this.___callBase == false)) && instanceBehaviorField36.TryGetValue(this, out fakesvalue36))
+            if ((((this.ImeModeBaseGet == null) && (this.ImeModeBaseSetImeMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue36))
             {
                 var __fakes__backingField36 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ImeMode>(fakesvalue36);
                 this.ImeModeBaseGet = __fakes__backingField36.GetGetter();
@@ -580,9 +580,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToIncludeColumnHeadersInCopy()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField37 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue37;
-            if ((((this.IncludeColumnHeadersInCopyGet == null) && (this.IncludeColumnHeadersInCopySetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField37.TryGetValue(this, out fakesvalue37))
+            if ((((this.IncludeColumnHeadersInCopyGet == null) && (this.IncludeColumnHeadersInCopySetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue37))
             {
                 var __fakes__backingField37 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue37);
                 this.IncludeColumnHeadersInCopyGet = __fakes__backingField37.GetGetter();
@@ -595,9 +595,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToIncludeHiddenColumnsInDataTransfer()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehaviorField38 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool fakesvalue38;
-            if ((((this.IncludeHiddenColumnsInDataTransferGet == null) && (this.IncludeHiddenColumnsInDataTransferSetBoolean == null)) && (this.___callBase == false)) && instanceBehaviorField38.TryGetValue(this, out fakesvalue38))
+            if ((((this.IncludeHiddenColumnsInDataTransferGet == null) && (this.IncludeHiddenColumnsInDataTransferSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue38))
             {
                 var __fakes__backingField38 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue38);
                 this.IncludeHiddenColumnsInDataTransferGet = __fakes__backingField38.GetGetter();

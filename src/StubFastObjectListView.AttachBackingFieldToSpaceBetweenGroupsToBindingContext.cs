@@ -33,13 +33,13 @@ namespace SolviRenSoftware.Fakes
             // This is the same behavior object that the properties fall back on when they have
             // neither a delegate nor call-base, so it supplies both the holder's starting value
             // and the final fallback.
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int @__value;
             // The null and call-base tests come first and short-circuit, so TryGetValue is only
             // asked when a holder could actually be attached. If TryGetValue returns false,
             // __value is ignored and nothing changes. If only one of the two delegates is set, no
             // holder is attached and the other stays null.
-            if (SpaceBetweenGroupsGet == null && SpaceBetweenGroupsSetInt32 == null && !___callBase && @__stub.TryGetValue<int>(this, out @__value))
+            if (SpaceBetweenGroupsGet == null && SpaceBetweenGroupsSetInt32 == null && !___callBase && behavior.TryGetValue<int>(this, out @__value))
             {
                 // Both delegates below come from this single holder, so they share one stored
                 // value. Starting from a behavior value of 0, setting SpaceBetweenGroups to 12
@@ -56,9 +56,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToText()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string @__value;
-            if (TextGet == null && TextSetString == null && !___callBase && @__stub.TryGetValue<string>(this, out @__value))
+            if (TextGet == null && TextSetString == null && !___callBase && behavior.TryGetValue<string>(this, out @__value))
             {
                 // One holder feeds both TextGet and TextSetString, so text written by the control
                 // under test reads back unchanged.
@@ -72,11 +72,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToTintSortColumn()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
             // All three conditions must hold before the behavior is asked for a bool; a test that
             // set only TintSortColumnGet keeps a null setter.
-            if (TintSortColumnGet == null && TintSortColumnSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (TintSortColumnGet == null && TintSortColumnSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 TintSortColumnGet = @__backingField.GetGetter();
@@ -90,9 +90,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToTopItemIndex()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int @__value;
-            if (TopItemIndexGet == null && TopItemIndexSetInt32 == null && !___callBase && @__stub.TryGetValue<int>(this, out @__value))
+            if (TopItemIndexGet == null && TopItemIndexSetInt32 == null && !___callBase && behavior.TryGetValue<int>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<int>(@__value);
                 TopItemIndexGet = @__backingField.GetGetter();
@@ -105,9 +105,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToTriStateCheckBoxes()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
-            if (TriStateCheckBoxesGet == null && TriStateCheckBoxesSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (TriStateCheckBoxesGet == null && TriStateCheckBoxesSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 TriStateCheckBoxesGet = @__backingField.GetGetter();
@@ -120,9 +120,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUnfocusedHighlightBackgroundColor()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Color @__value;
-            if (UnfocusedHighlightBackgroundColorGet == null && UnfocusedHighlightBackgroundColorSetColor == null && !___callBase && @__stub.TryGetValue<System.Drawing.Color>(this, out @__value))
+            if (UnfocusedHighlightBackgroundColorGet == null && UnfocusedHighlightBackgroundColorSetColor == null && !___callBase && behavior.TryGetValue<System.Drawing.Color>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<System.Drawing.Color>(@__value);
                 UnfocusedHighlightBackgroundColorGet = @__backingField.GetGetter();
@@ -135,9 +135,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUnfocusedHighlightForegroundColor()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Color @__value;
-            if (UnfocusedHighlightForegroundColorGet == null && UnfocusedHighlightForegroundColorSetColor == null && !___callBase && @__stub.TryGetValue<System.Drawing.Color>(this, out @__value))
+            if (UnfocusedHighlightForegroundColorGet == null && UnfocusedHighlightForegroundColorSetColor == null && !___callBase && behavior.TryGetValue<System.Drawing.Color>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<System.Drawing.Color>(@__value);
                 UnfocusedHighlightForegroundColorGet = @__backingField.GetGetter();
@@ -150,9 +150,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUpdateSpaceFillingColumnsWhenDraggingColumnDivider()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
-            if (UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet == null && UpdateSpaceFillingColumnsWhenDraggingColumnDividerSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet == null && UpdateSpaceFillingColumnsWhenDraggingColumnDividerSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 UpdateSpaceFillingColumnsWhenDraggingColumnDividerGet = @__backingField.GetGetter();
@@ -164,9 +164,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUseAlternatingBackColors()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
-            if (UseAlternatingBackColorsGet == null && UseAlternatingBackColorsSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (UseAlternatingBackColorsGet == null && UseAlternatingBackColorsSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 UseAlternatingBackColorsGet = @__backingField.GetGetter();
@@ -179,9 +179,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUseFilterIndicator()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
-            if (UseFilterIndicatorGet == null && UseFilterIndicatorSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (UseFilterIndicatorGet == null && UseFilterIndicatorSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 UseFilterIndicatorGet = @__backingField.GetGetter();
@@ -193,9 +193,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToUseFiltering()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool @__value;
-            if (UseFilteringGet == null && UseFilteringSetBoolean == null && !___callBase && @__stub.TryGetValue<bool>(this, out @__value))
+            if (UseFilteringGet == null && UseFilteringSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<bool>(@__value);
                 UseFilteringGet = @__backingField.GetGetter();
@@ -209,9 +209,9 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToVirtualListDataSource()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             IVirtualListDataSource @__value;
-            if (VirtualListDataSourceGet == null && VirtualListDataSourceSetIVirtualListDataSource == null && !___callBase && @__stub.TryGetValue<IVirtualListDataSource>(this, out @__value))
+            if (VirtualListDataSourceGet == null && VirtualListDataSourceSetIVirtualListDataSource == null && !___callBase && behavior.TryGetValue<IVirtualListDataSource>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<IVirtualListDataSource>(@__value);
                 VirtualListDataSourceGet = @__backingField.GetGetter();
@@ -224,11 +224,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToVirtualListSize()
         {
-            IStubBehavior @__stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int @__value;
             // As in the other attach methods, a failed TryGetValue leaves VirtualListSizeGet and
             // VirtualListSizeSetInt32 null, and reads then follow the normal fallback.
-            if (VirtualListSizeGet == null && VirtualListSizeSetInt32 == null && !___callBase && @__stub.TryGetValue<int>(this, out @__value))
+            if (VirtualListSizeGet == null && VirtualListSizeSetInt32 == null && !___callBase && behavior.TryGetValue<int>(this, out @__value))
             {
                 var @__backingField = new StubValueHolder<int>(@__value);
                 VirtualListSizeGet = @__backingField.GetGetter();

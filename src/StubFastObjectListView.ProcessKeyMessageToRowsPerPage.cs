@@ -54,14 +54,14 @@ namespace SolviRenSoftware.Fakes
                 bool result = base.ProcessKeyMessage(ref m);
                 return result;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only with no delegate and ___callBase false. The behavior receives m under
             // the key "ProcessKeyMessage.m", and because it is passed by ref it can keep or
             // replace the message before the return value is chosen.
-            behavior5.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyMessage.m", ref m);
+            behavior.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyMessage.m", ref m);
             // The return value uses the bare method name as its key, separate from the parameter
             // key above. This lets a behavior answer the parameter and the result independently.
-            bool ProcessKeyMessageReturn = behavior5.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, bool>(this, "ProcessKeyMessage");
+            bool ProcessKeyMessageReturn = behavior.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, bool>(this, "ProcessKeyMessage");
             return ProcessKeyMessageReturn;
         }
         
@@ -89,11 +89,11 @@ namespace SolviRenSoftware.Fakes
                 bool result = base.ProcessKeyPreview(ref m);
                 return result;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior8 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no delegate and no base call, the behavior can inspect or replace m under
             // "ProcessKeyPreview.m" before the result under "ProcessKeyPreview" is taken.
-            behavior8.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyPreview.m", ref m);
-            bool ProcessKeyPreviewReturn = behavior8.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, bool>(this, "ProcessKeyPreview");
+            behavior.ValueAtEnterAndReturn<global::SolviRenSoftware.Fakes.StubFastObjectListView, global::System.Windows.Forms.Message>(this, "ProcessKeyPreview.m", ref m);
+            bool ProcessKeyPreviewReturn = behavior.Result<global::SolviRenSoftware.Fakes.StubFastObjectListView, bool>(this, "ProcessKeyPreview");
             return ProcessKeyPreviewReturn;
         }
         
