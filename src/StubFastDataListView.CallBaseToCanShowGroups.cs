@@ -57,13 +57,13 @@ namespace SolviRenSoftware.Fakes
                 }
                 // Copying the field into a local means the null check and the invocation use the
                 // same delegate reference, even if the test reassigns the field in between.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> behavior0 = this.BooleanCheckStateGetterSetBooleanCheckStateGetterDelegate;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStateGetterDelegate> handler = this.BooleanCheckStateGetterSetBooleanCheckStateGetterDelegate;
+                if (handler != null)
                 {
                     // Returning right after the delegate skips the base setter entirely. The
                     // inherited BooleanCheckStateGetter is left unchanged whenever a delegate is
                     // set, even if CallBase is true.
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -98,10 +98,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The field consulted is the setter-specific delegate; no getter delegate exists
                 // for this property in this class.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> behavior0 = this.BooleanCheckStatePutterSetBooleanCheckStatePutterDelegate;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.BooleanCheckStatePutterDelegate> handler = this.BooleanCheckStatePutterSetBooleanCheckStatePutterDelegate;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -139,13 +139,13 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CanUseApplicationIdle", true, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanUseApplicationIdleGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanUseApplicationIdleGet;
+                if (handler != null)
                 {
                     // The delegate's result is returned as is and the base getter never runs.
                     // Example: with CanUseApplicationIdleGet set to () => false, every read
                     // returns false whatever CallBase says.
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -172,10 +172,10 @@ namespace SolviRenSoftware.Fakes
                 // A setter delegate alone does not change what later reads return. Unless
                 // CanUseApplicationIdleGet is also set, or CallBase routes reads to the base, a
                 // value written here is not seen by the getter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior0 = this.CanUseApplicationIdleSetBoolean;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CanUseApplicationIdleSetBoolean;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -211,12 +211,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditActivation", true, typeof(global::SolviRenSoftware.ObjectListView.CellEditActivateMode));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> behavior0 = this.CellEditActivationGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> handler = this.CellEditActivationGet;
+                if (handler != null)
                 {
                     // A getter delegate overrides both CallBase and the fallback; the inherited
                     // mode is never read on this path.
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -239,10 +239,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The setter delegate is looked up by its own field, separate from
                 // CellEditActivationGet. A test may replace reads, writes or both independently.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> behavior0 = this.CellEditActivationSetObjectListViewCellEditActivateMode;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView.CellEditActivateMode> handler = this.CellEditActivationSetObjectListViewCellEditActivateMode;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -277,10 +277,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // Null here means the test has not replaced the getter; control then falls through
                 // to CallBase and, failing that, to InstanceBehavior.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CellEditEnterChangesRowsGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CellEditEnterChangesRowsGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -303,10 +303,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // When this delegate is set, the inherited setter is skipped even with CallBase
                 // true, so the base control keeps its previous value.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior0 = this.CellEditEnterChangesRowsSetBoolean;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CellEditEnterChangesRowsSetBoolean;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -337,10 +337,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", true, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CellEditTabChangesRowsGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CellEditTabChangesRowsGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -365,10 +365,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellEditTabChangesRows", false, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behavior0 = this.CellEditTabChangesRowsSetBoolean;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CellEditTabChangesRowsSetBoolean;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -402,10 +402,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellToolTipGetter", true, typeof(global::SolviRenSoftware.CellToolTipGetterDelegate));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> behavior0 = this.CellToolTipGetterGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CellToolTipGetterDelegate> handler = this.CellToolTipGetterGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -431,10 +431,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The setter delegate receives the assigned CellToolTipGetterDelegate itself,
                 // which lets a test capture it and invoke it directly.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate> behavior0 = this.CellToolTipGetterSetCellToolTipGetterDelegate;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CellToolTipGetterDelegate> handler = this.CellToolTipGetterSetCellToolTipGetterDelegate;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -464,12 +464,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> handler = this.CellVerticalAlignmentGet;
+                if (handler != null)
                 {
                     // A getter delegate replaces the inherited alignment entirely, and CallBase is
                     // not consulted.
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -492,10 +492,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.ObjectListView), "CellVerticalAlignment", false, typeof(global::System.Drawing.StringAlignment));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> behavior0 = this.CellVerticalAlignmentSetStringAlignment;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.StringAlignment> handler = this.CellVerticalAlignmentSetStringAlignment;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -526,10 +526,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", true, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.CheckStateGetterDelegate> handler = this.CheckStateGetterGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -553,10 +553,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate>), this, typeof(global::SolviRenSoftware.ObjectListView), "CheckStateGetter", false, typeof(global::SolviRenSoftware.CheckStateGetterDelegate));
                     observer.Enter(typeof(global::SolviRenSoftware.ObjectListView), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> behavior0 = this.CheckStateGetterSetCheckStateGetterDelegate;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.CheckStateGetterDelegate> handler = this.CheckStateGetterSetCheckStateGetterDelegate;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -587,10 +587,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.BindingContext> handler = this.BindingContextGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -613,10 +613,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> behavior0 = this.BindingContextSetBindingContext;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.BindingContext> handler = this.BindingContextSetBindingContext;
+                if (handler != null)
                 {
-                    behavior0(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -648,10 +648,10 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanEnableImeGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanEnableImeGet;
+                if (handler != null)
                 {
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -682,12 +682,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
                     observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanRaiseEventsGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
                     // A delegate result is returned directly. Example: with CanRaiseEventsGet set
                     // to () => false, every read by inherited code gets false.
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -717,12 +717,12 @@ namespace SolviRenSoftware.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.VirtualObjectListView), "CanShowGroups", true, typeof(bool));
                     observer.Enter(typeof(global::SolviRenSoftware.VirtualObjectListView), observedDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behavior0 = this.CanShowGroupsGet;
-                if (behavior0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanShowGroupsGet;
+                if (handler != null)
                 {
                     // The delegate result replaces the inherited answer, and CallBase is not
                     // consulted.
-                    return behavior0();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
