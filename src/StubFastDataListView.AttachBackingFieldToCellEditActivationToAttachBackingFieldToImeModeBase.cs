@@ -19,10 +19,10 @@ namespace SolviRenSoftware.Fakes
                 // The getter and setter come from one holder, so a value written through the
                 // setter is the value the getter returns. That gives the stub field-like behaviour
                 // in tests.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ObjectListView.CellEditActivateMode>(_property);                this.CellEditActivationGet = fv0.GetGetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ObjectListView.CellEditActivateMode>(_property);                this.CellEditActivationGet = valueHolder.GetGetter();
                 // The setter is wired in the same step as the getter, which keeps the pair
                 // consistent for later checks that test whether either delegate is null.
-                this.CellEditActivationSetObjectListViewCellEditActivateMode = fv0.GetSetter();
+                this.CellEditActivationSetObjectListViewCellEditActivateMode = valueHolder.GetSetter();
             }
         }
         
@@ -35,8 +35,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The first value comes from the behavior, and later writes go into this holder
                 // rather than into the real control.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CellEditEnterChangesRowsGet = fv0.GetGetter();
-                this.CellEditEnterChangesRowsSetBoolean = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CellEditEnterChangesRowsGet = valueHolder.GetGetter();
+                this.CellEditEnterChangesRowsSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -48,8 +48,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The shared holder makes a write through CellEditTabChangesRowsSetBoolean visible
                 // to CellEditTabChangesRowsGet.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CellEditTabChangesRowsGet = fv0.GetGetter();
-                this.CellEditTabChangesRowsSetBoolean = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CellEditTabChangesRowsGet = valueHolder.GetGetter();
+                this.CellEditTabChangesRowsSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -61,8 +61,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The holder keeps whatever delegate the behavior returned. Replacing it through
                 // the setter changes what the getter returns.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CellToolTipGetterDelegate>(_property);                this.CellToolTipGetterGet = fv0.GetGetter();
-                this.CellToolTipGetterSetCellToolTipGetterDelegate = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CellToolTipGetterDelegate>(_property);                this.CellToolTipGetterGet = valueHolder.GetGetter();
+                this.CellToolTipGetterSetCellToolTipGetterDelegate = valueHolder.GetSetter();
             }
         }
         
@@ -72,8 +72,8 @@ namespace SolviRenSoftware.Fakes
             // only through the setter delegate.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.CellVerticalAlignmentGet) == null) && ((object)(this.CellVerticalAlignmentSetStringAlignment) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Drawing.StringAlignment>(((object)(this)), out var _property)))
             {
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.StringAlignment>(_property);                this.CellVerticalAlignmentGet = fv0.GetGetter();
-                this.CellVerticalAlignmentSetStringAlignment = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.StringAlignment>(_property);                this.CellVerticalAlignmentGet = valueHolder.GetGetter();
+                this.CellVerticalAlignmentSetStringAlignment = valueHolder.GetSetter();
             }
         }
         
@@ -85,8 +85,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The getter and setter share one holder, so the stored delegate can be swapped
                 // during a test and read back.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CheckStateGetterDelegate>(_property);                this.CheckStateGetterGet = fv0.GetGetter();
-                this.CheckStateGetterSetCheckStateGetterDelegate = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CheckStateGetterDelegate>(_property);                this.CheckStateGetterGet = valueHolder.GetGetter();
+                this.CheckStateGetterSetCheckStateGetterDelegate = valueHolder.GetSetter();
             }
         }
         
@@ -98,8 +98,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The delegate from the behavior becomes the starting value. It is null if the
                 // behavior returned null.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CheckStatePutterDelegate>(_property);                this.CheckStatePutterGet = fv0.GetGetter();
-                this.CheckStatePutterSetCheckStatePutterDelegate = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CheckStatePutterDelegate>(_property);                this.CheckStatePutterGet = valueHolder.GetGetter();
+                this.CheckStatePutterSetCheckStatePutterDelegate = valueHolder.GetSetter();
             }
         }
         
@@ -111,8 +111,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.CheckedAspectNameGet) == null) && ((object)(this.CheckedAspectNameSetString) == null) && (!this.___callBase) && (behavior.TryGetValue<string>(((object)(this)), out var _property)))
             {
                 // A null or empty string from the behavior is stored as it is, with no check.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.CheckedAspectNameGet = fv0.GetGetter();
-                this.CheckedAspectNameSetString = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.CheckedAspectNameGet = valueHolder.GetGetter();
+                this.CheckedAspectNameSetString = valueHolder.GetSetter();
             }
         }
         
@@ -124,8 +124,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // CheckedObject keeps the reference the behavior returned, and a set replaces only
                 // the reference in the holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(_property);                this.CheckedObjectGet = fv0.GetGetter();
-                this.CheckedObjectSetObject = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(_property);                this.CheckedObjectGet = valueHolder.GetGetter();
+                this.CheckedObjectSetObject = valueHolder.GetSetter();
             }
         }
         
@@ -137,8 +137,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The holder stores the list reference, so changes made to the list's contents are
                 // seen through the getter as well.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Collections.IList>(_property);                this.CheckedObjectsGet = fv0.GetGetter();
-                this.CheckedObjectsSetIList = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Collections.IList>(_property);                this.CheckedObjectsGet = valueHolder.GetGetter();
+                this.CheckedObjectsSetIList = valueHolder.GetSetter();
             }
         }
         
@@ -150,8 +150,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The stored sequence is returned as it is on each get, and is not enumerated or
                 // copied here.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Collections.IEnumerable>(_property);                this.CheckedObjectsEnumerableGet = fv0.GetGetter();
-                this.CheckedObjectsEnumerableSetIEnumerable = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Collections.IEnumerable>(_property);                this.CheckedObjectsEnumerableGet = valueHolder.GetGetter();
+                this.CheckedObjectsEnumerableSetIEnumerable = valueHolder.GetSetter();
             }
         }
         
@@ -163,8 +163,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // ContextMenu and ContextMenuStrip are stored separately, so setting one leaves
                 // the other unchanged.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ContextMenu>(_property);                this.ContextMenuGet = fv0.GetGetter();
-                this.ContextMenuSetContextMenu = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ContextMenu>(_property);                this.ContextMenuGet = valueHolder.GetGetter();
+                this.ContextMenuSetContextMenu = valueHolder.GetSetter();
             }
         }
         
@@ -174,8 +174,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.ContextMenuStripGet) == null) && ((object)(this.ContextMenuStripSetContextMenuStrip) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Windows.Forms.ContextMenuStrip>(((object)(this)), out var _property)))
             {
                 // The shared holder makes the stub return whichever strip was set last.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ContextMenuStrip>(_property);                this.ContextMenuStripGet = fv0.GetGetter();
-                this.ContextMenuStripSetContextMenuStrip = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ContextMenuStrip>(_property);                this.ContextMenuStripGet = valueHolder.GetGetter();
+                this.ContextMenuStripSetContextMenuStrip = valueHolder.GetSetter();
             }
         }
         
@@ -187,8 +187,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Writes through the setter go only to the holder and do not reach the real
                 // control.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CopySelectionOnControlCGet = fv0.GetGetter();
-                this.CopySelectionOnControlCSetBoolean = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.CopySelectionOnControlCGet = valueHolder.GetGetter();
+                this.CopySelectionOnControlCSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -200,8 +200,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The holder keeps the Cursor reference, and the getter returns that same
                 // reference.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.Cursor>(_property);                this.CursorGet = fv0.GetGetter();
-                this.CursorSetCursor = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.Cursor>(_property);                this.CursorGet = valueHolder.GetGetter();
+                this.CursorSetCursor = valueHolder.GetSetter();
             }
         }
         
@@ -212,8 +212,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.CustomSorterGet) == null) && ((object)(this.CustomSorterSetSortDelegate) == null) && (!this.___callBase) && (behavior.TryGetValue<SortDelegate>(((object)(this)), out var _property)))
             {
                 // Replacing the sorter through the setter changes what later gets return.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<SortDelegate>(_property);                this.CustomSorterGet = fv0.GetGetter();
-                this.CustomSorterSetSortDelegate = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<SortDelegate>(_property);                this.CustomSorterGet = valueHolder.GetGetter();
+                this.CustomSorterSetSortDelegate = valueHolder.GetSetter();
             }
         }
         
@@ -224,8 +224,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The stored DataMember is independent of DataSource, and setting one does not
                 // touch the other.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.DataMemberGet = fv0.GetGetter();
-                this.DataMemberSetString = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.DataMemberGet = valueHolder.GetGetter();
+                this.DataMemberSetString = valueHolder.GetSetter();
             }
         }
         
@@ -236,8 +236,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The data source is kept only in the holder. Setting it here does not run any
                 // binding in the real control.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(_property);                this.DataSourceGet = fv0.GetGetter();
-                this.DataSourceSetObject = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(_property);                this.DataSourceGet = valueHolder.GetGetter();
+                this.DataSourceSetObject = valueHolder.GetSetter();
             }
         }
         
@@ -248,8 +248,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // A value written through the setter is stored in the holder and does not change
                 // the real layout.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.DockStyle>(_property);                this.DockGet = fv0.GetGetter();
-                this.DockSetDockStyle = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.DockStyle>(_property);                this.DockGet = valueHolder.GetGetter();
+                this.DockSetDockStyle = valueHolder.GetSetter();
             }
         }
         
@@ -259,8 +259,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.DoubleBufferedGet) == null) && ((object)(this.DoubleBufferedSetBoolean) == null) && (!this.___callBase) && (behavior.TryGetValue<bool>(((object)(this)), out var _property)))
             {
                 // The getter and setter share one holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.DoubleBufferedGet = fv0.GetGetter();
-                this.DoubleBufferedSetBoolean = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.DoubleBufferedGet = valueHolder.GetGetter();
+                this.DoubleBufferedSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -270,8 +270,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.EmptyListMsgGet) == null) && ((object)(this.EmptyListMsgSetString) == null) && (!this.___callBase) && (behavior.TryGetValue<string>(((object)(this)), out var _property)))
             {
                 // The message is stored as it is, and may be null.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.EmptyListMsgGet = fv0.GetGetter();
-                this.EmptyListMsgSetString = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.EmptyListMsgGet = valueHolder.GetGetter();
+                this.EmptyListMsgSetString = valueHolder.GetSetter();
             }
         }
         
@@ -283,8 +283,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // This holder is separate from Font's, so a later write to one does not change the
                 // other.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(_property);                this.EmptyListMsgFontGet = fv0.GetGetter();
-                this.EmptyListMsgFontSetFont = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(_property);                this.EmptyListMsgFontGet = valueHolder.GetGetter();
+                this.EmptyListMsgFontSetFont = valueHolder.GetSetter();
             }
         }
         
@@ -294,8 +294,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.EmptyListMsgOverlayGet) == null) && ((object)(this.EmptyListMsgOverlaySetIOverlay) == null) && (!this.___callBase) && (behavior.TryGetValue<global::SolviRenSoftware.IOverlay>(((object)(this)), out var _property)))
             {
                 // The holder keeps the overlay reference.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(_property);                this.EmptyListMsgOverlayGet = fv0.GetGetter();
-                this.EmptyListMsgOverlaySetIOverlay = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(_property);                this.EmptyListMsgOverlayGet = valueHolder.GetGetter();
+                this.EmptyListMsgOverlaySetIOverlay = valueHolder.GetSetter();
             }
         }
         
@@ -305,8 +305,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.FontGet) == null) && ((object)(this.FontSetFont) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Drawing.Font>(((object)(this)), out var _property)))
             {
                 // The holder keeps its own Font reference for this property.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(_property);                this.FontGet = fv0.GetGetter();
-                this.FontSetFont = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(_property);                this.FontGet = valueHolder.GetGetter();
+                this.FontSetFont = valueHolder.GetSetter();
             }
         }
         
@@ -317,8 +317,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.ForeColorGet) == null) && ((object)(this.ForeColorSetColor) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Drawing.Color>(((object)(this)), out var _property)))
             {
                 // Color is a value type, so the holder keeps its own copy.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.ForeColorGet = fv0.GetGetter();
-                this.ForeColorSetColor = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.ForeColorGet = valueHolder.GetGetter();
+                this.ForeColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -328,8 +328,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.FrozenGet) == null) && ((object)(this.FrozenSetBoolean) == null) && (!this.___callBase) && (behavior.TryGetValue<bool>(((object)(this)), out var _property)))
             {
                 // Setting Frozen here only stores the flag in the holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.FrozenGet = fv0.GetGetter();
-                this.FrozenSetBoolean = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_property);                this.FrozenGet = valueHolder.GetGetter();
+                this.FrozenSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -339,8 +339,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.GroupWithItemCountFormatGet) == null) && ((object)(this.GroupWithItemCountFormatSetString) == null) && (!this.___callBase) && (behavior.TryGetValue<string>(((object)(this)), out var _property)))
             {
                 // The plural and singular formats are stored in separate holders.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.GroupWithItemCountFormatGet = fv0.GetGetter();
-                this.GroupWithItemCountFormatSetString = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.GroupWithItemCountFormatGet = valueHolder.GetGetter();
+                this.GroupWithItemCountFormatSetString = valueHolder.GetSetter();
             }
         }
         
@@ -350,8 +350,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.GroupWithItemCountSingularFormatGet) == null) && ((object)(this.GroupWithItemCountSingularFormatSetString) == null) && (!this.___callBase) && (behavior.TryGetValue<string>(((object)(this)), out var _property)))
             {
                 // Its value is independent of GroupWithItemCountFormat.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.GroupWithItemCountSingularFormatGet = fv0.GetGetter();
-                this.GroupWithItemCountSingularFormatSetString = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(_property);                this.GroupWithItemCountSingularFormatGet = valueHolder.GetGetter();
+                this.GroupWithItemCountSingularFormatSetString = valueHolder.GetSetter();
             }
         }
         
@@ -362,8 +362,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HeaderToolTipGetterGet) == null) && ((object)(this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate) == null) && (!this.___callBase) && (behavior.TryGetValue<HeaderToolTipGetterDelegate>(((object)(this)), out var _property)))
             {
                 // The getter and setter share one holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HeaderToolTipGetterDelegate>(_property);                this.HeaderToolTipGetterGet = fv0.GetGetter();
-                this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HeaderToolTipGetterDelegate>(_property);                this.HeaderToolTipGetterGet = valueHolder.GetGetter();
+                this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate = valueHolder.GetSetter();
             }
         }
         
@@ -373,8 +373,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HighlightBackgroundColorGet) == null) && ((object)(this.HighlightBackgroundColorSetColor) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Drawing.Color>(((object)(this)), out var _property)))
             {
                 // This holder is separate from the foreground highlight colour.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.HighlightBackgroundColorGet = fv0.GetGetter();
-                this.HighlightBackgroundColorSetColor = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.HighlightBackgroundColorGet = valueHolder.GetGetter();
+                this.HighlightBackgroundColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -384,8 +384,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HighlightForegroundColorGet) == null) && ((object)(this.HighlightForegroundColorSetColor) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Drawing.Color>(((object)(this)), out var _property)))
             {
                 // The getter and setter share one holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.HighlightForegroundColorGet = fv0.GetGetter();
-                this.HighlightForegroundColorSetColor = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(_property);                this.HighlightForegroundColorGet = valueHolder.GetGetter();
+                this.HighlightForegroundColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -397,8 +397,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The stored location does not change on its own. It changes only through the
                 // setter.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(_property);                this.HotCellHitLocationGet = fv0.GetGetter();
-                this.HotCellHitLocationSetHitTestLocation = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(_property);                this.HotCellHitLocationGet = valueHolder.GetGetter();
+                this.HotCellHitLocationSetHitTestLocation = valueHolder.GetSetter();
             }
         }
         
@@ -408,8 +408,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HotCellHitLocationExGet) == null) && ((object)(this.HotCellHitLocationExSetHitTestLocationEx) == null) && (!this.___callBase) && (behavior.TryGetValue<global::SolviRenSoftware.HitTestLocationEx>(((object)(this)), out var _property)))
             {
                 // The getter and setter share one holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(_property);                this.HotCellHitLocationExGet = fv0.GetGetter();
-                this.HotCellHitLocationExSetHitTestLocationEx = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(_property);                this.HotCellHitLocationExGet = valueHolder.GetGetter();
+                this.HotCellHitLocationExSetHitTestLocationEx = valueHolder.GetSetter();
             }
         }
         
@@ -419,8 +419,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HotColumnIndexGet) == null) && ((object)(this.HotColumnIndexSetInt32) == null) && (!this.___callBase) && (behavior.TryGetValue<int>(((object)(this)), out var _property)))
             {
                 // No range check is made, so any int, including negative ones, is stored.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(_property);                this.HotColumnIndexGet = fv0.GetGetter();
-                this.HotColumnIndexSetInt32 = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(_property);                this.HotColumnIndexGet = valueHolder.GetGetter();
+                this.HotColumnIndexSetInt32 = valueHolder.GetSetter();
             }
         }
         
@@ -430,8 +430,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HotItemStyleGet) == null) && ((object)(this.HotItemStyleSetHotItemStyle) == null) && (!this.___callBase) && (behavior.TryGetValue<HotItemStyle>(((object)(this)), out var _property)))
             {
                 // The holder keeps the style reference.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HotItemStyle>(_property);                this.HotItemStyleGet = fv0.GetGetter();
-                this.HotItemStyleSetHotItemStyle = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HotItemStyle>(_property);                this.HotItemStyleGet = valueHolder.GetGetter();
+                this.HotItemStyleSetHotItemStyle = valueHolder.GetSetter();
             }
         }
         
@@ -441,8 +441,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HotRowIndexGet) == null) && ((object)(this.HotRowIndexSetInt32) == null) && (!this.___callBase) && (behavior.TryGetValue<int>(((object)(this)), out var _property)))
             {
                 // The stored row index is kept apart from the column index.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(_property);                this.HotRowIndexGet = fv0.GetGetter();
-                this.HotRowIndexSetInt32 = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(_property);                this.HotRowIndexGet = valueHolder.GetGetter();
+                this.HotRowIndexSetInt32 = valueHolder.GetSetter();
             }
         }
         
@@ -452,8 +452,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.HyperlinkStyleGet) == null) && ((object)(this.HyperlinkStyleSetHyperlinkStyle) == null) && (!this.___callBase) && (behavior.TryGetValue<HyperlinkStyle>(((object)(this)), out var _property)))
             {
                 // The getter and setter share one holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HyperlinkStyle>(_property);                this.HyperlinkStyleGet = fv0.GetGetter();
-                this.HyperlinkStyleSetHyperlinkStyle = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<HyperlinkStyle>(_property);                this.HyperlinkStyleGet = valueHolder.GetGetter();
+                this.HyperlinkStyleSetHyperlinkStyle = valueHolder.GetSetter();
             }
         }
         
@@ -463,8 +463,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;            if (((object)(this.ImeModeBaseGet) == null) && ((object)(this.ImeModeBaseSetImeMode) == null) && (!this.___callBase) && (behavior.TryGetValue<System.Windows.Forms.ImeMode>(((object)(this)), out var _property)))
             {
                 // Writes through the setter go only to the holder.
-                var fv0 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ImeMode>(_property);                this.ImeModeBaseGet = fv0.GetGetter();
-                this.ImeModeBaseSetImeMode = fv0.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Windows.Forms.ImeMode>(_property);                this.ImeModeBaseGet = valueHolder.GetGetter();
+                this.ImeModeBaseSetImeMode = valueHolder.GetSetter();
             }
         }
     }

@@ -23,20 +23,20 @@ namespace SolviRenSoftware.Fakes
             // The behaviour is read through the IStub interface, so whatever behaviour is set on
             // this instance at call time decides the starting value.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            CellEditActivateMode fakesvalue1;
+            CellEditActivateMode defaultValue;
             // All three checks must pass before the behaviour is asked for a value, because &&
             // stops at the first false one. A test that has set only the getter or only the setter
             // keeps its own delegate, and its other half stays null. A stub that calls the real
             // control is never given a backing field here.
-            if ((((this.CellEditActivationGet == null) && (this.CellEditActivationSetObjectListViewCellEditActivateMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue1))
+            if ((((this.CellEditActivationGet == null) && (this.CellEditActivationSetObjectListViewCellEditActivateMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
                 // One holder feeds both the getter and the setter, so a value written through the
                 // setter is the one the getter later returns. With two holders the two would drift
                 // apart.
-                var __fakes__backingField1 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CellEditActivateMode>(fakesvalue1);
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<CellEditActivateMode>(defaultValue);
                 // Set the getter and setter together, so the pair is never half attached.
-                this.CellEditActivationGet = __fakes__backingField1.GetGetter();
-                this.CellEditActivationSetObjectListViewCellEditActivateMode = __fakes__backingField1.GetSetter();
+                this.CellEditActivationGet = fieldHolder.GetGetter();
+                this.CellEditActivationSetObjectListViewCellEditActivateMode = fieldHolder.GetSetter();
             }
         }
 
@@ -46,12 +46,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCellEditEnterChangesRows()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue2;
-            if ((((this.CellEditEnterChangesRowsGet == null) && (this.CellEditEnterChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue2))
+            bool defaultValue;
+            if ((((this.CellEditEnterChangesRowsGet == null) && (this.CellEditEnterChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField2 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue2);
-                this.CellEditEnterChangesRowsGet = __fakes__backingField2.GetGetter();
-                this.CellEditEnterChangesRowsSetBoolean = __fakes__backingField2.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.CellEditEnterChangesRowsGet = fieldHolder.GetGetter();
+                this.CellEditEnterChangesRowsSetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -62,12 +62,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCellEditTabChangesRows()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue3;
-            if ((((this.CellEditTabChangesRowsGet == null) && (this.CellEditTabChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue3))
+            bool defaultValue;
+            if ((((this.CellEditTabChangesRowsGet == null) && (this.CellEditTabChangesRowsSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField3 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue3);
-                this.CellEditTabChangesRowsGet = __fakes__backingField3.GetGetter();
-                this.CellEditTabChangesRowsSetBoolean = __fakes__backingField3.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.CellEditTabChangesRowsGet = fieldHolder.GetGetter();
+                this.CellEditTabChangesRowsSetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -78,12 +78,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCellToolTipGetter()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.CellToolTipGetterDelegate fakesvalue4;
-            if ((((this.CellToolTipGetterGet == null) && (this.CellToolTipGetterSetCellToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue4))
+            global::SolviRenSoftware.CellToolTipGetterDelegate defaultValue;
+            if ((((this.CellToolTipGetterGet == null) && (this.CellToolTipGetterSetCellToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField4 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(fakesvalue4);
-                this.CellToolTipGetterGet = __fakes__backingField4.GetGetter();
-                this.CellToolTipGetterSetCellToolTipGetterDelegate = __fakes__backingField4.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CellToolTipGetterDelegate>(defaultValue);
+                this.CellToolTipGetterGet = fieldHolder.GetGetter();
+                this.CellToolTipGetterSetCellToolTipGetterDelegate = fieldHolder.GetSetter();
             }
         }
 
@@ -94,12 +94,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCellVerticalAlignment()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.StringAlignment fakesvalue5;
-            if ((((this.CellVerticalAlignmentGet == null) && (this.CellVerticalAlignmentSetStringAlignment == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue5))
+            global::System.Drawing.StringAlignment defaultValue;
+            if ((((this.CellVerticalAlignmentGet == null) && (this.CellVerticalAlignmentSetStringAlignment == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField5 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.StringAlignment>(fakesvalue5);
-                this.CellVerticalAlignmentGet = __fakes__backingField5.GetGetter();
-                this.CellVerticalAlignmentSetStringAlignment = __fakes__backingField5.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.StringAlignment>(defaultValue);
+                this.CellVerticalAlignmentGet = fieldHolder.GetGetter();
+                this.CellVerticalAlignmentSetStringAlignment = fieldHolder.GetSetter();
             }
         }
 
@@ -109,12 +109,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckStateGetter()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.CheckStateGetterDelegate fakesvalue6;
-            if ((((this.CheckStateGetterGet == null) && (this.CheckStateGetterSetCheckStateGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue6))
+            global::SolviRenSoftware.CheckStateGetterDelegate defaultValue;
+            if ((((this.CheckStateGetterGet == null) && (this.CheckStateGetterSetCheckStateGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField6 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(fakesvalue6);
-                this.CheckStateGetterGet = __fakes__backingField6.GetGetter();
-                this.CheckStateGetterSetCheckStateGetterDelegate = __fakes__backingField6.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStateGetterDelegate>(defaultValue);
+                this.CheckStateGetterGet = fieldHolder.GetGetter();
+                this.CheckStateGetterSetCheckStateGetterDelegate = fieldHolder.GetSetter();
             }
         }
 
@@ -124,12 +124,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckStatePutter()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.CheckStatePutterDelegate fakesvalue7;
-            if ((((this.CheckStatePutterGet == null) && (this.CheckStatePutterSetCheckStatePutterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue7))
+            global::SolviRenSoftware.CheckStatePutterDelegate defaultValue;
+            if ((((this.CheckStatePutterGet == null) && (this.CheckStatePutterSetCheckStatePutterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField7 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(fakesvalue7);
-                this.CheckStatePutterGet = __fakes__backingField7.GetGetter();
-                this.CheckStatePutterSetCheckStatePutterDelegate = __fakes__backingField7.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.CheckStatePutterDelegate>(defaultValue);
+                this.CheckStatePutterGet = fieldHolder.GetGetter();
+                this.CheckStatePutterSetCheckStatePutterDelegate = fieldHolder.GetSetter();
             }
         }
 
@@ -140,12 +140,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckedAspectName()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string fakesvalue8;
-            if ((((this.CheckedAspectNameGet == null) && (this.CheckedAspectNameSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue8))
+            string defaultValue;
+            if ((((this.CheckedAspectNameGet == null) && (this.CheckedAspectNameSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField8 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue8);
-                this.CheckedAspectNameGet = __fakes__backingField8.GetGetter();
-                this.CheckedAspectNameSetString = __fakes__backingField8.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.CheckedAspectNameGet = fieldHolder.GetGetter();
+                this.CheckedAspectNameSetString = fieldHolder.GetSetter();
             }
         }
 
@@ -156,12 +156,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckedObject()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            object fakesvalue9;
-            if ((((this.CheckedObjectGet == null) && (this.CheckedObjectSetObject == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue9))
+            object defaultValue;
+            if ((((this.CheckedObjectGet == null) && (this.CheckedObjectSetObject == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField9 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(fakesvalue9);
-                this.CheckedObjectGet = __fakes__backingField9.GetGetter();
-                this.CheckedObjectSetObject = __fakes__backingField9.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(defaultValue);
+                this.CheckedObjectGet = fieldHolder.GetGetter();
+                this.CheckedObjectSetObject = fieldHolder.GetSetter();
             }
         }
 
@@ -172,12 +172,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckedObjects()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            IList fakesvalue10;
-            if ((((this.CheckedObjectsGet == null) && (this.CheckedObjectsSetIList == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue10))
+            IList defaultValue;
+            if ((((this.CheckedObjectsGet == null) && (this.CheckedObjectsSetIList == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField10 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IList>(fakesvalue10);
-                this.CheckedObjectsGet = __fakes__backingField10.GetGetter();
-                this.CheckedObjectsSetIList = __fakes__backingField10.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IList>(defaultValue);
+                this.CheckedObjectsGet = fieldHolder.GetGetter();
+                this.CheckedObjectsSetIList = fieldHolder.GetSetter();
             }
         }
 
@@ -188,12 +188,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCheckedObjectsEnumerable()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            IEnumerable fakesvalue11;
-            if ((((this.CheckedObjectsEnumerableGet == null) && (this.CheckedObjectsEnumerableSetIEnumerable == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue11))
+            IEnumerable defaultValue;
+            if ((((this.CheckedObjectsEnumerableGet == null) && (this.CheckedObjectsEnumerableSetIEnumerable == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField11 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IEnumerable>(fakesvalue11);
-                this.CheckedObjectsEnumerableGet = __fakes__backingField11.GetGetter();
-                this.CheckedObjectsEnumerableSetIEnumerable = __fakes__backingField11.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Collections.IEnumerable>(defaultValue);
+                this.CheckedObjectsEnumerableGet = fieldHolder.GetGetter();
+                this.CheckedObjectsEnumerableSetIEnumerable = fieldHolder.GetSetter();
             }
         }
 
@@ -203,12 +203,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToContextMenu()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Windows.Forms.ContextMenu fakesvalue12;
-            if ((((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue12))
+            global::System.Windows.Forms.ContextMenu defaultValue;
+            if ((((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField12 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenu>(fakesvalue12);
-                this.ContextMenuGet = __fakes__backingField12.GetGetter();
-                this.ContextMenuSetContextMenu = __fakes__backingField12.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenu>(defaultValue);
+                this.ContextMenuGet = fieldHolder.GetGetter();
+                this.ContextMenuSetContextMenu = fieldHolder.GetSetter();
             }
         }
 
@@ -218,12 +218,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToContextMenuStrip()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Windows.Forms.ContextMenuStrip fakesvalue13;
-            if ((((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue13))
+            global::System.Windows.Forms.ContextMenuStrip defaultValue;
+            if ((((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField13 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(fakesvalue13);
-                this.ContextMenuStripGet = __fakes__backingField13.GetGetter();
-                this.ContextMenuStripSetContextMenuStrip = __fakes__backingField13.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(defaultValue);
+                this.ContextMenuStripGet = fieldHolder.GetGetter();
+                this.ContextMenuStripSetContextMenuStrip = fieldHolder.GetSetter();
             }
         }
 
@@ -233,12 +233,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCopySelectionOnControlC()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue14;
-            if ((((this.CopySelectionOnControlCGet == null) && (this.CopySelectionOnControlCSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue14))
+            bool defaultValue;
+            if ((((this.CopySelectionOnControlCGet == null) && (this.CopySelectionOnControlCSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField14 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue14);
-                this.CopySelectionOnControlCGet = __fakes__backingField14.GetGetter();
-                this.CopySelectionOnControlCSetBoolean = __fakes__backingField14.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.CopySelectionOnControlCGet = fieldHolder.GetGetter();
+                this.CopySelectionOnControlCSetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -248,12 +248,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCursor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Cursor fakesvalue15;
-            if ((((this.CursorGet == null) && (this.CursorSetCursor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue15))
+            Cursor defaultValue;
+            if ((((this.CursorGet == null) && (this.CursorSetCursor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField15 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(fakesvalue15);
-                this.CursorGet = __fakes__backingField15.GetGetter();
-                this.CursorSetCursor = __fakes__backingField15.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(defaultValue);
+                this.CursorGet = fieldHolder.GetGetter();
+                this.CursorSetCursor = fieldHolder.GetSetter();
             }
         }
 
@@ -263,12 +263,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToCustomSorter()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.SortDelegate fakesvalue16;
-            if ((((this.CustomSorterGet == null) && (this.CustomSorterSetSortDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue16))
+            global::SolviRenSoftware.SortDelegate defaultValue;
+            if ((((this.CustomSorterGet == null) && (this.CustomSorterSetSortDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField16 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.SortDelegate>(fakesvalue16);
-                this.CustomSorterGet = __fakes__backingField16.GetGetter();
-                this.CustomSorterSetSortDelegate = __fakes__backingField16.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.SortDelegate>(defaultValue);
+                this.CustomSorterGet = fieldHolder.GetGetter();
+                this.CustomSorterSetSortDelegate = fieldHolder.GetSetter();
             }
         }
 
@@ -278,12 +278,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToDock()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Windows.Forms.DockStyle fakesvalue17;
-            if ((((this.DockGet == null) && (this.DockSetDockStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue17))
+            global::System.Windows.Forms.DockStyle defaultValue;
+            if ((((this.DockGet == null) && (this.DockSetDockStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField17 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(fakesvalue17);
-                this.DockGet = __fakes__backingField17.GetGetter();
-                this.DockSetDockStyle = __fakes__backingField17.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(defaultValue);
+                this.DockGet = fieldHolder.GetGetter();
+                this.DockSetDockStyle = fieldHolder.GetSetter();
             }
         }
 
@@ -293,12 +293,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToDoubleBuffered()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue18;
-            if ((((this.DoubleBufferedGet == null) && (this.DoubleBufferedSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue18))
+            bool defaultValue;
+            if ((((this.DoubleBufferedGet == null) && (this.DoubleBufferedSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField18 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue18);
-                this.DoubleBufferedGet = __fakes__backingField18.GetGetter();
-                this.DoubleBufferedSetBoolean = __fakes__backingField18.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.DoubleBufferedGet = fieldHolder.GetGetter();
+                this.DoubleBufferedSetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -308,12 +308,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsg()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string fakesvalue19;
-            if ((((this.EmptyListMsgGet == null) && (this.EmptyListMsgSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue19))
+            string defaultValue;
+            if ((((this.EmptyListMsgGet == null) && (this.EmptyListMsgSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField19 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue19);
-                this.EmptyListMsgGet = __fakes__backingField19.GetGetter();
-                this.EmptyListMsgSetString = __fakes__backingField19.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.EmptyListMsgGet = fieldHolder.GetGetter();
+                this.EmptyListMsgSetString = fieldHolder.GetSetter();
             }
         }
 
@@ -324,12 +324,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsgFont()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Font fakesvalue20;
-            if ((((this.EmptyListMsgFontGet == null) && (this.EmptyListMsgFontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue20))
+            global::System.Drawing.Font defaultValue;
+            if ((((this.EmptyListMsgFontGet == null) && (this.EmptyListMsgFontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField20 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(fakesvalue20);
-                this.EmptyListMsgFontGet = __fakes__backingField20.GetGetter();
-                this.EmptyListMsgFontSetFont = __fakes__backingField20.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(defaultValue);
+                this.EmptyListMsgFontGet = fieldHolder.GetGetter();
+                this.EmptyListMsgFontSetFont = fieldHolder.GetSetter();
             }
         }
 
@@ -339,12 +339,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToEmptyListMsgOverlay()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.IOverlay fakesvalue21;
-            if ((((this.EmptyListMsgOverlayGet == null) && (this.EmptyListMsgOverlaySetIOverlay == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue21))
+            global::SolviRenSoftware.IOverlay defaultValue;
+            if ((((this.EmptyListMsgOverlayGet == null) && (this.EmptyListMsgOverlaySetIOverlay == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField21 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(fakesvalue21);
-                this.EmptyListMsgOverlayGet = __fakes__backingField21.GetGetter();
-                this.EmptyListMsgOverlaySetIOverlay = __fakes__backingField21.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.IOverlay>(defaultValue);
+                this.EmptyListMsgOverlayGet = fieldHolder.GetGetter();
+                this.EmptyListMsgOverlaySetIOverlay = fieldHolder.GetSetter();
             }
         }
 
@@ -354,12 +354,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToFont()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Font fakesvalue22;
-            if ((((this.FontGet == null) && (this.FontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue22))
+            global::System.Drawing.Font defaultValue;
+            if ((((this.FontGet == null) && (this.FontSetFont == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField22 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(fakesvalue22);
-                this.FontGet = __fakes__backingField22.GetGetter();
-                this.FontSetFont = __fakes__backingField22.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(defaultValue);
+                this.FontGet = fieldHolder.GetGetter();
+                this.FontSetFont = fieldHolder.GetSetter();
             }
         }
 
@@ -369,12 +369,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToForeColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color fakesvalue23;
-            if ((((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue23))
+            global::System.Drawing.Color defaultValue;
+            if ((((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField23 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue23);
-                this.ForeColorGet = __fakes__backingField23.GetGetter();
-                this.ForeColorSetColor = __fakes__backingField23.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(defaultValue);
+                this.ForeColorGet = fieldHolder.GetGetter();
+                this.ForeColorSetColor = fieldHolder.GetSetter();
             }
         }
 
@@ -384,12 +384,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToFrozen()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue24;
-            if ((((this.FrozenGet == null) && (this.FrozenSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue24))
+            bool defaultValue;
+            if ((((this.FrozenGet == null) && (this.FrozenSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField24 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue24);
-                this.FrozenGet = __fakes__backingField24.GetGetter();
-                this.FrozenSetBoolean = __fakes__backingField24.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.FrozenGet = fieldHolder.GetGetter();
+                this.FrozenSetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -399,12 +399,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToGroupWithItemCountFormat()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string fakesvalue25;
-            if ((((this.GroupWithItemCountFormatGet == null) && (this.GroupWithItemCountFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue25))
+            string defaultValue;
+            if ((((this.GroupWithItemCountFormatGet == null) && (this.GroupWithItemCountFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField25 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue25);
-                this.GroupWithItemCountFormatGet = __fakes__backingField25.GetGetter();
-                this.GroupWithItemCountFormatSetString = __fakes__backingField25.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.GroupWithItemCountFormatGet = fieldHolder.GetGetter();
+                this.GroupWithItemCountFormatSetString = fieldHolder.GetSetter();
             }
         }
 
@@ -414,12 +414,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToGroupWithItemCountSingularFormat()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string fakesvalue26;
-            if ((((this.GroupWithItemCountSingularFormatGet == null) && (this.GroupWithItemCountSingularFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue26))
+            string defaultValue;
+            if ((((this.GroupWithItemCountSingularFormatGet == null) && (this.GroupWithItemCountSingularFormatSetString == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField26 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(fakesvalue26);
-                this.GroupWithItemCountSingularFormatGet = __fakes__backingField26.GetGetter();
-                this.GroupWithItemCountSingularFormatSetString = __fakes__backingField26.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.GroupWithItemCountSingularFormatGet = fieldHolder.GetGetter();
+                this.GroupWithItemCountSingularFormatSetString = fieldHolder.GetSetter();
             }
         }
 
@@ -429,12 +429,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHeaderToolTipGetter()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::SolviRenSoftware.HeaderToolTipGetterDelegate fakesvalue27;
-            if ((((this.HeaderToolTipGetterGet == null) && (this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue27))
+            global::SolviRenSoftware.HeaderToolTipGetterDelegate defaultValue;
+            if ((((this.HeaderToolTipGetterGet == null) && (this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField27 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(fakesvalue27);
-                this.HeaderToolTipGetterGet = __fakes__backingField27.GetGetter();
-                this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate = __fakes__backingField27.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HeaderToolTipGetterDelegate>(defaultValue);
+                this.HeaderToolTipGetterGet = fieldHolder.GetGetter();
+                this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate = fieldHolder.GetSetter();
             }
         }
 
@@ -444,12 +444,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHighlightBackgroundColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color fakesvalue28;
-            if ((((this.HighlightBackgroundColorGet == null) && (this.HighlightBackgroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue28))
+            global::System.Drawing.Color defaultValue;
+            if ((((this.HighlightBackgroundColorGet == null) && (this.HighlightBackgroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField28 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue28);
-                this.HighlightBackgroundColorGet = __fakes__backingField28.GetGetter();
-                this.HighlightBackgroundColorSetColor = __fakes__backingField28.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(defaultValue);
+                this.HighlightBackgroundColorGet = fieldHolder.GetGetter();
+                this.HighlightBackgroundColorSetColor = fieldHolder.GetSetter();
             }
         }
 
@@ -459,12 +459,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHighlightForegroundColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color fakesvalue29;
-            if ((((this.HighlightForegroundColorGet == null) && (this.HighlightForegroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue29))
+            global::System.Drawing.Color defaultValue;
+            if ((((this.HighlightForegroundColorGet == null) && (this.HighlightForegroundColorSetColor == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField29 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(fakesvalue29);
-                this.HighlightForegroundColorGet = __fakes__backingField29.GetGetter();
-                this.HighlightForegroundColorSetColor = __fakes__backingField29.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(defaultValue);
+                this.HighlightForegroundColorGet = fieldHolder.GetGetter();
+                this.HighlightForegroundColorSetColor = fieldHolder.GetSetter();
             }
         }
 
@@ -475,12 +475,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotCellHitLocation()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            HitTestLocation fakesvalue30;
-            if ((((this.HotCellHitLocationGet == null) && (this.HotCellHitLocationSetHitTestLocation == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue30))
+            HitTestLocation defaultValue;
+            if ((((this.HotCellHitLocationGet == null) && (this.HotCellHitLocationSetHitTestLocation == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField30 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(fakesvalue30);
-                this.HotCellHitLocationGet = __fakes__backingField30.GetGetter();
-                this.HotCellHitLocationSetHitTestLocation = __fakes__backingField30.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocation>(defaultValue);
+                this.HotCellHitLocationGet = fieldHolder.GetGetter();
+                this.HotCellHitLocationSetHitTestLocation = fieldHolder.GetSetter();
             }
         }
 
@@ -490,12 +490,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotCellHitLocationEx()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            HitTestLocationEx fakesvalue31;
-            if ((((this.HotCellHitLocationExGet == null) && (this.HotCellHitLocationExSetHitTestLocationEx == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue31))
+            HitTestLocationEx defaultValue;
+            if ((((this.HotCellHitLocationExGet == null) && (this.HotCellHitLocationExSetHitTestLocationEx == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField31 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(fakesvalue31);
-                this.HotCellHitLocationExGet = __fakes__backingField31.GetGetter();
-                this.HotCellHitLocationExSetHitTestLocationEx = __fakes__backingField31.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HitTestLocationEx>(defaultValue);
+                this.HotCellHitLocationExGet = fieldHolder.GetGetter();
+                this.HotCellHitLocationExSetHitTestLocationEx = fieldHolder.GetSetter();
             }
         }
 
@@ -506,12 +506,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotColumnIndex()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int fakesvalue32;
-            if ((((this.HotColumnIndexGet == null) && (this.HotColumnIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue32))
+            int defaultValue;
+            if ((((this.HotColumnIndexGet == null) && (this.HotColumnIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField32 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(fakesvalue32);
-                this.HotColumnIndexGet = __fakes__backingField32.GetGetter();
-                this.HotColumnIndexSetInt32 = __fakes__backingField32.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(defaultValue);
+                this.HotColumnIndexGet = fieldHolder.GetGetter();
+                this.HotColumnIndexSetInt32 = fieldHolder.GetSetter();
             }
         }
 
@@ -521,12 +521,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotItemStyle()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            HotItemStyle fakesvalue33;
-            if ((((this.HotItemStyleGet == null) && (this.HotItemStyleSetHotItemStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue33))
+            HotItemStyle defaultValue;
+            if ((((this.HotItemStyleGet == null) && (this.HotItemStyleSetHotItemStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField33 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HotItemStyle>(fakesvalue33);
-                this.HotItemStyleGet = __fakes__backingField33.GetGetter();
-                this.HotItemStyleSetHotItemStyle = __fakes__backingField33.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HotItemStyle>(defaultValue);
+                this.HotItemStyleGet = fieldHolder.GetGetter();
+                this.HotItemStyleSetHotItemStyle = fieldHolder.GetSetter();
             }
         }
 
@@ -536,12 +536,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHotRowIndex()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int fakesvalue34;
-            if ((((this.HotRowIndexGet == null) && (this.HotRowIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue34))
+            int defaultValue;
+            if ((((this.HotRowIndexGet == null) && (this.HotRowIndexSetInt32 == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField34 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(fakesvalue34);
-                this.HotRowIndexGet = __fakes__backingField34.GetGetter();
-                this.HotRowIndexSetInt32 = __fakes__backingField34.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(defaultValue);
+                this.HotRowIndexGet = fieldHolder.GetGetter();
+                this.HotRowIndexSetInt32 = fieldHolder.GetSetter();
             }
         }
 
@@ -551,12 +551,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToHyperlinkStyle()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            HyperlinkStyle fakesvalue35;
-            if ((((this.HyperlinkStyleGet == null) && (this.HyperlinkStyleSetHyperlinkStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue35))
+            HyperlinkStyle defaultValue;
+            if ((((this.HyperlinkStyleGet == null) && (this.HyperlinkStyleSetHyperlinkStyle == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField35 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(fakesvalue35);
-                this.HyperlinkStyleGet = __fakes__backingField35.GetGetter();
-                this.HyperlinkStyleSetHyperlinkStyle = __fakes__backingField35.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SolviRenSoftware.HyperlinkStyle>(defaultValue);
+                this.HyperlinkStyleGet = fieldHolder.GetGetter();
+                this.HyperlinkStyleSetHyperlinkStyle = fieldHolder.GetSetter();
             }
         }
 
@@ -566,12 +566,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToImeModeBase()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Windows.Forms.ImeMode fakesvalue36;
-            if ((((this.ImeModeBaseGet == null) && (this.ImeModeBaseSetImeMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue36))
+            global::System.Windows.Forms.ImeMode defaultValue;
+            if ((((this.ImeModeBaseGet == null) && (this.ImeModeBaseSetImeMode == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField36 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ImeMode>(fakesvalue36);
-                this.ImeModeBaseGet = __fakes__backingField36.GetGetter();
-                this.ImeModeBaseSetImeMode = __fakes__backingField36.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ImeMode>(defaultValue);
+                this.ImeModeBaseGet = fieldHolder.GetGetter();
+                this.ImeModeBaseSetImeMode = fieldHolder.GetSetter();
             }
         }
 
@@ -581,12 +581,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToIncludeColumnHeadersInCopy()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue37;
-            if ((((this.IncludeColumnHeadersInCopyGet == null) && (this.IncludeColumnHeadersInCopySetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue37))
+            bool defaultValue;
+            if ((((this.IncludeColumnHeadersInCopyGet == null) && (this.IncludeColumnHeadersInCopySetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField37 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue37);
-                this.IncludeColumnHeadersInCopyGet = __fakes__backingField37.GetGetter();
-                this.IncludeColumnHeadersInCopySetBoolean = __fakes__backingField37.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.IncludeColumnHeadersInCopyGet = fieldHolder.GetGetter();
+                this.IncludeColumnHeadersInCopySetBoolean = fieldHolder.GetSetter();
             }
         }
 
@@ -596,12 +596,12 @@ namespace SolviRenSoftware.Fakes
         public void AttachBackingFieldToIncludeHiddenColumnsInDataTransfer()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool fakesvalue38;
-            if ((((this.IncludeHiddenColumnsInDataTransferGet == null) && (this.IncludeHiddenColumnsInDataTransferSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out fakesvalue38))
+            bool defaultValue;
+            if ((((this.IncludeHiddenColumnsInDataTransferGet == null) && (this.IncludeHiddenColumnsInDataTransferSetBoolean == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out defaultValue))
             {
-                var __fakes__backingField38 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(fakesvalue38);
-                this.IncludeHiddenColumnsInDataTransferGet = __fakes__backingField38.GetGetter();
-                this.IncludeHiddenColumnsInDataTransferSetBoolean = __fakes__backingField38.GetSetter();
+                var fieldHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.IncludeHiddenColumnsInDataTransferGet = fieldHolder.GetGetter();
+                this.IncludeHiddenColumnsInDataTransferSetBoolean = fieldHolder.GetSetter();
             }
         }
     }
