@@ -26,7 +26,7 @@ namespace SolviRenSoftware.Fakes
                 // InstanceObserver is null unless a test attached one. In that case no delegate is
                 // built for the observer and no call is recorded, so reading the property costs
                 // only the dispatch below.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
                     // BindProperty builds a delegate bound to this instance's Cursor accessor, so
@@ -42,13 +42,13 @@ namespace SolviRenSoftware.Fakes
                 // neither ___callBase nor InstanceBehavior has any effect on the getter.
                 if (CursorGet != null)
                 {
-                    return (global::System.Windows.Forms.Cursor)CursorGet();
+                    return CursorGet();
                 }
                 else if (___callBase)
                 {
                     // Reached only when no CursorGet delegate exists and ___callBase is true. The
                     // stub then behaves like the real control for this property.
-                    return (global::System.Windows.Forms.Cursor)base.Cursor;
+                    return base.Cursor;
                 }
                 else
                 {
@@ -362,11 +362,11 @@ namespace SolviRenSoftware.Fakes
                 if (DefaultCursorGet != null)
                 {
                     // A test can return any cursor here, and base.DefaultCursor is not consulted.
-                    return (global::System.Windows.Forms.Cursor)DefaultCursorGet();
+                    return DefaultCursorGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Windows.Forms.Cursor)base.DefaultCursor;
+                    return base.DefaultCursor;
                 }
                 else
                 {
@@ -396,11 +396,11 @@ namespace SolviRenSoftware.Fakes
                 {
                     // The enum value from the delegate is returned unchanged, even one outside the
                     // named ImeMode members.
-                    return (global::System.Windows.Forms.ImeMode)DefaultImeModeGet();
+                    return DefaultImeModeGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Windows.Forms.ImeMode)base.DefaultImeMode;
+                    return base.DefaultImeMode;
                 }
                 else
                 {
@@ -427,11 +427,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DefaultMarginGet != null)
                 {
-                    return (global::System.Windows.Forms.Padding)DefaultMarginGet();
+                    return DefaultMarginGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Windows.Forms.Padding)base.DefaultMargin;
+                    return base.DefaultMargin;
                 }
                 else
                 {
@@ -461,11 +461,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DefaultMaximumSizeGet != null)
                 {
-                    return (global::System.Drawing.Size)DefaultMaximumSizeGet();
+                    return DefaultMaximumSizeGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Drawing.Size)base.DefaultMaximumSize;
+                    return base.DefaultMaximumSize;
                 }
                 else
                 {
@@ -496,11 +496,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DefaultMinimumSizeGet != null)
                 {
-                    return (global::System.Drawing.Size)DefaultMinimumSizeGet();
+                    return DefaultMinimumSizeGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Drawing.Size)base.DefaultMinimumSize;
+                    return base.DefaultMinimumSize;
                 }
                 else
                 {
@@ -527,11 +527,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DefaultPaddingGet != null)
                 {
-                    return (global::System.Windows.Forms.Padding)DefaultPaddingGet();
+                    return DefaultPaddingGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Windows.Forms.Padding)base.DefaultPadding;
+                    return base.DefaultPadding;
                 }
                 else
                 {
@@ -560,11 +560,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DefaultSizeGet != null)
                 {
-                    return (global::System.Drawing.Size)DefaultSizeGet();
+                    return DefaultSizeGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Drawing.Size)base.DefaultSize;
+                    return base.DefaultSize;
                 }
                 else
                 {
@@ -623,11 +623,11 @@ namespace SolviRenSoftware.Fakes
                 }
                 if (DisplayRectangleGet != null)
                 {
-                    return (global::System.Drawing.Rectangle)DisplayRectangleGet();
+                    return DisplayRectangleGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Drawing.Rectangle)base.DisplayRectangle;
+                    return base.DisplayRectangle;
                 }
                 else
                 {
@@ -692,11 +692,11 @@ namespace SolviRenSoftware.Fakes
                 {
                     // For example, a DockGet that returns DockStyle.Fill makes the getter report
                     // Fill, whatever the real control's Dock actually is.
-                    return (global::System.Windows.Forms.DockStyle)DockGet();
+                    return DockGet();
                 }
                 else if (___callBase)
                 {
-                    return (global::System.Windows.Forms.DockStyle)base.Dock;
+                    return base.Dock;
                 }
                 else
                 {

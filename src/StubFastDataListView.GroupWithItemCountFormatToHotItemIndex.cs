@@ -42,7 +42,7 @@ namespace SolviRenSoftware.Fakes
                 // The observer receives ObjectListView as the declaring type and a Func that
                 // StubRuntime.BindProperty binds to this instance's GroupWithItemCountFormat
                 // getter. Here true selects the getter and typeof(string) gives the property type.
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountFormat", true, (Type)typeof(string)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountFormat", true, typeof(string)));
                 // Copying the field into a local makes the null check and the call use the same
                 // delegate, even if a test reassigns the field on another thread in between.
                 var func = GroupWithItemCountFormatGet;
@@ -68,7 +68,7 @@ namespace SolviRenSoftware.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 // In the setter variant, BindProperty gets false so it binds the setter as an
                 // Action<string>, and the new value is passed as the call's argument.
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ObjectListView), "GroupWithItemCountFormat", false, (Type)typeof(string)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ObjectListView), "GroupWithItemCountFormat", false, typeof(string)), (object)value);
                 // The setter delegate's name carries the value type (SetString), unlike the
                 // getter's plain Get suffix.
                 var func = GroupWithItemCountFormatSetString;
@@ -102,7 +102,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountFormatOrDefault", true, (Type)typeof(string)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountFormatOrDefault", true, typeof(string)));
                 var func = GroupWithItemCountFormatOrDefaultGet;
                 if (func != (FakesDelegates.Func<string>)null)
                     return func();
@@ -125,7 +125,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToGroupWithItemCountSingularFormat();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormat", true, (Type)typeof(string)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormat", true, typeof(string)));
                 var func = GroupWithItemCountSingularFormatGet;
                 if (func != (FakesDelegates.Func<string>)null)
                     return func();
@@ -139,7 +139,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToGroupWithItemCountSingularFormat();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormat", false, (Type)typeof(string)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormat", false, typeof(string)), (object)value);
                 var func = GroupWithItemCountSingularFormatSetString;
                 if (func != (FakesDelegates.Action<string>)null)
                 {
@@ -164,7 +164,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormatOrDefault", true, (Type)typeof(string)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ObjectListView), "GroupWithItemCountSingularFormatOrDefault", true, typeof(string)));
                 var func = GroupWithItemCountSingularFormatOrDefaultGet;
                 if (func != (FakesDelegates.Func<string>)null)
                     return func();
@@ -183,7 +183,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "HasEmptyListMsg", true, (Type)typeof(bool)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "HasEmptyListMsg", true, typeof(bool)));
                 var func = HasEmptyListMsgGet;
                 // For example, HasEmptyListMsgGet = () => true makes the stub report true whatever
                 // the base control holds.
@@ -205,7 +205,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHeaderToolTipGetter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HeaderToolTipGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HeaderToolTipGetterDelegate>), this, typeof(ObjectListView), "HeaderToolTipGetter", true, (Type)typeof(HeaderToolTipGetterDelegate)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HeaderToolTipGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HeaderToolTipGetterDelegate>), this, typeof(ObjectListView), "HeaderToolTipGetter", true, typeof(HeaderToolTipGetterDelegate)));
                 var func = HeaderToolTipGetterGet;
                 if (func != (FakesDelegates.Func<HeaderToolTipGetterDelegate>)null)
                     return func();
@@ -217,7 +217,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHeaderToolTipGetter();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HeaderToolTipGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HeaderToolTipGetterDelegate>), this, typeof(ObjectListView), "HeaderToolTipGetter", false, (Type)typeof(HeaderToolTipGetterDelegate)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HeaderToolTipGetterDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HeaderToolTipGetterDelegate>), this, typeof(ObjectListView), "HeaderToolTipGetter", false, typeof(HeaderToolTipGetterDelegate)), (object)value);
                 // The setter hook receives the assigned HeaderToolTipGetterDelegate, null
                 // included, without any check. The VoidResult fallback is given only the accessor
                 // name, not the value.
@@ -246,7 +246,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHighlightBackgroundColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightBackgroundColor", true, (Type)typeof(Color)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightBackgroundColor", true, typeof(Color)));
                 var func = HighlightBackgroundColorGet;
                 if (func != (FakesDelegates.Func<Color>)null)
                     return func();
@@ -261,7 +261,7 @@ namespace SolviRenSoftware.Fakes
                 // For instance, assigning Color.Yellow while HighlightBackgroundColorSetColor is
                 // null and ___callBase is true first reports a boxed Color.Yellow to the observer,
                 // then passes Color.Yellow to the base setter.
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ObjectListView), "HighlightBackgroundColor", false, (Type)typeof(Color)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ObjectListView), "HighlightBackgroundColor", false, typeof(Color)), (object)value);
                 var func = HighlightBackgroundColorSetColor;
                 if (func != (FakesDelegates.Action<Color>)null)
                 {
@@ -287,7 +287,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightBackgroundColorOrDefault", true, (Type)typeof(Color)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightBackgroundColorOrDefault", true, typeof(Color)));
                 var func = HighlightBackgroundColorOrDefaultGet;
                 if (func != (FakesDelegates.Func<Color>)null)
                     return func();
@@ -307,7 +307,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHighlightForegroundColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightForegroundColor", true, (Type)typeof(Color)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightForegroundColor", true, typeof(Color)));
                 var func = HighlightForegroundColorGet;
                 if (func != (FakesDelegates.Func<Color>)null)
                     return func();
@@ -319,7 +319,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHighlightForegroundColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ObjectListView), "HighlightForegroundColor", false, (Type)typeof(Color)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ObjectListView), "HighlightForegroundColor", false, typeof(Color)), (object)value);
                 var func = HighlightForegroundColorSetColor;
                 if (func != (FakesDelegates.Action<Color>)null)
                 {
@@ -344,7 +344,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightForegroundColorOrDefault", true, (Type)typeof(Color)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ObjectListView), "HighlightForegroundColorOrDefault", true, typeof(Color)));
                 var func = HighlightForegroundColorOrDefaultGet;
                 if (func != (FakesDelegates.Func<Color>)null)
                     return func();
@@ -365,7 +365,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotCellHitLocation();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HitTestLocation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HitTestLocation>), this, typeof(ObjectListView), "HotCellHitLocation", true, (Type)typeof(HitTestLocation)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HitTestLocation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HitTestLocation>), this, typeof(ObjectListView), "HotCellHitLocation", true, typeof(HitTestLocation)));
                 var func = HotCellHitLocationGet;
                 if (func != (FakesDelegates.Func<HitTestLocation>)null)
                     return func();
@@ -377,7 +377,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotCellHitLocation();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HitTestLocation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HitTestLocation>), this, typeof(ObjectListView), "HotCellHitLocation", false, (Type)typeof(HitTestLocation)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HitTestLocation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HitTestLocation>), this, typeof(ObjectListView), "HotCellHitLocation", false, typeof(HitTestLocation)), (object)value);
                 var func = HotCellHitLocationSetHitTestLocation;
                 if (func != (FakesDelegates.Action<HitTestLocation>)null)
                 {
@@ -405,7 +405,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotCellHitLocationEx();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HitTestLocationEx>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HitTestLocationEx>), this, typeof(ObjectListView), "HotCellHitLocationEx", true, (Type)typeof(HitTestLocationEx)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<HitTestLocationEx>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<HitTestLocationEx>), this, typeof(ObjectListView), "HotCellHitLocationEx", true, typeof(HitTestLocationEx)));
                 var func = HotCellHitLocationExGet;
                 if (func != (FakesDelegates.Func<HitTestLocationEx>)null)
                     return func();
@@ -417,7 +417,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotCellHitLocationEx();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HitTestLocationEx>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HitTestLocationEx>), this, typeof(ObjectListView), "HotCellHitLocationEx", false, (Type)typeof(HitTestLocationEx)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<HitTestLocationEx>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<HitTestLocationEx>), this, typeof(ObjectListView), "HotCellHitLocationEx", false, typeof(HitTestLocationEx)), (object)value);
                 var func = HotCellHitLocationExSetHitTestLocationEx;
                 if (func != (FakesDelegates.Action<HitTestLocationEx>)null)
                 {
@@ -444,7 +444,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotColumnIndex();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "HotColumnIndex", true, (Type)typeof(int)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "HotColumnIndex", true, typeof(int)));
                 var func = HotColumnIndexGet;
                 if (func != (FakesDelegates.Func<int>)null)
                     return func();
@@ -456,7 +456,7 @@ namespace SolviRenSoftware.Fakes
             {
                 AttachBackingFieldToHotColumnIndex();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "HotColumnIndex", false, (Type)typeof(int)), (object)value);
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(ObjectListView), "HotColumnIndex", false, typeof(int)), (object)value);
                 // The setter delegate's suffix is Int32, the CLR type name of int.
                 var func = HotColumnIndexSetInt32;
                 if (func != (FakesDelegates.Action<int>)null)
@@ -485,7 +485,7 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "HotItemIndex", true, (Type)typeof(int)));
+                if (observer != (IStubObserver)null) observer.Enter(typeof(ObjectListView), (Delegate)(FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ObjectListView), "HotItemIndex", true, typeof(int)));
                 var func = HotItemIndexGet;
                 if (func != (FakesDelegates.Func<int>)null)
                     return func();
