@@ -367,7 +367,7 @@ namespace SolviRenSoftware.Fakes
         }
         
         /// <summary>
-#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.___callBaseToUpdateVirtualListSize.cs
+#if REPEATED_MEMBERS // repeated members, built once from the fuller copy in src/StubDataTreeListView.CallBaseToUpdateVirtualListSize.cs
         ///  Gets or sets whether or not this control should call it's base's definition of this function while the indicated
         ///             method stub behavior has not been set.
         ///</summary>
