@@ -40,10 +40,10 @@ namespace SolviRenSoftware.Fakes
             }
             // The delegate is copied into a local before the null test, so the reference that is
             // tested is the one that is invoked.
-            FakesDelegates.Func<object, bool> fakesegate = this.IsCheckedIndeterminateObject;
-            if ((fakesegate != null))
+            FakesDelegates.Func<object, bool> handler = this.IsCheckedIndeterminateObject;
+            if ((handler != null))
             {
-                return fakesegate(modelObject);
+                return handler(modelObject);
             }
             // Reached only when no delegate is set. With ___callBase true the base class computes
             // the answer, which lets a partial stub keep real behaviour for members a test does
@@ -79,10 +79,10 @@ namespace SolviRenSoftware.Fakes
                     observer.Enter(typeof(ObjectListView), d);
                 }
                 // IsDesignModeGet is consulted only after the observer has been told of the read.
-                FakesDelegates.Func<bool> fakesegate = this.IsDesignModeGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<bool> handler = this.IsDesignModeGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 // When ___callBase is set and no delegate exists, the design-mode answer from
                 // ObjectListView is returned unchanged.
@@ -113,10 +113,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "IsFiltering", true, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<bool> fakesegate = this.IsFilteringGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<bool> handler = this.IsFilteringGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -143,10 +143,10 @@ namespace SolviRenSoftware.Fakes
                 // Control, the type passed for this override.
                 observer.Enter(typeof(Control), d, charCode);
             }
-            FakesDelegates.Func<char, bool> fakesegate = this.IsInputCharChar;
-            if ((fakesegate != null))
+            FakesDelegates.Func<char, bool> handler = this.IsInputCharChar;
+            if ((handler != null))
             {
-                return fakesegate(charCode);
+                return handler(charCode);
             }
             // With ___callBase set and no delegate, the character decision falls back to the real
             // control logic.
@@ -174,10 +174,10 @@ namespace SolviRenSoftware.Fakes
                 // Here the observer is given ListView as the owning type.
                 observer.Enter(typeof(ListView), d, keyData);
             }
-            FakesDelegates.Func<Keys, bool> fakesegate = this.IsInputKeyKeys;
-            if ((fakesegate != null))
+            FakesDelegates.Func<Keys, bool> handler = this.IsInputKeyKeys;
+            if ((handler != null))
             {
-                return fakesegate(keyData);
+                return handler(keyData);
             }
             if (this.___callBase)
             {
@@ -207,10 +207,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "IsSearchOnSortColumn", true, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<bool> fakesegate = this.IsSearchOnSortColumnGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<bool> handler = this.IsSearchOnSortColumnGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -234,10 +234,10 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A set delegate consumes the value: the return after it means the base setter is
                 // not run for this write.
-                FakesDelegates.Action<bool> fakesegate = this.IsSearchOnSortColumnSetBoolean;
-                if ((fakesegate != null))
+                FakesDelegates.Action<bool> handler = this.IsSearchOnSortColumnSetBoolean;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 // When ___callBase is true and no delegate exists, the value goes through the base
@@ -272,10 +272,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "IsSimpleDragSource", true, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<bool> fakesegate = this.IsSimpleDragSourceGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<bool> handler = this.IsSimpleDragSourceGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -298,10 +298,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<bool> d = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "IsSimpleDragSource", false, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d, value);
                 }
-                FakesDelegates.Action<bool> fakesegate = this.IsSimpleDragSourceSetBoolean;
-                if ((fakesegate != null))
+                FakesDelegates.Action<bool> handler = this.IsSimpleDragSourceSetBoolean;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -332,10 +332,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ObjectListView), "IsSimpleDropSink", true, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<bool> fakesegate = this.IsSimpleDropSinkGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<bool> handler = this.IsSimpleDropSinkGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -357,10 +357,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<bool> d = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ObjectListView), "IsSimpleDropSink", false, typeof(bool))));
                     observer.Enter(typeof(ObjectListView), d, value);
                 }
-                FakesDelegates.Action<bool> fakesegate = this.IsSimpleDropSinkSetBoolean;
-                if ((fakesegate != null))
+                FakesDelegates.Action<bool> handler = this.IsSimpleDropSinkSetBoolean;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -391,10 +391,10 @@ namespace SolviRenSoftware.Fakes
                 // second.
                 observer.Enter(typeof(ObjectListView), d, rowObject, column);
             }
-            FakesDelegates.Func<object, OLVColumn, bool> fakesegate = this.IsSubItemCheckedObjectOLVColumn;
-            if ((fakesegate != null))
+            FakesDelegates.Func<object, OLVColumn, bool> handler = this.IsSubItemCheckedObjectOLVColumn;
+            if ((handler != null))
             {
-                return fakesegate(rowObject, column);
+                return handler(rowObject, column);
             }
             if (this.___callBase)
             {
@@ -418,10 +418,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<string, bool> d = this.IsUrlVisited;
                 observer.Enter(typeof(ObjectListView), d, url);
             }
-            FakesDelegates.Func<string, bool> fakesegate = this.IsUrlVisitedString;
-            if ((fakesegate != null))
+            FakesDelegates.Func<string, bool> handler = this.IsUrlVisitedString;
+            if ((handler != null))
             {
-                return fakesegate(url);
+                return handler(url);
             }
             if (this.___callBase)
             {
@@ -448,10 +448,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<OLVColumn> d = ((FakesDelegates.Func<OLVColumn>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<OLVColumn>), this, typeof(ObjectListView), "LastSortColumn", true, typeof(OLVColumn))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<OLVColumn> fakesegate = this.LastSortColumnGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<OLVColumn> handler = this.LastSortColumnGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -473,10 +473,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<OLVColumn> d = ((FakesDelegates.Action<OLVColumn>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<OLVColumn>), this, typeof(ObjectListView), "LastSortColumn", false, typeof(OLVColumn))));
                     observer.Enter(typeof(ObjectListView), d, value);
                 }
-                FakesDelegates.Action<OLVColumn> fakesegate = this.LastSortColumnSetOLVColumn;
-                if ((fakesegate != null))
+                FakesDelegates.Action<OLVColumn> handler = this.LastSortColumnSetOLVColumn;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -507,10 +507,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<System.Windows.Forms.SortOrder> d = ((FakesDelegates.Func<System.Windows.Forms.SortOrder>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.SortOrder>), this, typeof(ObjectListView), "LastSortOrder", true, typeof(System.Windows.Forms.SortOrder))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<System.Windows.Forms.SortOrder> fakesegate = this.LastSortOrderGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<System.Windows.Forms.SortOrder> handler = this.LastSortOrderGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -532,10 +532,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<System.Windows.Forms.SortOrder> d = ((FakesDelegates.Action<System.Windows.Forms.SortOrder>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.SortOrder>), this, typeof(ObjectListView), "LastSortOrder", false, typeof(System.Windows.Forms.SortOrder))));
                     observer.Enter(typeof(ObjectListView), d, value);
                 }
-                FakesDelegates.Action<System.Windows.Forms.SortOrder> fakesegate = this.LastSortOrderSetSortOrder;
-                if ((fakesegate != null))
+                FakesDelegates.Action<System.Windows.Forms.SortOrder> handler = this.LastSortOrderSetSortOrder;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -565,10 +565,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> d = ((FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>), this, typeof(Control), "LayoutEngine", true, typeof(System.Windows.Forms.Layout.LayoutEngine))));
                     observer.Enter(typeof(Control), d);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> fakesegate = this.LayoutEngineGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> handler = this.LayoutEngineGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -596,10 +596,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Func<IListFilter> d = ((FakesDelegates.Func<IListFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<IListFilter>), this, typeof(ObjectListView), "ListFilter", true, typeof(IListFilter))));
                     observer.Enter(typeof(ObjectListView), d);
                 }
-                FakesDelegates.Func<IListFilter> fakesegate = this.ListFilterGet;
-                if ((fakesegate != null))
+                FakesDelegates.Func<IListFilter> handler = this.ListFilterGet;
+                if ((handler != null))
                 {
-                    return fakesegate();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -621,10 +621,10 @@ namespace SolviRenSoftware.Fakes
                     FakesDelegates.Action<IListFilter> d = ((FakesDelegates.Action<IListFilter>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<IListFilter>), this, typeof(ObjectListView), "ListFilter", false, typeof(IListFilter))));
                     observer.Enter(typeof(ObjectListView), d, value);
                 }
-                FakesDelegates.Action<IListFilter> fakesegate = this.ListFilterSetIListFilter;
-                if ((fakesegate != null))
+                FakesDelegates.Action<IListFilter> handler = this.ListFilterSetIListFilter;
+                if ((handler != null))
                 {
-                    fakesegate(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -655,10 +655,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<ToolStripDropDown, int, ToolStripDropDown> d = this.MakeColumnCommandMenu;
                 observer.Enter(typeof(ObjectListView), d, strip, columnIndex);
             }
-            FakesDelegates.Func<ToolStripDropDown, int, ToolStripDropDown> fakesegate = this.MakeColumnCommandMenuToolStripDropDownInt32;
-            if ((fakesegate != null))
+            FakesDelegates.Func<ToolStripDropDown, int, ToolStripDropDown> handler = this.MakeColumnCommandMenuToolStripDropDownInt32;
+            if ((handler != null))
             {
-                return fakesegate(strip, columnIndex);
+                return handler(strip, columnIndex);
             }
             if (this.___callBase)
             {
@@ -682,10 +682,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<ToolStripDropDown, ToolStripDropDown> d = this.MakeColumnSelectMenu;
                 observer.Enter(typeof(ObjectListView), d, strip);
             }
-            FakesDelegates.Func<ToolStripDropDown, ToolStripDropDown> fakesegate = this.MakeColumnSelectMenuToolStripDropDown;
-            if ((fakesegate != null))
+            FakesDelegates.Func<ToolStripDropDown, ToolStripDropDown> handler = this.MakeColumnSelectMenuToolStripDropDown;
+            if ((handler != null))
             {
-                return fakesegate(strip);
+                return handler(strip);
             }
             if (this.___callBase)
             {
@@ -710,10 +710,10 @@ namespace SolviRenSoftware.Fakes
                 FakesDelegates.Func<OLVColumn, System.Windows.Forms.Control> d = this.MakeDefaultCellEditor;
                 observer.Enter(typeof(ObjectListView), d, column);
             }
-            FakesDelegates.Func<OLVColumn, System.Windows.Forms.Control> fakesegate = this.MakeDefaultCellEditorOLVColumn;
-            if ((fakesegate != null))
+            FakesDelegates.Func<OLVColumn, System.Windows.Forms.Control> handler = this.MakeDefaultCellEditorOLVColumn;
+            if ((handler != null))
             {
-                return fakesegate(column);
+                return handler(column);
             }
             if (this.___callBase)
             {
