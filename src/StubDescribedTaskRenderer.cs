@@ -397,9 +397,9 @@ namespace SolviRenSoftware.Fakes
         {
             // Dispose reports to the observer like the other members, passing the disposing flag
             // it was called with.
-            var alt = ((IStubObservable)this).InstanceObserver;
-            if ((alt != null))
-                alt.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<bool>)((FakesDelegates.Action<bool>)this.Dispose), disposing);
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((instanceObserver != null))
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<bool>)((FakesDelegates.Action<bool>)this.Dispose), disposing);
             // With a delegate set, or with CallBase false, base.Dispose is not run, so the
             // component's own disposal work is skipped for this instance.
             var stub = this.DisposeBoolean;

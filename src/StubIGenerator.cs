@@ -21,12 +21,12 @@ namespace SolviRenSoftware.Fakes {
         void SolviRenSoftware.IGenerator.GenerateAndReplaceColumns(SolviRenSoftware.ObjectListView olv, System.Type type, bool allProperties) {
             // The observer is read first so that every call is recorded before any delegate runs,
             // even when that delegate throws or the fallback behaviour throws.
-            IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-            if ((inst != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The handler is bound to the interface method itself, so an observer that replays
                 // the call re-enters this stub rather than the delegate field alone.
                 FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Type, bool> handler = new FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Type, bool>(((SolviRenSoftware.IGenerator)this).GenerateAndReplaceColumns);
-                inst.Enter(typeof(SolviRenSoftware.IGenerator), handler, olv, type, allProperties);
+                observer.Enter(typeof(SolviRenSoftware.IGenerator), handler, olv, type, allProperties);
             }
             // The field is copied to a local so that a test clearing it on another thread between
             // the null check and the call cannot cause a null dereference.
@@ -44,10 +44,10 @@ namespace SolviRenSoftware.Fakes {
         public FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> GenerateColumnsTypeBoolean;
         
         System.Collections.Generic.IList<SolviRenSoftware.OLVColumn> SolviRenSoftware.IGenerator.GenerateColumns(System.Type type, bool allProperties) {
-            IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-            if ((inst != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> handler = new FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>>(((SolviRenSoftware.IGenerator)this).GenerateColumns);
-                inst.Enter(typeof(SolviRenSoftware.IGenerator), handler, type, allProperties);
+                observer.Enter(typeof(SolviRenSoftware.IGenerator), handler, type, allProperties);
             }
             FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> inst0 = GenerateColumnsTypeBoolean;
             if ((inst0 != null)) {

@@ -41,12 +41,12 @@ namespace SolviRenSoftware.Fakes {
                 // The backing field is attached on every access, before the observer runs, so the
                 // first get or set already works against the holder when the behaviour allows one.
                 this.AttachBackingFieldToBackColor();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // A property has no method group to bind, so the accessor is resolved by name;
                     // true selects the getter and false the setter below.
                     FakesDelegates.Func<System.Drawing.Color> handler = (FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "BackColor", true, typeof(System.Drawing.Color)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
                 FakesDelegates.Func<System.Drawing.Color> inst0 = this.BackColorGet;
                 if ((inst0 != null)) {
@@ -58,10 +58,10 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToBackColor();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<System.Drawing.Color> handler = (FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "BackColor", false, typeof(System.Drawing.Color)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
                 FakesDelegates.Action<System.Drawing.Color> inst0 = this.BackColorSetColor;
                 if ((inst0 != null)) {
@@ -99,10 +99,10 @@ namespace SolviRenSoftware.Fakes {
         System.Drawing.Font SolviRenSoftware.IItemStyle.Font {
             get {
                 this.AttachBackingFieldToFont();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<System.Drawing.Font> handler = (FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(SolviRenSoftware.IItemStyle), "Font", true, typeof(System.Drawing.Font)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
                 FakesDelegates.Func<System.Drawing.Font> inst0 = this.FontGet;
                 if ((inst0 != null)) {
@@ -112,10 +112,10 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToFont();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<System.Drawing.Font> handler = (FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(SolviRenSoftware.IItemStyle), "Font", false, typeof(System.Drawing.Font)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
                 FakesDelegates.Action<System.Drawing.Font> inst0 = this.FontSetFont;
                 if ((inst0 != null)) {
@@ -149,10 +149,10 @@ namespace SolviRenSoftware.Fakes {
         System.Drawing.FontStyle SolviRenSoftware.IItemStyle.FontStyle {
             get {
                 this.AttachBackingFieldToFontStyle();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<System.Drawing.FontStyle> handler = (FakesDelegates.Func<System.Drawing.FontStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.FontStyle>), this, typeof(SolviRenSoftware.IItemStyle), "FontStyle", true, typeof(System.Drawing.FontStyle)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
                 FakesDelegates.Func<System.Drawing.FontStyle> inst0 = this.FontStyleGet;
                 if ((inst0 != null)) {
@@ -162,10 +162,10 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToFontStyle();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<System.Drawing.FontStyle> handler = (FakesDelegates.Action<System.Drawing.FontStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.FontStyle>), this, typeof(SolviRenSoftware.IItemStyle), "FontStyle", false, typeof(System.Drawing.FontStyle)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
                 FakesDelegates.Action<System.Drawing.FontStyle> inst0 = this.FontStyleSetFontStyle;
                 if ((inst0 != null)) {
@@ -199,10 +199,10 @@ namespace SolviRenSoftware.Fakes {
         System.Drawing.Color SolviRenSoftware.IItemStyle.ForeColor {
             get {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Func<System.Drawing.Color> handler = (FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "ForeColor", true, typeof(System.Drawing.Color)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
                 FakesDelegates.Func<System.Drawing.Color> inst0 = this.ForeColorGet;
                 if ((inst0 != null)) {
@@ -212,10 +212,10 @@ namespace SolviRenSoftware.Fakes {
             }
             set {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-                if ((inst != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     FakesDelegates.Action<System.Drawing.Color> handler = (FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "ForeColor", false, typeof(System.Drawing.Color)));
-                    inst.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
+                    observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
                 FakesDelegates.Action<System.Drawing.Color> inst0 = this.ForeColorSetColor;
                 if ((inst0 != null)) {

@@ -19,10 +19,10 @@ namespace SolviRenSoftware.Fakes {
         public FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> FilterIEnumerable;
         
         System.Collections.IEnumerable SolviRenSoftware.IListFilter.Filter(System.Collections.IEnumerable modelObjects) {
-            IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-            if ((inst != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> handler = new FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable>(((SolviRenSoftware.IListFilter)this).Filter);
-                inst.Enter(typeof(SolviRenSoftware.IListFilter), handler, modelObjects);
+                observer.Enter(typeof(SolviRenSoftware.IListFilter), handler, modelObjects);
             }
             FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> inst0 = FilterIEnumerable;
             if ((inst0 != null)) {

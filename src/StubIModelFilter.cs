@@ -18,10 +18,10 @@ namespace SolviRenSoftware.Fakes {
         public FakesDelegates.Func<object, bool> FilterObject;
         
         bool SolviRenSoftware.IModelFilter.Filter(object modelObject) {
-            IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-            if ((inst != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(((SolviRenSoftware.IModelFilter)this).Filter);
-                inst.Enter(typeof(SolviRenSoftware.IModelFilter), handler, modelObject);
+                observer.Enter(typeof(SolviRenSoftware.IModelFilter), handler, modelObject);
             }
             FakesDelegates.Func<object, bool> inst0 = FilterObject;
             if ((inst0 != null)) {

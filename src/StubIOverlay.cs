@@ -18,12 +18,12 @@ namespace SolviRenSoftware.Fakes {
         public FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> DrawObjectListViewGraphicsRectangle;
         
         void SolviRenSoftware.IOverlay.Draw(SolviRenSoftware.ObjectListView olv, System.Drawing.Graphics g, System.Drawing.Rectangle r) {
-            IStubObserver inst = ((IStubObservable)this).InstanceObserver;
-            if ((inst != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> handler = new FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(((SolviRenSoftware.IOverlay)this).Draw);
                 // The Rectangle is a struct, so the observer records a copy of its value at the
                 // time of the call.
-                inst.Enter(typeof(SolviRenSoftware.IOverlay), handler, olv, g, r);
+                observer.Enter(typeof(SolviRenSoftware.IOverlay), handler, olv, g, r);
             }
             FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> inst0 = DrawObjectListViewGraphicsRectangle;
             if ((inst0 != null)) {

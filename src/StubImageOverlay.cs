@@ -82,10 +82,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.ApplyRotation(Graphics g, Rectangle r)
         /// </summary>
         protected override void ApplyRotation(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> ___d = this.ApplyRotation;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g, r);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g, r);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> func = this.ApplyRotationGraphicsRectangle;
             if ((func != null)) {
@@ -106,10 +106,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.CalculateAlignedPosition(Point pt, Size size, ContentAlignment corner)
         /// </summary>
         public override global::System.Drawing.Point CalculateAlignedPosition(global::System.Drawing.Point pt, global::System.Drawing.Size size, global::System.Drawing.ContentAlignment corner) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> ___d = this.CalculateAlignedPosition;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, pt, size, corner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, pt, size, corner);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> func = this.CalculateAlignedPositionPointSizeContentAlignment;
             if ((func != null)) {
@@ -127,10 +127,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.CalculateCorner(Rectangle r, ContentAlignment corner)
         /// </summary>
         public override global::System.Drawing.Point CalculateCorner(global::System.Drawing.Rectangle r, global::System.Drawing.ContentAlignment corner) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> ___d = this.CalculateCorner;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, corner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, corner);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.ContentAlignment, global::System.Drawing.Point> func = this.CalculateCornerRectangleContentAlignment;
             if ((func != null)) {
@@ -148,10 +148,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.CalculateItemBounds(OLVListItem item, OLVListSubItem subItem)
         /// </summary>
         public override global::System.Drawing.Rectangle CalculateItemBounds(global::SolviRenSoftware.OLVListItem item, global::SolviRenSoftware.OLVListSubItem subItem) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> ___d = this.CalculateItemBounds;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, item, subItem);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, item, subItem);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, global::SolviRenSoftware.OLVListSubItem, global::System.Drawing.Rectangle> func = this.CalculateItemBoundsOLVListItemOLVListSubItem;
             if ((func != null)) {
@@ -169,10 +169,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz)
         /// </summary>
         public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> ___d = this.CreateAlignedRectangle;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.Rectangle> func = this.CreateAlignedRectangleRectangleSize;
             if ((func != null)) {
@@ -190,10 +190,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.CreateAlignedRectangle(Rectangle r, Size sz, ContentAlignment corner, ContentAlignment referenceCorner, Size offset)
         /// </summary>
         public override global::System.Drawing.Rectangle CreateAlignedRectangle(global::System.Drawing.Rectangle r, global::System.Drawing.Size sz, global::System.Drawing.ContentAlignment corner, global::System.Drawing.ContentAlignment referenceCorner, global::System.Drawing.Size offset) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> ___d = this.CreateAlignedRectangle;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz, corner, referenceCorner, offset);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, r, sz, corner, referenceCorner, offset);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Size, global::System.Drawing.ContentAlignment, global::System.Drawing.ContentAlignment, global::System.Drawing.Size, global::System.Drawing.Rectangle> func = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
             if ((func != null)) {
@@ -211,10 +211,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r)
         /// </summary>
         public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> ___d = this.DrawImage;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> func = this.DrawImageGraphicsRectangle;
             if ((func != null)) {
@@ -235,10 +235,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, Int32 transparency)
         /// </summary>
         public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawImage;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawImageGraphicsRectangleImageInt32;
             if ((func != null)) {
@@ -259,10 +259,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ImageAdornment.DrawImage(Graphics g, Rectangle r, Image image, Size sz, Int32 transparency)
         /// </summary>
         public override void DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, global::System.Drawing.Size sz, int transparency) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, global::System.Drawing.Size, int> ___d = this.DrawImage;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, sz, transparency);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, sz, transparency);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, global::System.Drawing.Size, int> func = this.DrawImageGraphicsRectangleImageSizeInt32;
             if ((func != null)) {
@@ -286,12 +286,12 @@ namespace SolviRenSoftware.Fakes {
             // The observer is read through the interface property, so an unset instance observer
             // falls back to the current default. It is notified before any stubbed, base or
             // default handling, so every call is recorded whichever path runs.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // Binding this override as a delegate lets the observer see which member was
                 // entered, alongside its arguments.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> ___d = this.Draw;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageOverlay), ___d, olv, g, r);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageOverlay), ___d, olv, g, r);
             }
             // Copying the field to a local keeps the null check and the invoke on the same
             // delegate, even if a test reassigns the field in between.
@@ -316,10 +316,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ImageAdornment.DrawScaledImage(Graphics g, Rectangle r, Image image, Int32 transparency)
         /// </summary>
         public override void DrawScaledImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawScaledImage;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawScaledImageGraphicsRectangleImageInt32;
             if ((func != null)) {
@@ -340,10 +340,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of ImageAdornment.DrawTransparentBitmap(Graphics g, Rectangle r, Image image, Int32 transparency)
         /// </summary>
         protected override void DrawTransparentBitmap(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image, int transparency) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> ___d = this.DrawTransparentBitmap;
-                observers.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), ___d, g, r, image, transparency);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image, int> func = this.DrawTransparentBitmapGraphicsRectangleImageInt32;
             if ((func != null)) {
@@ -364,10 +364,10 @@ namespace SolviRenSoftware.Fakes {
         /// Sets the stub of GraphicAdornment.UnapplyRotation(Graphics g)
         /// </summary>
         protected override void UnapplyRotation(global::System.Drawing.Graphics g) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observers = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observers != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> ___d = this.UnapplyRotation;
-                observers.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), ___d, g);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> func = this.UnapplyRotationGraphics;
             if ((func != null)) {

@@ -87,11 +87,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.AlignRectangle(Rectangle outer, Rectangle inner)</summary>
         protected override global::System.Drawing.Rectangle AlignRectangle(global::System.Drawing.Rectangle outer, global::System.Drawing.Rectangle inner)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.AlignRectangle;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, outer, inner);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, outer, inner);
             }
             var function = this.AlignRectangleRectangleRectangle;
             if ((object) function != null)
@@ -104,11 +104,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
         public override global::System.Drawing.Rectangle ApplyCellPadding(global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.ApplyCellPadding;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, r);
             }
             var function = this.ApplyCellPaddingRectangle;
             if ((object) function != null)
@@ -165,11 +165,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
         protected override global::System.Drawing.Rectangle CalculateAlignedRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.CalculateAlignedRectangle;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.CalculateAlignedRectangleGraphicsRectangle;
             if ((object) function != null)
@@ -182,11 +182,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
         protected override int CalculateCheckBoxWidth(global::System.Drawing.Graphics g)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, int>)this.CalculateCheckBoxWidth;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g);
             }
             var function = this.CalculateCheckBoxWidthGraphics;
             if ((object) function != null)
@@ -199,11 +199,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
         protected override int CalculateImageWidth(global::System.Drawing.Graphics g, object imageSelector)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)this.CalculateImageWidth;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, imageSelector);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, imageSelector);
             }
             var function = this.CalculateImageWidthGraphicsObject;
             if ((object) function != null)
@@ -216,11 +216,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
         protected override int CalculateTextWidth(global::System.Drawing.Graphics g, string txt)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)this.CalculateTextWidth;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, txt);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, txt);
             }
             var function = this.CalculateTextWidthGraphicsString;
             if ((object) function != null)
@@ -251,14 +251,14 @@ namespace SolviRenSoftware.Fakes
             {
                 // The observer is told about the call before any delegate runs, so it records
                 // calls even when a test replaces the result.
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty gets true here, selecting the getter. The setters pass false.
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (global::System.ComponentModel.Component), "CanRaiseEvents",
                             true, typeof (bool));
-                    observerStub.Enter(typeof (global::System.ComponentModel.Component), getterDelegate);
+                    observer.Enter(typeof (global::System.ComponentModel.Component), getterDelegate);
                 }
                 // Compared as object so only a null delegate counts as unset.
                 var function = this.CanRaiseEventsGet;
@@ -280,14 +280,14 @@ namespace SolviRenSoftware.Fakes
                 // Attaching comes first so that a backing field created now is already used by
                 // this same read.
                 this.AttachBackingFieldToCellVerticalAlignment();
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                             typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true,
                             typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
                 }
                 // After a successful attach this delegate reads the stored value, so the base
                 // property and the behavior are not consulted.
@@ -306,15 +306,15 @@ namespace SolviRenSoftware.Fakes
             set
             {
                 this.AttachBackingFieldToCellVerticalAlignment();
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var setterDelegate =
                         (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)
                             global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                                 typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false,
                                 typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), setterDelegate, value);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), setterDelegate, value);
                 }
                 // A set delegate receives the value; otherwise the base property gets it, or the
                 // behavior handles the write.
@@ -336,13 +336,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives a delegate bound to this instance together with the
                 // disposing flag.
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)this.Dispose;
-                observerStub.Enter(typeof (global::System.ComponentModel.Component), operationDelegate, disposing);
+                observer.Enter(typeof (global::System.ComponentModel.Component), operationDelegate, disposing);
             }
             var function = this.DisposeBoolean;
             if ((object) function != null)
@@ -356,11 +356,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawAlignedImage(Graphics g, Rectangle r, Image image)</summary>
         protected override void DrawAlignedImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Drawing.Image image)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)this.DrawAlignedImage;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, image);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, image);
             }
             var function = this.DrawAlignedImageGraphicsRectangleImage;
             if ((object) function != null)
@@ -374,11 +374,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawAlignedImageAndText(Graphics g, Rectangle r)</summary>
         protected override void DrawAlignedImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawAlignedImageAndText;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.DrawAlignedImageAndTextGraphicsRectangle;
             if ((object) function != null)
@@ -392,11 +392,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawBackground(Graphics g, Rectangle r)</summary>
         protected override void DrawBackground(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawBackground;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.DrawBackgroundGraphicsRectangle;
             if ((object) function != null)
@@ -410,11 +410,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawCheckBox(Graphics g, Rectangle r)</summary>
         protected override int DrawCheckBox(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)this.DrawCheckBox;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.DrawCheckBoxGraphicsRectangle;
             if ((object) function != null)
@@ -427,11 +427,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
         protected override int DrawImage(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, object imageSelector)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)this.DrawImage;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelector);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelector);
             }
             var function = this.DrawImageGraphicsRectangleObject;
             if ((object) function != null)
@@ -444,11 +444,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
         protected override void DrawImageAndText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawImageAndText;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.DrawImageAndTextGraphicsRectangle;
             if ((object) function != null)
@@ -462,11 +462,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawImages(Graphics g, Rectangle r, ICollection imageSelectors)</summary>
         protected override int DrawImages(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, global::System.Collections.ICollection imageSelectors)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)this.DrawImages;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelectors);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, imageSelectors);
             }
             var function = this.DrawImagesGraphicsRectangleICollection;
             if ((object) function != null)
@@ -479,11 +479,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
         public override void DrawText(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawText;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
             }
             var function = this.DrawTextGraphicsRectangleString;
             if ((object) function != null)
@@ -497,11 +497,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawTextGdi(Graphics g, Rectangle r, string txt)</summary>
         protected override void DrawTextGdi(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdi;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
             }
             var function = this.DrawTextGdiGraphicsRectangleString;
             if ((object) function != null)
@@ -515,11 +515,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.DrawTextGdiPlus(Graphics g, Rectangle r, string txt)</summary>
         protected override void DrawTextGdiPlus(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r, string txt)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdiPlus;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r, txt);
             }
             var function = this.DrawTextGdiPlusGraphicsRectangleString;
             if ((object) function != null)
@@ -538,14 +538,14 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                             typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true,
                             typeof (global::System.Nullable<global::System.Drawing.Rectangle>));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
                 }
                 var function = this.EffectiveCellPaddingGet;
                 if ((object) function != null)
@@ -567,14 +567,14 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                             typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true,
                             typeof (global::System.Drawing.StringAlignment));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
                 }
                 var function = this.EffectiveCellVerticalAlignmentGet;
                 if ((object) function != null)
@@ -590,11 +590,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetBackgroundColor()</summary>
         public override global::System.Drawing.Color GetBackgroundColor()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetBackgroundColor;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetBackgroundColor01;
             if ((object) function != null)
@@ -607,11 +607,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
         protected override global::System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(global::System.Windows.Forms.CheckState checkState)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)this.GetCheckBoxState;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, checkState);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, checkState);
             }
             var function = this.GetCheckBoxStateCheckState;
             if ((object) function != null)
@@ -624,11 +624,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize)</summary>
         public override global::System.Drawing.Rectangle GetEditRectangle(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, global::SolviRenSoftware.OLVListItem item, int subItemIndex, global::System.Drawing.Size preferredSize)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.GetEditRectangle;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, cellBounds, item, subItemIndex, preferredSize);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             var function = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((object) function != null)
@@ -641,11 +641,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
         public override global::System.Drawing.Color GetForegroundColor()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetForegroundColor;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetForegroundColor01;
             if ((object) function != null)
@@ -658,11 +658,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
         protected override global::System.Drawing.Image GetImage()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)this.GetImage;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetImage01;
             if ((object) function != null)
@@ -675,11 +675,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
         protected override global::System.Drawing.Image GetImage(object imageSelector)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Image>)this.GetImage;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, imageSelector);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, imageSelector);
             }
             var function = this.GetImageObject;
             if ((object) function != null)
@@ -692,11 +692,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
         protected override object GetImageSelector()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)this.GetImageSelector;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetImageSelector01;
             if ((object) function != null)
@@ -712,11 +712,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override object GetService(global::System.Type service)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>)this.GetService;
-                observerStub.Enter(typeof (global::System.ComponentModel.Component), operationDelegate, service);
+                observer.Enter(typeof (global::System.ComponentModel.Component), operationDelegate, service);
             }
             var function = this.GetServiceType;
             if ((object) function != null)
@@ -730,11 +730,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetText()</summary>
         protected override string GetText()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.GetText;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetText01;
             if ((object) function != null)
@@ -747,11 +747,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
         protected override global::System.Drawing.Color GetTextBackgroundColor()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)this.GetTextBackgroundColor;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate);
             }
             var function = this.GetTextBackgroundColor01;
             if ((object) function != null)
@@ -764,11 +764,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of MultiImageRenderer.HandleGetEditRectangle(Graphics graphics, Rectangle rectangle, OLVListItem olvListItem, int value, Size size)</summary>
         protected override global::System.Drawing.Rectangle HandleGetEditRectangle(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle, global::SolviRenSoftware.OLVListItem olvListItem, int value, global::System.Drawing.Size size)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.HandleGetEditRectangle;
-                observerStub.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle, olvListItem, value, size);
+                observer.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle, olvListItem, value, size);
             }
             var function = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((object) function != null)
@@ -781,11 +781,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y)</summary>
         protected override void HandleHitTest(global::System.Drawing.Graphics g, global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HandleHitTest;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, hti, x, y);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, hti, x, y);
             }
             var function = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
             if ((object) function != null)
@@ -799,11 +799,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.HitTest(OlvListViewHitTestInfo hti, int x, int y)</summary>
         public override void HitTest(global::SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HitTest;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, hti, x, y);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, hti, x, y);
             }
             var function = this.HitTestOlvListViewHitTestInfoInt32Int32;
             if ((object) function != null)
@@ -846,13 +846,13 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof (global::SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled",
                             true, typeof (bool));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
                 }
                 var function = this.IsCheckBoxDisabledGet;
                 if ((object) function != null)
@@ -868,11 +868,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.OptionalRender(Graphics g, Rectangle r)</summary>
         public override bool OptionalRender(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle r)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)this.OptionalRender;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, g, r);
             }
             var function = this.OptionalRenderGraphicsRectangle;
             if ((object) function != null)
@@ -885,11 +885,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of MultiImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
         public override void Render(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.Render;
-                observerStub.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle);
+                observer.Enter(typeof (global::SolviRenSoftware.MultiImageRenderer), operationDelegate, graphics, rectangle);
             }
             var function = this.RenderGraphicsRectangle;
             if ((object) function != null)
@@ -903,11 +903,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject)</summary>
         public override bool RenderItem(global::System.Windows.Forms.DrawListViewItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle itemBounds, object rowObject)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderItem;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, itemBounds, rowObject);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, itemBounds, rowObject);
             }
             var function = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
             if ((object) function != null)
@@ -920,11 +920,11 @@ namespace SolviRenSoftware.Fakes
         /// <summary>Sets the stub of BaseRenderer.RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject)</summary>
         public override bool RenderSubItem(global::System.Windows.Forms.DrawListViewSubItemEventArgs e, global::System.Drawing.Graphics g, global::System.Drawing.Rectangle cellBounds, object rowObject)
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderSubItem;
-                observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, cellBounds, rowObject);
+                observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), operationDelegate, e, g, cellBounds, rowObject);
             }
             var function = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
             if ((object) function != null)
@@ -943,13 +943,13 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 this.AttachBackingFieldToSite();
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site",
                             true, typeof (global::System.ComponentModel.ISite));
-                    observerStub.Enter(typeof (global::System.ComponentModel.Component), getterDelegate);
+                    observer.Enter(typeof (global::System.ComponentModel.Component), getterDelegate);
                 }
                 var function = this.SiteGet;
                 if ((object) function != null)
@@ -965,14 +965,14 @@ namespace SolviRenSoftware.Fakes
                 // Attaching before the write lets the assigned site be kept and returned by later
                 // reads when the behavior supplied a starting value.
                 this.AttachBackingFieldToSite();
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var setterDelegate =
                         (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)
                             global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site",
                                 false, typeof (global::System.ComponentModel.ISite));
-                    observerStub.Enter(typeof (global::System.ComponentModel.Component), setterDelegate, value);
+                    observer.Enter(typeof (global::System.ComponentModel.Component), setterDelegate, value);
                 }
                 var function = this.SiteSetISite;
                 if ((object) function != null)
@@ -993,13 +993,13 @@ namespace SolviRenSoftware.Fakes
         {
             get
             {
-                var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-                if (observerStub != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var getterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>)
                         global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>), this,
                             typeof (global::SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof (global::System.Drawing.StringFormat));
-                    observerStub.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
+                    observer.Enter(typeof (global::SolviRenSoftware.BaseRenderer), getterDelegate);
                 }
                 var function = this.StringFormatForGdiPlusGet;
                 if ((object) function != null)
@@ -1018,11 +1018,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override string ToString()
         {
-            var observerStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
-            if (observerStub != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var operationDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.ToString;
-                observerStub.Enter(typeof (global::System.ComponentModel.Component), operationDelegate);
+                observer.Enter(typeof (global::System.ComponentModel.Component), operationDelegate);
             }
             var function = this.ToString01;
             if ((object) function != null)

@@ -140,13 +140,13 @@ namespace SolviRenSoftware.Fakes
         {
             // The observer is told before any branch, so the call is recorded even if the delegate
             // or behavior then throws.
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // Binding to this override means that replaying the delegate re-enters the stub,
                 // and notifies the observer again, instead of calling SimpleDropSink directly.
                 FakesDelegates.Func<global::System.Windows.Forms.DragEventArgs, global::System.Drawing.Point, global::System.Windows.Forms.DragDropEffects> fakesDelegate = new FakesDelegates.Func<global::System.Windows.Forms.DragEventArgs, global::System.Drawing.Point, global::System.Windows.Forms.DragDropEffects>(this.CalculateDropAction);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args, pt);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args, pt);
             }
             // Copied to a local so the null check and the call see the same delegate, even if the
             // field is reassigned in between.
@@ -171,11 +171,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CalculateDropTarget(global::SolviRenSoftware.OlvDropEventArgs args, global::System.Drawing.Point pt)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs, global::System.Drawing.Point> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs, global::System.Drawing.Point>(this.CalculateDropTarget);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args, pt);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args, pt);
             }
             FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs, global::System.Drawing.Point> onCalculateDropTargetOlvDropEventArgsPoint = this.CalculateDropTargetOlvDropEventArgsPoint;
             if ((onCalculateDropTargetOlvDropEventArgsPoint != null))
@@ -198,11 +198,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override global::System.Drawing.Rectangle CalculateDropTargetRectangle(global::SolviRenSoftware.OLVListItem item, int subItem)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle>(this.CalculateDropTargetRectangle);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, item, subItem);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, item, subItem);
             }
             FakesDelegates.Func<global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Rectangle> onCalculateDropTargetRectangleOLVListItemInt32 = this.CalculateDropTargetRectangleOLVListItemInt32;
             if ((onCalculateDropTargetRectangleOLVListItemInt32 != null))
@@ -238,11 +238,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CheckScrolling(global::System.Drawing.Point pt)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Point> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Point>(this.CheckScrolling);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, pt);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, pt);
             }
             FakesDelegates.Action<global::System.Drawing.Point> onCheckScrollingPoint = this.CheckScrollingPoint;
             if ((onCheckScrollingPoint != null))
@@ -263,11 +263,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void Cleanup()
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.Cleanup);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate);
             }
             FakesDelegates.Action onCleanup = this.Cleanup01;
             if ((onCleanup != null))
@@ -288,13 +288,13 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void DrawBetweenLine(global::System.Drawing.Graphics g, int x1, int y1, int x2, int y2)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, int, int, int, int> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, int, int, int, int>(this.DrawBetweenLine);
                 // Five arguments exceed the direct Enter overloads used elsewhere, so they are
                 // passed to the observer as one object array.
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, new object[] {
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, new object[] {
                             g,
                             x1,
                             y1,
@@ -321,11 +321,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void DrawFeedbackAboveItemTarget(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedbackAboveItemTarget);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
             }
             FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackAboveItemTargetGraphicsRectangle = this.DrawFeedbackAboveItemTargetGraphicsRectangle;
             if ((onDrawFeedbackAboveItemTargetGraphicsRectangle != null))
@@ -347,11 +347,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void DrawFeedbackBackgroundTarget(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedbackBackgroundTarget);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
             }
             FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackBackgroundTargetGraphicsRectangle = this.DrawFeedbackBackgroundTargetGraphicsRectangle;
             if ((onDrawFeedbackBackgroundTargetGraphicsRectangle != null))
@@ -373,11 +373,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void DrawFeedbackBelowItemTarget(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedbackBelowItemTarget);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
             }
             FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackBelowItemTargetGraphicsRectangle = this.DrawFeedbackBelowItemTargetGraphicsRectangle;
             if ((onDrawFeedbackBelowItemTargetGraphicsRectangle != null))
@@ -398,11 +398,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void DrawFeedback(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle rectangle)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedback);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, graphics, rectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, graphics, rectangle);
             }
             FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackGraphicsRectangle = this.DrawFeedbackGraphicsRectangle;
             if ((onDrawFeedbackGraphicsRectangle != null))
@@ -424,11 +424,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void DrawFeedbackItemTarget(global::System.Drawing.Graphics g, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> fakesDelegate = new FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.DrawFeedbackItemTarget);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, g, bounds);
             }
             FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle> onDrawFeedbackItemTargetGraphicsRectangle = this.DrawFeedbackItemTargetGraphicsRectangle;
             if ((onDrawFeedbackItemTargetGraphicsRectangle != null))
@@ -449,11 +449,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Drop(global::System.Windows.Forms.DragEventArgs dragEventArgs)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Drop);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
             }
             FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onDropDragEventArgs = this.DropDragEventArgs;
             if ((onDropDragEventArgs != null))
@@ -474,11 +474,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Enter(global::System.Windows.Forms.DragEventArgs dragEventArgs)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Enter);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
             }
             FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onEnterDragEventArgs = this.EnterDragEventArgs;
             if ((onEnterDragEventArgs != null))
@@ -499,11 +499,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void GiveFeedback(global::System.Windows.Forms.GiveFeedbackEventArgs giveFeedbackEventArgs)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs>(this.GiveFeedback);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, giveFeedbackEventArgs);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, giveFeedbackEventArgs);
             }
             FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> onGiveFeedbackGiveFeedbackEventArgs = this.GiveFeedbackGiveFeedbackEventArgs;
             if ((onGiveFeedbackGiveFeedbackEventArgs != null))
@@ -525,11 +525,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleTimerTick()
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.HandleTimerTick);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate);
             }
             FakesDelegates.Action onHandleTimerTick = this.HandleTimerTick01;
             if ((onHandleTimerTick != null))
@@ -550,11 +550,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Leave()
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action fakesDelegate = new FakesDelegates.Action(this.Leave);
-                observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate);
+                observer.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate);
             }
             FakesDelegates.Action onLeave = this.Leave01;
             if ((onLeave != null))
@@ -620,12 +620,12 @@ namespace SolviRenSoftware.Fakes
                 // Runs before the observer and delegate checks, so a behavior-supplied value is
                 // attached on the very first get or set.
                 this.AttachBackingFieldToListView();
-                IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-                if ((observer2 != null))
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // True selects the property's getter.
                     FakesDelegates.Func<global::SolviRenSoftware.ObjectListView> fakesDelegate = (FakesDelegates.Func<global::SolviRenSoftware.ObjectListView>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::SolviRenSoftware.ObjectListView>), this, typeof(global::SolviRenSoftware.AbstractDropSink), "ListView", true, typeof(global::SolviRenSoftware.ObjectListView));
-                    observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate);
+                    observer.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate);
                 }
                 FakesDelegates.Func<global::SolviRenSoftware.ObjectListView> onListViewGet = this.ListViewGet;
                 if ((onListViewGet != null))
@@ -646,12 +646,12 @@ namespace SolviRenSoftware.Fakes
                 // Like the getter, this may attach a backing value first, so the set then goes
                 // into the shared holder.
                 this.AttachBackingFieldToListView();
-                IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-                if ((observer2 != null))
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     // False selects the property's setter.
                     FakesDelegates.Action<global::SolviRenSoftware.ObjectListView> fakesDelegate = (FakesDelegates.Action<global::SolviRenSoftware.ObjectListView>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::SolviRenSoftware.ObjectListView>), this, typeof(global::SolviRenSoftware.AbstractDropSink), "ListView", false, typeof(global::SolviRenSoftware.ObjectListView));
-                    observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate, value);
+                    observer.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate, value);
                 }
                 FakesDelegates.Action<global::SolviRenSoftware.ObjectListView> onListViewSetObjectListView = this.ListViewSetObjectListView;
                 if ((onListViewSetObjectListView != null))
@@ -675,11 +675,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnCanDrop(global::SolviRenSoftware.OlvDropEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs>(this.OnCanDrop);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> onOnCanDropOlvDropEventArgs = this.OnCanDropOlvDropEventArgs;
             if ((onOnCanDropOlvDropEventArgs != null))
@@ -700,11 +700,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnDropped(global::SolviRenSoftware.OlvDropEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs>(this.OnDropped);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> onOnDroppedOlvDropEventArgs = this.OnDroppedOlvDropEventArgs;
             if ((onOnDroppedOlvDropEventArgs != null))
@@ -725,11 +725,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnModelCanDrop(global::SolviRenSoftware.ModelDropEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs>(this.OnModelCanDrop);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> onOnModelCanDropModelDropEventArgs = this.OnModelCanDropModelDropEventArgs;
             if ((onOnModelCanDropModelDropEventArgs != null))
@@ -750,11 +750,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void OnModelDropped(global::SolviRenSoftware.ModelDropEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs>(this.OnModelDropped);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::SolviRenSoftware.ModelDropEventArgs> onOnModelDroppedModelDropEventArgs = this.OnModelDroppedModelDropEventArgs;
             if ((onOnModelDroppedModelDropEventArgs != null))
@@ -775,11 +775,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Over(global::System.Windows.Forms.DragEventArgs dragEventArgs)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.Over);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, dragEventArgs);
             }
             FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onOverDragEventArgs = this.OverDragEventArgs;
             if ((onOverDragEventArgs != null))
@@ -800,11 +800,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void QueryContinue(global::System.Windows.Forms.QueryContinueDragEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs>(this.QueryContinue);
-                observer2.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.AbstractDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> onQueryContinueQueryContinueDragEventArgs = this.QueryContinueQueryContinueDragEventArgs;
             if ((onQueryContinueQueryContinueDragEventArgs != null))
@@ -825,11 +825,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void TriggerDroppedEvent(global::System.Windows.Forms.DragEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> fakesDelegate = new FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs>(this.TriggerDroppedEvent);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> onTriggerDroppedEventDragEventArgs = this.TriggerDroppedEventDragEventArgs;
             if ((onTriggerDroppedEventDragEventArgs != null))
@@ -851,11 +851,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void UpdateAfterCanDropEvent(global::SolviRenSoftware.OlvDropEventArgs args)
         {
-            IStubObserver observer2 = ((IStubObservable)this).InstanceObserver;
-            if ((observer2 != null))
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> fakesDelegate = new FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs>(this.UpdateAfterCanDropEvent);
-                observer2.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
+                observer.Enter(typeof(global::SolviRenSoftware.SimpleDropSink), fakesDelegate, args);
             }
             FakesDelegates.Action<global::SolviRenSoftware.OlvDropEventArgs> onUpdateAfterCanDropEventOlvDropEventArgs = this.UpdateAfterCanDropEventOlvDropEventArgs;
             if ((onUpdateAfterCanDropEventOlvDropEventArgs != null))

@@ -349,11 +349,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void BindDataSource()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.BindDataSource);
-                isObserved.Enter(typeof(DataSourceAdapter), callback);
+                observer.Enter(typeof(DataSourceAdapter), callback);
             }
             var d = this.BindDataSource01;
             if (d != null)
@@ -375,11 +375,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void BindListView(ObjectListView olv)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ObjectListView>(this.BindListView);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, olv);
+                observer.Enter(typeof(DataSourceAdapter), callback, olv);
             }
             var d = this.BindListViewObjectListView;
             if (d != null)
@@ -401,11 +401,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void ChangePosition(int value)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<int>(this.ChangePosition);
-                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+                observer.Enter(typeof(TreeDataSourceAdapter), callback, value);
             }
             var d = this.ChangePositionInt32;
             if (d != null)
@@ -427,11 +427,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void ConfigureColumn(OLVColumn column, PropertyDescriptor property)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<OLVColumn, PropertyDescriptor>(this.ConfigureColumn);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, column, property);
+                observer.Enter(typeof(DataSourceAdapter), callback, column, property);
             }
             var d = this.ConfigureColumnOLVColumnPropertyDescriptor;
             if (d != null)
@@ -453,11 +453,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CreateColumnsFromSource()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.CreateColumnsFromSource);
-                isObserved.Enter(typeof(DataSourceAdapter), callback);
+                observer.Enter(typeof(DataSourceAdapter), callback);
             }
             var d = this.CreateColumnsFromSource01;
             if (d != null)
@@ -479,11 +479,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CreateMissingAspectGettersAndPutters()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.CreateMissingAspectGettersAndPutters);
-                isObserved.Enter(typeof(DataSourceAdapter), callback);
+                observer.Enter(typeof(DataSourceAdapter), callback);
             }
             var d = this.CreateMissingAspectGettersAndPutters01;
             if (d != null)
@@ -505,11 +505,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void CurrencyManagerListChanged(object sender, ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, ListChangedEventArgs>(this.CurrencyManagerListChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.CurrencyManagerListChangedObjectListChangedEventArgs;
             if (d != null)
@@ -535,16 +535,16 @@ namespace SolviRenSoftware.Fakes
                 // Every read and every write calls this first, so the first access of either kind
                 // decides whether DataMember gets a backing field.
                 this.AttachBackingFieldToDataMember();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
+                var observer = ((IStubObservable)this).InstanceObserver;
                 // With no observer, the access is not recorded and dispatch goes straight on.
-                if (isObserved != null)
+                if (observer != null)
                 {
                     // The observer is told before any value is produced, so the access is recorded
                     // even if the delegate or the base getter throws. True binds the getter,
                     // matching the Func<string> type; DataMember is declared on DataSourceAdapter,
                     // so that type is named.
                     var callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(DataSourceAdapter), "DataMember", true, typeof(string));
-                    isObserved.Enter(typeof(DataSourceAdapter), callback);
+                    observer.Enter(typeof(DataSourceAdapter), callback);
                 }
                 // Read once into a local, so the null check and the call use the same delegate.
                 var g = this.DataMemberGet;
@@ -568,13 +568,13 @@ namespace SolviRenSoftware.Fakes
                 // Writes can attach the backing field too, so a first write stores into the holder
                 // rather than reaching the base or the behavior.
                 this.AttachBackingFieldToDataMember();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // False binds the setter, matching the Action<string> type.
                     var callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(DataSourceAdapter), "DataMember", false, typeof(string));
                     // The setter's entry also passes the value being written.
-                    isObserved.Enter(typeof(DataSourceAdapter), callback, value);
+                    observer.Enter(typeof(DataSourceAdapter), callback, value);
                 }
                 var s = this.DataMemberSetString;
                 if (s != null)
@@ -603,13 +603,13 @@ namespace SolviRenSoftware.Fakes
             get {
                 // Same order as DataMember: attach check, observer, delegate, base, then behavior.
                 this.AttachBackingFieldToDataSource();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // DataSource is declared on DataSourceAdapter, so the observer entry names
                     // that type, not TreeDataSourceAdapter.
                     var callback = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(DataSourceAdapter), "DataSource", true, typeof(object));
-                    isObserved.Enter(typeof(DataSourceAdapter), callback);
+                    observer.Enter(typeof(DataSourceAdapter), callback);
                 }
                 var g = this.DataSourceGet;
                 if (g != null)
@@ -626,11 +626,11 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToDataSource();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(DataSourceAdapter), "DataSource", false, typeof(object));
-                    isObserved.Enter(typeof(DataSourceAdapter), callback, value);
+                    observer.Enter(typeof(DataSourceAdapter), callback, value);
                 }
                 var s = this.DataSourceSetObject;
                 if (s != null)
@@ -654,11 +654,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public override void Dispose(bool fromUser)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<bool>(this.Dispose);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, fromUser);
+                observer.Enter(typeof(DataSourceAdapter), callback, fromUser);
             }
             var d = this.DisposeBoolean;
             if (d != null)
@@ -680,11 +680,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleCurrencyManagerMetaDataChanged(object sender, EventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleCurrencyManagerMetaDataChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.HandleCurrencyManagerMetaDataChangedObjectEventArgs;
             if (d != null)
@@ -706,11 +706,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleCurrencyManagerPositionChanged(object sender, EventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleCurrencyManagerPositionChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.HandleCurrencyManagerPositionChangedObjectEventArgs;
             if (d != null)
@@ -732,11 +732,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedItemAdded(ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemAdded);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, e);
             }
             var d = this.HandleListChangedItemAddedListChangedEventArgs;
             if (d != null)
@@ -758,11 +758,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedItemChanged(ListChangedEventArgs listChangedEventArgs)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemChanged);
-                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, listChangedEventArgs);
+                observer.Enter(typeof(TreeDataSourceAdapter), callback, listChangedEventArgs);
             }
             var d = this.HandleListChangedItemChangedListChangedEventArgs;
             if (d != null)
@@ -784,11 +784,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedItemDeleted(ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemDeleted);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, e);
             }
             var d = this.HandleListChangedItemDeletedListChangedEventArgs;
             if (d != null)
@@ -810,11 +810,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedItemMoved(ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedItemMoved);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, e);
             }
             var d = this.HandleListChangedItemMovedListChangedEventArgs;
             if (d != null)
@@ -836,11 +836,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedMetadataChanged(ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedMetadataChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, e);
             }
             var d = this.HandleListChangedMetadataChangedListChangedEventArgs;
             if (d != null)
@@ -862,11 +862,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListChangedReset(ListChangedEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ListChangedEventArgs>(this.HandleListChangedReset);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, e);
             }
             var d = this.HandleListChangedResetListChangedEventArgs;
             if (d != null)
@@ -888,11 +888,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListViewBindingContextChanged(object sender, EventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleListViewBindingContextChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.HandleListViewBindingContextChangedObjectEventArgs;
             if (d != null)
@@ -914,11 +914,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListViewFreezing(object sender, FreezeEventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, FreezeEventArgs>(this.HandleListViewFreezing);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.HandleListViewFreezingObjectFreezeEventArgs;
             if (d != null)
@@ -940,11 +940,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void HandleListViewSelectedIndexChanged(object sender, EventArgs e)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<object, EventArgs>(this.HandleListViewSelectedIndexChanged);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, sender, e);
+                observer.Enter(typeof(DataSourceAdapter), callback, sender, e);
             }
             var d = this.HandleListViewSelectedIndexChangedObjectEventArgs;
             if (d != null)
@@ -966,11 +966,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void InitializeDataSource()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.InitializeDataSource);
-                isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                observer.Enter(typeof(TreeDataSourceAdapter), callback);
             }
             var d = this.InitializeDataSource01;
             if (d != null)
@@ -1034,13 +1034,13 @@ namespace SolviRenSoftware.Fakes
                 // Same dispatch order as DataMember; the first access of either kind decides the
                 // backing field.
                 this.AttachBackingFieldToKeyAspectName();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // KeyAspectName is declared on TreeDataSourceAdapter, so that type is named in
                     // the binding and the observer entry.
                     var callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(TreeDataSourceAdapter), "KeyAspectName", true, typeof(string));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback);
                 }
                 var g = this.KeyAspectNameGet;
                 if (g != null)
@@ -1057,11 +1057,11 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToKeyAspectName();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(TreeDataSourceAdapter), "KeyAspectName", false, typeof(string));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback, value);
                 }
                 var s = this.KeyAspectNameSetString;
                 if (s != null)
@@ -1088,13 +1088,13 @@ namespace SolviRenSoftware.Fakes
             get {
                 // Same dispatch order as DataMember.
                 this.AttachBackingFieldToParentKeyAspectName();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // ParentKeyAspectName is declared on TreeDataSourceAdapter, so that type is
                     // named.
                     var callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(TreeDataSourceAdapter), "ParentKeyAspectName", true, typeof(string));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback);
                 }
                 var g = this.ParentKeyAspectNameGet;
                 if (g != null)
@@ -1111,11 +1111,11 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToParentKeyAspectName();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(TreeDataSourceAdapter), "ParentKeyAspectName", false, typeof(string));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback, value);
                 }
                 var s = this.ParentKeyAspectNameSetString;
                 if (s != null)
@@ -1139,11 +1139,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void RebindDataSource()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.RebindDataSource);
-                isObserved.Enter(typeof(DataSourceAdapter), callback);
+                observer.Enter(typeof(DataSourceAdapter), callback);
             }
             var d = this.RebindDataSource01;
             if (d != null)
@@ -1165,11 +1165,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void RebindDataSource(bool forceDataInitialization)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<bool>(this.RebindDataSource);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, forceDataInitialization);
+                observer.Enter(typeof(DataSourceAdapter), callback, forceDataInitialization);
             }
             var d = this.RebindDataSourceBoolean;
             if (d != null)
@@ -1194,12 +1194,12 @@ namespace SolviRenSoftware.Fakes
             get {
                 // Same dispatch order as DataMember.
                 this.AttachBackingFieldToRootKeyValue();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // RootKeyValue is declared on TreeDataSourceAdapter, so that type is named.
                     var callback = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(TreeDataSourceAdapter), "RootKeyValue", true, typeof(object));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback);
                 }
                 var g = this.RootKeyValueGet;
                 if (g != null)
@@ -1216,11 +1216,11 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToRootKeyValue();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(TreeDataSourceAdapter), "RootKeyValue", false, typeof(object));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback, value);
                 }
                 var s = this.RootKeyValueSetObject;
                 if (s != null)
@@ -1244,11 +1244,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void SetListContents()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.SetListContents);
-                isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                observer.Enter(typeof(TreeDataSourceAdapter), callback);
             }
             var d = this.SetListContents01;
             if (d != null)
@@ -1270,11 +1270,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override bool ShouldCreateColumn(PropertyDescriptor propertyDescriptor)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Func<PropertyDescriptor, bool>(this.ShouldCreateColumn);
-                isObserved.Enter(typeof(TreeDataSourceAdapter), callback, propertyDescriptor);
+                observer.Enter(typeof(TreeDataSourceAdapter), callback, propertyDescriptor);
             }
             var d = this.ShouldCreateColumnPropertyDescriptor;
             if (d != null)
@@ -1296,13 +1296,13 @@ namespace SolviRenSoftware.Fakes
             get {
                 // Same dispatch order as DataMember.
                 this.AttachBackingFieldToShowKeyColumns();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // True binds the getter, matching the Func<bool> type; ShowKeyColumns is
                     // declared on TreeDataSourceAdapter.
                     var callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(TreeDataSourceAdapter), "ShowKeyColumns", true, typeof(bool));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback);
                 }
                 var g = this.ShowKeyColumnsGet;
                 if (g != null)
@@ -1319,13 +1319,13 @@ namespace SolviRenSoftware.Fakes
             }
             set {
                 this.AttachBackingFieldToShowKeyColumns();
-                var isObserved = ((IStubObservable)this).InstanceObserver;
-                if (isObserved != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // False binds the setter, matching the Action<bool> type; the written value
                     // goes to the observer with it.
                     var callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(TreeDataSourceAdapter), "ShowKeyColumns", false, typeof(bool));
-                    isObserved.Enter(typeof(TreeDataSourceAdapter), callback, value);
+                    observer.Enter(typeof(TreeDataSourceAdapter), callback, value);
                 }
                 var s = this.ShowKeyColumnsSetBoolean;
                 if (s != null)
@@ -1349,11 +1349,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void UnbindDataSource()
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action(this.UnbindDataSource);
-                isObserved.Enter(typeof(DataSourceAdapter), callback);
+                observer.Enter(typeof(DataSourceAdapter), callback);
             }
             var d = this.UnbindDataSource01;
             if (d != null)
@@ -1375,11 +1375,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         protected override void UnbindListView(ObjectListView olv)
         {
-            var isObserved = ((IStubObservable)this).InstanceObserver;
-            if (isObserved != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = new FakesDelegates.Action<ObjectListView>(this.UnbindListView);
-                isObserved.Enter(typeof(DataSourceAdapter), callback, olv);
+                observer.Enter(typeof(DataSourceAdapter), callback, olv);
             }
             var d = this.UnbindListViewObjectListView;
             if (d != null)
