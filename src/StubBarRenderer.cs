@@ -51,8 +51,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle AlignRectangle(System.Drawing.Rectangle outer, System.Drawing.Rectangle inner) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, outer, inner);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, outer, inner);
             }
             FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.AlignRectangleRectangleRectangle;
             if ((evt0 != null)) {
@@ -68,8 +68,8 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Rectangle ApplyCellPadding(System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, r);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, r);
             }
             FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.ApplyCellPaddingRectangle;
             if ((evt0 != null)) {
@@ -125,8 +125,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle CalculateAlignedRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.CalculateAlignedRectangleGraphicsRectangle;
             if ((evt0 != null)) {
@@ -142,8 +142,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateCheckBoxWidth(System.Drawing.Graphics g) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g);
+                FakesDelegates.Func<System.Drawing.Graphics, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g);
             }
             FakesDelegates.Func<System.Drawing.Graphics, int> evt0 = this.CalculateCheckBoxWidthGraphics;
             if ((evt0 != null)) {
@@ -159,8 +159,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateImageWidth(System.Drawing.Graphics g, object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, imageSelector);
             }
             FakesDelegates.Func<System.Drawing.Graphics, object, int> evt0 = this.CalculateImageWidthGraphicsObject;
             if ((evt0 != null)) {
@@ -176,8 +176,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateTextWidth(System.Drawing.Graphics g, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, string, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, txt);
+                FakesDelegates.Func<System.Drawing.Graphics, string, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, txt);
             }
             FakesDelegates.Func<System.Drawing.Graphics, string, int> evt0 = this.CalculateTextWidthGraphicsString;
             if ((evt0 != null)) {
@@ -213,8 +213,8 @@ namespace SolviRenSoftware.Fakes {
                 if ((observer != null)) {
                     // The true argument binds the getter; the setters below pass false and hand
                     // the assigned value to the observer.
-                    FakesDelegates.Func<bool> evt = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
                 // A delegate takes precedence over CallBase, so setting both still runs the
                 // delegate and never the base member.
@@ -238,8 +238,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCellVerticalAlignment();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> evt = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentGet;
                 if ((evt0 != null)) {
@@ -256,10 +256,10 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCellVerticalAlignment();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> evt = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
                     // The assigned value is passed along so the observer records what was written,
                     // not just that the setter ran.
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, value);
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentSetNullableOfStringAlignment;
                 if ((evt0 != null)) {
@@ -282,8 +282,8 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // The delegate given to the observer is bound to the virtual Dispose, so replaying
                 // it runs this override again, observer step included.
-                FakesDelegates.Action<bool> evt = new FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(System.ComponentModel.Component), evt, disposing);
+                FakesDelegates.Action<bool> observedDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, disposing);
             }
             FakesDelegates.Action<bool> evt0 = this.DisposeBoolean;
             if ((evt0 != null)) {
@@ -303,8 +303,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawAlignedImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, image);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, image);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt0 = this.DrawAlignedImageGraphicsRectangleImage;
             if ((evt0 != null)) {
@@ -322,8 +322,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawAlignedImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawAlignedImageAndTextGraphicsRectangle;
             if ((evt0 != null)) {
@@ -341,8 +341,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawBackground(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawBackgroundGraphicsRectangle;
             if ((evt0 != null)) {
@@ -360,8 +360,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawCheckBox(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt0 = this.DrawCheckBoxGraphicsRectangle;
             if ((evt0 != null)) {
@@ -377,8 +377,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelector);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt0 = this.DrawImageGraphicsRectangleObject;
             if ((evt0 != null)) {
@@ -394,8 +394,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawImageAndTextGraphicsRectangle;
             if ((evt0 != null)) {
@@ -413,8 +413,8 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawImages(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Collections.ICollection imageSelectors) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelectors);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt0 = this.DrawImagesGraphicsRectangleICollection;
             if ((evt0 != null)) {
@@ -430,8 +430,8 @@ namespace SolviRenSoftware.Fakes {
         public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGraphicsRectangleString;
             if ((evt0 != null)) {
@@ -449,8 +449,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawTextGdi(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiGraphicsRectangleString;
             if ((evt0 != null)) {
@@ -468,8 +468,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawTextGdiPlus(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiPlusGraphicsRectangleString;
             if ((evt0 != null)) {
@@ -487,8 +487,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> evt = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> evt0 = this.EffectiveCellPaddingGet;
                 if ((evt0 != null)) {
@@ -505,8 +505,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringAlignment> evt = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Drawing.StringAlignment> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.StringAlignment> evt0 = this.EffectiveCellVerticalAlignmentGet;
                 if ((evt0 != null)) {
@@ -523,8 +523,8 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Color GetBackgroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetBackgroundColor01;
             if ((evt0 != null)) {
@@ -540,8 +540,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(System.Windows.Forms.CheckState checkState) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, checkState);
+                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, checkState);
             }
             FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt0 = this.GetCheckBoxStateCheckState;
             if ((evt0 != null)) {
@@ -557,8 +557,8 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Rectangle GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((evt0 != null)) {
@@ -574,8 +574,8 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Color GetForegroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetForegroundColor01;
             if ((evt0 != null)) {
@@ -591,8 +591,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Image GetImage() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Image> evt = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Image> observedDelegate = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Image> evt0 = this.GetImage01;
             if ((evt0 != null)) {
@@ -608,8 +608,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Image GetImage(object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object, System.Drawing.Image> evt = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, imageSelector);
+                FakesDelegates.Func<object, System.Drawing.Image> observedDelegate = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, imageSelector);
             }
             FakesDelegates.Func<object, System.Drawing.Image> evt0 = this.GetImageObject;
             if ((evt0 != null)) {
@@ -625,8 +625,8 @@ namespace SolviRenSoftware.Fakes {
         protected override object GetImageSelector() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object> evt = new FakesDelegates.Func<object>(this.GetImageSelector);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<object> evt0 = this.GetImageSelector01;
             if ((evt0 != null)) {
@@ -645,8 +645,8 @@ namespace SolviRenSoftware.Fakes {
         protected override object GetService(System.Type service) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Type, object> evt = new FakesDelegates.Func<System.Type, object>(this.GetService);
-                observer.Enter(typeof(System.ComponentModel.Component), evt, service);
+                FakesDelegates.Func<System.Type, object> observedDelegate = new FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, service);
             }
             FakesDelegates.Func<System.Type, object> evt0 = this.GetServiceType;
             if ((evt0 != null)) {
@@ -662,8 +662,8 @@ namespace SolviRenSoftware.Fakes {
         protected override string GetText() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<string> evt = new FakesDelegates.Func<string>(this.GetText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<string> evt0 = this.GetText01;
             if ((evt0 != null)) {
@@ -679,8 +679,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Color GetTextBackgroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetTextBackgroundColor01;
             if ((evt0 != null)) {
@@ -696,8 +696,8 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle HandleGetEditRectangle(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle, OLVListItem olvListItem, int value, System.Drawing.Size size) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle, olvListItem, value, size);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle, olvListItem, value, size);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((evt0 != null)) {
@@ -713,8 +713,8 @@ namespace SolviRenSoftware.Fakes {
         protected override void HandleHitTest(System.Drawing.Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, hti, x, y);
+                FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, hti, x, y);
             }
             FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt0 = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
             if ((evt0 != null)) {
@@ -732,8 +732,8 @@ namespace SolviRenSoftware.Fakes {
         public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, hti, x, y);
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, hti, x, y);
             }
             FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt0 = this.HitTestOlvListViewHitTestInfoInt32Int32;
             if ((evt0 != null)) {
@@ -776,8 +776,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> evt = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<bool> evt0 = this.IsCheckBoxDisabledGet;
                 if ((evt0 != null)) {
@@ -794,8 +794,8 @@ namespace SolviRenSoftware.Fakes {
         public override bool OptionalRender(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt0 = this.OptionalRenderGraphicsRectangle;
             if ((evt0 != null)) {
@@ -811,8 +811,8 @@ namespace SolviRenSoftware.Fakes {
         public override void Render(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
-                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.RenderGraphicsRectangle;
             if ((evt0 != null)) {
@@ -830,8 +830,8 @@ namespace SolviRenSoftware.Fakes {
         public override bool RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, itemBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
             FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
             if ((evt0 != null)) {
@@ -847,8 +847,8 @@ namespace SolviRenSoftware.Fakes {
         public override bool RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, cellBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
             FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
             if ((evt0 != null)) {
@@ -867,8 +867,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSite();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.ComponentModel.ISite> evt = ((FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt);
+                    FakesDelegates.Func<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
                 FakesDelegates.Func<System.ComponentModel.ISite> evt0 = this.SiteGet;
                 if ((evt0 != null)) {
@@ -883,8 +883,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSite();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.ComponentModel.ISite> evt = ((FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt, value);
+                    FakesDelegates.Action<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.ComponentModel.ISite> evt0 = this.SiteSetISite;
                 if ((evt0 != null)) {
@@ -903,8 +903,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringFormat> evt = ((FakesDelegates.Func<System.Drawing.StringFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Drawing.StringFormat> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.StringFormat> evt0 = this.StringFormatForGdiPlusGet;
                 if ((evt0 != null)) {
@@ -924,8 +924,8 @@ namespace SolviRenSoftware.Fakes {
         public override string ToString() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<string> evt = new FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(System.ComponentModel.Component), evt);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
             }
             FakesDelegates.Func<string> evt0 = this.ToString01;
             if ((evt0 != null)) {

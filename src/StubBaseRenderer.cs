@@ -335,8 +335,8 @@ namespace SolviRenSoftware.Fakes
                     // the accessor delegate, and true selects the getter. Component is named as
                     // the declaring type, matching where CanRaiseEvents is declared. The same type
                     // is reported to the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof (global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof (bool));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof (global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof (bool));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
 
                 var value = CanRaiseEventsGet;
@@ -372,8 +372,8 @@ namespace SolviRenSoftware.Fakes
                 if ((object)observer != null)
                 {
                     // true selects the getter accessor for the delegate the observer receives.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
 
                 var value = CellVerticalAlignmentGet;
@@ -400,8 +400,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // false selects the setter accessor. The value being assigned is passed to
                     // Enter after the delegate.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof (global::System.Nullable<global::System.Drawing.StringAlignment>));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate, value);
                 }
 
                 var action = CellVerticalAlignmentSetNullableOfStringAlignment;
@@ -742,8 +742,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // true selects the getter accessor. EffectiveCellPadding is a nullable
                     // Rectangle, so a behavior may return null here.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof (global::System.Nullable<global::System.Drawing.Rectangle>));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof (global::System.Nullable<global::System.Drawing.Rectangle>));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
 
                 var value = EffectiveCellPaddingGet;
@@ -774,8 +774,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // Unlike CellVerticalAlignment, this result is a non-nullable StringAlignment,
                     // so a behavior must yield a concrete alignment.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof (global::System.Drawing.StringAlignment));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof (global::SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof (global::System.Drawing.StringAlignment));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
 
                 // This property has no backing-field attach step. Each read goes to the delegate,
@@ -1167,8 +1167,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // true selects the getter. The declaring type is BaseRenderer, unlike the
                     // Component-based properties.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof (global::SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof (bool));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof (global::SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof (bool));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
 
                 var value = IsCheckBoxDisabledGet;
@@ -1316,8 +1316,8 @@ namespace SolviRenSoftware.Fakes
                 {
                     // true selects the getter. Component is given as the declaring type because
                     // Site comes from IComponent through Component.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site", true, typeof (global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site", true, typeof (global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
 
                 var value = SiteGet;
@@ -1340,8 +1340,8 @@ namespace SolviRenSoftware.Fakes
 
                 if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site", false, typeof (global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), inObserver, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof (global::System.ComponentModel.Component), "Site", false, typeof (global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, value);
                 }
 
                 var action = SiteSetISite;
@@ -1371,8 +1371,8 @@ namespace SolviRenSoftware.Fakes
 
                 if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat> inObserver = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>), this, typeof (global::SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof (global::System.Drawing.StringFormat));
-                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), inObserver);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>)StubRuntime.BindProperty(typeof (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.StringFormat>), this, typeof (global::SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof (global::System.Drawing.StringFormat));
+                    observer.Enter(typeof(global::SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
 
                 // The StringFormat returned here is passed back as the same object, without

@@ -85,11 +85,11 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<System.Drawing.Rectangle> behaviorDelegate = new FakesDelegates.Func<System.Drawing.Rectangle>(this.CalculateBounds);
+                FakesDelegates.Func<System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle>(this.CalculateBounds);
                 // The observer is told before any dispatch, so it records the call even when a
                 // delegate or the base code handles it. The delegate is bound to this override, so
                 // invoking it runs this method again, including this notification.
-                observer.Enter(typeof(BorderDecoration), behaviorDelegate);
+                observer.Enter(typeof(BorderDecoration), observedDelegate);
             }
             // Copied to a local so the null test and the call use the same delegate, even if the
             // field is reassigned in between.
@@ -123,8 +123,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> behaviorDelegate = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
-                observer.Enter(typeof(BorderDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
+                observer.Enter(typeof(BorderDecoration), observedDelegate, objectListView, graphics, rectangle);
             }
             FakesDelegates.Action<ObjectListView, Graphics, Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
             if ((object)drawObjectListViewGraphicsRectangle != null)

@@ -57,10 +57,10 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<System.Drawing.Rectangle> behaviorDelegate = new FakesDelegates.Func<System.Drawing.Rectangle>(this.CalculateBounds);
+                FakesDelegates.Func<System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle>(this.CalculateBounds);
                 // The call is reported before dispatch, whichever path then handles it. The bound
                 // delegate targets this override, so invoking it runs this method again.
-                observer.Enter(typeof(CellBorderDecoration), behaviorDelegate);
+                observer.Enter(typeof(CellBorderDecoration), observedDelegate);
             }
             // A local copy keeps the null test and the invocation on the same delegate.
             FakesDelegates.Func<System.Drawing.Rectangle> calculateBounds01 = this.CalculateBounds01;
@@ -92,8 +92,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> behaviorDelegate = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
-                observer.Enter(typeof(CellBorderDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+                FakesDelegates.Action<ObjectListView, Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<ObjectListView, Graphics, Rectangle>(this.Draw);
+                observer.Enter(typeof(CellBorderDecoration), observedDelegate, objectListView, graphics, rectangle);
             }
             FakesDelegates.Action<ObjectListView, Graphics, Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
             if ((object)drawObjectListViewGraphicsRectangle != null)

@@ -57,10 +57,10 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action behaviorDelegate = new FakesDelegates.Action(this.HandleCancelEdit);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.HandleCancelEdit);
                 // Reported before dispatch, so the observer sees the call even when a delegate or
                 // base code handles it.
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate);
             }
             // Copied to a local so a concurrent reassignment cannot null the delegate between the
             // test and the call.
@@ -97,10 +97,10 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<Keys, CellEditCharacterBehaviour> behaviorDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour>(this.HandleColumnChange);
+                FakesDelegates.Action<Keys, CellEditCharacterBehaviour> observedDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour>(this.HandleColumnChange);
                 // Both key and behaviour values go to the observer, but the instance behaviour
                 // below gets only the method name.
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate, keyData, behaviour);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate, keyData, behaviour);
             }
             FakesDelegates.Action<Keys, CellEditCharacterBehaviour> handleColumnChangeKeysCellEditCharacterBehaviour = this.HandleColumnChangeKeysCellEditCharacterBehaviour;
             if ((object)handleColumnChangeKeysCellEditCharacterBehaviour != null)
@@ -133,10 +133,10 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<Keys, CellEditCharacterBehaviour, bool> behaviorDelegate = new FakesDelegates.Func<Keys, CellEditCharacterBehaviour, bool>(this.HandleCustomVerb);
+                FakesDelegates.Func<Keys, CellEditCharacterBehaviour, bool> observedDelegate = new FakesDelegates.Func<Keys, CellEditCharacterBehaviour, bool>(this.HandleCustomVerb);
                 // The observer receives the bound delegate and both arguments. Invoking that
                 // delegate runs this override again.
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate, keyData, behaviour);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate, keyData, behaviour);
             }
             FakesDelegates.Func<Keys, CellEditCharacterBehaviour, bool> handleCustomVerbKeysCellEditCharacterBehaviour = this.HandleCustomVerbKeysCellEditCharacterBehaviour;
             if ((object)handleCustomVerbKeysCellEditCharacterBehaviour != null)
@@ -166,8 +166,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action behaviorDelegate = new FakesDelegates.Action(this.HandleEndEdit);
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.HandleEndEdit);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate);
             }
             FakesDelegates.Action handleEndEdit01 = this.HandleEndEdit01;
             if ((object)handleEndEdit01 != null)
@@ -202,9 +202,9 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<ObjectListView, Keys, bool> behaviorDelegate = new FakesDelegates.Func<ObjectListView, Keys, bool>(this.HandleKey);
+                FakesDelegates.Func<ObjectListView, Keys, bool> observedDelegate = new FakesDelegates.Func<ObjectListView, Keys, bool>(this.HandleKey);
                 // The list view and key data reach the observer before any handling.
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate, olv, keyData);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate, olv, keyData);
             }
             FakesDelegates.Func<ObjectListView, Keys, bool> handleKeyObjectListViewKeys = this.HandleKeyObjectListViewKeys;
             if ((object)handleKeyObjectListViewKeys != null)
@@ -234,8 +234,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<Keys, CellEditCharacterBehaviour> behaviorDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour>(this.HandleRowChange);
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate, keyData, behaviour);
+                FakesDelegates.Action<Keys, CellEditCharacterBehaviour> observedDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour>(this.HandleRowChange);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate, keyData, behaviour);
             }
             FakesDelegates.Action<Keys, CellEditCharacterBehaviour> handleRowChangeKeysCellEditCharacterBehaviour = this.HandleRowChangeKeysCellEditCharacterBehaviour;
             // Tested on a local copy, so the delegate invoked is the one checked.
@@ -268,8 +268,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action behaviorDelegate = new FakesDelegates.Action(this.InitializeCellEditKeyMaps);
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.InitializeCellEditKeyMaps);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate);
             }
             // Any delegate must be set before the first call in order to take effect. A call made
             // during the base constructor finds this field still null.
@@ -360,9 +360,9 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<Keys, CellEditCharacterBehaviour, CellEditAtEdgeBehaviour> behaviorDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour, CellEditAtEdgeBehaviour>(this.SetKeyBehaviour);
+                FakesDelegates.Action<Keys, CellEditCharacterBehaviour, CellEditAtEdgeBehaviour> observedDelegate = new FakesDelegates.Action<Keys, CellEditCharacterBehaviour, CellEditAtEdgeBehaviour>(this.SetKeyBehaviour);
                 // All three arguments go to the observer ahead of dispatch.
-                observer.Enter(typeof(CellEditKeyEngine), behaviorDelegate, key, normalBehaviour, atEdgeBehaviour);
+                observer.Enter(typeof(CellEditKeyEngine), observedDelegate, key, normalBehaviour, atEdgeBehaviour);
             }
             FakesDelegates.Action<Keys, CellEditCharacterBehaviour, CellEditAtEdgeBehaviour> setKeyBehaviourKeysCellEditCharacterBehaviourCellEditAtEdgeBehaviour = this.SetKeyBehaviourKeysCellEditCharacterBehaviourCellEditAtEdgeBehaviour;
             if ((object)setKeyBehaviourKeysCellEditCharacterBehaviourCellEditAtEdgeBehaviour != null)

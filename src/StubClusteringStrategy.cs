@@ -67,8 +67,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // Bound to this override, so the observer gets the stubbed method itself along
                 // with the arguments; it is built only when an observer exists.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string> cacheDelegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string>(this.ApplyDisplayFormat);
-                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), cacheDelegateInstance, cluster, s);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string, string>(this.ApplyDisplayFormat);
+                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), observedDelegate, cluster, s);
             }
             // Copied to a local first, so clearing the field from another thread between the null
             // check and the call cannot make the call go through null.
@@ -115,8 +115,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> cacheDelegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster>(this.CreateCluster);
-                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), cacheDelegateInstance, clusterKey);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster>(this.CreateCluster);
+                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), observedDelegate, clusterKey);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, SolviRenSoftware.ICluster> fh = CreateClusterObject;
             if ((fh != null))
@@ -143,8 +143,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> cacheDelegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter>(this.CreateFilter);
-                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), cacheDelegateInstance, valuesChosenForFiltering);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter>(this.CreateFilter);
+                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), observedDelegate, valuesChosenForFiltering);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList, SolviRenSoftware.IModelFilter> fh = CreateFilterIList;
             if ((fh != null))
@@ -169,8 +169,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> cacheDelegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string>(this.GetClusterDisplayLabel);
-                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), cacheDelegateInstance, cluster);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string>(this.GetClusterDisplayLabel);
+                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), observedDelegate, cluster);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ICluster, string> fh = GetClusterDisplayLabelICluster;
             if ((fh != null))
@@ -196,8 +196,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> cacheDelegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(this.GetClusterKey);
-                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), cacheDelegateInstance, model);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(this.GetClusterKey);
+                instanceObserver.Enter(typeof(SolviRenSoftware.ClusteringStrategy), observedDelegate, model);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> fh = GetClusterKeyObject;
             if ((fh != null))

@@ -130,8 +130,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>(this.CalculateBounds);
-                observer.Enter(typeof(global::SolviRenSoftware.EditingCellBorderDecoration), behaviorDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>(this.CalculateBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.EditingCellBorderDecoration), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> calculateBounds01 = this.CalculateBounds01;
             if ((object)calculateBounds01 != null)
@@ -153,8 +153,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.Draw);
-                observer.Enter(typeof(global::SolviRenSoftware.EditingCellBorderDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(this.Draw);
+                observer.Enter(typeof(global::SolviRenSoftware.EditingCellBorderDecoration), observedDelegate, objectListView, graphics, rectangle);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
             if ((object)drawObjectListViewGraphicsRectangle != null)

@@ -53,14 +53,14 @@ namespace SolviRenSoftware.Fakes
                 // becomes the delegate that this same call uses.
                 AttachBackingFieldToSite();
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.ComponentModel.ISite> temp180 = default(FakesDelegates.Func<global::System.ComponentModel.ISite>);
+                FakesDelegates.Func<global::System.ComponentModel.ISite> observedDelegate = default(FakesDelegates.Func<global::System.ComponentModel.ISite>);
                 // With no observer, no binding is built and nothing is recorded; the call still
                 // proceeds.
                 if ((object)stubObserver != null)
                 {
-                    temp180 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp180);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
                   
                   
@@ -85,12 +85,12 @@ namespace SolviRenSoftware.Fakes
                 // shared holder and a later get returns it.
                 AttachBackingFieldToSite();
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.ComponentModel.ISite> temp181 = default(FakesDelegates.Action<global::System.ComponentModel.ISite>);
+                FakesDelegates.Action<global::System.ComponentModel.ISite> observedDelegate = default(FakesDelegates.Action<global::System.ComponentModel.ISite>);
                 if ((object)stubObserver != null)
                 {
-                    temp181 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp181, value);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, value);
                 }
                   
                   
@@ -130,12 +130,12 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> temp182 = default(FakesDelegates.Func<bool>);
+                FakesDelegates.Func<bool> observedDelegate = default(FakesDelegates.Func<bool>);
                 if ((object)stubObserver != null)
                 {
-                    temp182 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp182);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
                   
                   
@@ -160,14 +160,14 @@ namespace SolviRenSoftware.Fakes
         protected override void Dispose(bool disposing)
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<bool> temp183 = default(FakesDelegates.Action<bool>);
+            FakesDelegates.Action<bool> observedDelegate = default(FakesDelegates.Action<bool>);
             if ((object)stubObserver != null)
             {
                 // The observer is given this override itself, so it records Dispose together with
                 // the disposing argument.
-                temp183 = 
+                observedDelegate = 
                                 (this.Dispose);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp183, disposing);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, disposing);
             }
               
               
@@ -191,12 +191,12 @@ namespace SolviRenSoftware.Fakes
         protected override object GetService(global::System.Type service)
         {
             IStubObserver stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<global::System.Type, object> temp184 = default(FakesDelegates.Func<global::System.Type, object>);
+            FakesDelegates.Func<global::System.Type, object> observedDelegate = default(FakesDelegates.Func<global::System.Type, object>);
             if ((object)stubObserver != null)
             {
-                temp184 = 
+                observedDelegate = 
                                 (this.GetService);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp184, service);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, service);
             }
               
               
@@ -224,12 +224,12 @@ namespace SolviRenSoftware.Fakes
         public override string ToString()
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string> temp185 = default(FakesDelegates.Func<string>);
+            FakesDelegates.Func<string> observedDelegate = default(FakesDelegates.Func<string>);
             if ((object)stubObserver != null)
             {
-                temp185 = 
+                observedDelegate = 
                                 (this.ToString);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp185);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
             }
               
               

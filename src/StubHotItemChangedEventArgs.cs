@@ -85,14 +85,14 @@ namespace SolviRenSoftware.Fakes
         public override string ToString()
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string> temp82 = default(FakesDelegates.Func<string>);
+            FakesDelegates.Func<string> observedDelegate = default(FakesDelegates.Func<string>);
             if ((object)stubObserver != null)
             {
-                temp82 = 
+                observedDelegate = 
                                 (this.ToString);
                 // The call is recorded against HotItemChangedEventArgs, the type that declares the
                 // overridden member here.
-                stubObserver.Enter(typeof(global::SolviRenSoftware.HotItemChangedEventArgs), temp82);
+                stubObserver.Enter(typeof(global::SolviRenSoftware.HotItemChangedEventArgs), observedDelegate);
             }
               
               

@@ -52,14 +52,14 @@ namespace SolviRenSoftware.Fakes
                 // already wired in for this call.
                 AttachBackingFieldToSite();
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.ComponentModel.ISite> temp100 = default(FakesDelegates.Func<global::System.ComponentModel.ISite>);
+                FakesDelegates.Func<global::System.ComponentModel.ISite> observedDelegate = default(FakesDelegates.Func<global::System.ComponentModel.ISite>);
                 // Without an observer, the property binding is skipped and the call is not
                 // recorded.
                 if ((object)stubObserver != null)
                 {
-                    temp100 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp100);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
                   
                   
@@ -82,12 +82,12 @@ namespace SolviRenSoftware.Fakes
                 // later get returns the stored value.
                 AttachBackingFieldToSite();
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.ComponentModel.ISite> temp101 = default(FakesDelegates.Action<global::System.ComponentModel.ISite>);
+                FakesDelegates.Action<global::System.ComponentModel.ISite> observedDelegate = default(FakesDelegates.Action<global::System.ComponentModel.ISite>);
                 if ((object)stubObserver != null)
                 {
-                    temp101 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp101, value);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, value);
                 }
                   
                   
@@ -127,12 +127,12 @@ namespace SolviRenSoftware.Fakes
             get
             {
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> temp102 = default(FakesDelegates.Func<bool>);
+                FakesDelegates.Func<bool> observedDelegate = default(FakesDelegates.Func<bool>);
                 if ((object)stubObserver != null)
                 {
-                    temp102 = 
+                    observedDelegate = 
                                     ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp102);
+                    stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
                 }
                   
                   
@@ -159,14 +159,14 @@ namespace SolviRenSoftware.Fakes
         protected override void Dispose(bool disposing)
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<bool> temp103 = default(FakesDelegates.Action<bool>);
+            FakesDelegates.Action<bool> observedDelegate = default(FakesDelegates.Action<bool>);
             if ((object)stubObserver != null)
             {
                 // The observer receives this override and the disposing flag, so a test can tell
                 // disposing from finalizing calls.
-                temp103 = 
+                observedDelegate = 
                                 (this.Dispose);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp103, disposing);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, disposing);
             }
               
               
@@ -186,12 +186,12 @@ namespace SolviRenSoftware.Fakes
         protected override object GetService(global::System.Type service)
         {
             IStubObserver stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<global::System.Type, object> temp104 = default(FakesDelegates.Func<global::System.Type, object>);
+            FakesDelegates.Func<global::System.Type, object> observedDelegate = default(FakesDelegates.Func<global::System.Type, object>);
             if ((object)stubObserver != null)
             {
-                temp104 = 
+                observedDelegate = 
                                 (this.GetService);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp104, service);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate, service);
             }
               
               
@@ -221,12 +221,12 @@ namespace SolviRenSoftware.Fakes
         public override string ToString()
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string> temp105 = default(FakesDelegates.Func<string>);
+            FakesDelegates.Func<string> observedDelegate = default(FakesDelegates.Func<string>);
             if ((object)stubObserver != null)
             {
-                temp105 = 
+                observedDelegate = 
                                 (this.ToString);
-                stubObserver.Enter(typeof(global::System.ComponentModel.Component), temp105);
+                stubObserver.Enter(typeof(global::System.ComponentModel.Component), observedDelegate);
             }
               
               

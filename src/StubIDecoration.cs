@@ -100,8 +100,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // The registered delegate is the explicit interface method itself, so the observer
                 // logs IOverlay.Draw rather than the public field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView,global::System.Drawing.Graphics,global::System.Drawing.Rectangle> register = ((global::SolviRenSoftware.IOverlay)this).Draw;
-                observer.Enter(typeof(global::SolviRenSoftware.IOverlay), register, olv, g, r);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView,global::System.Drawing.Graphics,global::System.Drawing.Rectangle> observedDelegate = ((global::SolviRenSoftware.IOverlay)this).Draw;
+                observer.Enter(typeof(global::SolviRenSoftware.IOverlay), observedDelegate, olv, g, r);
             }
             // The field is copied into a local first, so a test that clears it on another thread
             // cannot cause a null call between the check and the invoke.

@@ -42,8 +42,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object,global::System.Windows.Forms.DragDropEffects> register = ((global::SolviRenSoftware.IDragSource)this).EndDrag;
-                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), register, dragObject, effect);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object,global::System.Windows.Forms.DragDropEffects> observedDelegate = ((global::SolviRenSoftware.IDragSource)this).EndDrag;
+                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), observedDelegate, dragObject, effect);
             }
             // A handler assigned by the test takes full precedence; the fallback runs only when
             // the field is null.
@@ -66,8 +66,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object,global::System.Windows.Forms.DragDropEffects> register = ((global::SolviRenSoftware.IDragSource)this).GetAllowedEffects;
-                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), register, dragObject);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object,global::System.Windows.Forms.DragDropEffects> observedDelegate = ((global::SolviRenSoftware.IDragSource)this).GetAllowedEffects;
+                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), observedDelegate, dragObject);
             }
             var dlg = this.GetAllowedEffectsObject;
             if (dlg != null)
@@ -90,8 +90,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView,global::System.Windows.Forms.MouseButtons,global::SolviRenSoftware.OLVListItem,global::System.Object> register = ((global::SolviRenSoftware.IDragSource)this).StartDrag;
-                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), register, olv, button, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SolviRenSoftware.ObjectListView,global::System.Windows.Forms.MouseButtons,global::SolviRenSoftware.OLVListItem,global::System.Object> observedDelegate = ((global::SolviRenSoftware.IDragSource)this).StartDrag;
+                observer.Enter(typeof(global::SolviRenSoftware.IDragSource), observedDelegate, olv, button, item);
             }
             var dlg = this.StartDragObjectListViewMouseButtonsOLVListItem;
             if (dlg != null)

@@ -94,8 +94,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics,global::System.Drawing.Rectangle> register = ((global::SolviRenSoftware.IDropSink)this).DrawFeedback;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, g, bounds);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics,global::System.Drawing.Rectangle> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).DrawFeedback;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, g, bounds);
             }
             // The local copy means the check and the call see the same delegate even if the field
             // changes between them.
@@ -119,8 +119,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> register = ((global::SolviRenSoftware.IDropSink)this).Drop;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).Drop;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, args);
             }
             var dlg = this.DropDragEventArgs;
             if (dlg != null)
@@ -142,8 +142,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> register = ((global::SolviRenSoftware.IDropSink)this).Enter;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).Enter;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, args);
             }
             var dlg = this.EnterDragEventArgs;
             if (dlg != null)
@@ -165,8 +165,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> register = ((global::SolviRenSoftware.IDropSink)this).GiveFeedback;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).GiveFeedback;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, args);
             }
             var dlg = this.GiveFeedbackGiveFeedbackEventArgs;
             if (dlg != null)
@@ -187,8 +187,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action register = ((global::SolviRenSoftware.IDropSink)this).Leave;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = ((global::SolviRenSoftware.IDropSink)this).Leave;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate);
             }
             // The field named Leave holds the handler; the interface method of the same name is
             // reachable only through IDropSink.
@@ -212,8 +212,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> register = ((global::SolviRenSoftware.IDropSink)this).Over;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DragEventArgs> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).Over;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, args);
             }
             var dlg = this.OverDragEventArgs;
             if (dlg != null)
@@ -234,8 +234,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> register = ((global::SolviRenSoftware.IDropSink)this).QueryContinue;
-                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), register, args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.QueryContinueDragEventArgs> observedDelegate = ((global::SolviRenSoftware.IDropSink)this).QueryContinue;
+                observer.Enter(typeof(global::SolviRenSoftware.IDropSink), observedDelegate, args);
             }
             var dlg = this.QueryContinueQueryContinueDragEventArgs;
             if (dlg != null)

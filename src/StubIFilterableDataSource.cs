@@ -31,8 +31,8 @@ namespace SolviRenSoftware.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter,global::SolviRenSoftware.IListFilter> register = ((global::SolviRenSoftware.IFilterableDataSource)this).ApplyFilters;
-                observer.Enter(typeof(global::SolviRenSoftware.IFilterableDataSource), register, modelFilter, listFilter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.IModelFilter,global::SolviRenSoftware.IListFilter> observedDelegate = ((global::SolviRenSoftware.IFilterableDataSource)this).ApplyFilters;
+                observer.Enter(typeof(global::SolviRenSoftware.IFilterableDataSource), observedDelegate, modelFilter, listFilter);
             }
             // When a handler is set it alone decides what applying the filters does; the fallback
             // is skipped.

@@ -60,10 +60,10 @@ namespace SolviRenSoftware.Fakes
                 {
                 // The delegate points at the interface member itself, so the observer can tell
                 // which member was called.
-                FakesDelegates.Action<Int32, Int32, Int32, Int32> inst = ((global::SolviRenSoftware.IVirtualGroups)this).CacheHint;
+                FakesDelegates.Action<Int32, Int32, Int32, Int32> observedDelegate = ((global::SolviRenSoftware.IVirtualGroups)this).CacheHint;
                 // Arguments are passed in declaration order so a recorded call lines up with the
                 // parameters.
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), inst, new Object[] { fromGroupIndex, fromIndex, toGroupIndex, toIndex });
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), observedDelegate, new Object[] { fromGroupIndex, fromIndex, toGroupIndex, toIndex });
 			}
             // Copied to a local for the same reason as the observer: clearing the field after the
             // check cannot lead to invoking null.
@@ -85,8 +85,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
                 {
-                FakesDelegates.Func<Int32, Int32> inst = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroup;
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), inst, itemIndex);
+                FakesDelegates.Func<Int32, Int32> observedDelegate = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroup;
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), observedDelegate, itemIndex);
 			}
             FakesDelegates.Func<Int32, Int32> callbackImpl = GetGroupInt32;
             if (callbackImpl != null)
@@ -106,8 +106,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
                 {
-                FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> inst = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroupMember;
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), inst, new Object[] { group, indexWithinGroup });
+                FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> observedDelegate = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroupMember;
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), observedDelegate, new Object[] { group, indexWithinGroup });
 			}
             FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> callbackImpl = GetGroupMemberOLVGroupInt32;
             if (callbackImpl != null)
@@ -125,8 +125,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
                 {
-                FakesDelegates.Func<global::SolviRenSoftware.GroupingParameters, IList<global::SolviRenSoftware.OLVGroup>> inst = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroups;
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), inst, parameters);
+                FakesDelegates.Func<global::SolviRenSoftware.GroupingParameters, IList<global::SolviRenSoftware.OLVGroup>> observedDelegate = ((global::SolviRenSoftware.IVirtualGroups)this).GetGroups;
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), observedDelegate, parameters);
 			}
             FakesDelegates.Func<global::SolviRenSoftware.GroupingParameters, IList<global::SolviRenSoftware.OLVGroup>> callbackImpl = GetGroupsGroupingParameters;
             if (callbackImpl != null)
@@ -144,8 +144,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
                 {
-                FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> inst = ((global::SolviRenSoftware.IVirtualGroups)this).GetIndexWithinGroup;
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), inst, new Object[] { group, itemIndex });
+                FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> observedDelegate = ((global::SolviRenSoftware.IVirtualGroups)this).GetIndexWithinGroup;
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualGroups), observedDelegate, new Object[] { group, itemIndex });
 			}
             FakesDelegates.Func<global::SolviRenSoftware.OLVGroup, Int32, Int32> callbackImpl = GetIndexWithinGroupOLVGroupInt32;
             if (callbackImpl != null)

@@ -84,8 +84,8 @@ namespace SolviRenSoftware.Fakes
                 // The interface members are implemented explicitly, so the method group can only
                 // be reached through a cast to the interface. The observer receives a delegate
                 // back to this same member along with the arguments.
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection>(((global::SolviRenSoftware.IVirtualListDataSource)this).AddObjects);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, modelObjects);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection>(((global::SolviRenSoftware.IVirtualListDataSource)this).AddObjects);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, modelObjects);
             }
             // The field is read once into a local. If another thread clears it between the null
             // test and the call, the call still cannot throw a NullReferenceException.
@@ -113,8 +113,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetNthObject);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, n);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetNthObject);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, n);
             }
             // Whatever the delegate returns goes straight to the caller, including null.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> fake = this.GetNthObjectInt32;
@@ -135,8 +135,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetObjectCount);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetObjectCount);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fake = this.GetObjectCount;
             if (fake != null)
@@ -153,8 +153,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetObjectIndex);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, model);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).GetObjectIndex);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, model);
             }
             // Negative or out-of-range indexes from the delegate are passed back unchecked.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> fake = this.GetObjectIndexObject;
@@ -174,8 +174,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).PrepareCache);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, first, last);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).PrepareCache);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, first, last);
             }
             var fake = this.PrepareCacheInt32Int32;
             if (fake != null)
@@ -195,8 +195,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection>(((global::SolviRenSoftware.IVirtualListDataSource)this).RemoveObjects);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, modelObjects);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection>(((global::SolviRenSoftware.IVirtualListDataSource)this).RemoveObjects);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, modelObjects);
             }
             var fake = this.RemoveObjectsICollection;
             if (fake != null)
@@ -218,8 +218,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, SolviRenSoftware.OLVColumn, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).SearchText);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, value, first, last, column);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, SolviRenSoftware.OLVColumn, int>(((global::SolviRenSoftware.IVirtualListDataSource)this).SearchText);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, value, first, last, column);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, SolviRenSoftware.OLVColumn, int> fake = this.SearchTextStringInt32Int32OLVColumn;
             if (fake != null)
@@ -236,8 +236,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IEnumerable>(((global::SolviRenSoftware.IVirtualListDataSource)this).SetObjects);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, collection);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IEnumerable>(((global::SolviRenSoftware.IVirtualListDataSource)this).SetObjects);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, collection);
             }
             // The collection is not enumerated here, so a lazy sequence is only evaluated if the
             // observer or the delegate walks it.
@@ -259,8 +259,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder>(((global::SolviRenSoftware.IVirtualListDataSource)this).Sort);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, column, order);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.OLVColumn, System.Windows.Forms.SortOrder>(((global::SolviRenSoftware.IVirtualListDataSource)this).Sort);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, column, order);
             }
             var fake = this.SortOLVColumnSortOrder;
             if (fake != null)
@@ -282,8 +282,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((global::SolviRenSoftware.IVirtualListDataSource)this).UpdateObject);
-                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), validator, index, modelObject);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((global::SolviRenSoftware.IVirtualListDataSource)this).UpdateObject);
+                observer.Enter(typeof(global::SolviRenSoftware.IVirtualListDataSource), observedDelegate, index, modelObject);
             }
             var fake = this.UpdateObjectInt32Object;
             if (fake != null)

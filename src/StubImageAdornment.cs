@@ -99,8 +99,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g, r);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, g, r);
             }
             var fake = this.ApplyRotationGraphicsRectangle;
             if (fake != null)
@@ -125,8 +125,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, pt, size, corner);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, pt, size, corner);
             }
             var fake = this.CalculateAlignedPositionPointSizeContentAlignment;
             if (fake != null)
@@ -149,8 +149,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, corner);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, corner);
             }
             var fake = this.CalculateCornerRectangleContentAlignment;
             if (fake != null)
@@ -173,8 +173,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, item, subItem);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, item, subItem);
             }
             var fake = this.CalculateItemBoundsOLVListItemOLVListSubItem;
             if (fake != null)
@@ -197,8 +197,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, sz);
             }
             var fake = this.CreateAlignedRectangleRectangleSize;
             if (fake != null)
@@ -221,8 +221,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz, corner, referenceCorner, offset);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, sz, corner, referenceCorner, offset);
             }
             var fake = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
             if (fake != null)
@@ -248,10 +248,10 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                // The validator binds to this override, not to the base method. Invoking it
+                // The observed delegate binds to this override, not to the base method. Invoking it
                 // therefore goes through the whole dispatch again.
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r);
             }
             var fake = this.DrawImageGraphicsRectangle;
             if (fake != null)
@@ -276,13 +276,13 @@ namespace SolviRenSoftware.Fakes
         public override void DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image, int transparency)
         {
             // All three DrawImage overloads pass the bare name "DrawImage" to the behavior, so a
-            // behavior that looks only at the name cannot tell them apart. The validator's
-            // delegate type is what identifies the overload.
+            // behavior that looks only at the name cannot tell them apart. The observed delegate's
+            // type is what identifies the overload.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawImageGraphicsRectangleImageInt32;
             if (fake != null)
@@ -309,8 +309,8 @@ namespace SolviRenSoftware.Fakes
             {
                 // This overload also carries the Size argument through to the observer, the
                 // delegate and the base call.
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, System.Drawing.Size, int>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, sz, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, System.Drawing.Size, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, sz, transparency);
             }
             var fake = this.DrawImageGraphicsRectangleImageSizeInt32;
             if (fake != null)
@@ -335,8 +335,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawScaledImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawScaledImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawScaledImageGraphicsRectangleImageInt32;
             if (fake != null)
@@ -363,8 +363,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawTransparentBitmap);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawTransparentBitmap);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawTransparentBitmapGraphicsRectangleImageInt32;
             if (fake != null)
@@ -389,8 +389,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, g);
             }
             var fake = this.UnapplyRotationGraphics;
             if (fake != null)

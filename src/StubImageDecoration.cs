@@ -103,8 +103,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g, r);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.ApplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, g, r);
             }
             var fake = this.ApplyRotationGraphicsRectangle;
             if (fake != null)
@@ -129,8 +129,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, pt, size, corner);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateAlignedPosition);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, pt, size, corner);
             }
             var fake = this.CalculateAlignedPositionPointSizeContentAlignment;
             if (fake != null)
@@ -153,8 +153,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, corner);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.ContentAlignment, System.Drawing.Point>(this.CalculateCorner);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, corner);
             }
             var fake = this.CalculateCornerRectangleContentAlignment;
             if (fake != null)
@@ -177,8 +177,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, item, subItem);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.OLVListItem, SolviRenSoftware.OLVListSubItem, Rectangle>(this.CalculateItemBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, item, subItem);
             }
             var fake = this.CalculateItemBoundsOLVListItemOLVListSubItem;
             if (fake != null)
@@ -201,8 +201,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, sz);
             }
             var fake = this.CreateAlignedRectangleRectangleSize;
             if (fake != null)
@@ -225,8 +225,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, r, sz, corner, referenceCorner, offset);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Size, System.Drawing.ContentAlignment, System.Drawing.ContentAlignment, System.Drawing.Size, System.Drawing.Rectangle>(this.CreateAlignedRectangle);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, r, sz, corner, referenceCorner, offset);
             }
             var fake = this.CreateAlignedRectangleRectangleSizeContentAlignmentContentAlignmentSize;
             if (fake != null)
@@ -249,8 +249,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r);
             }
             var fake = this.DrawImageGraphicsRectangle;
             if (fake != null)
@@ -275,8 +275,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawImageGraphicsRectangleImageInt32;
             if (fake != null)
@@ -301,8 +301,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, System.Drawing.Size, int>(this.DrawImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, sz, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, System.Drawing.Size, int>(this.DrawImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, sz, transparency);
             }
             var fake = this.DrawImageGraphicsRectangleImageSizeInt32;
             if (fake != null)
@@ -329,11 +329,11 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                // The validator binds to this override, so invoking it re-enters the full
+                // The observed delegate binds to this override, so invoking it re-enters the full
                 // dispatch. The list view, graphics and rectangle are passed on unchanged, nulls
                 // included.
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(this.Draw);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageDecoration), validator, olv, g, r);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(this.Draw);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageDecoration), observedDelegate, olv, g, r);
             }
             var fake = this.DrawObjectListViewGraphicsRectangle;
             if (fake != null)
@@ -360,8 +360,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawScaledImage);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawScaledImage);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawScaledImageGraphicsRectangleImageInt32;
             if (fake != null)
@@ -386,8 +386,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawTransparentBitmap);
-                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), validator, g, r, image, transparency);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image, int>(this.DrawTransparentBitmap);
+                observer.Enter(typeof(global::SolviRenSoftware.ImageAdornment), observedDelegate, g, r, image, transparency);
             }
             var fake = this.DrawTransparentBitmapGraphicsRectangleImageInt32;
             if (fake != null)
@@ -412,8 +412,8 @@ namespace SolviRenSoftware.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var validator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
-                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), validator, g);
+                var observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics>(this.UnapplyRotation);
+                observer.Enter(typeof(global::SolviRenSoftware.GraphicAdornment), observedDelegate, g);
             }
             var fake = this.UnapplyRotationGraphics;
             if (fake != null)

@@ -182,8 +182,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Rectangle AlignRectangle(System.Drawing.Rectangle outer, System.Drawing.Rectangle inner) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
-                observer.Enter(typeof(BaseRenderer), current, outer, inner);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, outer, inner);
             }
             FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.AlignRectangleRectangleRectangle;
             if ((handler != null)) {
@@ -203,8 +203,8 @@ namespace SolviRenSoftware.Fakes
         public override System.Drawing.Rectangle ApplyCellPadding(System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
-                observer.Enter(typeof(BaseRenderer), current, r);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, r);
             }
             FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.ApplyCellPaddingRectangle;
             if ((handler != null)) {
@@ -260,8 +260,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Rectangle CalculateAlignedRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.CalculateAlignedRectangleGraphicsRectangle;
             if ((handler != null)) {
@@ -281,8 +281,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateCheckBoxWidth(System.Drawing.Graphics g) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, int> current = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
-                observer.Enter(typeof(BaseRenderer), current, g);
+                FakesDelegates.Func<System.Drawing.Graphics, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g);
             }
             FakesDelegates.Func<System.Drawing.Graphics, int> handler = this.CalculateCheckBoxWidthGraphics;
             if ((handler != null)) {
@@ -302,8 +302,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateImageWidth(System.Drawing.Graphics g, object imageSelector) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, object, int> current = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
-                observer.Enter(typeof(BaseRenderer), current, g, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, imageSelector);
             }
             FakesDelegates.Func<System.Drawing.Graphics, object, int> handler = this.CalculateImageWidthGraphicsObject;
             if ((handler != null)) {
@@ -323,8 +323,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateTextWidth(System.Drawing.Graphics g, string txt) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, string, int> current = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
-                observer.Enter(typeof(BaseRenderer), current, g, txt);
+                FakesDelegates.Func<System.Drawing.Graphics, string, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, txt);
             }
             FakesDelegates.Func<System.Drawing.Graphics, string, int> handler = this.CalculateTextWidthGraphicsString;
             if ((handler != null)) {
@@ -365,8 +365,8 @@ namespace SolviRenSoftware.Fakes
                 if ((observer != null)) {
                     // The final true marks the getter. The setters pass false, so the observer
                     // gets a delegate for the right accessor.
-                    FakesDelegates.Func<bool> current = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    observer.Enter(typeof(System.ComponentModel.Component), current);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
                 // Order of precedence is handler, then CallBase, then InstanceBehavior. A set
                 // handler wins even when CallBase is true.
@@ -398,8 +398,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToCellVerticalAlignment();
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> current = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
-                    observer.Enter(typeof(BaseRenderer), current);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentGet;
                 if ((handler != null)) {
@@ -420,8 +420,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToCellVerticalAlignment();
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> current = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
-                    observer.Enter(typeof(BaseRenderer), current, value);
+                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentSetNullableOfStringAlignment;
                 if ((handler != null)) {
@@ -450,8 +450,8 @@ namespace SolviRenSoftware.Fakes
             if ((observer != null)) {
                 // The delegate is bound to this stub's own Dispose, so invoking it from the
                 // observer runs the full dispatch again, observer included.
-                FakesDelegates.Action<System.Boolean> current = new FakesDelegates.Action<System.Boolean>(this.Dispose);
-                observer.Enter(typeof(ImageRenderer), current, disposing);
+                FakesDelegates.Action<System.Boolean> observedDelegate = new FakesDelegates.Action<System.Boolean>(this.Dispose);
+                observer.Enter(typeof(ImageRenderer), observedDelegate, disposing);
             }
             FakesDelegates.Action<bool> handler = this.DisposeBoolean;
             if ((handler != null)) {
@@ -475,8 +475,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
-                observer.Enter(typeof(BaseRenderer), current, g, r, image);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, image);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> handler = this.DrawAlignedImageGraphicsRectangleImage;
             if ((handler != null)) {
@@ -496,8 +496,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawAlignedImageAndTextGraphicsRectangle;
             if ((handler != null)) {
@@ -517,8 +517,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawBackground(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawBackgroundGraphicsRectangle;
             if ((handler != null)) {
@@ -538,8 +538,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawCheckBox(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> handler = this.DrawCheckBoxGraphicsRectangle;
             if ((handler != null)) {
@@ -559,8 +559,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, object imageSelector) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
-                observer.Enter(typeof(BaseRenderer), current, g, r, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelector);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> handler = this.DrawImageGraphicsRectangleObject;
             if ((handler != null)) {
@@ -580,8 +580,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawImageAndTextGraphicsRectangle;
             if ((handler != null)) {
@@ -601,8 +601,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawImages(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Collections.ICollection imageSelectors) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
-                observer.Enter(typeof(BaseRenderer), current, g, r, imageSelectors);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> handler = this.DrawImagesGraphicsRectangleICollection;
             if ((handler != null)) {
@@ -622,8 +622,8 @@ namespace SolviRenSoftware.Fakes
         public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
-                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGraphicsRectangleString;
             if ((handler != null)) {
@@ -643,8 +643,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdi(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
-                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiGraphicsRectangleString;
             if ((handler != null)) {
@@ -664,8 +664,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdiPlus(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
-                observer.Enter(typeof(BaseRenderer), current, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiPlusGraphicsRectangleString;
             if ((handler != null)) {
@@ -685,8 +685,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> current = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
-                    observer.Enter(typeof(BaseRenderer), current);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> handler = this.EffectiveCellPaddingGet;
                 if ((handler != null)) {
@@ -707,8 +707,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringAlignment> current = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
-                    observer.Enter(typeof(BaseRenderer), current);
+                    FakesDelegates.Func<System.Drawing.StringAlignment> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.StringAlignment> handler = this.EffectiveCellVerticalAlignmentGet;
                 if ((handler != null)) {
@@ -729,8 +729,8 @@ namespace SolviRenSoftware.Fakes
         public override System.Drawing.Color GetBackgroundColor() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> handler = this.GetBackgroundColor01;
             if ((handler != null)) {
@@ -750,8 +750,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(System.Windows.Forms.CheckState checkState) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> current = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
-                observer.Enter(typeof(BaseRenderer), current, checkState);
+                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, checkState);
             }
             FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> handler = this.GetCheckBoxStateCheckState;
             if ((handler != null)) {
@@ -771,8 +771,8 @@ namespace SolviRenSoftware.Fakes
         public override System.Drawing.Rectangle GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
-                observer.Enter(typeof(BaseRenderer), current, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((handler != null)) {
@@ -792,8 +792,8 @@ namespace SolviRenSoftware.Fakes
         public override System.Drawing.Color GetForegroundColor() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> handler = this.GetForegroundColor01;
             if ((handler != null)) {
@@ -813,8 +813,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Image GetImage() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Image> current = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<System.Drawing.Image> observedDelegate = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Image> handler = this.GetImage01;
             if ((handler != null)) {
@@ -834,8 +834,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Image GetImage(object imageSelector) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object, System.Drawing.Image> current = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(BaseRenderer), current, imageSelector);
+                FakesDelegates.Func<object, System.Drawing.Image> observedDelegate = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, imageSelector);
             }
             FakesDelegates.Func<object, System.Drawing.Image> handler = this.GetImageObject;
             if ((handler != null)) {
@@ -855,8 +855,8 @@ namespace SolviRenSoftware.Fakes
         protected override object GetImageSelector() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object> current = new FakesDelegates.Func<object>(this.GetImageSelector);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<object> handler = this.GetImageSelector01;
             if ((handler != null)) {
@@ -877,8 +877,8 @@ namespace SolviRenSoftware.Fakes
             if ((observer != null)) {
                 // Like Dispose, this binds to the overriding method. Calling it back from the
                 // observer goes through the stub and not straight to Component.GetService.
-                FakesDelegates.Func<System.Type, object> current = new FakesDelegates.Func<System.Type, object>(this.GetService);
-                observer.Enter(typeof(System.ComponentModel.Component), current, service);
+                FakesDelegates.Func<System.Type, object> observedDelegate = new FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, service);
             }
             FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
             if ((handler != null)) {
@@ -900,8 +900,8 @@ namespace SolviRenSoftware.Fakes
         protected override string GetText() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<string> current = new FakesDelegates.Func<string>(this.GetText);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<string> handler = this.GetText01;
             if ((handler != null)) {
@@ -921,8 +921,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Color GetTextBackgroundColor() {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> current = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
-                observer.Enter(typeof(BaseRenderer), current);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(BaseRenderer), observedDelegate);
             }
             FakesDelegates.Func<System.Drawing.Color> handler = this.GetTextBackgroundColor01;
             if ((handler != null)) {
@@ -942,8 +942,8 @@ namespace SolviRenSoftware.Fakes
         protected override System.Drawing.Rectangle HandleGetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, SolviRenSoftware.OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
-                observer.Enter(typeof(BaseRenderer), current, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, SolviRenSoftware.OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((handler != null)) {
@@ -963,8 +963,8 @@ namespace SolviRenSoftware.Fakes
         protected override void HandleHitTest(System.Drawing.Graphics g, SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> current = new FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
-                observer.Enter(typeof(BaseRenderer), current, g, hti, x, y);
+                FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, hti, x, y);
             }
             FakesDelegates.Action<System.Drawing.Graphics, SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
             if ((handler != null)) {
@@ -984,8 +984,8 @@ namespace SolviRenSoftware.Fakes
         public override void HitTest(SolviRenSoftware.OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> current = new FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HitTest);
-                observer.Enter(typeof(BaseRenderer), current, hti, x, y);
+                FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, hti, x, y);
             }
             FakesDelegates.Action<SolviRenSoftware.OlvListViewHitTestInfo, int, int> handler = this.HitTestOlvListViewHitTestInfoInt32Int32;
             if ((handler != null)) {
@@ -1035,8 +1035,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> current = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
-                    observer.Enter(typeof(BaseRenderer), current);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<bool> handler = this.IsCheckBoxDisabledGet;
                 if ((handler != null)) {
@@ -1057,8 +1057,8 @@ namespace SolviRenSoftware.Fakes
         public override bool OptionalRender(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> current = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
-                observer.Enter(typeof(BaseRenderer), current, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> handler = this.OptionalRenderGraphicsRectangle;
             if ((handler != null)) {
@@ -1078,8 +1078,8 @@ namespace SolviRenSoftware.Fakes
         public override void Render(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> current = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
-                observer.Enter(typeof(ImageRenderer), current, graphics, rectangle);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(ImageRenderer), observedDelegate, graphics, rectangle);
             }
             FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.RenderGraphicsRectangle;
             if ((handler != null)) {
@@ -1099,8 +1099,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> current = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
-                observer.Enter(typeof(BaseRenderer), current, e, g, itemBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
             FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
             if ((handler != null)) {
@@ -1120,8 +1120,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject) {
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> current = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
-                observer.Enter(typeof(BaseRenderer), current, e, g, cellBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
             FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
             if ((handler != null)) {
@@ -1149,8 +1149,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.ComponentModel.ISite> current = ((FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), current);
+                    FakesDelegates.Func<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
                 FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
                 if ((handler != null)) {
@@ -1169,8 +1169,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.ComponentModel.ISite> current = ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), current, value);
+                    FakesDelegates.Action<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, value);
                 }
                 FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
                 if ((handler != null)) {
@@ -1198,8 +1198,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringFormat> current = ((FakesDelegates.Func<System.Drawing.StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
-                    observer.Enter(typeof(BaseRenderer), current);
+                    FakesDelegates.Func<System.Drawing.StringFormat> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
+                    observer.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.StringFormat> handler = this.StringFormatForGdiPlusGet;
                 if ((handler != null)) {
@@ -1226,8 +1226,8 @@ namespace SolviRenSoftware.Fakes
             if ((observer != null)) {
                 // Bound to the override, so an observer that invokes it re-enters this method and
                 // is notified again.
-                FakesDelegates.Func<System.String> current = new FakesDelegates.Func<System.String>(this.ToString);
-                observer.Enter(typeof(System.ComponentModel.Component), current);
+                FakesDelegates.Func<System.String> observedDelegate = new FakesDelegates.Func<System.String>(this.ToString);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
             }
             FakesDelegates.Func<string> handler = this.ToString01;
             if ((handler != null)) {

@@ -132,10 +132,10 @@ namespace SolviRenSoftware.Fakes {
                 if ((__observer != null)) {
                     // The observer gets a delegate bound to the Control.AllowDrop getter (true
                     // selects the getter), so it can call the real property if it wants.
-                    FakesDelegates.Func<System.Boolean> evalValue = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(Control), "AllowDrop", true, typeof(System.Boolean))));
+                    FakesDelegates.Func<System.Boolean> observedDelegate = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(Control), "AllowDrop", true, typeof(System.Boolean))));
                     // The call is recorded before any callback runs, so it is logged even when the
                     // callback throws or returns early.
-                    __observer.Enter(typeof(Control), evalValue);
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 // The delegate is copied to a local before the null check, so clearing the field
                 // between check and call cannot cause a null invocation.
@@ -164,8 +164,8 @@ namespace SolviRenSoftware.Fakes {
                 if ((__observer != null)) {
                     // False selects the Control.AllowDrop setter. The observer also receives the
                     // value being assigned.
-                    FakesDelegates.Action<System.Boolean> evalValue = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(Control), "AllowDrop", false, typeof(System.Boolean))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<System.Boolean> observedDelegate = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(Control), "AllowDrop", false, typeof(System.Boolean))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_AllowDropSetBoolean = this.AllowDropSetBoolean;
                 if ((callback_AllowDropSetBoolean != null)) {
@@ -194,8 +194,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<AnchorStyles> callback_AnchorGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<AnchorStyles> evalValue = ((FakesDelegates.Func<AnchorStyles>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<AnchorStyles>), this, typeof(Control), "Anchor", true, typeof(AnchorStyles))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<AnchorStyles> observedDelegate = ((FakesDelegates.Func<AnchorStyles>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<AnchorStyles>), this, typeof(Control), "Anchor", true, typeof(AnchorStyles))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_AnchorGet = this.AnchorGet;
                 if ((callback_AnchorGet != null)) {
@@ -215,8 +215,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<AnchorStyles> callback_AnchorSetAnchorStyles;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<AnchorStyles> evalValue = ((FakesDelegates.Action<AnchorStyles>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<AnchorStyles>), this, typeof(Control), "Anchor", false, typeof(AnchorStyles))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<AnchorStyles> observedDelegate = ((FakesDelegates.Action<AnchorStyles>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<AnchorStyles>), this, typeof(Control), "Anchor", false, typeof(AnchorStyles))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_AnchorSetAnchorStyles = this.AnchorSetAnchorStyles;
                 if ((callback_AnchorSetAnchorStyles != null)) {
@@ -617,8 +617,8 @@ namespace SolviRenSoftware.Fakes {
                 if ((__observer != null)) {
                     // The bound delegate targets the UpDownBase.AutoScroll getter; true selects
                     // the getter.
-                    FakesDelegates.Func<System.Boolean> evalValue = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(UpDownBase), "AutoScroll", true, typeof(System.Boolean))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Boolean> observedDelegate = ((FakesDelegates.Func<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(UpDownBase), "AutoScroll", true, typeof(System.Boolean))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_AutoScrollGet = this.AutoScrollGet;
                 if ((callback_AutoScrollGet != null)) {
@@ -638,8 +638,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Boolean> callback_AutoScrollSetBoolean;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Boolean> evalValue = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(UpDownBase), "AutoScroll", false, typeof(System.Boolean))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Boolean> observedDelegate = ((FakesDelegates.Action<System.Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(UpDownBase), "AutoScroll", false, typeof(System.Boolean))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_AutoScrollSetBoolean = this.AutoScrollSetBoolean;
                 if ((callback_AutoScrollSetBoolean != null)) {
@@ -665,8 +665,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Point> callback_AutoScrollOffsetGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Point> evalValue = ((FakesDelegates.Func<System.Drawing.Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Point>), this, typeof(Control), "AutoScrollOffset", true, typeof(System.Drawing.Point))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<System.Drawing.Point> observedDelegate = ((FakesDelegates.Func<System.Drawing.Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Point>), this, typeof(Control), "AutoScrollOffset", true, typeof(System.Drawing.Point))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_AutoScrollOffsetGet = this.AutoScrollOffsetGet;
                 if ((callback_AutoScrollOffsetGet != null)) {
@@ -686,8 +686,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Point> callback_AutoScrollOffsetSetPoint;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Point> evalValue = ((FakesDelegates.Action<System.Drawing.Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Point>), this, typeof(Control), "AutoScrollOffset", false, typeof(System.Drawing.Point))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Point> observedDelegate = ((FakesDelegates.Action<System.Drawing.Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Point>), this, typeof(Control), "AutoScrollOffset", false, typeof(System.Drawing.Point))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_AutoScrollOffsetSetPoint = this.AutoScrollOffsetSetPoint;
                 if ((callback_AutoScrollOffsetSetPoint != null)) {
@@ -711,8 +711,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<bool> callback_AutoSizeGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<bool> evalValue = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UpDownBase), "AutoSize", true, typeof(bool))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UpDownBase), "AutoSize", true, typeof(bool))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_AutoSizeGet = this.AutoSizeGet;
                 if ((callback_AutoSizeGet != null)) {
@@ -730,8 +730,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<bool> callback_AutoSizeSetBoolean;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<bool> evalValue = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(UpDownBase), "AutoSize", false, typeof(bool))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(UpDownBase), "AutoSize", false, typeof(bool))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_AutoSizeSetBoolean = this.AutoSizeSetBoolean;
                 if ((callback_AutoSizeSetBoolean != null)) {
@@ -754,8 +754,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<AutoValidate> callback_AutoValidateGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<AutoValidate> evalValue = ((FakesDelegates.Func<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", true, typeof(AutoValidate))));
-                    __observer.Enter(typeof(ContainerControl), evalValue);
+                    FakesDelegates.Func<AutoValidate> observedDelegate = ((FakesDelegates.Func<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", true, typeof(AutoValidate))));
+                    __observer.Enter(typeof(ContainerControl), observedDelegate);
                 }
                 callback_AutoValidateGet = this.AutoValidateGet;
                 if ((callback_AutoValidateGet != null)) {
@@ -773,8 +773,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<AutoValidate> callback_AutoValidateSetAutoValidate;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<AutoValidate> evalValue = ((FakesDelegates.Action<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", false, typeof(AutoValidate))));
-                    __observer.Enter(typeof(ContainerControl), evalValue, value);
+                    FakesDelegates.Action<AutoValidate> observedDelegate = ((FakesDelegates.Action<AutoValidate>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<AutoValidate>), this, typeof(ContainerControl), "AutoValidate", false, typeof(AutoValidate))));
+                    __observer.Enter(typeof(ContainerControl), observedDelegate, value);
                 }
                 callback_AutoValidateSetAutoValidate = this.AutoValidateSetAutoValidate;
                 if ((callback_AutoValidateSetAutoValidate != null)) {
@@ -797,8 +797,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Color> callback_BackColorGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Color> evalValue = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", true, typeof(System.Drawing.Color))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Drawing.Color> observedDelegate = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", true, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_BackColorGet = this.BackColorGet;
                 if ((callback_BackColorGet != null)) {
@@ -816,8 +816,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Color> callback_BackColorSetColor;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Color> evalValue = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", false, typeof(System.Drawing.Color))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Color> observedDelegate = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "BackColor", false, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_BackColorSetColor = this.BackColorSetColor;
                 if ((callback_BackColorSetColor != null)) {
@@ -840,8 +840,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Image> callback_BackgroundImageGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Image> evalValue = ((FakesDelegates.Func<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", true, typeof(System.Drawing.Image))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Drawing.Image> observedDelegate = ((FakesDelegates.Func<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", true, typeof(System.Drawing.Image))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_BackgroundImageGet = this.BackgroundImageGet;
                 if ((callback_BackgroundImageGet != null)) {
@@ -859,8 +859,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Image> callback_BackgroundImageSetImage;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Image> evalValue = ((FakesDelegates.Action<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", false, typeof(System.Drawing.Image))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Image> observedDelegate = ((FakesDelegates.Action<System.Drawing.Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Image>), this, typeof(UpDownBase), "BackgroundImage", false, typeof(System.Drawing.Image))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_BackgroundImageSetImage = this.BackgroundImageSetImage;
                 if ((callback_BackgroundImageSetImage != null)) {
@@ -883,8 +883,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<ImageLayout> callback_BackgroundImageLayoutGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<ImageLayout> evalValue = ((FakesDelegates.Func<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", true, typeof(ImageLayout))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<ImageLayout> observedDelegate = ((FakesDelegates.Func<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", true, typeof(ImageLayout))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_BackgroundImageLayoutGet = this.BackgroundImageLayoutGet;
                 if ((callback_BackgroundImageLayoutGet != null)) {
@@ -902,8 +902,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<ImageLayout> callback_BackgroundImageLayoutSetImageLayout;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<ImageLayout> evalValue = ((FakesDelegates.Action<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", false, typeof(ImageLayout))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<ImageLayout> observedDelegate = ((FakesDelegates.Action<ImageLayout>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(UpDownBase), "BackgroundImageLayout", false, typeof(ImageLayout))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_BackgroundImageLayoutSetImageLayout = this.BackgroundImageLayoutSetImageLayout;
                 if ((callback_BackgroundImageLayoutSetImageLayout != null)) {
@@ -926,8 +926,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<BindingContext> callback_BindingContextGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<BindingContext> evalValue = ((FakesDelegates.Func<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(ContainerControl), "BindingContext", true, typeof(BindingContext))));
-                    __observer.Enter(typeof(ContainerControl), evalValue);
+                    FakesDelegates.Func<BindingContext> observedDelegate = ((FakesDelegates.Func<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(ContainerControl), "BindingContext", true, typeof(BindingContext))));
+                    __observer.Enter(typeof(ContainerControl), observedDelegate);
                 }
                 callback_BindingContextGet = this.BindingContextGet;
                 if ((callback_BindingContextGet != null)) {
@@ -945,8 +945,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<BindingContext> callback_BindingContextSetBindingContext;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<BindingContext> evalValue = ((FakesDelegates.Action<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(ContainerControl), "BindingContext", false, typeof(BindingContext))));
-                    __observer.Enter(typeof(ContainerControl), evalValue, value);
+                    FakesDelegates.Action<BindingContext> observedDelegate = ((FakesDelegates.Action<BindingContext>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(ContainerControl), "BindingContext", false, typeof(BindingContext))));
+                    __observer.Enter(typeof(ContainerControl), observedDelegate, value);
                 }
                 callback_BindingContextSetBindingContext = this.BindingContextSetBindingContext;
                 if ((callback_BindingContextSetBindingContext != null)) {
@@ -969,8 +969,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<ContextMenu> callback_ContextMenuGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<ContextMenu> evalValue = ((FakesDelegates.Func<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", true, typeof(ContextMenu))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<ContextMenu> observedDelegate = ((FakesDelegates.Func<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", true, typeof(ContextMenu))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_ContextMenuGet = this.ContextMenuGet;
                 if ((callback_ContextMenuGet != null)) {
@@ -988,8 +988,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<ContextMenu> callback_ContextMenuSetContextMenu;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<ContextMenu> evalValue = ((FakesDelegates.Action<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", false, typeof(ContextMenu))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<ContextMenu> observedDelegate = ((FakesDelegates.Action<ContextMenu>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(UpDownBase), "ContextMenu", false, typeof(ContextMenu))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_ContextMenuSetContextMenu = this.ContextMenuSetContextMenu;
                 if ((callback_ContextMenuSetContextMenu != null)) {
@@ -1012,8 +1012,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<ContextMenuStrip> callback_ContextMenuStripGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<ContextMenuStrip> evalValue = ((FakesDelegates.Func<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", true, typeof(ContextMenuStrip))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<ContextMenuStrip> observedDelegate = ((FakesDelegates.Func<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", true, typeof(ContextMenuStrip))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_ContextMenuStripGet = this.ContextMenuStripGet;
                 if ((callback_ContextMenuStripGet != null)) {
@@ -1031,8 +1031,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<ContextMenuStrip> callback_ContextMenuStripSetContextMenuStrip;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<ContextMenuStrip> evalValue = ((FakesDelegates.Action<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", false, typeof(ContextMenuStrip))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<ContextMenuStrip> observedDelegate = ((FakesDelegates.Action<ContextMenuStrip>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(UpDownBase), "ContextMenuStrip", false, typeof(ContextMenuStrip))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_ContextMenuStripSetContextMenuStrip = this.ContextMenuStripSetContextMenuStrip;
                 if ((callback_ContextMenuStripSetContextMenuStrip != null)) {
@@ -1055,8 +1055,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<Cursor> callback_CursorGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<Cursor> evalValue = ((FakesDelegates.Func<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(Control), "Cursor", true, typeof(Cursor))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<Cursor> observedDelegate = ((FakesDelegates.Func<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(Control), "Cursor", true, typeof(Cursor))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_CursorGet = this.CursorGet;
                 if ((callback_CursorGet != null)) {
@@ -1074,8 +1074,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<Cursor> callback_CursorSetCursor;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<Cursor> evalValue = ((FakesDelegates.Action<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(Control), "Cursor", false, typeof(Cursor))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<Cursor> observedDelegate = ((FakesDelegates.Action<Cursor>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(Control), "Cursor", false, typeof(Cursor))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_CursorSetCursor = this.CursorSetCursor;
                 if ((callback_CursorSetCursor != null)) {
@@ -1098,8 +1098,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<DockStyle> callback_DockGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<DockStyle> evalValue = ((FakesDelegates.Func<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(Control), "Dock", true, typeof(DockStyle))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<DockStyle> observedDelegate = ((FakesDelegates.Func<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(Control), "Dock", true, typeof(DockStyle))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_DockGet = this.DockGet;
                 if ((callback_DockGet != null)) {
@@ -1117,8 +1117,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<DockStyle> callback_DockSetDockStyle;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<DockStyle> evalValue = ((FakesDelegates.Action<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(Control), "Dock", false, typeof(DockStyle))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<DockStyle> observedDelegate = ((FakesDelegates.Action<DockStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(Control), "Dock", false, typeof(DockStyle))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_DockSetDockStyle = this.DockSetDockStyle;
                 if ((callback_DockSetDockStyle != null)) {
@@ -1141,8 +1141,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<bool> callback_DoubleBufferedGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<bool> evalValue = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_DoubleBufferedGet = this.DoubleBufferedGet;
                 if ((callback_DoubleBufferedGet != null)) {
@@ -1160,8 +1160,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<bool> callback_DoubleBufferedSetBoolean;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<bool> evalValue = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<bool> observedDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_DoubleBufferedSetBoolean = this.DoubleBufferedSetBoolean;
                 if ((callback_DoubleBufferedSetBoolean != null)) {
@@ -1184,8 +1184,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Font> callback_FontGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Font> evalValue = ((FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(Control), "Font", true, typeof(System.Drawing.Font))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<System.Drawing.Font> observedDelegate = ((FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(Control), "Font", true, typeof(System.Drawing.Font))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_FontGet = this.FontGet;
                 if ((callback_FontGet != null)) {
@@ -1203,8 +1203,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Font> callback_FontSetFont;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Font> evalValue = ((FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(Control), "Font", false, typeof(System.Drawing.Font))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Font> observedDelegate = ((FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(Control), "Font", false, typeof(System.Drawing.Font))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_FontSetFont = this.FontSetFont;
                 if ((callback_FontSetFont != null)) {
@@ -1227,8 +1227,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Color> callback_ForeColorGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Color> evalValue = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", true, typeof(System.Drawing.Color))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Drawing.Color> observedDelegate = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", true, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_ForeColorGet = this.ForeColorGet;
                 if ((callback_ForeColorGet != null)) {
@@ -1246,8 +1246,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Color> callback_ForeColorSetColor;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Color> evalValue = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", false, typeof(System.Drawing.Color))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Color> observedDelegate = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(UpDownBase), "ForeColor", false, typeof(System.Drawing.Color))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_ForeColorSetColor = this.ForeColorSetColor;
                 if ((callback_ForeColorSetColor != null)) {
@@ -1270,8 +1270,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<ImeMode> callback_ImeModeBaseGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<ImeMode> evalValue = ((FakesDelegates.Func<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<ImeMode> observedDelegate = ((FakesDelegates.Func<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_ImeModeBaseGet = this.ImeModeBaseGet;
                 if ((callback_ImeModeBaseGet != null)) {
@@ -1289,8 +1289,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<ImeMode> callback_ImeModeBaseSetImeMode;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<ImeMode> evalValue = ((FakesDelegates.Action<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<ImeMode> observedDelegate = ((FakesDelegates.Action<ImeMode>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_ImeModeBaseSetImeMode = this.ImeModeBaseSetImeMode;
                 if ((callback_ImeModeBaseSetImeMode != null)) {
@@ -1313,8 +1313,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Size> callback_MaximumSizeGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Size> evalValue = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", true, typeof(System.Drawing.Size))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", true, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_MaximumSizeGet = this.MaximumSizeGet;
                 if ((callback_MaximumSizeGet != null)) {
@@ -1332,8 +1332,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Size> callback_MaximumSizeSetSize;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Size> evalValue = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", false, typeof(System.Drawing.Size))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Size> observedDelegate = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MaximumSize", false, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_MaximumSizeSetSize = this.MaximumSizeSetSize;
                 if ((callback_MaximumSizeSetSize != null)) {
@@ -1356,8 +1356,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Drawing.Size> callback_MinimumSizeGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Size> evalValue = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", true, typeof(System.Drawing.Size))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<System.Drawing.Size> observedDelegate = ((FakesDelegates.Func<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", true, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_MinimumSizeGet = this.MinimumSizeGet;
                 if ((callback_MinimumSizeGet != null)) {
@@ -1375,8 +1375,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Drawing.Size> callback_MinimumSizeSetSize;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Size> evalValue = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", false, typeof(System.Drawing.Size))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<System.Drawing.Size> observedDelegate = ((FakesDelegates.Action<System.Drawing.Size>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(UpDownBase), "MinimumSize", false, typeof(System.Drawing.Size))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_MinimumSizeSetSize = this.MinimumSizeSetSize;
                 if ((callback_MinimumSizeSetSize != null)) {
@@ -1399,8 +1399,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<RightToLeft> callback_RightToLeftGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<RightToLeft> evalValue = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<RightToLeft> observedDelegate = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_RightToLeftGet = this.RightToLeftGet;
                 if ((callback_RightToLeftGet != null)) {
@@ -1418,8 +1418,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<RightToLeft> callback_RightToLeftSetRightToLeft;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<RightToLeft> evalValue = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<RightToLeft> observedDelegate = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_RightToLeftSetRightToLeft = this.RightToLeftSetRightToLeft;
                 if ((callback_RightToLeftSetRightToLeft != null)) {
@@ -1442,8 +1442,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<ISite> callback_SiteGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<ISite> evalValue = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite))));
-                    __observer.Enter(typeof(Control), evalValue);
+                    FakesDelegates.Func<ISite> observedDelegate = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite))));
+                    __observer.Enter(typeof(Control), observedDelegate);
                 }
                 callback_SiteGet = this.SiteGet;
                 if ((callback_SiteGet != null)) {
@@ -1461,8 +1461,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<ISite> callback_SiteSetISite;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<ISite> evalValue = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite))));
-                    __observer.Enter(typeof(Control), evalValue, value);
+                    FakesDelegates.Action<ISite> observedDelegate = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite))));
+                    __observer.Enter(typeof(Control), observedDelegate, value);
                 }
                 callback_SiteSetISite = this.SiteSetISite;
                 if ((callback_SiteSetISite != null)) {
@@ -1485,8 +1485,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<string> callback_TextGet;
                 if ((__observer != null)) {
-                    FakesDelegates.Func<string> evalValue = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(UpDownBase), "Text", true, typeof(string))));
-                    __observer.Enter(typeof(UpDownBase), evalValue);
+                    FakesDelegates.Func<string> observedDelegate = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(UpDownBase), "Text", true, typeof(string))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate);
                 }
                 callback_TextGet = this.TextGet;
                 if ((callback_TextGet != null)) {
@@ -1504,8 +1504,8 @@ namespace SolviRenSoftware.Fakes {
                 IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<string> callback_TextSetString;
                 if ((__observer != null)) {
-                    FakesDelegates.Action<string> evalValue = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(UpDownBase), "Text", false, typeof(string))));
-                    __observer.Enter(typeof(UpDownBase), evalValue, value);
+                    FakesDelegates.Action<string> observedDelegate = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(UpDownBase), "Text", false, typeof(string))));
+                    __observer.Enter(typeof(UpDownBase), observedDelegate, value);
                 }
                 callback_TextSetString = this.TextSetString;
                 if ((callback_TextSetString != null)) {

@@ -81,8 +81,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>(this.CalculateBounds);
-                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), behaviorDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>(this.CalculateBounds);
+                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> calculateBounds01 = this.CalculateBounds01;
             if ((object)calculateBounds01 != null)
@@ -104,8 +104,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(this.Draw);
-                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), behaviorDelegate, objectListView, graphics, rectangle);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle>(this.Draw);
+                observer.Enter(typeof(global::SolviRenSoftware.LightBoxDecoration), observedDelegate, objectListView, graphics, rectangle);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> drawObjectListViewGraphicsRectangle = this.DrawObjectListViewGraphicsRectangle;
             if ((object)drawObjectListViewGraphicsRectangle != null)

@@ -79,8 +79,8 @@ namespace SolviRenSoftware.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable>(this.Filter);
-                observer.Enter(typeof(global::SolviRenSoftware.ListFilter), behaviorDelegate, enumerable);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable>(this.Filter);
+                observer.Enter(typeof(global::SolviRenSoftware.ListFilter), observedDelegate, enumerable);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerable, global::System.Collections.IEnumerable> filterIEnumerable = this.FilterIEnumerable;
             if ((object)filterIEnumerable != null)

@@ -282,8 +282,8 @@ namespace SolviRenSoftware.Fakes
         protected override Rectangle AlignRectangle(Rectangle outer, Rectangle inner) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Rectangle, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle, Rectangle>(this.AlignRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, outer, inner);
+                FakesDelegates.Func<Rectangle, Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Rectangle, Rectangle, Rectangle>(this.AlignRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, outer, inner);
             }
             if ((this.AlignRectangleRectangleRectangle != null)) {
                 return this.AlignRectangleRectangleRectangle(outer, inner);
@@ -298,8 +298,8 @@ namespace SolviRenSoftware.Fakes
         public override Rectangle ApplyCellPadding(Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle>(this.ApplyCellPadding);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, r);
+                FakesDelegates.Func<Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Rectangle, Rectangle>(this.ApplyCellPadding);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, r);
             }
             if ((this.ApplyCellPaddingRectangle != null)) {
                 return this.ApplyCellPaddingRectangle(r);
@@ -314,8 +314,8 @@ namespace SolviRenSoftware.Fakes
         protected override Rectangle CalculateAlignedRectangle(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, Rectangle>(this.CalculateAlignedRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, Rectangle>(this.CalculateAlignedRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.CalculateAlignedRectangleGraphicsRectangle != null)) {
                 return this.CalculateAlignedRectangleGraphicsRectangle(g, r);
@@ -330,8 +330,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateCheckBoxWidth(Graphics g) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, int> observedAction = new FakesDelegates.Func<Graphics, int>(this.CalculateCheckBoxWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g);
+                FakesDelegates.Func<Graphics, int> observedDelegate = new FakesDelegates.Func<Graphics, int>(this.CalculateCheckBoxWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g);
             }
             if ((this.CalculateCheckBoxWidthGraphics != null)) {
                 return this.CalculateCheckBoxWidthGraphics(g);
@@ -346,8 +346,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateImageWidth(Graphics g, object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, object, int> observedAction = new FakesDelegates.Func<Graphics, object, int>(this.CalculateImageWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, imageSelector);
+                FakesDelegates.Func<Graphics, object, int> observedDelegate = new FakesDelegates.Func<Graphics, object, int>(this.CalculateImageWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, imageSelector);
             }
             if ((this.CalculateImageWidthGraphicsObject != null)) {
                 return this.CalculateImageWidthGraphicsObject(g, imageSelector);
@@ -362,8 +362,8 @@ namespace SolviRenSoftware.Fakes
         protected override int CalculateTextWidth(Graphics g, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, string, int> observedAction = new FakesDelegates.Func<Graphics, string, int>(this.CalculateTextWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, txt);
+                FakesDelegates.Func<Graphics, string, int> observedDelegate = new FakesDelegates.Func<Graphics, string, int>(this.CalculateTextWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, txt);
             }
             if ((this.CalculateTextWidthGraphicsString != null)) {
                 return this.CalculateTextWidthGraphicsString(g, txt);
@@ -385,8 +385,8 @@ namespace SolviRenSoftware.Fakes
                 if ((instanceObserver != null)) {
                     // The true argument binds the getter of CanRaiseEvents, which is declared on
                     // Component, so the call is recorded under Component.
-                    FakesDelegates.Func<bool> observedAction = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool))));
-                    instanceObserver.Enter(typeof(Component), observedAction);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate);
                 }
                 if ((this.CanRaiseEventsGet != null)) {
                     return this.CanRaiseEventsGet();
@@ -407,8 +407,8 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToCellVerticalAlignment();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<System.Nullable<StringAlignment>> observedAction = ((FakesDelegates.Func<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<StringAlignment>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<System.Nullable<StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<StringAlignment>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.CellVerticalAlignmentGet != null)) {
                     return this.CellVerticalAlignmentGet();
@@ -425,8 +425,8 @@ namespace SolviRenSoftware.Fakes
                 if ((instanceObserver != null)) {
                     // The false argument binds the setter. The new value is passed to the observer
                     // with the call.
-                    FakesDelegates.Action<System.Nullable<StringAlignment>> observedAction = ((FakesDelegates.Action<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<StringAlignment>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction, value);
+                    FakesDelegates.Action<System.Nullable<StringAlignment>> observedDelegate = ((FakesDelegates.Action<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<StringAlignment>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, value);
                 }
                 if ((this.CellVerticalAlignmentSetNullableOfStringAlignment != null)) {
                     // Once a setter delegate exists (set by the test or by the attach step), the
@@ -451,8 +451,8 @@ namespace SolviRenSoftware.Fakes
             if ((instanceObserver != null)) {
                 // This delegate points at this override, so invoking the recorded action goes back
                 // through the stub's dispatch, not straight to Component.Dispose.
-                FakesDelegates.Action<bool> observedAction = new FakesDelegates.Action<bool>(this.Dispose);
-                instanceObserver.Enter(typeof(Component), observedAction, disposing);
+                FakesDelegates.Action<bool> observedDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                instanceObserver.Enter(typeof(Component), observedDelegate, disposing);
             }
             if ((this.DisposeBoolean != null)) {
                 this.DisposeBoolean(disposing);
@@ -469,8 +469,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImage(Graphics g, Rectangle r, Image image) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, Image> observedAction = new FakesDelegates.Action<Graphics, Rectangle, Image>(this.DrawAlignedImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, image);
+                FakesDelegates.Action<Graphics, Rectangle, Image> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, Image>(this.DrawAlignedImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, image);
             }
             if ((this.DrawAlignedImageGraphicsRectangleImage != null)) {
                 this.DrawAlignedImageGraphicsRectangleImage(g, r, image);
@@ -487,8 +487,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImageAndText(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawAlignedImageAndText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawAlignedImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawAlignedImageAndTextGraphicsRectangle != null)) {
                 this.DrawAlignedImageAndTextGraphicsRectangle(g, r);
@@ -505,8 +505,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawBackground(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawBackground);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawBackground);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawBackgroundGraphicsRectangle != null)) {
                 this.DrawBackgroundGraphicsRectangle(g, r);
@@ -523,8 +523,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawCheckBox(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, int>(this.DrawCheckBox);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, int>(this.DrawCheckBox);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawCheckBoxGraphicsRectangle != null)) {
                 return this.DrawCheckBoxGraphicsRectangle(g, r);
@@ -539,8 +539,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawImage(Graphics g, Rectangle r, object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, object, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, object, int>(this.DrawImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelector);
+                FakesDelegates.Func<Graphics, Rectangle, object, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, object, int>(this.DrawImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelector);
             }
             if ((this.DrawImageGraphicsRectangleObject != null)) {
                 return this.DrawImageGraphicsRectangleObject(g, r, imageSelector);
@@ -555,8 +555,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawImageAndText(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawImageAndText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawImageAndTextGraphicsRectangle != null)) {
                 this.DrawImageAndTextGraphicsRectangle(g, r);
@@ -573,8 +573,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawImages(Graphics g, Rectangle r, ICollection imageSelectors) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, ICollection, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, ICollection, int>(this.DrawImages);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelectors);
+                FakesDelegates.Func<Graphics, Rectangle, ICollection, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, ICollection, int>(this.DrawImages);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
             if ((this.DrawImagesGraphicsRectangleICollection != null)) {
                 return this.DrawImagesGraphicsRectangleICollection(g, r, imageSelectors);
@@ -589,8 +589,8 @@ namespace SolviRenSoftware.Fakes
         public override void DrawText(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGraphicsRectangleString != null)) {
                 this.DrawTextGraphicsRectangleString(g, r, txt);
@@ -607,8 +607,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdi(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdi);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdi);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGdiGraphicsRectangleString != null)) {
                 this.DrawTextGdiGraphicsRectangleString(g, r, txt);
@@ -625,8 +625,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdiPlus(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdiPlus);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdiPlus);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGdiPlusGraphicsRectangleString != null)) {
                 this.DrawTextGdiPlusGraphicsRectangleString(g, r, txt);
@@ -648,8 +648,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<System.Nullable<Rectangle>> observedAction = ((FakesDelegates.Func<System.Nullable<Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<Rectangle>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<System.Nullable<Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<Rectangle>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.EffectiveCellPaddingGet != null)) {
                     return this.EffectiveCellPaddingGet();
@@ -665,8 +665,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<StringAlignment> observedAction = ((FakesDelegates.Func<StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(StringAlignment))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<StringAlignment> observedDelegate = ((FakesDelegates.Func<StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(StringAlignment))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.EffectiveCellVerticalAlignmentGet != null)) {
                     return this.EffectiveCellVerticalAlignmentGet();
@@ -684,8 +684,8 @@ namespace SolviRenSoftware.Fakes
         public override Color GetBackgroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetBackgroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetBackgroundColor01 != null)) {
                 return this.GetBackgroundColor01();
@@ -700,8 +700,8 @@ namespace SolviRenSoftware.Fakes
         protected override CheckBoxState GetCheckBoxState(CheckState checkState) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<CheckState, CheckBoxState> observedAction = new FakesDelegates.Func<CheckState, CheckBoxState>(this.GetCheckBoxState);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, checkState);
+                FakesDelegates.Func<CheckState, CheckBoxState> observedDelegate = new FakesDelegates.Func<CheckState, CheckBoxState>(this.GetCheckBoxState);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, checkState);
             }
             if ((this.GetCheckBoxStateCheckState != null)) {
                 return this.GetCheckBoxStateCheckState(checkState);
@@ -718,8 +718,8 @@ namespace SolviRenSoftware.Fakes
         public override Rectangle GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.GetEditRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.GetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             if ((this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
                 return this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
@@ -734,8 +734,8 @@ namespace SolviRenSoftware.Fakes
         public override Color GetForegroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetForegroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetForegroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetForegroundColor01 != null)) {
                 return this.GetForegroundColor01();
@@ -750,8 +750,8 @@ namespace SolviRenSoftware.Fakes
         protected override Image GetImage() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Image> observedAction = new FakesDelegates.Func<Image>(this.GetImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Image> observedDelegate = new FakesDelegates.Func<Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetImage01 != null)) {
                 return this.GetImage01();
@@ -766,8 +766,8 @@ namespace SolviRenSoftware.Fakes
         protected override Image GetImage(object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<object, Image> observedAction = new FakesDelegates.Func<object, Image>(this.GetImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, imageSelector);
+                FakesDelegates.Func<object, Image> observedDelegate = new FakesDelegates.Func<object, Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, imageSelector);
             }
             if ((this.GetImageObject != null)) {
                 return this.GetImageObject(imageSelector);
@@ -782,8 +782,8 @@ namespace SolviRenSoftware.Fakes
         protected override object GetImageSelector() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<object> observedAction = new FakesDelegates.Func<object>(this.GetImageSelector);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetImageSelector01 != null)) {
                 return this.GetImageSelector01();
@@ -799,8 +799,8 @@ namespace SolviRenSoftware.Fakes
             if ((instanceObserver != null)) {
                 // Bound to this override, like Dispose; the requested service type is passed to
                 // the observer.
-                FakesDelegates.Func<Type, object> observedAction = new FakesDelegates.Func<Type, object>(this.GetService);
-                instanceObserver.Enter(typeof(Component), observedAction, service);
+                FakesDelegates.Func<Type, object> observedDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
+                instanceObserver.Enter(typeof(Component), observedDelegate, service);
             }
             if ((this.GetServiceType != null)) {
                 return this.GetServiceType(service);
@@ -817,8 +817,8 @@ namespace SolviRenSoftware.Fakes
         protected override string GetText() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<string> observedAction = new FakesDelegates.Func<string>(this.GetText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetText01 != null)) {
                 return this.GetText01();
@@ -833,8 +833,8 @@ namespace SolviRenSoftware.Fakes
         protected override Color GetTextBackgroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetTextBackgroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetTextBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetTextBackgroundColor01 != null)) {
                 return this.GetTextBackgroundColor01();
@@ -851,8 +851,8 @@ namespace SolviRenSoftware.Fakes
         protected override Rectangle HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.HandleGetEditRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.HandleGetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             if ((this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
                 return this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
@@ -869,8 +869,8 @@ namespace SolviRenSoftware.Fakes
         protected override void HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, hti, x, y);
+                FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, hti, x, y);
             }
             if ((this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32 != null)) {
                 this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32(g, hti, x, y);
@@ -887,8 +887,8 @@ namespace SolviRenSoftware.Fakes
         public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, hti, x, y);
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, hti, x, y);
             }
             if ((this.HitTestOlvListViewHitTestInfoInt32Int32 != null)) {
                 this.HitTestOlvListViewHitTestInfoInt32Int32(hti, x, y);
@@ -905,8 +905,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<bool> observedAction = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.IsCheckBoxDisabledGet != null)) {
                     return this.IsCheckBoxDisabledGet();
@@ -925,8 +925,8 @@ namespace SolviRenSoftware.Fakes
         public override bool OptionalRender(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, bool> observedAction = new FakesDelegates.Func<Graphics, Rectangle, bool>(this.OptionalRender);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, bool> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, bool>(this.OptionalRender);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.OptionalRenderGraphicsRectangle != null)) {
                 return this.OptionalRenderGraphicsRectangle(g, r);
@@ -941,8 +941,8 @@ namespace SolviRenSoftware.Fakes
         public override void Render(Graphics graphics, Rectangle rectangle) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.Render);
-                instanceObserver.Enter(typeof(MappedImageRenderer), observedAction, graphics, rectangle);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.Render);
+                instanceObserver.Enter(typeof(MappedImageRenderer), observedDelegate, graphics, rectangle);
             }
             if ((this.RenderGraphicsRectangle != null)) {
                 this.RenderGraphicsRectangle(graphics, rectangle);
@@ -961,8 +961,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderItem);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, itemBounds, rowObject);
+                FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
             if ((this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject != null)) {
                 return this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject(e, g, itemBounds, rowObject);
@@ -979,8 +979,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderSubItem);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, cellBounds, rowObject);
+                FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderSubItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
             if ((this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject != null)) {
                 return this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject(e, g, cellBounds, rowObject);
@@ -1000,8 +1000,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<ISite> observedAction = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite))));
-                    instanceObserver.Enter(typeof(Component), observedAction);
+                    FakesDelegates.Func<ISite> observedDelegate = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate);
                 }
                 if ((this.SiteGet != null)) {
                     return this.SiteGet();
@@ -1017,8 +1017,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Action<ISite> observedAction = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite))));
-                    instanceObserver.Enter(typeof(Component), observedAction, value);
+                    FakesDelegates.Action<ISite> observedDelegate = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate, value);
                 }
                 if ((this.SiteSetISite != null)) {
                     this.SiteSetISite(value);
@@ -1037,8 +1037,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<StringFormat> observedAction = ((FakesDelegates.Func<StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(StringFormat))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<StringFormat> observedDelegate = ((FakesDelegates.Func<StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(StringFormat))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.StringFormatForGdiPlusGet != null)) {
                     return this.StringFormatForGdiPlusGet();
@@ -1057,8 +1057,8 @@ namespace SolviRenSoftware.Fakes
         public override string ToString() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<string> observedAction = new FakesDelegates.Func<string>(this.ToString);
-                instanceObserver.Enter(typeof(Component), observedAction);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
+                instanceObserver.Enter(typeof(Component), observedDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();

@@ -90,10 +90,10 @@ namespace SolviRenSoftware.Fakes {
             // or base method throws.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                // This local shadows the field and wraps this override itself, so the observer
+                // This local wraps this override itself, so the observer
                 // records the ToString method rather than the configured delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString;
-                observer.Enter(typeof(OlvListViewHitTestInfo), ToString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = this.ToString;
+                observer.Enter(typeof(OlvListViewHitTestInfo), observedDelegate);
             }
             // Reads the field once into a local so another thread clearing it between the null
             // check and the call cannot cause a null reference.

@@ -249,9 +249,9 @@ namespace SolviRenSoftware.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "BooleanCheckStateGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "BooleanCheckStateGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStateGetterDelegate))));
                     // Setters pass the new value as the call's argument, while getters pass none.
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 // The assigned value reaches only the delegate, the base setter or the behaviour's
                 // VoidResult, and nothing in this stub keeps it for a later read.
@@ -275,8 +275,8 @@ namespace SolviRenSoftware.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "BooleanCheckStatePutter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "BooleanCheckStatePutter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedBooleanCheckStatePutterDelegate> delegate_ = this.BooleanCheckStatePutterSetTypedObjectListViewTypedBooleanCheckStatePutterDelegateOfT0;
                 if ((delegate_ != null)) {
@@ -310,8 +310,8 @@ namespace SolviRenSoftware.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "CellToolTipGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "CellToolTipGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCellToolTipGetterDelegate> delegate_ = this.CellToolTipGetterSetTypedObjectListViewTypedCellToolTipGetterDelegateOfT0;
                 if ((delegate_ != null)) {
@@ -339,8 +339,8 @@ namespace SolviRenSoftware.Fakes {
                 if ((observer != null)) {
                     // BindProperty is given true to bind the getter of CheckStateGetter, and the
                     // setters pass false, so the observer can tell the two accessors apart.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStateGetter", true, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStateGetter", true, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 // Order of precedence is the test delegate first, then the base property when
                 // CallBase is on, then the instance behaviour.
@@ -363,8 +363,8 @@ namespace SolviRenSoftware.Fakes {
                 if ((observer != null)) {
                     // The setter's entry also passes the assigned value, so a recorded call shows
                     // what was written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStateGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStateGetter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStateGetterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 // A setter delegate, when present, replaces the base setter completely, even if
                 // CallBase is on.
@@ -389,8 +389,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCheckStatePutter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStatePutter", true, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStatePutter", true, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> delegate_ = this.CheckStatePutterGet;
                 if ((delegate_ != null)) {
@@ -407,8 +407,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCheckStatePutter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStatePutter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate>), this, typeof(TypedObjectListView<T>), "CheckStatePutter", false, typeof(SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.TypedObjectListView<T>.TypedCheckStatePutterDelegate> delegate_ = this.CheckStatePutterSetTypedObjectListViewTypedCheckStatePutterDelegateOfT0;
                 if ((delegate_ != null)) {
@@ -430,8 +430,8 @@ namespace SolviRenSoftware.Fakes {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>), this, typeof(TypedObjectListView<T>), "CheckedObject", true, typeof(T))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>), this, typeof(TypedObjectListView<T>), "CheckedObject", true, typeof(T))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 // Each read is answered afresh by the delegate, the base or the behaviour, and
                 // this stub keeps nothing between calls.
@@ -455,8 +455,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCheckedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "CheckedObjects", true, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "CheckedObjects", true, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> delegate_ = this.CheckedObjectsGet;
                 if ((delegate_ != null)) {
@@ -473,8 +473,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCheckedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "CheckedObjects", false, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "CheckedObjects", false, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> delegate_ = this.CheckedObjectsSetIListOfT0;
                 if ((delegate_ != null)) {
@@ -495,8 +495,8 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // The observer gets a delegate to this override, so replaying the recorded call
                 // goes back through the stub's dispatch and not straight to the base method.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.GenerateAspectGetters);
-                observer.Enter(typeof(TypedObjectListView<T>), value_);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.GenerateAspectGetters);
+                observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
             }
             // A GenerateAspectGetters01 delegate replaces the base method entirely. To keep the
             // real work while still observing calls, leave it null and set CallBase.
@@ -518,8 +518,8 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // Naming the delegate type selects the string overload of GetColumn, and the int
                 // overload below is selected the same way.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, SolviRenSoftware.TypedColumn<T>> value_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, SolviRenSoftware.TypedColumn<T>>(this.GetColumn);
-                observer.Enter(typeof(TypedObjectListView<T>), value_, name);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, SolviRenSoftware.TypedColumn<T>> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, SolviRenSoftware.TypedColumn<T>>(this.GetColumn);
+                observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, name);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, SolviRenSoftware.TypedColumn<T>> delegate_ = this.GetColumnString;
             if ((delegate_ != null)) {
@@ -539,10 +539,10 @@ namespace SolviRenSoftware.Fakes {
         public override SolviRenSoftware.TypedColumn<T> GetColumn(int i) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, SolviRenSoftware.TypedColumn<T>> value_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, SolviRenSoftware.TypedColumn<T>>(this.GetColumn);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, SolviRenSoftware.TypedColumn<T>> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, SolviRenSoftware.TypedColumn<T>>(this.GetColumn);
                 // The int overload records its argument the same way, and only the delegate type
                 // distinguishes it from the string overload in the record.
-                observer.Enter(typeof(TypedObjectListView<T>), value_, i);
+                observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, i);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, SolviRenSoftware.TypedColumn<T>> delegate_ = this.GetColumnInt32;
             if ((delegate_ != null)) {
@@ -558,10 +558,10 @@ namespace SolviRenSoftware.Fakes {
         public override T GetModelObject(int index) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T> value_ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T>(this.GetModelObject);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T>(this.GetModelObject);
                 // The index is recorded before dispatch, so the observer sees the value exactly as
                 // the caller gave it.
-                observer.Enter(typeof(TypedObjectListView<T>), value_, index);
+                observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T> delegate_ = this.GetModelObjectInt32;
             if ((delegate_ != null)) {
@@ -585,8 +585,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToHeaderToolTipGetter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "HeaderToolTipGetter", true, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "HeaderToolTipGetter", true, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.HeaderToolTipGetterDelegate> delegate_ = this.HeaderToolTipGetterGet;
                 if ((delegate_ != null)) {
@@ -603,8 +603,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToHeaderToolTipGetter();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "HeaderToolTipGetter", false, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate>), this, typeof(TypedObjectListView<T>), "HeaderToolTipGetter", false, typeof(SolviRenSoftware.HeaderToolTipGetterDelegate))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.HeaderToolTipGetterDelegate> delegate_ = this.HeaderToolTipGetterSetHeaderToolTipGetterDelegate;
                 if ((delegate_ != null)) {
@@ -659,8 +659,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToListView();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView>), this, typeof(TypedObjectListView<T>), "ListView", true, typeof(SolviRenSoftware.ObjectListView))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView>), this, typeof(TypedObjectListView<T>), "ListView", true, typeof(SolviRenSoftware.ObjectListView))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SolviRenSoftware.ObjectListView> delegate_ = this.ListViewGet;
                 if ((delegate_ != null)) {
@@ -678,8 +678,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToListView();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView>), this, typeof(TypedObjectListView<T>), "ListView", false, typeof(SolviRenSoftware.ObjectListView))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView>), this, typeof(TypedObjectListView<T>), "ListView", false, typeof(SolviRenSoftware.ObjectListView))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SolviRenSoftware.ObjectListView> delegate_ = this.ListViewSetObjectListView;
                 if ((delegate_ != null)) {
@@ -704,8 +704,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "Objects", true, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "Objects", true, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> delegate_ = this.ObjectsGet;
                 if ((delegate_ != null)) {
@@ -722,8 +722,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "Objects", false, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "Objects", false, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> delegate_ = this.ObjectsSetIListOfT0;
                 if ((delegate_ != null)) {
@@ -746,8 +746,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSelectedObject();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>), this, typeof(TypedObjectListView<T>), "SelectedObject", true, typeof(T))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T>), this, typeof(TypedObjectListView<T>), "SelectedObject", true, typeof(T))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> delegate_ = this.SelectedObjectGet;
                 if ((delegate_ != null)) {
@@ -764,8 +764,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSelectedObject();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T>), this, typeof(TypedObjectListView<T>), "SelectedObject", false, typeof(T))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T>), this, typeof(TypedObjectListView<T>), "SelectedObject", false, typeof(T))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T> delegate_ = this.SelectedObjectSetT0;
                 if ((delegate_ != null)) {
@@ -788,8 +788,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSelectedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "SelectedObjects", true, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "SelectedObjects", true, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<T>> delegate_ = this.SelectedObjectsGet;
                 if ((delegate_ != null)) {
@@ -804,8 +804,8 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSelectedObjects();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> value_ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "SelectedObjects", false, typeof(System.Collections.Generic.IList<T>))));
-                    observer.Enter(typeof(TypedObjectListView<T>), value_, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>>), this, typeof(TypedObjectListView<T>), "SelectedObjects", false, typeof(System.Collections.Generic.IList<T>))));
+                    observer.Enter(typeof(TypedObjectListView<T>), observedDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IList<T>> delegate_ = this.SelectedObjectsSetIListOfT0;
                 if ((delegate_ != null)) {
