@@ -54,9 +54,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, outer, inner);
             }
-            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.AlignRectangleRectangleRectangle;
-            if ((evt0 != null)) {
-                return evt0(outer, inner);
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.AlignRectangleRectangleRectangle;
+            if ((handler != null)) {
+                return handler(outer, inner);
             }
             if (this.___callBase) {
                 return base.AlignRectangle(outer, inner);
@@ -71,9 +71,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, r);
             }
-            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.ApplyCellPaddingRectangle;
-            if ((evt0 != null)) {
-                return evt0(r);
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.ApplyCellPaddingRectangle;
+            if ((handler != null)) {
+                return handler(r);
             }
             if (this.___callBase) {
                 return base.ApplyCellPadding(r);
@@ -128,9 +128,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.CalculateAlignedRectangleGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.CalculateAlignedRectangle(g, r);
@@ -145,9 +145,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, int> evt0 = this.CalculateCheckBoxWidthGraphics;
-            if ((evt0 != null)) {
-                return evt0(g);
+            FakesDelegates.Func<System.Drawing.Graphics, int> handler = this.CalculateCheckBoxWidthGraphics;
+            if ((handler != null)) {
+                return handler(g);
             }
             if (this.___callBase) {
                 return base.CalculateCheckBoxWidth(g);
@@ -162,9 +162,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, imageSelector);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, object, int> evt0 = this.CalculateImageWidthGraphicsObject;
-            if ((evt0 != null)) {
-                return evt0(g, imageSelector);
+            FakesDelegates.Func<System.Drawing.Graphics, object, int> handler = this.CalculateImageWidthGraphicsObject;
+            if ((handler != null)) {
+                return handler(g, imageSelector);
             }
             if (this.___callBase) {
                 return base.CalculateImageWidth(g, imageSelector);
@@ -179,9 +179,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, string, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, txt);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, string, int> evt0 = this.CalculateTextWidthGraphicsString;
-            if ((evt0 != null)) {
-                return evt0(g, txt);
+            FakesDelegates.Func<System.Drawing.Graphics, string, int> handler = this.CalculateTextWidthGraphicsString;
+            if ((handler != null)) {
+                return handler(g, txt);
             }
             if (this.___callBase) {
                 return base.CalculateTextWidth(g, txt);
@@ -218,9 +218,9 @@ namespace SolviRenSoftware.Fakes {
                 }
                 // A delegate takes precedence over CallBase, so setting both still runs the
                 // delegate and never the base member.
-                FakesDelegates.Func<bool> evt0 = this.CanRaiseEventsGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
@@ -241,9 +241,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CellVerticalAlignment;
@@ -261,9 +261,9 @@ namespace SolviRenSoftware.Fakes {
                     // not just that the setter ran.
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, value);
                 }
-                FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentSetNullableOfStringAlignment;
-                if ((evt0 != null)) {
-                    evt0(value);
+                FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentSetNullableOfStringAlignment;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 // With no setter delegate and CallBase off, the assignment goes to the behavior
@@ -285,9 +285,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<bool> observedDelegate = new FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, disposing);
             }
-            FakesDelegates.Action<bool> evt0 = this.DisposeBoolean;
-            if ((evt0 != null)) {
-                evt0(disposing);
+            FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null)) {
+                handler(disposing);
                 return;
             }
             // base.Dispose runs only with CallBase true and DisposeBoolean null; otherwise the
@@ -306,9 +306,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, image);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt0 = this.DrawAlignedImageGraphicsRectangleImage;
-            if ((evt0 != null)) {
-                evt0(g, r, image);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> handler = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((handler != null)) {
+                handler(g, r, image);
                 return;
             }
             if (this.___callBase) {
@@ -325,9 +325,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawAlignedImageAndTextGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -344,9 +344,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawBackgroundGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawBackgroundGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -363,9 +363,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt0 = this.DrawCheckBoxGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> handler = this.DrawCheckBoxGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.DrawCheckBox(g, r);
@@ -380,9 +380,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelector);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt0 = this.DrawImageGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(g, r, imageSelector);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> handler = this.DrawImageGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(g, r, imageSelector);
             }
             if (this.___callBase) {
                 return base.DrawImage(g, r, imageSelector);
@@ -397,9 +397,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawImageAndTextGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -416,9 +416,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt0 = this.DrawImagesGraphicsRectangleICollection;
-            if ((evt0 != null)) {
-                return evt0(g, r, imageSelectors);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> handler = this.DrawImagesGraphicsRectangleICollection;
+            if ((handler != null)) {
+                return handler(g, r, imageSelectors);
             }
             if (this.___callBase) {
                 return base.DrawImages(g, r, imageSelectors);
@@ -433,9 +433,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -452,9 +452,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -471,9 +471,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiPlusGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -490,9 +490,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> evt0 = this.EffectiveCellPaddingGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> handler = this.EffectiveCellPaddingGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.EffectiveCellPadding;
@@ -508,9 +508,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.StringAlignment> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.StringAlignment> evt0 = this.EffectiveCellVerticalAlignmentGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Drawing.StringAlignment> handler = this.EffectiveCellVerticalAlignmentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.EffectiveCellVerticalAlignment;
@@ -526,9 +526,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetBackgroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetBackgroundColor();
@@ -543,9 +543,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, checkState);
             }
-            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt0 = this.GetCheckBoxStateCheckState;
-            if ((evt0 != null)) {
-                return evt0(checkState);
+            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> handler = this.GetCheckBoxStateCheckState;
+            if ((handler != null)) {
+                return handler(checkState);
             }
             if (this.___callBase) {
                 return base.GetCheckBoxState(checkState);
@@ -560,9 +560,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
-            if ((evt0 != null)) {
-                return evt0(g, cellBounds, item, subItemIndex, preferredSize);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
             }
             if (this.___callBase) {
                 return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
@@ -577,9 +577,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetForegroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetForegroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetForegroundColor();
@@ -594,9 +594,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Image> observedDelegate = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Image> evt0 = this.GetImage01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Image> handler = this.GetImage01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetImage();
@@ -611,9 +611,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<object, System.Drawing.Image> observedDelegate = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, imageSelector);
             }
-            FakesDelegates.Func<object, System.Drawing.Image> evt0 = this.GetImageObject;
-            if ((evt0 != null)) {
-                return evt0(imageSelector);
+            FakesDelegates.Func<object, System.Drawing.Image> handler = this.GetImageObject;
+            if ((handler != null)) {
+                return handler(imageSelector);
             }
             if (this.___callBase) {
                 return base.GetImage(imageSelector);
@@ -628,9 +628,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<object> evt0 = this.GetImageSelector01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<object> handler = this.GetImageSelector01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetImageSelector();
@@ -648,9 +648,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Type, object> observedDelegate = new FakesDelegates.Func<System.Type, object>(this.GetService);
                 observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, service);
             }
-            FakesDelegates.Func<System.Type, object> evt0 = this.GetServiceType;
-            if ((evt0 != null)) {
-                return evt0(service);
+            FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if ((handler != null)) {
+                return handler(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
@@ -665,9 +665,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<string> evt0 = this.GetText01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<string> handler = this.GetText01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetText();
@@ -682,9 +682,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetTextBackgroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetTextBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetTextBackgroundColor();
@@ -699,9 +699,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
                 observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle, olvListItem, value, size);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
-            if ((evt0 != null)) {
-                return evt0(graphics, rectangle, olvListItem, value, size);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(graphics, rectangle, olvListItem, value, size);
             }
             if (this.___callBase) {
                 return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size);
@@ -716,9 +716,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, hti, x, y);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt0 = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
-            if ((evt0 != null)) {
-                evt0(g, hti, x, y);
+            FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> handler = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(g, hti, x, y);
                 return;
             }
             if (this.___callBase) {
@@ -735,9 +735,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, hti, x, y);
             }
-            FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt0 = this.HitTestOlvListViewHitTestInfoInt32Int32;
-            if ((evt0 != null)) {
-                evt0(hti, x, y);
+            FakesDelegates.Action<OlvListViewHitTestInfo, int, int> handler = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(hti, x, y);
                 return;
             }
             if (this.___callBase) {
@@ -779,9 +779,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<bool> evt0 = this.IsCheckBoxDisabledGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<bool> handler = this.IsCheckBoxDisabledGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.IsCheckBoxDisabled;
@@ -797,9 +797,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt0 = this.OptionalRenderGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> handler = this.OptionalRenderGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.OptionalRender(g, r);
@@ -814,9 +814,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
                 observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.RenderGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(graphics, rectangle);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.RenderGraphicsRectangle;
+            if ((handler != null)) {
+                handler(graphics, rectangle);
                 return;
             }
             if (this.___callBase) {
@@ -833,9 +833,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
-            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(e, g, itemBounds, rowObject);
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, itemBounds, rowObject);
             }
             if (this.___callBase) {
                 return base.RenderItem(e, g, itemBounds, rowObject);
@@ -850,9 +850,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
                 observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
-            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(e, g, cellBounds, rowObject);
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, cellBounds, rowObject);
             }
             if (this.___callBase) {
                 return base.RenderSubItem(e, g, cellBounds, rowObject);
@@ -870,9 +870,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
                     observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> evt0 = this.SiteGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Site;
@@ -886,9 +886,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Action<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
                     observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> evt0 = this.SiteSetISite;
-                if ((evt0 != null)) {
-                    evt0(value);
+                FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -906,9 +906,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.StringFormat> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
                     observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.StringFormat> evt0 = this.StringFormatForGdiPlusGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Drawing.StringFormat> handler = this.StringFormatForGdiPlusGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.StringFormatForGdiPlus;
@@ -927,9 +927,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
                 observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
             }
-            FakesDelegates.Func<string> evt0 = this.ToString01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.ToString();

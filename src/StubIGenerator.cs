@@ -30,9 +30,9 @@ namespace SolviRenSoftware.Fakes {
             }
             // The field is copied to a local so that a test clearing it on another thread between
             // the null check and the call cannot cause a null dereference.
-            FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Type, bool> inst0 = GenerateAndReplaceColumnsObjectListViewTypeBoolean;
-            if ((inst0 != null)) {
-                inst0(olv, type, allProperties);
+            FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Type, bool> dlg = GenerateAndReplaceColumnsObjectListViewTypeBoolean;
+            if ((dlg != null)) {
+                dlg(olv, type, allProperties);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIGenerator>(this, "SolviRenSoftware.IGenerator.GenerateAndReplaceColumns");
@@ -49,9 +49,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> handler = new FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>>(((SolviRenSoftware.IGenerator)this).GenerateColumns);
                 observer.Enter(typeof(SolviRenSoftware.IGenerator), handler, type, allProperties);
             }
-            FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> inst0 = GenerateColumnsTypeBoolean;
-            if ((inst0 != null)) {
-                return inst0(type, allProperties);
+            FakesDelegates.Func<System.Type, bool, System.Collections.Generic.IList<SolviRenSoftware.OLVColumn>> dlg = GenerateColumnsTypeBoolean;
+            if ((dlg != null)) {
+                return dlg(type, allProperties);
             }
             // Without a delegate, the returned list comes from the instance behaviour, which may
             // supply a default value or throw.

@@ -48,9 +48,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.Color> handler = (FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "BackColor", true, typeof(System.Drawing.Color)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
-                FakesDelegates.Func<System.Drawing.Color> inst0 = this.BackColorGet;
-                if ((inst0 != null)) {
-                    return inst0();
+                FakesDelegates.Func<System.Drawing.Color> dlg = this.BackColorGet;
+                if ((dlg != null)) {
+                    return dlg();
                 }
                 // This line is reached only when no getter exists, that is when the behaviour
                 // declined to give a default and the test assigned none.
@@ -63,9 +63,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Action<System.Drawing.Color> handler = (FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "BackColor", false, typeof(System.Drawing.Color)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
-                FakesDelegates.Action<System.Drawing.Color> inst0 = this.BackColorSetColor;
-                if ((inst0 != null)) {
-                    inst0(value);
+                FakesDelegates.Action<System.Drawing.Color> dlg = this.BackColorSetColor;
+                if ((dlg != null)) {
+                    dlg(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIItemStyle>(this, "SolviRenSoftware.IItemStyle.set_BackColor");
@@ -104,9 +104,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.Font> handler = (FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(SolviRenSoftware.IItemStyle), "Font", true, typeof(System.Drawing.Font)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
-                FakesDelegates.Func<System.Drawing.Font> inst0 = this.FontGet;
-                if ((inst0 != null)) {
-                    return inst0();
+                FakesDelegates.Func<System.Drawing.Font> dlg = this.FontGet;
+                if ((dlg != null)) {
+                    return dlg();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIItemStyle, System.Drawing.Font>(this, "SolviRenSoftware.IItemStyle.get_Font");
             }
@@ -117,9 +117,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Action<System.Drawing.Font> handler = (FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(SolviRenSoftware.IItemStyle), "Font", false, typeof(System.Drawing.Font)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
-                FakesDelegates.Action<System.Drawing.Font> inst0 = this.FontSetFont;
-                if ((inst0 != null)) {
-                    inst0(value);
+                FakesDelegates.Action<System.Drawing.Font> dlg = this.FontSetFont;
+                if ((dlg != null)) {
+                    dlg(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIItemStyle>(this, "SolviRenSoftware.IItemStyle.set_Font");
@@ -154,9 +154,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.FontStyle> handler = (FakesDelegates.Func<System.Drawing.FontStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.FontStyle>), this, typeof(SolviRenSoftware.IItemStyle), "FontStyle", true, typeof(System.Drawing.FontStyle)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
-                FakesDelegates.Func<System.Drawing.FontStyle> inst0 = this.FontStyleGet;
-                if ((inst0 != null)) {
-                    return inst0();
+                FakesDelegates.Func<System.Drawing.FontStyle> dlg = this.FontStyleGet;
+                if ((dlg != null)) {
+                    return dlg();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIItemStyle, System.Drawing.FontStyle>(this, "SolviRenSoftware.IItemStyle.get_FontStyle");
             }
@@ -167,9 +167,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Action<System.Drawing.FontStyle> handler = (FakesDelegates.Action<System.Drawing.FontStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.FontStyle>), this, typeof(SolviRenSoftware.IItemStyle), "FontStyle", false, typeof(System.Drawing.FontStyle)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
-                FakesDelegates.Action<System.Drawing.FontStyle> inst0 = this.FontStyleSetFontStyle;
-                if ((inst0 != null)) {
-                    inst0(value);
+                FakesDelegates.Action<System.Drawing.FontStyle> dlg = this.FontStyleSetFontStyle;
+                if ((dlg != null)) {
+                    dlg(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIItemStyle>(this, "SolviRenSoftware.IItemStyle.set_FontStyle");
@@ -204,9 +204,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Func<System.Drawing.Color> handler = (FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "ForeColor", true, typeof(System.Drawing.Color)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler);
                 }
-                FakesDelegates.Func<System.Drawing.Color> inst0 = this.ForeColorGet;
-                if ((inst0 != null)) {
-                    return inst0();
+                FakesDelegates.Func<System.Drawing.Color> dlg = this.ForeColorGet;
+                if ((dlg != null)) {
+                    return dlg();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIItemStyle, System.Drawing.Color>(this, "SolviRenSoftware.IItemStyle.get_ForeColor");
             }
@@ -217,9 +217,9 @@ namespace SolviRenSoftware.Fakes {
                     FakesDelegates.Action<System.Drawing.Color> handler = (FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(SolviRenSoftware.IItemStyle), "ForeColor", false, typeof(System.Drawing.Color)));
                     observer.Enter(typeof(SolviRenSoftware.IItemStyle), handler, value);
                 }
-                FakesDelegates.Action<System.Drawing.Color> inst0 = this.ForeColorSetColor;
-                if ((inst0 != null)) {
-                    inst0(value);
+                FakesDelegates.Action<System.Drawing.Color> dlg = this.ForeColorSetColor;
+                if ((dlg != null)) {
+                    dlg(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIItemStyle>(this, "SolviRenSoftware.IItemStyle.set_ForeColor");

@@ -24,9 +24,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> handler = new FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable>(((SolviRenSoftware.IListFilter)this).Filter);
                 observer.Enter(typeof(SolviRenSoftware.IListFilter), handler, modelObjects);
             }
-            FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> inst0 = FilterIEnumerable;
-            if ((inst0 != null)) {
-                return inst0(modelObjects);
+            FakesDelegates.Func<System.Collections.IEnumerable, System.Collections.IEnumerable> dlg = FilterIEnumerable;
+            if ((dlg != null)) {
+                return dlg(modelObjects);
             }
             // With no delegate, the result depends on the configured behaviour, and a default
             // behaviour may return null instead of the input.

@@ -23,9 +23,9 @@ namespace SolviRenSoftware.Fakes {
                 FakesDelegates.Func<object, bool> handler = new FakesDelegates.Func<object, bool>(((SolviRenSoftware.IModelFilter)this).Filter);
                 observer.Enter(typeof(SolviRenSoftware.IModelFilter), handler, modelObject);
             }
-            FakesDelegates.Func<object, bool> inst0 = FilterObject;
-            if ((inst0 != null)) {
-                return inst0(modelObject);
+            FakesDelegates.Func<object, bool> dlg = FilterObject;
+            if ((dlg != null)) {
+                return dlg(modelObject);
             }
             // The fallback gives whatever bool the behaviour yields, which for a default-value
             // behaviour is false, so every object would be filtered out.

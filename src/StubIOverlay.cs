@@ -25,9 +25,9 @@ namespace SolviRenSoftware.Fakes {
                 // time of the call.
                 observer.Enter(typeof(SolviRenSoftware.IOverlay), handler, olv, g, r);
             }
-            FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> inst0 = DrawObjectListViewGraphicsRectangle;
-            if ((inst0 != null)) {
-                inst0(olv, g, r);
+            FakesDelegates.Action<SolviRenSoftware.ObjectListView, System.Drawing.Graphics, System.Drawing.Rectangle> dlg = DrawObjectListViewGraphicsRectangle;
+            if ((dlg != null)) {
+                dlg(olv, g, r);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIOverlay>(this, "SolviRenSoftware.IOverlay.Draw");

@@ -97,9 +97,9 @@ namespace SolviRenSoftware.Fakes {
             }
             // Reads the field once into a local so another thread clearing it between the null
             // check and the call cannot cause a null reference.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString11 = this.ToString01;
-            if ((ToString11 != null)) {
-                return ToString11();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString01;
+            if ((toString01 != null)) {
+                return toString01();
             } else {
                 // CallBase is consulted only when no delegate is set; a delegate always takes
                 // precedence.
