@@ -283,12 +283,12 @@ namespace SolviRenSoftware.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> SiteSetISite;
 
         public void AttachBackingFieldToSite() {
-            var instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.ComponentModel.ISite value;
             // Attaches a field-like store only when neither accessor is stubbed, CallBase is off
             // and the behavior can supply an initial ISite. Otherwise nothing changes and each
             // access dispatches normally.
-            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.___callBase && instance.TryGetValue<global::System.ComponentModel.ISite>(this, out value))
+            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.___callBase && behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out value))
             {
                 // The holder starts with the behavior's value and then keeps whatever the setter
                 // stores, so a set followed by a get returns the same site.

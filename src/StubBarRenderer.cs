@@ -87,7 +87,7 @@ namespace SolviRenSoftware.Fakes {
             // one shared holder, so a value written through the setter is what the getter returns
             // next. This happens only when neither accessor delegate is set, CallBase is off and
             // the instance behavior supplies a starting value.
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.Nullable<System.Drawing.StringAlignment> value;
             // All four conditions must hold. If a test already set either delegate, or CallBase is
             // true, nothing is attached and those take over. Once attached, both delegates are
@@ -96,7 +96,7 @@ namespace SolviRenSoftware.Fakes {
             if (((this.CellVerticalAlignmentGet == null) 
                         && (this.CellVerticalAlignmentSetNullableOfStringAlignment == null)) 
                         && (!this.___callBase 
-                        && hook.TryGetValue(this, out value))) {
+                        && behavior.TryGetValue(this, out value))) {
                 // One holder backs both delegates; giving the getter and setter separate holders
                 // would break the read-back.
                 StubValueHolder<System.Nullable<System.Drawing.StringAlignment>> holder = new StubValueHolder<System.Nullable<System.Drawing.StringAlignment>>(value);
@@ -109,12 +109,12 @@ namespace SolviRenSoftware.Fakes {
         public void AttachBackingFieldToSite() {
             // Same rule as for CellVerticalAlignment, applied to Site: attach only when SiteGet
             // and SiteSetISite are both null, CallBase is off and the behavior yields a value.
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.ComponentModel.ISite value;
             if (((this.SiteGet == null) 
                         && (this.SiteSetISite == null)) 
                         && (!this.___callBase 
-                        && hook.TryGetValue(this, out value))) {
+                        && behavior.TryGetValue(this, out value))) {
                 StubValueHolder<System.ComponentModel.ISite> holder = new StubValueHolder<System.ComponentModel.ISite>(value);
                 this.SiteGet = holder.GetGetter();
                 this.SiteSetISite = holder.GetSetter();

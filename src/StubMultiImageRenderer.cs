@@ -125,7 +125,7 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToCellVerticalAlignment()
         {
-            var behaviorStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
             global::System.Nullable<global::System.Drawing.StringAlignment> CellVerticalAlignmentVar01;
 
             // All four conditions must hold. If the test has set either delegate, the property is
@@ -133,7 +133,7 @@ namespace SolviRenSoftware.Fakes
             // property stays in charge. If the behavior offers no value, nothing is attached and
             // each access goes to the behavior.
             if ((object) this.CellVerticalAlignmentGet == null && (object) this.CellVerticalAlignmentSetNullableOfStringAlignment == null &&
-                !this.___callBase && behaviorStub.TryGetValue(this, out CellVerticalAlignmentVar01))
+                !this.___callBase && behavior.TryGetValue(this, out CellVerticalAlignmentVar01))
             {
                 // Getter and setter share one holder, so a value written through the property is
                 // what the next read returns.
@@ -150,11 +150,11 @@ namespace SolviRenSoftware.Fakes
         /// </summary>
         public void AttachBackingFieldToSite()
         {
-            var behaviorStub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
             global::System.ComponentModel.ISite SiteVar01;
 
             if ((object) this.SiteGet == null && (object) this.SiteSetISite == null && !this.___callBase &&
-                behaviorStub.TryGetValue(this, out SiteVar01))
+                behavior.TryGetValue(this, out SiteVar01))
             {
                 var SiteStubValue = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(SiteVar01);
                 this.SiteGet = SiteStubValue.GetGetter();
