@@ -228,7 +228,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.AlignRectangle), outer, inner);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.AlignRectangle, outer, inner);
             var stub = this.AlignRectangleRectangleRectangle;
             if ((stub != null))
                 return stub(outer, inner);
@@ -244,7 +244,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.ApplyCellPadding), r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.ApplyCellPadding, r);
             var stub = this.ApplyCellPaddingRectangle;
             if ((stub != null))
                 return stub(r);
@@ -260,7 +260,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.CalculateAlignedRectangle), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>)this.CalculateAlignedRectangle, g, r);
             var stub = this.CalculateAlignedRectangleGraphicsRectangle;
             if ((stub != null))
                 return stub(g, r);
@@ -276,7 +276,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, int>)this.CalculateCheckBoxWidth), g);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, int>)this.CalculateCheckBoxWidth, g);
             var stub = this.CalculateCheckBoxWidthGraphics;
             if ((stub != null))
                 return stub(g);
@@ -292,7 +292,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)this.CalculateImageWidth), g, imageSelector);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, object, int>)this.CalculateImageWidth, g, imageSelector);
             var stub = this.CalculateImageWidthGraphicsObject;
             if ((stub != null))
                 return stub(g, imageSelector);
@@ -308,7 +308,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)this.CalculateTextWidth), g, txt);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, string, int>)this.CalculateTextWidth, g, txt);
             var stub = this.CalculateTextWidthGraphicsString;
             if ((stub != null))
                 return stub(g, txt);
@@ -330,7 +330,7 @@ namespace SolviRenSoftware.Fakes
                 // follows throws.
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<bool>)((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)))));
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
                 // Precedence is delegate, then CallBase, then the instance behaviour. A delegate
                 // set by the test wins even when CallBase is true.
                 var stub = this.CanRaiseEventsGet;
@@ -358,7 +358,7 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToCellVerticalAlignment();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)((FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(global::System.Nullable<global::System.Drawing.StringAlignment>)))));
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(global::System.Nullable<global::System.Drawing.StringAlignment>))));
                 var stub = this.CellVerticalAlignmentGet;
                 if ((stub != null))
                     return stub();
@@ -376,7 +376,7 @@ namespace SolviRenSoftware.Fakes
                 // Setter notifications pass the incoming value and bind with false, where getters
                 // bind with true. The observer can tell the two accessors apart this way.
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)((FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(global::System.Nullable<global::System.Drawing.StringAlignment>)))), value);
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Nullable<global::System.Drawing.StringAlignment>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(global::System.Nullable<global::System.Drawing.StringAlignment>))), value);
                 // With no delegate and CallBase false, the value goes only to VoidResult and is
                 // kept nowhere in this class. A later get does not return it unless a backing
                 // field was attached.
@@ -399,7 +399,7 @@ namespace SolviRenSoftware.Fakes
             // it was called with.
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<bool>)((FakesDelegates.Action<bool>)this.Dispose), disposing);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<bool>)this.Dispose, disposing);
             // With a delegate set, or with CallBase false, base.Dispose is not run, so the
             // component's own disposal work is skipped for this instance.
             var stub = this.DisposeBoolean;
@@ -417,7 +417,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)this.DrawAlignedImage), g, r, image);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Image>)this.DrawAlignedImage, g, r, image);
             var stub = this.DrawAlignedImageGraphicsRectangleImage;
             if ((stub != null))
                 stub(g, r, image);
@@ -433,7 +433,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawAlignedImageAndText), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawAlignedImageAndText, g, r);
             var stub = this.DrawAlignedImageAndTextGraphicsRectangle;
             if ((stub != null))
                 stub(g, r);
@@ -449,7 +449,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawBackground), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawBackground, g, r);
             var stub = this.DrawBackgroundGraphicsRectangle;
             if ((stub != null))
                 stub(g, r);
@@ -465,7 +465,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)this.DrawCheckBox), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, int>)this.DrawCheckBox, g, r);
             var stub = this.DrawCheckBoxGraphicsRectangle;
             if ((stub != null))
                 return stub(g, r);
@@ -488,7 +488,7 @@ namespace SolviRenSoftware.Fakes
             // image is optional.
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, string, global::System.Drawing.Image>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, string, global::System.Drawing.Image>)this.DrawDescribedTask), g, r, title, description, image);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string, string, global::System.Drawing.Image>)this.DrawDescribedTask, g, r, title, description, image);
             // The delegate receives the arguments in declaration order. With neither delegate nor
             // CallBase, nothing is drawn and VoidResult decides how the call ends.
             var stub = this.DrawDescribedTaskGraphicsRectangleStringStringImage;
@@ -506,7 +506,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)this.DrawImage), g, r, imageSelector);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, int>)this.DrawImage, g, r, imageSelector);
             var stub = this.DrawImageGraphicsRectangleObject;
             if ((stub != null))
                 return stub(g, r, imageSelector);
@@ -522,7 +522,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawImageAndText), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.DrawImageAndText, g, r);
             var stub = this.DrawImageAndTextGraphicsRectangle;
             if ((stub != null))
                 stub(g, r);
@@ -538,7 +538,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)this.DrawImages), g, r, imageSelectors);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Collections.ICollection, int>)this.DrawImages, g, r, imageSelectors);
             var stub = this.DrawImagesGraphicsRectangleICollection;
             if ((stub != null))
                 return stub(g, r, imageSelectors);
@@ -554,7 +554,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawText), g, r, txt);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawText, g, r, txt);
             var stub = this.DrawTextGraphicsRectangleString;
             if ((stub != null))
                 stub(g, r, txt);
@@ -570,7 +570,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdi), g, r, txt);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdi, g, r, txt);
             var stub = this.DrawTextGdiGraphicsRectangleString;
             if ((stub != null))
                 stub(g, r, txt);
@@ -586,7 +586,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdiPlus), g, r, txt);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, string>)this.DrawTextGdiPlus, g, r, txt);
             var stub = this.DrawTextGdiPlusGraphicsRectangleString;
             if ((stub != null))
                 stub(g, r, txt);
@@ -607,7 +607,7 @@ namespace SolviRenSoftware.Fakes
                 // an empty Rectangle.
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)((FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(global::System.Nullable<global::System.Drawing.Rectangle>)))));
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<global::System.Drawing.Rectangle>>), this, typeof(global::SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(global::System.Nullable<global::System.Drawing.Rectangle>))));
                 var stub = this.EffectiveCellPaddingGet;
                 if ((stub != null))
                     return stub();
@@ -631,7 +631,7 @@ namespace SolviRenSoftware.Fakes
                 // enum's zero value.
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.StringAlignment>)((FakesDelegates.Func<global::System.Drawing.StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment)))));
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.StringAlignment>), this, typeof(global::SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(global::System.Drawing.StringAlignment))));
                 var stub = this.EffectiveCellVerticalAlignmentGet;
                 if ((stub != null))
                     return stub();
@@ -648,7 +648,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetBackgroundColor));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)this.GetBackgroundColor);
             var stub = this.GetBackgroundColor01;
             if ((stub != null))
                 return stub();
@@ -664,7 +664,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)((FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)this.GetCheckBoxState), checkState);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.CheckState, global::System.Windows.Forms.VisualStyles.CheckBoxState>)this.GetCheckBoxState, checkState);
             var stub = this.GetCheckBoxStateCheckState;
             if ((stub != null))
                 return stub(checkState);
@@ -683,7 +683,7 @@ namespace SolviRenSoftware.Fakes
             // BindProperty.
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)this.GetDescription));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Func<string>)this.GetDescription);
             // A delegate here fixes the description text for a test. With neither delegate nor
             // CallBase, the behaviour supplies the string.
             var stub = this.GetDescription01;
@@ -701,7 +701,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.GetEditRectangle), g, cellBounds, item, subItemIndex, preferredSize);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.GetEditRectangle, g, cellBounds, item, subItemIndex, preferredSize);
             var stub = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((stub != null))
                 return stub(g, cellBounds, item, subItemIndex, preferredSize);
@@ -717,7 +717,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetForegroundColor));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)this.GetForegroundColor);
             var stub = this.GetForegroundColor01;
             if ((stub != null))
                 return stub();
@@ -733,7 +733,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Image>)((FakesDelegates.Func<global::System.Drawing.Image>)this.GetImage));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Image>)this.GetImage);
             var stub = this.GetImage01;
             if ((stub != null))
                 return stub();
@@ -749,7 +749,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object, global::System.Drawing.Image>)((FakesDelegates.Func<object, global::System.Drawing.Image>)this.GetImage), imageSelector);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object, global::System.Drawing.Image>)this.GetImage, imageSelector);
             var stub = this.GetImageObject;
             if ((stub != null))
                 return stub(imageSelector);
@@ -765,7 +765,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object>)((FakesDelegates.Func<object>)this.GetImageSelector));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<object>)this.GetImageSelector);
             var stub = this.GetImageSelector01;
             if ((stub != null))
                 return stub();
@@ -783,7 +783,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<global::System.Type, object>)((FakesDelegates.Func<global::System.Type, object>)this.GetService), service);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<global::System.Type, object>)this.GetService, service);
             // The delegate receives the requested Type. With no delegate and CallBase false, the
             // behaviour's result is returned and base.GetService is never asked.
             var stub = this.GetServiceType;
@@ -837,7 +837,7 @@ namespace SolviRenSoftware.Fakes
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.StringFormat>)((FakesDelegates.Func<global::System.Drawing.StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.StringFormat>), this, typeof(global::SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(global::System.Drawing.StringFormat)))));
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.StringFormat>), this, typeof(global::SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(global::System.Drawing.StringFormat))));
                 // A delegate can hand the renderer a specific StringFormat when a test exercises
                 // GDI+ text drawing.
                 var stub = this.StringFormatForGdiPlusGet;
@@ -855,7 +855,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)this.GetText));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<string>)this.GetText);
             var stub = this.GetText01;
             if ((stub != null))
                 return stub();
@@ -871,7 +871,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)((FakesDelegates.Func<global::System.Drawing.Color>)this.GetTextBackgroundColor));
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Color>)this.GetTextBackgroundColor);
             var stub = this.GetTextBackgroundColor01;
             if ((stub != null))
                 return stub();
@@ -887,7 +887,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.HandleGetEditRectangle), g, cellBounds, item, subItemIndex, preferredSize);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::SolviRenSoftware.OLVListItem, int, global::System.Drawing.Size, global::System.Drawing.Rectangle>)this.HandleGetEditRectangle, g, cellBounds, item, subItemIndex, preferredSize);
             var stub = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
             if ((stub != null))
                 return stub(g, cellBounds, item, subItemIndex, preferredSize);
@@ -903,7 +903,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HandleHitTest), graphics, olvListViewHitTestInfo, value, value2);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HandleHitTest, graphics, olvListViewHitTestInfo, value, value2);
             var stub = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
             if ((stub != null))
                 stub(graphics, olvListViewHitTestInfo, value, value2);
@@ -919,7 +919,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)((FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HitTest), hti, x, y);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Action<global::SolviRenSoftware.OlvListViewHitTestInfo, int, int>)this.HitTest, hti, x, y);
             var stub = this.HitTestOlvListViewHitTestInfoInt32Int32;
             if ((stub != null))
                 stub(hti, x, y);
@@ -938,7 +938,7 @@ namespace SolviRenSoftware.Fakes
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<bool>)((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool)))));
+                    instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
                 // A delegate here decides whether the checkbox is treated as disabled, without
                 // touching the base logic.
                 var stub = this.IsCheckBoxDisabledGet;
@@ -957,7 +957,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)((FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)this.OptionalRender), g, r);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>)this.OptionalRender, g, r);
             var stub = this.OptionalRenderGraphicsRectangle;
             if ((stub != null))
                 return stub(g, r);
@@ -973,7 +973,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)((FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.Render), graphics, rectangle);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.DescribedTaskRenderer), (FakesDelegates.Action<global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)this.Render, graphics, rectangle);
             var stub = this.RenderGraphicsRectangle;
             if ((stub != null))
                 stub(graphics, rectangle);
@@ -989,7 +989,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)((FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderItem), e, g, itemBounds, rowObject);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderItem, e, g, itemBounds, rowObject);
             var stub = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
             if ((stub != null))
                 return stub(e, g, itemBounds, rowObject);
@@ -1005,7 +1005,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)((FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderSubItem), e, g, cellBounds, rowObject);
+                instanceObserver.Enter(typeof(global::SolviRenSoftware.BaseRenderer), (FakesDelegates.Func<global::System.Windows.Forms.DrawListViewSubItemEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, object, bool>)this.RenderSubItem, e, g, cellBounds, rowObject);
             var stub = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
             if ((stub != null))
                 return stub(e, g, cellBounds, rowObject);
@@ -1027,7 +1027,7 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<global::System.ComponentModel.ISite>)((FakesDelegates.Func<global::System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)))));
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<global::System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
                 var stub = this.SiteGet;
                 if ((stub != null))
                     return stub();
@@ -1041,7 +1041,7 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((instanceObserver != null))
-                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<global::System.ComponentModel.ISite>)((FakesDelegates.Action<global::System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)))), value);
+                    instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<global::System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))), value);
                 var stub = this.SiteSetISite;
                 if ((stub != null))
                     stub(value);
@@ -1096,7 +1096,7 @@ namespace SolviRenSoftware.Fakes
         {
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((instanceObserver != null))
-                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)this.ToString));
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<string>)this.ToString);
             // Any caller of ToString, including string formatting, is reported to the observer and
             // can be redirected by this delegate.
             var stub = this.ToString01;
