@@ -31,7 +31,7 @@ namespace SolviRenSoftware.Fakes {
                 if (d != null)
                     return d();
                 if (this.___callBase)
-                    return (bool)base.CanRaiseEvents;
+                    return base.CanRaiseEvents;
                 // With no delegate and CallBase off, whether this component raises events depends
                 // only on the bool the behavior supplies.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, bool>(this, "get_CanRaiseEvents");
@@ -94,7 +94,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(g, cellBounds, item, subItemIndex, preferredSize);
             if (this.___callBase)
-                return (global::System.Drawing.Rectangle)base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
+                return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
             // Rectangle is a struct, so the behavior cannot return null to signal that there is no
             // edit area.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, global::System.Drawing.Rectangle>(this, "GetEditRectangle");
@@ -239,7 +239,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(e, g, itemBounds, rowObject);
             if (this.___callBase)
-                return (bool)base.RenderItem(e, g, itemBounds, rowObject);
+                return base.RenderItem(e, g, itemBounds, rowObject);
             // With no delegate and CallBase off, the behavior's bool alone decides whether default
             // drawing runs.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, bool>(this, "RenderItem");
@@ -268,7 +268,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(e, g, cellBounds, rowObject);
             if (this.___callBase)
-                return (bool)base.RenderSubItem(e, g, cellBounds, rowObject);
+                return base.RenderSubItem(e, g, cellBounds, rowObject);
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, bool>(this, "RenderSubItem");
         }
         #endregion
@@ -316,7 +316,7 @@ namespace SolviRenSoftware.Fakes {
                 if (d != null)
                     return d();
                 if (this.___callBase)
-                    return (global::System.ComponentModel.ISite)base.Site;
+                    return base.Site;
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, global::System.ComponentModel.ISite>(this, "get_Site");
             }
             set {
@@ -358,7 +358,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d();
             if (this.___callBase)
-                return (string)base.ToString();
+                return base.ToString();
             // Unless a delegate or CallBase applies, the text comes from the behavior. The
             // DebuggerDisplay attribute keeps the debugger view independent of it.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractRenderer, string>(this, "ToString");

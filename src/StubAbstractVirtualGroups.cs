@@ -122,7 +122,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(itemIndex);
             if (this.___callBase)
-                return (int)base.GetGroup(itemIndex);
+                return base.GetGroup(itemIndex);
             // Under the fallback behavior the index comes from the behavior, not from any grouping
             // of items.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractVirtualGroups, int>(this, "GetGroup");
@@ -149,7 +149,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(group, indexWithinGroup);
             if (this.___callBase)
-                return (int)base.GetGroupMember(group, indexWithinGroup);
+                return base.GetGroupMember(group, indexWithinGroup);
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractVirtualGroups, int>(this, "GetGroupMember");
         }
         #endregion
@@ -181,7 +181,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(parameters);
             if (this.___callBase)
-                return (global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup>)base.GetGroups(parameters);
+                return base.GetGroups(parameters);
             // If the behavior yields null here, the control receives no group list at all.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractVirtualGroups, global::System.Collections.Generic.IList<global::SolviRenSoftware.OLVGroup>>(this, "GetGroups");
         }
@@ -207,7 +207,7 @@ namespace SolviRenSoftware.Fakes {
             if (d != null)
                 return d(group, itemIndex);
             if (this.___callBase)
-                return (int)base.GetIndexWithinGroup(group, itemIndex);
+                return base.GetIndexWithinGroup(group, itemIndex);
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::SolviRenSoftware.Fakes.StubAbstractVirtualGroups, int>(this, "GetIndexWithinGroup");
         }
         #endregion
