@@ -291,7 +291,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.AlignRectangle(outer, inner);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "AlignRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "AlignRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
@@ -307,7 +307,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.ApplyCellPadding(r);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "ApplyCellPadding")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "ApplyCellPadding");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
@@ -323,7 +323,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateAlignedRectangle(g, r);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "CalculateAlignedRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "CalculateAlignedRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
@@ -339,7 +339,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateCheckBoxWidth(g);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateCheckBoxWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateCheckBoxWidth");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
@@ -355,7 +355,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateImageWidth(g, imageSelector);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateImageWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateImageWidth");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
@@ -371,7 +371,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateTextWidth(g, txt);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateTextWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateTextWidth");
         }
         
         /// <summary>
@@ -396,7 +396,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The behavior is asked by accessor name ("get_CanRaiseEvents"), so a behavior
                 // that returns values by member name must use these names.
-                return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_CanRaiseEvents")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -417,7 +417,7 @@ namespace SolviRenSoftware.Fakes
                     return base.CellVerticalAlignment;
                 }
                 // The behavior result may be null here, as the property type is nullable.
-                return ((System.Nullable<StringAlignment>)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<StringAlignment>>(this, "get_CellVerticalAlignment")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<StringAlignment>>(this, "get_CellVerticalAlignment");
             }
             set {
                 AttachBackingFieldToCellVerticalAlignment();
@@ -532,7 +532,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawCheckBox(g, r);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawCheckBox")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawCheckBox");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
@@ -548,7 +548,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawImage(g, r, imageSelector);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
@@ -582,7 +582,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawImages(g, r, imageSelectors);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImages")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImages");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
@@ -657,7 +657,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.EffectiveCellPadding;
                 }
-                return ((System.Nullable<Rectangle>)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<Rectangle>>(this, "get_EffectiveCellPadding")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<Rectangle>>(this, "get_EffectiveCellPadding");
             }
         }
         
@@ -676,7 +676,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A behavior that supplies default values gives the first StringAlignment member
                 // here, not the base calculation.
-                return ((StringAlignment)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringAlignment>(this, "get_EffectiveCellVerticalAlignment")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringAlignment>(this, "get_EffectiveCellVerticalAlignment");
             }
         }
         
@@ -693,7 +693,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetBackgroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetBackgroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetBackgroundColor");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
@@ -709,7 +709,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetCheckBoxState(checkState);
             }
-            return ((CheckBoxState)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, CheckBoxState>(this, "GetCheckBoxState")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, CheckBoxState>(this, "GetCheckBoxState");
         }
         
         /// <summary>
@@ -727,7 +727,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "GetEditRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "GetEditRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
@@ -743,7 +743,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetForegroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetForegroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetForegroundColor");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
@@ -759,7 +759,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetImage();
             }
-            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
@@ -775,7 +775,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetImage(imageSelector);
             }
-            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
@@ -826,7 +826,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetText();
             }
-            return ((string)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "GetText")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "GetText");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
@@ -842,7 +842,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetTextBackgroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetTextBackgroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetTextBackgroundColor");
         }
         
         /// <summary>
@@ -860,7 +860,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "HandleGetEditRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "HandleGetEditRectangle");
         }
         
         /// <summary>
@@ -914,7 +914,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.IsCheckBoxDisabled;
                 }
-                return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_IsCheckBoxDisabled")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_IsCheckBoxDisabled");
             }
         }
         
@@ -934,7 +934,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.OptionalRender(g, r);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "OptionalRender")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "OptionalRender");
         }
         
         /// <summary>Sets the stub of MappedImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
@@ -970,7 +970,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.RenderItem(e, g, itemBounds, rowObject);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderItem")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderItem");
         }
         
         /// <summary>
@@ -988,7 +988,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.RenderSubItem(e, g, cellBounds, rowObject);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderSubItem")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderSubItem");
         }
         
         /// <summary>
@@ -1011,7 +1011,7 @@ namespace SolviRenSoftware.Fakes
                     // CallBase was true at the first access.
                     return base.Site;
                 }
-                return ((ISite)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, ISite>(this, "get_Site")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, ISite>(this, "get_Site");
             }
             set {
                 this.AttachBackingFieldToSite();
@@ -1046,7 +1046,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.StringFormatForGdiPlus;
                 }
-                return ((StringFormat)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringFormat>(this, "get_StringFormatForGdiPlus")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringFormat>(this, "get_StringFormatForGdiPlus");
             }
         }
         
@@ -1066,7 +1066,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.ToString();
             }
-            return ((string)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "ToString")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "ToString");
         }
     }
 }
