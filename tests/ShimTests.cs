@@ -16,7 +16,6 @@ namespace SolviRenSoftware.Fakes.Tests
 {
     public class ShimTests
     {
-        // J4
         [Fact]
         public void InstanceShimDetoursThatInstanceOnly()
         {
@@ -30,7 +29,6 @@ namespace SolviRenSoftware.Fakes.Tests
             }
         }
 
-        // J5
         [Fact]
         public void AllInstancesShimDetoursEveryInstanceButAnInstanceShimWins()
         {
@@ -46,7 +44,6 @@ namespace SolviRenSoftware.Fakes.Tests
             }
         }
 
-        // J6
         [Fact]
         public void StaticMemberAndConstructorShims()
         {
@@ -61,7 +58,6 @@ namespace SolviRenSoftware.Fakes.Tests
             Assert.False(ObjectListView.ShowCellPaddingBounds);
         }
 
-        // J7
         [Fact]
         public void BehaveAsNotImplementedThrowsForUnshimmedMembersAndBehaveAsCurrentRunsThem()
         {
@@ -80,7 +76,6 @@ namespace SolviRenSoftware.Fakes.Tests
             }
         }
 
-        // J8
         [Fact]
         public void ShimsNeedAContextAndEndWithIt()
         {
@@ -108,7 +103,6 @@ namespace SolviRenSoftware.Fakes.Tests
             }
         }
 
-        // J9
         [Fact]
         public void NestedAndGenericTypeShims()
         {
@@ -125,7 +119,6 @@ namespace SolviRenSoftware.Fakes.Tests
             Assert.False(branch.IsExpanded);
         }
 
-        // J10
         [Fact]
         public void DesignTimeShims()
         {
@@ -141,7 +134,6 @@ namespace SolviRenSoftware.Fakes.Tests
             }
         }
 
-        // J12
         [Fact]
         public void RefAndOutValuesWrittenByShimsReachTheCaller()
         {
