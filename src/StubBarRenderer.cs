@@ -51,12 +51,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle AlignRectangle(System.Drawing.Rectangle outer, System.Drawing.Rectangle inner) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, outer, inner);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.AlignRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, outer, inner);
             }
-            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.AlignRectangleRectangleRectangle;
-            if ((evt0 != null)) {
-                return evt0(outer, inner);
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.AlignRectangleRectangleRectangle;
+            if ((handler != null)) {
+                return handler(outer, inner);
             }
             if (this.___callBase) {
                 return base.AlignRectangle(outer, inner);
@@ -68,12 +68,12 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Rectangle ApplyCellPadding(System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, r);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle>(this.ApplyCellPadding);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, r);
             }
-            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.ApplyCellPaddingRectangle;
-            if ((evt0 != null)) {
-                return evt0(r);
+            FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.ApplyCellPaddingRectangle;
+            if ((handler != null)) {
+                return handler(r);
             }
             if (this.___callBase) {
                 return base.ApplyCellPadding(r);
@@ -87,7 +87,7 @@ namespace SolviRenSoftware.Fakes {
             // one shared holder, so a value written through the setter is what the getter returns
             // next. This happens only when neither accessor delegate is set, CallBase is off and
             // the instance behavior supplies a starting value.
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.Nullable<System.Drawing.StringAlignment> value;
             // All four conditions must hold. If a test already set either delegate, or CallBase is
             // true, nothing is attached and those take over. Once attached, both delegates are
@@ -96,7 +96,7 @@ namespace SolviRenSoftware.Fakes {
             if (((this.CellVerticalAlignmentGet == null) 
                         && (this.CellVerticalAlignmentSetNullableOfStringAlignment == null)) 
                         && (!this.___callBase 
-                        && hook.TryGetValue(this, out value))) {
+                        && behavior.TryGetValue(this, out value))) {
                 // One holder backs both delegates; giving the getter and setter separate holders
                 // would break the read-back.
                 StubValueHolder<System.Nullable<System.Drawing.StringAlignment>> holder = new StubValueHolder<System.Nullable<System.Drawing.StringAlignment>>(value);
@@ -109,12 +109,12 @@ namespace SolviRenSoftware.Fakes {
         public void AttachBackingFieldToSite() {
             // Same rule as for CellVerticalAlignment, applied to Site: attach only when SiteGet
             // and SiteSetISite are both null, CallBase is off and the behavior yields a value.
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.ComponentModel.ISite value;
             if (((this.SiteGet == null) 
                         && (this.SiteSetISite == null)) 
                         && (!this.___callBase 
-                        && hook.TryGetValue(this, out value))) {
+                        && behavior.TryGetValue(this, out value))) {
                 StubValueHolder<System.ComponentModel.ISite> holder = new StubValueHolder<System.ComponentModel.ISite>(value);
                 this.SiteGet = holder.GetGetter();
                 this.SiteSetISite = holder.GetSetter();
@@ -125,12 +125,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle CalculateAlignedRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle>(this.CalculateAlignedRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> evt0 = this.CalculateAlignedRectangleGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Rectangle> handler = this.CalculateAlignedRectangleGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.CalculateAlignedRectangle(g, r);
@@ -142,12 +142,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateCheckBoxWidth(System.Drawing.Graphics g) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g);
+                FakesDelegates.Func<System.Drawing.Graphics, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, int>(this.CalculateCheckBoxWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, int> evt0 = this.CalculateCheckBoxWidthGraphics;
-            if ((evt0 != null)) {
-                return evt0(g);
+            FakesDelegates.Func<System.Drawing.Graphics, int> handler = this.CalculateCheckBoxWidthGraphics;
+            if ((handler != null)) {
+                return handler(g);
             }
             if (this.___callBase) {
                 return base.CalculateCheckBoxWidth(g);
@@ -159,12 +159,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateImageWidth(System.Drawing.Graphics g, object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, object, int>(this.CalculateImageWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, imageSelector);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, object, int> evt0 = this.CalculateImageWidthGraphicsObject;
-            if ((evt0 != null)) {
-                return evt0(g, imageSelector);
+            FakesDelegates.Func<System.Drawing.Graphics, object, int> handler = this.CalculateImageWidthGraphicsObject;
+            if ((handler != null)) {
+                return handler(g, imageSelector);
             }
             if (this.___callBase) {
                 return base.CalculateImageWidth(g, imageSelector);
@@ -176,12 +176,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int CalculateTextWidth(System.Drawing.Graphics g, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, string, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, txt);
+                FakesDelegates.Func<System.Drawing.Graphics, string, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, string, int>(this.CalculateTextWidth);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, txt);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, string, int> evt0 = this.CalculateTextWidthGraphicsString;
-            if ((evt0 != null)) {
-                return evt0(g, txt);
+            FakesDelegates.Func<System.Drawing.Graphics, string, int> handler = this.CalculateTextWidthGraphicsString;
+            if ((handler != null)) {
+                return handler(g, txt);
             }
             if (this.___callBase) {
                 return base.CalculateTextWidth(g, txt);
@@ -213,14 +213,14 @@ namespace SolviRenSoftware.Fakes {
                 if ((observer != null)) {
                     // The true argument binds the getter; the setters below pass false and hand
                     // the assigned value to the observer.
-                    FakesDelegates.Func<bool> evt = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
                 // A delegate takes precedence over CallBase, so setting both still runs the
                 // delegate and never the base member.
-                FakesDelegates.Func<bool> evt0 = this.CanRaiseEventsGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
@@ -238,12 +238,12 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCellVerticalAlignment();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> evt = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CellVerticalAlignment;
@@ -256,14 +256,14 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToCellVerticalAlignment();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> evt = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
+                    FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> observedDelegate = ((FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>>), this, typeof(SolviRenSoftware.BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<System.Drawing.StringAlignment>))));
                     // The assigned value is passed along so the observer records what was written,
                     // not just that the setter ran.
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, value);
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, value);
                 }
-                FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> evt0 = this.CellVerticalAlignmentSetNullableOfStringAlignment;
-                if ((evt0 != null)) {
-                    evt0(value);
+                FakesDelegates.Action<System.Nullable<System.Drawing.StringAlignment>> handler = this.CellVerticalAlignmentSetNullableOfStringAlignment;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 // With no setter delegate and CallBase off, the assignment goes to the behavior
@@ -282,12 +282,12 @@ namespace SolviRenSoftware.Fakes {
             if ((observer != null)) {
                 // The delegate given to the observer is bound to the virtual Dispose, so replaying
                 // it runs this override again, observer step included.
-                FakesDelegates.Action<bool> evt = new FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(System.ComponentModel.Component), evt, disposing);
+                FakesDelegates.Action<bool> observedDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, disposing);
             }
-            FakesDelegates.Action<bool> evt0 = this.DisposeBoolean;
-            if ((evt0 != null)) {
-                evt0(disposing);
+            FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null)) {
+                handler(disposing);
                 return;
             }
             // base.Dispose runs only with CallBase true and DisposeBoolean null; otherwise the
@@ -303,12 +303,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawAlignedImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Drawing.Image image) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, image);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image>(this.DrawAlignedImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, image);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> evt0 = this.DrawAlignedImageGraphicsRectangleImage;
-            if ((evt0 != null)) {
-                evt0(g, r, image);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.Image> handler = this.DrawAlignedImageGraphicsRectangleImage;
+            if ((handler != null)) {
+                handler(g, r, image);
                 return;
             }
             if (this.___callBase) {
@@ -322,12 +322,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawAlignedImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawAlignedImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawAlignedImageAndTextGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawAlignedImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -341,12 +341,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawBackground(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawBackground);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawBackgroundGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawBackgroundGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -360,12 +360,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawCheckBox(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int>(this.DrawCheckBox);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> evt0 = this.DrawCheckBoxGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, int> handler = this.DrawCheckBoxGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.DrawCheckBox(g, r);
@@ -377,12 +377,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawImage(System.Drawing.Graphics g, System.Drawing.Rectangle r, object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelector);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int>(this.DrawImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelector);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> evt0 = this.DrawImageGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(g, r, imageSelector);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, object, int> handler = this.DrawImageGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(g, r, imageSelector);
             }
             if (this.___callBase) {
                 return base.DrawImage(g, r, imageSelector);
@@ -394,12 +394,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawImageAndText(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.DrawImageAndText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.DrawImageAndTextGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(g, r);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.DrawImageAndTextGraphicsRectangle;
+            if ((handler != null)) {
+                handler(g, r);
                 return;
             }
             if (this.___callBase) {
@@ -413,12 +413,12 @@ namespace SolviRenSoftware.Fakes {
         protected override int DrawImages(System.Drawing.Graphics g, System.Drawing.Rectangle r, System.Collections.ICollection imageSelectors) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, imageSelectors);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int>(this.DrawImages);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> evt0 = this.DrawImagesGraphicsRectangleICollection;
-            if ((evt0 != null)) {
-                return evt0(g, r, imageSelectors);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, System.Collections.ICollection, int> handler = this.DrawImagesGraphicsRectangleICollection;
+            if ((handler != null)) {
+                return handler(g, r, imageSelectors);
             }
             if (this.___callBase) {
                 return base.DrawImages(g, r, imageSelectors);
@@ -430,12 +430,12 @@ namespace SolviRenSoftware.Fakes {
         public override void DrawText(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -449,12 +449,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawTextGdi(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdi);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -468,12 +468,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void DrawTextGdiPlus(System.Drawing.Graphics g, System.Drawing.Rectangle r, string txt) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r, txt);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string>(this.DrawTextGdiPlus);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r, txt);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> evt0 = this.DrawTextGdiPlusGraphicsRectangleString;
-            if ((evt0 != null)) {
-                evt0(g, r, txt);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle, string> handler = this.DrawTextGdiPlusGraphicsRectangleString;
+            if ((handler != null)) {
+                handler(g, r, txt);
                 return;
             }
             if (this.___callBase) {
@@ -487,12 +487,12 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> evt = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<System.Drawing.Rectangle>))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> evt0 = this.EffectiveCellPaddingGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Nullable<System.Drawing.Rectangle>> handler = this.EffectiveCellPaddingGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.EffectiveCellPadding;
@@ -505,12 +505,12 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringAlignment> evt = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Drawing.StringAlignment> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringAlignment>), this, typeof(SolviRenSoftware.BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(System.Drawing.StringAlignment))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.StringAlignment> evt0 = this.EffectiveCellVerticalAlignmentGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Drawing.StringAlignment> handler = this.EffectiveCellVerticalAlignmentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.EffectiveCellVerticalAlignment;
@@ -523,12 +523,12 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Color GetBackgroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetBackgroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetBackgroundColor();
@@ -540,12 +540,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Windows.Forms.VisualStyles.CheckBoxState GetCheckBoxState(System.Windows.Forms.CheckState checkState) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, checkState);
+                FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState>(this.GetCheckBoxState);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, checkState);
             }
-            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> evt0 = this.GetCheckBoxStateCheckState;
-            if ((evt0 != null)) {
-                return evt0(checkState);
+            FakesDelegates.Func<System.Windows.Forms.CheckState, System.Windows.Forms.VisualStyles.CheckBoxState> handler = this.GetCheckBoxStateCheckState;
+            if ((handler != null)) {
+                return handler(checkState);
             }
             if (this.___callBase) {
                 return base.GetCheckBoxState(checkState);
@@ -557,12 +557,12 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Rectangle GetEditRectangle(System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, OLVListItem item, int subItemIndex, System.Drawing.Size preferredSize) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.GetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
-            if ((evt0 != null)) {
-                return evt0(g, cellBounds, item, subItemIndex, preferredSize);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(g, cellBounds, item, subItemIndex, preferredSize);
             }
             if (this.___callBase) {
                 return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
@@ -574,12 +574,12 @@ namespace SolviRenSoftware.Fakes {
         public override System.Drawing.Color GetForegroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetForegroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetForegroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetForegroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetForegroundColor();
@@ -591,12 +591,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Image GetImage() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Image> evt = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Image> observedDelegate = new FakesDelegates.Func<System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Image> evt0 = this.GetImage01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Image> handler = this.GetImage01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetImage();
@@ -608,12 +608,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Image GetImage(object imageSelector) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object, System.Drawing.Image> evt = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, imageSelector);
+                FakesDelegates.Func<object, System.Drawing.Image> observedDelegate = new FakesDelegates.Func<object, System.Drawing.Image>(this.GetImage);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, imageSelector);
             }
-            FakesDelegates.Func<object, System.Drawing.Image> evt0 = this.GetImageObject;
-            if ((evt0 != null)) {
-                return evt0(imageSelector);
+            FakesDelegates.Func<object, System.Drawing.Image> handler = this.GetImageObject;
+            if ((handler != null)) {
+                return handler(imageSelector);
             }
             if (this.___callBase) {
                 return base.GetImage(imageSelector);
@@ -625,12 +625,12 @@ namespace SolviRenSoftware.Fakes {
         protected override object GetImageSelector() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<object> evt = new FakesDelegates.Func<object>(this.GetImageSelector);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<object> evt0 = this.GetImageSelector01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<object> handler = this.GetImageSelector01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetImageSelector();
@@ -645,12 +645,12 @@ namespace SolviRenSoftware.Fakes {
         protected override object GetService(System.Type service) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Type, object> evt = new FakesDelegates.Func<System.Type, object>(this.GetService);
-                observer.Enter(typeof(System.ComponentModel.Component), evt, service);
+                FakesDelegates.Func<System.Type, object> observedDelegate = new FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, service);
             }
-            FakesDelegates.Func<System.Type, object> evt0 = this.GetServiceType;
-            if ((evt0 != null)) {
-                return evt0(service);
+            FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if ((handler != null)) {
+                return handler(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
@@ -662,12 +662,12 @@ namespace SolviRenSoftware.Fakes {
         protected override string GetText() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<string> evt = new FakesDelegates.Func<string>(this.GetText);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<string> evt0 = this.GetText01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<string> handler = this.GetText01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetText();
@@ -679,12 +679,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Color GetTextBackgroundColor() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Color> evt = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                FakesDelegates.Func<System.Drawing.Color> observedDelegate = new FakesDelegates.Func<System.Drawing.Color>(this.GetTextBackgroundColor);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
             }
-            FakesDelegates.Func<System.Drawing.Color> evt0 = this.GetTextBackgroundColor01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<System.Drawing.Color> handler = this.GetTextBackgroundColor01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.GetTextBackgroundColor();
@@ -696,12 +696,12 @@ namespace SolviRenSoftware.Fakes {
         protected override System.Drawing.Rectangle HandleGetEditRectangle(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle, OLVListItem olvListItem, int value, System.Drawing.Size size) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
-                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle, olvListItem, value, size);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle>(this.HandleGetEditRectangle);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle, olvListItem, value, size);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> evt0 = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
-            if ((evt0 != null)) {
-                return evt0(graphics, rectangle, olvListItem, value, size);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, OLVListItem, int, System.Drawing.Size, System.Drawing.Rectangle> handler = this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size;
+            if ((handler != null)) {
+                return handler(graphics, rectangle, olvListItem, value, size);
             }
             if (this.___callBase) {
                 return base.HandleGetEditRectangle(graphics, rectangle, olvListItem, value, size);
@@ -713,12 +713,12 @@ namespace SolviRenSoftware.Fakes {
         protected override void HandleHitTest(System.Drawing.Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, hti, x, y);
+                FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, hti, x, y);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> evt0 = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
-            if ((evt0 != null)) {
-                evt0(g, hti, x, y);
+            FakesDelegates.Action<System.Drawing.Graphics, OlvListViewHitTestInfo, int, int> handler = this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(g, hti, x, y);
                 return;
             }
             if (this.___callBase) {
@@ -732,12 +732,12 @@ namespace SolviRenSoftware.Fakes {
         public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, hti, x, y);
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, hti, x, y);
             }
-            FakesDelegates.Action<OlvListViewHitTestInfo, int, int> evt0 = this.HitTestOlvListViewHitTestInfoInt32Int32;
-            if ((evt0 != null)) {
-                evt0(hti, x, y);
+            FakesDelegates.Action<OlvListViewHitTestInfo, int, int> handler = this.HitTestOlvListViewHitTestInfoInt32Int32;
+            if ((handler != null)) {
+                handler(hti, x, y);
                 return;
             }
             if (this.___callBase) {
@@ -776,12 +776,12 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> evt = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(SolviRenSoftware.BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<bool> evt0 = this.IsCheckBoxDisabledGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<bool> handler = this.IsCheckBoxDisabledGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.IsCheckBoxDisabled;
@@ -794,12 +794,12 @@ namespace SolviRenSoftware.Fakes {
         public override bool OptionalRender(System.Drawing.Graphics g, System.Drawing.Rectangle r) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, g, r);
+                FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> observedDelegate = new FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool>(this.OptionalRender);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, g, r);
             }
-            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> evt0 = this.OptionalRenderGraphicsRectangle;
-            if ((evt0 != null)) {
-                return evt0(g, r);
+            FakesDelegates.Func<System.Drawing.Graphics, System.Drawing.Rectangle, bool> handler = this.OptionalRenderGraphicsRectangle;
+            if ((handler != null)) {
+                return handler(g, r);
             }
             if (this.___callBase) {
                 return base.OptionalRender(g, r);
@@ -811,12 +811,12 @@ namespace SolviRenSoftware.Fakes {
         public override void Render(System.Drawing.Graphics graphics, System.Drawing.Rectangle rectangle) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
-                observer.Enter(typeof(SolviRenSoftware.BarRenderer), evt, graphics, rectangle);
+                FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> observedDelegate = new FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle>(this.Render);
+                observer.Enter(typeof(SolviRenSoftware.BarRenderer), observedDelegate, graphics, rectangle);
             }
-            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> evt0 = this.RenderGraphicsRectangle;
-            if ((evt0 != null)) {
-                evt0(graphics, rectangle);
+            FakesDelegates.Action<System.Drawing.Graphics, System.Drawing.Rectangle> handler = this.RenderGraphicsRectangle;
+            if ((handler != null)) {
+                handler(graphics, rectangle);
                 return;
             }
             if (this.___callBase) {
@@ -830,12 +830,12 @@ namespace SolviRenSoftware.Fakes {
         public override bool RenderItem(System.Windows.Forms.DrawListViewItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle itemBounds, object rowObject) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, itemBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
-            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(e, g, itemBounds, rowObject);
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, itemBounds, rowObject);
             }
             if (this.___callBase) {
                 return base.RenderItem(e, g, itemBounds, rowObject);
@@ -847,12 +847,12 @@ namespace SolviRenSoftware.Fakes {
         public override bool RenderSubItem(System.Windows.Forms.DrawListViewSubItemEventArgs e, System.Drawing.Graphics g, System.Drawing.Rectangle cellBounds, object rowObject) {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
-                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt, e, g, cellBounds, rowObject);
+                FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool>(this.RenderSubItem);
+                observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
-            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> evt0 = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
-            if ((evt0 != null)) {
-                return evt0(e, g, cellBounds, rowObject);
+            FakesDelegates.Func<System.Windows.Forms.DrawListViewSubItemEventArgs, System.Drawing.Graphics, System.Drawing.Rectangle, object, bool> handler = this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject;
+            if ((handler != null)) {
+                return handler(e, g, cellBounds, rowObject);
             }
             if (this.___callBase) {
                 return base.RenderSubItem(e, g, cellBounds, rowObject);
@@ -867,12 +867,12 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSite();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.ComponentModel.ISite> evt = ((FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt);
+                    FakesDelegates.Func<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> evt0 = this.SiteGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Site;
@@ -883,12 +883,12 @@ namespace SolviRenSoftware.Fakes {
                 this.AttachBackingFieldToSite();
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.ComponentModel.ISite> evt = ((FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), evt, value);
+                    FakesDelegates.Action<System.ComponentModel.ISite> observedDelegate = ((FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), observedDelegate, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> evt0 = this.SiteSetISite;
-                if ((evt0 != null)) {
-                    evt0(value);
+                FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -903,12 +903,12 @@ namespace SolviRenSoftware.Fakes {
             get {
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.StringFormat> evt = ((FakesDelegates.Func<System.Drawing.StringFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
-                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), evt);
+                    FakesDelegates.Func<System.Drawing.StringFormat> observedDelegate = ((FakesDelegates.Func<System.Drawing.StringFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.StringFormat>), this, typeof(SolviRenSoftware.BaseRenderer), "StringFormatForGdiPlus", true, typeof(System.Drawing.StringFormat))));
+                    observer.Enter(typeof(SolviRenSoftware.BaseRenderer), observedDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.StringFormat> evt0 = this.StringFormatForGdiPlusGet;
-                if ((evt0 != null)) {
-                    return evt0();
+                FakesDelegates.Func<System.Drawing.StringFormat> handler = this.StringFormatForGdiPlusGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.StringFormatForGdiPlus;
@@ -924,12 +924,12 @@ namespace SolviRenSoftware.Fakes {
         public override string ToString() {
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<string> evt = new FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(System.ComponentModel.Component), evt);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(System.ComponentModel.Component), observedDelegate);
             }
-            FakesDelegates.Func<string> evt0 = this.ToString01;
-            if ((evt0 != null)) {
-                return evt0();
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.ToString();

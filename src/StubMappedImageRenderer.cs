@@ -282,8 +282,8 @@ namespace SolviRenSoftware.Fakes
         protected override Rectangle AlignRectangle(Rectangle outer, Rectangle inner) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Rectangle, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle, Rectangle>(this.AlignRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, outer, inner);
+                FakesDelegates.Func<Rectangle, Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Rectangle, Rectangle, Rectangle>(this.AlignRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, outer, inner);
             }
             if ((this.AlignRectangleRectangleRectangle != null)) {
                 return this.AlignRectangleRectangleRectangle(outer, inner);
@@ -291,15 +291,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.AlignRectangle(outer, inner);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "AlignRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "AlignRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.ApplyCellPadding(Rectangle r)</summary>
         public override Rectangle ApplyCellPadding(Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Rectangle, Rectangle>(this.ApplyCellPadding);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, r);
+                FakesDelegates.Func<Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Rectangle, Rectangle>(this.ApplyCellPadding);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, r);
             }
             if ((this.ApplyCellPaddingRectangle != null)) {
                 return this.ApplyCellPaddingRectangle(r);
@@ -307,15 +307,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.ApplyCellPadding(r);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "ApplyCellPadding")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "ApplyCellPadding");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateAlignedRectangle(Graphics g, Rectangle r)</summary>
         protected override Rectangle CalculateAlignedRectangle(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, Rectangle>(this.CalculateAlignedRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, Rectangle>(this.CalculateAlignedRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.CalculateAlignedRectangleGraphicsRectangle != null)) {
                 return this.CalculateAlignedRectangleGraphicsRectangle(g, r);
@@ -323,15 +323,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateAlignedRectangle(g, r);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "CalculateAlignedRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "CalculateAlignedRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateCheckBoxWidth(Graphics g)</summary>
         protected override int CalculateCheckBoxWidth(Graphics g) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, int> observedAction = new FakesDelegates.Func<Graphics, int>(this.CalculateCheckBoxWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g);
+                FakesDelegates.Func<Graphics, int> observedDelegate = new FakesDelegates.Func<Graphics, int>(this.CalculateCheckBoxWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g);
             }
             if ((this.CalculateCheckBoxWidthGraphics != null)) {
                 return this.CalculateCheckBoxWidthGraphics(g);
@@ -339,15 +339,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateCheckBoxWidth(g);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateCheckBoxWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateCheckBoxWidth");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateImageWidth(Graphics g, object imageSelector)</summary>
         protected override int CalculateImageWidth(Graphics g, object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, object, int> observedAction = new FakesDelegates.Func<Graphics, object, int>(this.CalculateImageWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, imageSelector);
+                FakesDelegates.Func<Graphics, object, int> observedDelegate = new FakesDelegates.Func<Graphics, object, int>(this.CalculateImageWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, imageSelector);
             }
             if ((this.CalculateImageWidthGraphicsObject != null)) {
                 return this.CalculateImageWidthGraphicsObject(g, imageSelector);
@@ -355,15 +355,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateImageWidth(g, imageSelector);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateImageWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateImageWidth");
         }
         
         /// <summary>Sets the stub of BaseRenderer.CalculateTextWidth(Graphics g, string txt)</summary>
         protected override int CalculateTextWidth(Graphics g, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, string, int> observedAction = new FakesDelegates.Func<Graphics, string, int>(this.CalculateTextWidth);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, txt);
+                FakesDelegates.Func<Graphics, string, int> observedDelegate = new FakesDelegates.Func<Graphics, string, int>(this.CalculateTextWidth);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, txt);
             }
             if ((this.CalculateTextWidthGraphicsString != null)) {
                 return this.CalculateTextWidthGraphicsString(g, txt);
@@ -371,7 +371,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.CalculateTextWidth(g, txt);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateTextWidth")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "CalculateTextWidth");
         }
         
         /// <summary>
@@ -385,8 +385,8 @@ namespace SolviRenSoftware.Fakes
                 if ((instanceObserver != null)) {
                     // The true argument binds the getter of CanRaiseEvents, which is declared on
                     // Component, so the call is recorded under Component.
-                    FakesDelegates.Func<bool> observedAction = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool))));
-                    instanceObserver.Enter(typeof(Component), observedAction);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate);
                 }
                 if ((this.CanRaiseEventsGet != null)) {
                     return this.CanRaiseEventsGet();
@@ -396,7 +396,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // The behavior is asked by accessor name ("get_CanRaiseEvents"), so a behavior
                 // that returns values by member name must use these names.
-                return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_CanRaiseEvents")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -407,8 +407,8 @@ namespace SolviRenSoftware.Fakes
                 AttachBackingFieldToCellVerticalAlignment();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<System.Nullable<StringAlignment>> observedAction = ((FakesDelegates.Func<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<StringAlignment>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<System.Nullable<StringAlignment>> observedDelegate = ((FakesDelegates.Func<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", true, typeof(System.Nullable<StringAlignment>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.CellVerticalAlignmentGet != null)) {
                     return this.CellVerticalAlignmentGet();
@@ -417,7 +417,7 @@ namespace SolviRenSoftware.Fakes
                     return base.CellVerticalAlignment;
                 }
                 // The behavior result may be null here, as the property type is nullable.
-                return ((System.Nullable<StringAlignment>)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<StringAlignment>>(this, "get_CellVerticalAlignment")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<StringAlignment>>(this, "get_CellVerticalAlignment");
             }
             set {
                 AttachBackingFieldToCellVerticalAlignment();
@@ -425,8 +425,8 @@ namespace SolviRenSoftware.Fakes
                 if ((instanceObserver != null)) {
                     // The false argument binds the setter. The new value is passed to the observer
                     // with the call.
-                    FakesDelegates.Action<System.Nullable<StringAlignment>> observedAction = ((FakesDelegates.Action<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<StringAlignment>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction, value);
+                    FakesDelegates.Action<System.Nullable<StringAlignment>> observedDelegate = ((FakesDelegates.Action<System.Nullable<StringAlignment>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Nullable<StringAlignment>>), this, typeof(BaseRenderer), "CellVerticalAlignment", false, typeof(System.Nullable<StringAlignment>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, value);
                 }
                 if ((this.CellVerticalAlignmentSetNullableOfStringAlignment != null)) {
                     // Once a setter delegate exists (set by the test or by the attach step), the
@@ -451,8 +451,8 @@ namespace SolviRenSoftware.Fakes
             if ((instanceObserver != null)) {
                 // This delegate points at this override, so invoking the recorded action goes back
                 // through the stub's dispatch, not straight to Component.Dispose.
-                FakesDelegates.Action<bool> observedAction = new FakesDelegates.Action<bool>(this.Dispose);
-                instanceObserver.Enter(typeof(Component), observedAction, disposing);
+                FakesDelegates.Action<bool> observedDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                instanceObserver.Enter(typeof(Component), observedDelegate, disposing);
             }
             if ((this.DisposeBoolean != null)) {
                 this.DisposeBoolean(disposing);
@@ -469,8 +469,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImage(Graphics g, Rectangle r, Image image) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, Image> observedAction = new FakesDelegates.Action<Graphics, Rectangle, Image>(this.DrawAlignedImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, image);
+                FakesDelegates.Action<Graphics, Rectangle, Image> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, Image>(this.DrawAlignedImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, image);
             }
             if ((this.DrawAlignedImageGraphicsRectangleImage != null)) {
                 this.DrawAlignedImageGraphicsRectangleImage(g, r, image);
@@ -487,8 +487,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawAlignedImageAndText(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawAlignedImageAndText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawAlignedImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawAlignedImageAndTextGraphicsRectangle != null)) {
                 this.DrawAlignedImageAndTextGraphicsRectangle(g, r);
@@ -505,8 +505,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawBackground(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawBackground);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawBackground);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawBackgroundGraphicsRectangle != null)) {
                 this.DrawBackgroundGraphicsRectangle(g, r);
@@ -523,8 +523,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawCheckBox(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, int>(this.DrawCheckBox);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, int>(this.DrawCheckBox);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawCheckBoxGraphicsRectangle != null)) {
                 return this.DrawCheckBoxGraphicsRectangle(g, r);
@@ -532,15 +532,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawCheckBox(g, r);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawCheckBox")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawCheckBox");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawImage(Graphics g, Rectangle r, object imageSelector)</summary>
         protected override int DrawImage(Graphics g, Rectangle r, object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, object, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, object, int>(this.DrawImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelector);
+                FakesDelegates.Func<Graphics, Rectangle, object, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, object, int>(this.DrawImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelector);
             }
             if ((this.DrawImageGraphicsRectangleObject != null)) {
                 return this.DrawImageGraphicsRectangleObject(g, r, imageSelector);
@@ -548,15 +548,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawImage(g, r, imageSelector);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawImageAndText(Graphics g, Rectangle r)</summary>
         protected override void DrawImageAndText(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawImageAndText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.DrawImageAndText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.DrawImageAndTextGraphicsRectangle != null)) {
                 this.DrawImageAndTextGraphicsRectangle(g, r);
@@ -573,8 +573,8 @@ namespace SolviRenSoftware.Fakes
         protected override int DrawImages(Graphics g, Rectangle r, ICollection imageSelectors) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, ICollection, int> observedAction = new FakesDelegates.Func<Graphics, Rectangle, ICollection, int>(this.DrawImages);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, imageSelectors);
+                FakesDelegates.Func<Graphics, Rectangle, ICollection, int> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, ICollection, int>(this.DrawImages);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, imageSelectors);
             }
             if ((this.DrawImagesGraphicsRectangleICollection != null)) {
                 return this.DrawImagesGraphicsRectangleICollection(g, r, imageSelectors);
@@ -582,15 +582,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.DrawImages(g, r, imageSelectors);
             }
-            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImages")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, int>(this, "DrawImages");
         }
         
         /// <summary>Sets the stub of BaseRenderer.DrawText(Graphics g, Rectangle r, string txt)</summary>
         public override void DrawText(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGraphicsRectangleString != null)) {
                 this.DrawTextGraphicsRectangleString(g, r, txt);
@@ -607,8 +607,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdi(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdi);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdi);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGdiGraphicsRectangleString != null)) {
                 this.DrawTextGdiGraphicsRectangleString(g, r, txt);
@@ -625,8 +625,8 @@ namespace SolviRenSoftware.Fakes
         protected override void DrawTextGdiPlus(Graphics g, Rectangle r, string txt) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle, string> observedAction = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdiPlus);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r, txt);
+                FakesDelegates.Action<Graphics, Rectangle, string> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle, string>(this.DrawTextGdiPlus);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r, txt);
             }
             if ((this.DrawTextGdiPlusGraphicsRectangleString != null)) {
                 this.DrawTextGdiPlusGraphicsRectangleString(g, r, txt);
@@ -648,8 +648,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<System.Nullable<Rectangle>> observedAction = ((FakesDelegates.Func<System.Nullable<Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<Rectangle>))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<System.Nullable<Rectangle>> observedDelegate = ((FakesDelegates.Func<System.Nullable<Rectangle>>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Nullable<Rectangle>>), this, typeof(BaseRenderer), "EffectiveCellPadding", true, typeof(System.Nullable<Rectangle>))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.EffectiveCellPaddingGet != null)) {
                     return this.EffectiveCellPaddingGet();
@@ -657,7 +657,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.EffectiveCellPadding;
                 }
-                return ((System.Nullable<Rectangle>)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<Rectangle>>(this, "get_EffectiveCellPadding")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, System.Nullable<Rectangle>>(this, "get_EffectiveCellPadding");
             }
         }
         
@@ -665,8 +665,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<StringAlignment> observedAction = ((FakesDelegates.Func<StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(StringAlignment))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<StringAlignment> observedDelegate = ((FakesDelegates.Func<StringAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringAlignment>), this, typeof(BaseRenderer), "EffectiveCellVerticalAlignment", true, typeof(StringAlignment))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.EffectiveCellVerticalAlignmentGet != null)) {
                     return this.EffectiveCellVerticalAlignmentGet();
@@ -676,7 +676,7 @@ namespace SolviRenSoftware.Fakes
                 }
                 // A behavior that supplies default values gives the first StringAlignment member
                 // here, not the base calculation.
-                return ((StringAlignment)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringAlignment>(this, "get_EffectiveCellVerticalAlignment")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringAlignment>(this, "get_EffectiveCellVerticalAlignment");
             }
         }
         
@@ -684,8 +684,8 @@ namespace SolviRenSoftware.Fakes
         public override Color GetBackgroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetBackgroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetBackgroundColor01 != null)) {
                 return this.GetBackgroundColor01();
@@ -693,15 +693,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetBackgroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetBackgroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetBackgroundColor");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetCheckBoxState(CheckState checkState)</summary>
         protected override CheckBoxState GetCheckBoxState(CheckState checkState) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<CheckState, CheckBoxState> observedAction = new FakesDelegates.Func<CheckState, CheckBoxState>(this.GetCheckBoxState);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, checkState);
+                FakesDelegates.Func<CheckState, CheckBoxState> observedDelegate = new FakesDelegates.Func<CheckState, CheckBoxState>(this.GetCheckBoxState);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, checkState);
             }
             if ((this.GetCheckBoxStateCheckState != null)) {
                 return this.GetCheckBoxStateCheckState(checkState);
@@ -709,7 +709,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetCheckBoxState(checkState);
             }
-            return ((CheckBoxState)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, CheckBoxState>(this, "GetCheckBoxState")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, CheckBoxState>(this, "GetCheckBoxState");
         }
         
         /// <summary>
@@ -718,8 +718,8 @@ namespace SolviRenSoftware.Fakes
         public override Rectangle GetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.GetEditRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.GetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             if ((this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
                 return this.GetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
@@ -727,15 +727,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "GetEditRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "GetEditRectangle");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetForegroundColor()</summary>
         public override Color GetForegroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetForegroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetForegroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetForegroundColor01 != null)) {
                 return this.GetForegroundColor01();
@@ -743,15 +743,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetForegroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetForegroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetForegroundColor");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImage()</summary>
         protected override Image GetImage() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Image> observedAction = new FakesDelegates.Func<Image>(this.GetImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Image> observedDelegate = new FakesDelegates.Func<Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetImage01 != null)) {
                 return this.GetImage01();
@@ -759,15 +759,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetImage();
             }
-            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImage(object imageSelector)</summary>
         protected override Image GetImage(object imageSelector) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<object, Image> observedAction = new FakesDelegates.Func<object, Image>(this.GetImage);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, imageSelector);
+                FakesDelegates.Func<object, Image> observedDelegate = new FakesDelegates.Func<object, Image>(this.GetImage);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, imageSelector);
             }
             if ((this.GetImageObject != null)) {
                 return this.GetImageObject(imageSelector);
@@ -775,15 +775,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetImage(imageSelector);
             }
-            return ((Image)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Image>(this, "GetImage");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetImageSelector()</summary>
         protected override object GetImageSelector() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<object> observedAction = new FakesDelegates.Func<object>(this.GetImageSelector);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<object> observedDelegate = new FakesDelegates.Func<object>(this.GetImageSelector);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetImageSelector01 != null)) {
                 return this.GetImageSelector01();
@@ -799,8 +799,8 @@ namespace SolviRenSoftware.Fakes
             if ((instanceObserver != null)) {
                 // Bound to this override, like Dispose; the requested service type is passed to
                 // the observer.
-                FakesDelegates.Func<Type, object> observedAction = new FakesDelegates.Func<Type, object>(this.GetService);
-                instanceObserver.Enter(typeof(Component), observedAction, service);
+                FakesDelegates.Func<Type, object> observedDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
+                instanceObserver.Enter(typeof(Component), observedDelegate, service);
             }
             if ((this.GetServiceType != null)) {
                 return this.GetServiceType(service);
@@ -817,8 +817,8 @@ namespace SolviRenSoftware.Fakes
         protected override string GetText() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<string> observedAction = new FakesDelegates.Func<string>(this.GetText);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.GetText);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetText01 != null)) {
                 return this.GetText01();
@@ -826,15 +826,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetText();
             }
-            return ((string)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "GetText")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "GetText");
         }
         
         /// <summary>Sets the stub of BaseRenderer.GetTextBackgroundColor()</summary>
         protected override Color GetTextBackgroundColor() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Color> observedAction = new FakesDelegates.Func<Color>(this.GetTextBackgroundColor);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                FakesDelegates.Func<Color> observedDelegate = new FakesDelegates.Func<Color>(this.GetTextBackgroundColor);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
             }
             if ((this.GetTextBackgroundColor01 != null)) {
                 return this.GetTextBackgroundColor01();
@@ -842,7 +842,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.GetTextBackgroundColor();
             }
-            return ((Color)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetTextBackgroundColor")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Color>(this, "GetTextBackgroundColor");
         }
         
         /// <summary>
@@ -851,8 +851,8 @@ namespace SolviRenSoftware.Fakes
         protected override Rectangle HandleGetEditRectangle(Graphics g, Rectangle cellBounds, OLVListItem item, int subItemIndex, Size preferredSize) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedAction = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.HandleGetEditRectangle);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, cellBounds, item, subItemIndex, preferredSize);
+                FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, OLVListItem, int, Size, Rectangle>(this.HandleGetEditRectangle);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, cellBounds, item, subItemIndex, preferredSize);
             }
             if ((this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size != null)) {
                 return this.HandleGetEditRectangleGraphicsRectangleOLVListItemInt32Size(g, cellBounds, item, subItemIndex, preferredSize);
@@ -860,7 +860,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.HandleGetEditRectangle(g, cellBounds, item, subItemIndex, preferredSize);
             }
-            return ((Rectangle)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "HandleGetEditRectangle")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, Rectangle>(this, "HandleGetEditRectangle");
         }
         
         /// <summary>
@@ -869,8 +869,8 @@ namespace SolviRenSoftware.Fakes
         protected override void HandleHitTest(Graphics g, OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, hti, x, y);
+                FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<Graphics, OlvListViewHitTestInfo, int, int>(this.HandleHitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, hti, x, y);
             }
             if ((this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32 != null)) {
                 this.HandleHitTestGraphicsOlvListViewHitTestInfoInt32Int32(g, hti, x, y);
@@ -887,8 +887,8 @@ namespace SolviRenSoftware.Fakes
         public override void HitTest(OlvListViewHitTestInfo hti, int x, int y) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedAction = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, hti, x, y);
+                FakesDelegates.Action<OlvListViewHitTestInfo, int, int> observedDelegate = new FakesDelegates.Action<OlvListViewHitTestInfo, int, int>(this.HitTest);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, hti, x, y);
             }
             if ((this.HitTestOlvListViewHitTestInfoInt32Int32 != null)) {
                 this.HitTestOlvListViewHitTestInfoInt32Int32(hti, x, y);
@@ -905,8 +905,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<bool> observedAction = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<bool> observedDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(BaseRenderer), "IsCheckBoxDisabled", true, typeof(bool))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.IsCheckBoxDisabledGet != null)) {
                     return this.IsCheckBoxDisabledGet();
@@ -914,7 +914,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.IsCheckBoxDisabled;
                 }
-                return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_IsCheckBoxDisabled")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "get_IsCheckBoxDisabled");
             }
         }
         
@@ -925,8 +925,8 @@ namespace SolviRenSoftware.Fakes
         public override bool OptionalRender(Graphics g, Rectangle r) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<Graphics, Rectangle, bool> observedAction = new FakesDelegates.Func<Graphics, Rectangle, bool>(this.OptionalRender);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, g, r);
+                FakesDelegates.Func<Graphics, Rectangle, bool> observedDelegate = new FakesDelegates.Func<Graphics, Rectangle, bool>(this.OptionalRender);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, g, r);
             }
             if ((this.OptionalRenderGraphicsRectangle != null)) {
                 return this.OptionalRenderGraphicsRectangle(g, r);
@@ -934,15 +934,15 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.OptionalRender(g, r);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "OptionalRender")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "OptionalRender");
         }
         
         /// <summary>Sets the stub of MappedImageRenderer.Render(Graphics graphics, Rectangle rectangle)</summary>
         public override void Render(Graphics graphics, Rectangle rectangle) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Action<Graphics, Rectangle> observedAction = new FakesDelegates.Action<Graphics, Rectangle>(this.Render);
-                instanceObserver.Enter(typeof(MappedImageRenderer), observedAction, graphics, rectangle);
+                FakesDelegates.Action<Graphics, Rectangle> observedDelegate = new FakesDelegates.Action<Graphics, Rectangle>(this.Render);
+                instanceObserver.Enter(typeof(MappedImageRenderer), observedDelegate, graphics, rectangle);
             }
             if ((this.RenderGraphicsRectangle != null)) {
                 this.RenderGraphicsRectangle(graphics, rectangle);
@@ -961,8 +961,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderItem(DrawListViewItemEventArgs e, Graphics g, Rectangle itemBounds, object rowObject) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderItem);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, itemBounds, rowObject);
+                FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<DrawListViewItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, e, g, itemBounds, rowObject);
             }
             if ((this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject != null)) {
                 return this.RenderItemDrawListViewItemEventArgsGraphicsRectangleObject(e, g, itemBounds, rowObject);
@@ -970,7 +970,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.RenderItem(e, g, itemBounds, rowObject);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderItem")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderItem");
         }
         
         /// <summary>
@@ -979,8 +979,8 @@ namespace SolviRenSoftware.Fakes
         public override bool RenderSubItem(DrawListViewSubItemEventArgs e, Graphics g, Rectangle cellBounds, object rowObject) {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool> observedAction = new FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderSubItem);
-                instanceObserver.Enter(typeof(BaseRenderer), observedAction, e, g, cellBounds, rowObject);
+                FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool> observedDelegate = new FakesDelegates.Func<DrawListViewSubItemEventArgs, Graphics, Rectangle, object, bool>(this.RenderSubItem);
+                instanceObserver.Enter(typeof(BaseRenderer), observedDelegate, e, g, cellBounds, rowObject);
             }
             if ((this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject != null)) {
                 return this.RenderSubItemDrawListViewSubItemEventArgsGraphicsRectangleObject(e, g, cellBounds, rowObject);
@@ -988,7 +988,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.RenderSubItem(e, g, cellBounds, rowObject);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderSubItem")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, bool>(this, "RenderSubItem");
         }
         
         /// <summary>
@@ -1000,8 +1000,8 @@ namespace SolviRenSoftware.Fakes
                 this.AttachBackingFieldToSite();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<ISite> observedAction = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite))));
-                    instanceObserver.Enter(typeof(Component), observedAction);
+                    FakesDelegates.Func<ISite> observedDelegate = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate);
                 }
                 if ((this.SiteGet != null)) {
                     return this.SiteGet();
@@ -1011,14 +1011,14 @@ namespace SolviRenSoftware.Fakes
                     // CallBase was true at the first access.
                     return base.Site;
                 }
-                return ((ISite)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, ISite>(this, "get_Site")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, ISite>(this, "get_Site");
             }
             set {
                 this.AttachBackingFieldToSite();
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Action<ISite> observedAction = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite))));
-                    instanceObserver.Enter(typeof(Component), observedAction, value);
+                    FakesDelegates.Action<ISite> observedDelegate = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite))));
+                    instanceObserver.Enter(typeof(Component), observedDelegate, value);
                 }
                 if ((this.SiteSetISite != null)) {
                     this.SiteSetISite(value);
@@ -1037,8 +1037,8 @@ namespace SolviRenSoftware.Fakes
             get {
                 IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((instanceObserver != null)) {
-                    FakesDelegates.Func<StringFormat> observedAction = ((FakesDelegates.Func<StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(StringFormat))));
-                    instanceObserver.Enter(typeof(BaseRenderer), observedAction);
+                    FakesDelegates.Func<StringFormat> observedDelegate = ((FakesDelegates.Func<StringFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<StringFormat>), this, typeof(BaseRenderer), "StringFormatForGdiPlus", true, typeof(StringFormat))));
+                    instanceObserver.Enter(typeof(BaseRenderer), observedDelegate);
                 }
                 if ((this.StringFormatForGdiPlusGet != null)) {
                     return this.StringFormatForGdiPlusGet();
@@ -1046,7 +1046,7 @@ namespace SolviRenSoftware.Fakes
                 if (this.___callBase) {
                     return base.StringFormatForGdiPlus;
                 }
-                return ((StringFormat)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringFormat>(this, "get_StringFormatForGdiPlus")));
+                return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, StringFormat>(this, "get_StringFormatForGdiPlus");
             }
         }
         
@@ -1057,8 +1057,8 @@ namespace SolviRenSoftware.Fakes
         public override string ToString() {
             IStubObserver instanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((instanceObserver != null)) {
-                FakesDelegates.Func<string> observedAction = new FakesDelegates.Func<string>(this.ToString);
-                instanceObserver.Enter(typeof(Component), observedAction);
+                FakesDelegates.Func<string> observedDelegate = new FakesDelegates.Func<string>(this.ToString);
+                instanceObserver.Enter(typeof(Component), observedDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();
@@ -1066,7 +1066,7 @@ namespace SolviRenSoftware.Fakes
             if (this.___callBase) {
                 return base.ToString();
             }
-            return ((string)(((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "ToString")));
+            return ((IStub)(this)).InstanceBehavior.Result<StubMappedImageRenderer, string>(this, "ToString");
         }
     }
 }

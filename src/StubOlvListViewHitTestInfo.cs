@@ -90,16 +90,16 @@ namespace SolviRenSoftware.Fakes {
             // or base method throws.
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                // This local shadows the field and wraps this override itself, so the observer
+                // This local wraps this override itself, so the observer
                 // records the ToString method rather than the configured delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString;
-                observer.Enter(typeof(OlvListViewHitTestInfo), ToString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = this.ToString;
+                observer.Enter(typeof(OlvListViewHitTestInfo), observedDelegate);
             }
             // Reads the field once into a local so another thread clearing it between the null
             // check and the call cannot cause a null reference.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString11 = this.ToString01;
-            if ((ToString11 != null)) {
-                return ToString11();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString01;
+            if ((toString01 != null)) {
+                return toString01();
             } else {
                 // CallBase is consulted only when no delegate is set; a delegate always takes
                 // precedence.
